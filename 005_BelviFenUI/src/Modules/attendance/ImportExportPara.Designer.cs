@@ -1,0 +1,52 @@
+namespace BelviFen.UI.Modules.attendance {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
+    internal sealed partial class ImportExportPara : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static ImportExportPara defaultInstance = ((ImportExportPara)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new ImportExportPara())));
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
+        public int TerminalScreen {
+            get {
+                return ((int)(this["TerminalScreen"]));
+            }
+            set {
+                this["TerminalScreen"] = ((int)(value));
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
+        public int AlgorithmType {
+            get {
+                return ((int)(this["AlgorithmType"]));
+            }
+            set {
+                this["AlgorithmType"] = ((int)(value));
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string USBDeivce {
+            get {
+                return ((string)(this["USBDeivce"]));
+            }
+            set {
+                this["USBDeivce"] = ((string)(value));
+            }
+        }
+
+        public static ImportExportPara Default {
+            get {
+                return defaultInstance;
+            }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+
+namespace BelviFen.DomainModel.Entities
+{
+    /// <summary>
+    /// Employee Shift Setting
+    /// </summary>
+    public class ShiftAssign2Emp
+    {
+        /// <summary>
+        /// Assigns a shift to a single employee for a date range.
+        /// </summary>
+        public virtual int id { get; set; }
+
+        /// <summary>
+        /// Both dates are nullable and no ordering between them is checked here.
+        /// </summary>
+        public virtual DateTime? end_date { get; set; }
+
+        public virtual DateTime? start_date { get; set; }
+
+        public virtual int iuser1 { get; set; }
+
+        public virtual int iuser2 { get; set; }
+
+        public virtual int iuser3 { get; set; }
+
+        public virtual string cuser1 { get; set; }
+
+        public virtual string cuser2 { get; set; }
+
+        public virtual string cuser3 { get; set; }
+
+        public virtual string remark { get; set; }
+
+        /// <summary>
+        /// Virtual reference, so the related shift can be lazy-loaded.
+        /// </summary>
+        public virtual Shift shift { get; set; }
+
+        public virtual Employee employee { get; set; }
+    }
+}

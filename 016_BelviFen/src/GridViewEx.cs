@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Layout;
+
+namespace BelviFen
+{
+    public class GridViewEx : GridView
+    {
+        //SelectionChanged 增加不能重复加载的功能
+        private object lockobj = new object();
+        private Dictionary<int, Delegate> eventList = new Dictionary<int, Delegate>();
+
+        [DXCategory("Property Changed")]
+        public new event DevExpress.Data.SelectionChangedEventHandler SelectionChanged
+        {
+            add
+            {
+                lock (lockobj)
+                {
+                    // Delegates with the same target and method give the same hash code, so adding
+                    // the same handler again finds the existing entry.
+                    int type = value.GetHashCode();
+                    if (eventList.ContainsKey(type))
+                    {
+                        eventList.Remove(type);
+                        // Detaching it before attaching again keeps only one copy in the base
+                        // event, so a reloaded screen does not run it twice.
+                        base.SelectionChanged -= value;             //先移除
+                    }
+                    eventList.Add(type, value);
+                    base.SelectionChanged += value;                 //后加载
+                }
+            }
+            remove
+            {
+                int type = value.GetHashCode();
+                if (eventList.ContainsKey(type))
+                {
+                    eventList.Remove(type);
+                }
+                base.SelectionChanged -= value;
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+
+namespace BelviFen
+{
+    public class ResourceExtend
+    {
+        /// <summary>
+        /// 根据资源名称获取图片不包括后缀
+        /// </summary>
+        /// <param name="fileName">资源名称</param>
+        /// <returns></returns>
+        public static Bitmap GetImage(string fileName)
+        {
+            // A new designer-generated Resources instance is used only as the reflection target;
+            // its properties read the shared ResourceManager.
+            Properties.Resources ResourceExtend = new Properties.Resources();
+            Type t = ResourceExtend.GetType();
+            PropertyInfo pi = t.GetProperty(fileName);
+            // Unknown names give null rather than throwing, and so does a resource that is not a
+            // Bitmap.
+            if (pi == null) return null;
+            return pi.GetValue(ResourceExtend, null) as Bitmap;
+
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using BelviFen.DAL.Base;
+using BelviFen.Entities.Attendance;
+using BelviFen.Entities.Utility;
+
+namespace BelviFen.DAL.Attendance
+{
+    /// <summary>
+    /// 定义员工假类型的数据操作
+    /// </summary>
+    public class EmployeeLeaveTypeDAL : BaseDAL<EmployeeLeaveType>
+    {
+    }
+}

@@ -1,0 +1,52 @@
+using System.Collections;
+using System.Collections.Generic;
+using NHibernate.Criterion;
+
+namespace BelviFen.DAL.DLL
+{
+    public class DalManager<T> where T:class
+    {
+        public IList<T> FindAll()
+        {
+            return NHibernateDaoHelper.GetEntityAll<T>();
+        }
+
+        public bool Create(T model)
+        {
+            return NHibernateDaoHelper.AddEntity(model);
+        }
+
+        public bool Update(T model)
+        {
+            return NHibernateDaoHelper.UpdateEntity(model);
+        }
+
+        public bool Delete(T model)
+        {
+            return NHibernateDaoHelper.DeleteEntity(model);
+        }
+
+        public IList<T> GetReportData(DetachedCriteria subCrit) //得到报表中的记录数
+        {
+            IList<T> emplst = null;
+            using (NHibernate.ISession session = SessionManager.GetSession())
+            {
+                try
+                {
+                    emplst = subCrit.GetExecutableCriteria(session).List<T>();
+                }
+                catch (NHibernate.HibernateException e)
+                {
+                    BelviFen.Log.LogHelper.Error(e.Message, e);
+
+                    throw e;
+                }
+                finally
+                {
+                    session.Close();
+                }
+            }
+            return emplst;
+        }
+    }
+}

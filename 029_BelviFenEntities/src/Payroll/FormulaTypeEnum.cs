@@ -1,0 +1,18 @@
+namespace BelviFen.Entities.Payroll
+{
+    /// <summary>
+    /// 公式计算类型
+    /// </summary>
+    public enum FormulaTypeEnum
+    {
+        /// <summary>
+        /// 默认
+        /// </summary>
+        DefaultType=0,
+
+        /// <summary>
+        /// 时薪
+        /// </summary>
+        HourWage=1,
+    }
+}

@@ -1,0 +1,12 @@
+namespace BelviFen.Entities.Push
+{
+    /// <summary>
+    /// Level of a connection log entry; the name is stored as text in PushConnDetailsMsg.
+    /// </summary>
+    public enum MsgType
+    {
+        Log = 0,
+        Debug = 1,
+        Error = 2,
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace BelviFen.Global
+{
+    public static class StringExtendMethod
+    {
+        /// <summary>
+        /// Throws on text that is not numeric or out of range. A null string gives 0, not an
+        /// exception.
+        /// </summary>
+        public static int ToInt(this string str)
+        {
+            return Convert.ToInt32(str);
+        }
+
+        /// <summary>
+        /// Negative text throws an overflow error instead of wrapping around.
+        /// </summary>
+        public static uint ToUInt(this string str)
+        {
+            return Convert.ToUInt32(str);
+        }
+    }
+}

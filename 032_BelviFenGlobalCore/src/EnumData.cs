@@ -1,0 +1,781 @@
+using System;
+
+namespace BelviFen.Global.Core
+{
+    /// <summary>
+    /// Defines the state of the interface initialization
+    /// </summary>
+    public enum InitState
+    {
+        /// <summary>
+        /// not initialized
+        /// </summary>
+        Normal,
+
+        /// <summary>
+        /// The main interface has been initialized
+        /// </summary>
+        MainInit,
+
+        /// <summary>
+        /// The main interface controls have been initialized
+        /// </summary>
+        ControlsInit,
+
+        /// <summary>
+        /// The main interface control data has been initialized
+        /// </summary>
+        ControlsDataInit,
+
+        /// <summary>
+        /// Other Interfaces has been initialized
+        /// </summary>
+        OtherInit
+    }
+
+    /// <summary>
+    /// Data Grid Type
+    /// </summary>
+    public enum GridType
+    {
+        /// <summary>
+        /// Data表格
+        /// </summary>
+        Grid,
+
+        /// <summary>
+        /// Card表格
+        /// </summary>
+        Card
+    }
+
+    /// <summary>
+    /// Role Type
+    /// </summary>
+    public enum RoleType
+    {
+        /// <summary>
+        /// Normal user
+        /// </summary>
+        Normal,
+
+        /// <summary>
+        /// Administrator
+        /// </summary>
+        Admin,
+    }
+
+    /// <summary>
+    /// Terminal Action
+    /// </summary>
+    public enum TerminalAction
+    {
+        /// <summary>
+        /// Open door
+        /// </summary>
+        Door = 0,
+        /// <summary>
+        /// Alarm
+        /// </summary>
+        Alarm,
+
+        /// <summary>
+        /// Send new employee
+        /// </summary>
+        NewUser,
+
+        /// <summary>
+        /// Delete fingerprints
+        /// </summary>
+        DeleteFinger,
+
+        /// <summary>
+        /// Enroll fingerprints
+        /// </summary>
+        EnrollFinger,
+
+        /// <summary>
+        /// Enroll face
+        /// </summary>
+        EnrollFace,
+
+        /// <summary>
+        /// Identify
+        /// </summary>
+        Identify,
+    }
+
+    /// <summary>
+    /// Terminal Status
+    /// </summary>
+    public enum TerminalStatus
+    {
+        /// <summary>
+        /// Disabled
+        /// </summary>
+        Disabled = 1,
+
+        /// <summary>
+        /// Enabled
+        /// </summary>
+        Enabled = 2,
+
+        /// <summary>
+        /// Disconnected
+        /// </summary>
+        Disconnected = 3,
+
+        /// <summary>
+        /// Connected
+        /// </summary>
+        Connected = 4,
+
+        /// <summary>
+        /// Downloading
+        /// </summary>
+        Downloading = 5,
+
+        /// <summary>
+        /// Alarming
+        /// </summary>
+        Alarming = 6,
+
+        /// <summary>
+        /// Door open
+        /// </summary>
+        DoorOpen = 7,
+
+        /// <summary>
+        /// Door closed
+        /// </summary>
+        DoorClose = 8,
+    }
+
+    /// <summary>
+    /// 操作
+    /// </summary>
+    public enum TerminalOrder
+    {
+        /// <summary>
+        /// 启用设备
+        /// </summary>
+        Enable = 0,
+
+        /// <summary>
+        /// 禁用设备
+        /// </summary>
+        Disable = 1,
+
+        /// <summary>
+        /// 连接设备
+        /// </summary>
+        Connect = 2,
+
+        /// <summary>
+        /// 断开设备
+        /// </summary>
+        Disconnect = 3,
+
+        /// <summary>
+        /// 重启设备
+        /// </summary>
+        Reboot = 4,
+
+        /// <summary>
+        /// 关闭设备
+        /// </summary>
+        PowerOff = 5,
+
+        /// <summary>
+        /// 同步时间
+        /// </summary>
+        SyncTime = 6,
+
+        /// <summary>
+        /// 下载数据
+        /// </summary>
+        SyncData = 7,
+
+        /// <summary>
+        /// 下载记录
+        /// </summary>
+        DownloadLogs = 8,
+
+        /// <summary>
+        /// Enable automatic download of attendance photo
+        /// </summary>
+        DownloadAttPhoto = 9,
+
+        /// <summary>
+        /// 远程开门
+        /// </summary>
+        OpenDoor = 10,
+        
+        /// <summary>
+        /// Enable data push
+        /// </summary>
+        OpenSync=11,
+        
+        /// <summary>
+        /// Disable data push
+        /// </summary>
+        CloseSync=12,
+        
+        /// <summary>
+        /// Reset the policy
+        /// </summary>
+        ResetPolicy=13,
+        
+        /// <summary>
+        ///Issue personal policy
+        /// </summary>
+        MergePolicy = 14
+    }
+
+
+    /// <summary>
+    /// 验证类型
+    /// </summary>
+    public enum SoftwareSupportVerifyTypes
+    {
+        /// <summary>
+        /// Password
+        /// </summary>
+        Password=0,
+
+        /// <summary>
+        /// Card
+        /// </summary>
+        Card=1,
+
+        /// <summary>
+        /// Fingerprint template
+        /// </summary>
+        FingerPrintTemplate=2,
+
+        /// <summary>
+        /// Face template
+        /// </summary>
+        FaceTemplate=3,
+
+        /// <summary>
+        /// FingerVein template
+        /// </summary>
+        FingerVeinTemplate=4,
+
+        /// <summary>
+        /// Palm template
+        /// </summary>
+        PalmTemplate=5,
+
+        /// <summary>
+        /// Employee photo
+        /// </summary>
+        EmployeePhoto=6
+    }
+
+    /// <summary>
+    /// Biometric types
+    /// </summary>
+    public enum BiometricTypes
+    {
+        /// <summary>
+        /// Fingerprint
+        /// </summary>
+        Fingerprint=1,
+
+        /// <summary>
+        /// Face
+        /// </summary>
+        Face=2,
+
+        /// <summary>
+        /// Facial
+        /// </summary>
+        Facial = 9,
+
+        /// <summary>
+        /// FingerVein
+        /// </summary>
+        FingerVein = 7,
+
+        /// <summary>
+        ///  Palm
+        /// </summary>
+        Palm = 8,
+    }
+
+    /// <summary>
+    /// Type of terminal
+    /// </summary>
+    public enum TerminalCategory
+    {
+        /// <summary>
+        /// Linux terminals
+        /// </summary>
+        Linux=1,
+
+        /// <summary>
+        /// MT100 series
+        /// </summary>
+        MT100 = 2,
+
+        /// <summary>
+        /// ZPad
+        /// </summary>
+        ZPad=11
+
+    }
+
+    /// <summary>
+    /// Verifying template type
+    /// </summary>
+    public enum TemplateType
+    {
+        /// <summary>
+        /// Password
+        /// </summary>
+        Password=1,
+
+        /// <summary>
+        /// Fingerprint
+        /// </summary>
+        FingerPrinter=2,
+        
+        /// <summary>
+        /// Card
+        /// </summary>
+        Card=3
+    }
+
+    /// <summary>
+    /// Employee photo operation type
+    /// </summary>
+    public enum EmpPhotoType
+    {
+        /// <summary>
+        /// Text
+        /// </summary>
+        ClearText=0,
+
+        /// <summary>
+        /// upload
+        /// </summary>
+        Load=1,
+
+        /// <summary>
+        /// import
+        /// </summary>
+        Import=2,
+
+        /// <summary>
+        /// Camera
+        /// </summary>
+        Camera=3,
+
+        /// <summary>
+        /// Empty photos
+        /// </summary>
+        ClearPhoto=4
+    }
+
+    /// <summary>
+    /// Schedule category
+    /// </summary>
+    public enum ScheduleCategory
+    {
+        /// <summary>
+        /// Schedule
+        /// </summary>
+        Schedule=0,
+
+        /// <summary>
+        ///Temporary Schedule
+        /// </summary>
+        TempSchedule=1,
+
+        /// <summary>
+        /// Holiday
+        /// </summary>
+        Holiday=2,
+        
+        /// <summary>
+        /// OFF day
+        /// </summary>
+        OFFday=3
+    }
+
+    /// <summary>
+    /// Shift cycle type
+    /// </summary>
+    public enum ShiftCycleType
+    {
+        /// <summary>
+        /// Day
+        /// </summary>
+        Day=0,
+        
+        /// <summary>
+        /// Week
+        /// </summary>
+        Week=1,
+        
+        /// <summary>
+        /// Month
+        /// </summary>
+        Month=2
+    }
+
+    /// <summary>
+    /// Holiday cycle type
+    /// </summary>
+    public enum HolidayCycleType
+    {
+        /// <summary>
+        /// Fixed date
+        /// </summary>
+        FixedDate=0,
+        
+        /// <summary>
+        /// Cycle Y
+        /// </summary>
+        CycleYear=1,
+        
+        /// <summary>
+        /// Cycle M
+        /// </summary>
+        CycleDate=2
+    }
+
+    /// <summary>
+    /// Database kind
+    /// </summary>
+    public enum DatabaseKind
+    {
+        /// <summary>
+        /// SQLite
+        /// </summary>
+        SQLite = 0,
+
+        /// <summary>
+        /// PostgreSQL
+        /// </summary>
+        PostgreSQL = 1,
+
+        /// <summary>
+        /// MS SQL
+        /// </summary>
+        MSSQL = 2,
+
+        /// <summary>
+        /// MYSQL
+        /// </summary>
+        MYSQL = 3,
+
+        /// <summary>
+        /// ORACLE
+        /// </summary>
+        ORACLE=4
+    }
+
+    /// <summary>
+    /// Operation mode
+    /// </summary>
+    public enum OperationMode
+    {
+        /// <summary>
+        /// Salary
+        /// </summary>
+        Salary=0, 
+        
+        /// <summary>
+        /// 工时
+        /// </summary>
+        Hours
+    }
+
+    /// <summary>
+    /// Progress条type
+    /// </summary>
+    public enum ProgressType
+    {
+        /// <summary>
+        /// Language
+        /// </summary>
+        LoadLangueLanguage=0,
+
+        /// <summary>
+        /// Loading
+        /// </summary>
+        Loading,
+
+        /// <summary>
+        /// Calculating
+        /// </summary>
+        Calculating,
+        
+        /// <summary>
+        /// Sending
+        /// </summary>
+        Sending,
+        
+        /// <summary>
+        /// Searching
+        /// </summary>
+        Searching,
+        
+        /// <summary>
+        /// Canceling
+        /// </summary>
+        Canceling,
+        
+        /// <summary>
+        /// 增加
+        /// </summary>
+        Adding,
+        
+        /// <summary>
+        /// Updating
+        /// </summary>
+        Updating,
+        
+        /// <summary>
+        /// Deleting
+        /// </summary>
+        Deleting,
+        
+        /// <summary>
+        /// Completed
+        /// </summary>
+        Completed
+    }
+
+    /// <summary>
+    /// Error code
+    /// </summary>
+    public enum ErrorCode
+    {
+        /// <summary>
+        ///Invalid input
+        /// </summary>
+        INVALIDDATA = -1,
+
+        /// <summary>
+        /// Save succeed
+        /// </summary>
+        SAVESUCCEED = 0,
+
+        /// <summary>
+        /// Valid input
+        /// </summary>
+        VALIDDATA = 1,
+
+        /// <summary>
+        /// Repeat PIN
+        /// </summary>
+        REPEATPIN = 101,
+
+        /// <summary>
+        /// Repeat card
+        /// </summary>
+        REPEATCARDNUMBER = 102,
+
+        /// <summary>
+        /// Repeat ID
+        /// </summary>
+        REPEATID = 103,
+
+        /// <summary>
+        /// Repeat IP
+        /// </summary>
+        REPEATIP = 104,
+
+        /// <summary>
+        /// Repeat domain
+        /// </summary>
+        REPEATDOMAIN = 105,
+
+        /// <summary>
+        /// Repeat name
+        /// </summary>
+        REPEATNAME = 106,
+
+        /// <summary>
+        /// Repeat access permission
+        /// </summary>
+        REPEATACPRIVILEGE = 107,
+
+        /// <summary>
+        /// 已设置
+        /// </summary>
+        HadAssigned = 108,
+
+        /// <summary>
+        /// Repeat data
+        /// </summary>
+        RepeatData = 109,
+        /// <summary>
+        /// Data not exits
+        /// </summary>
+        DataNotExist=404,
+
+        /// <summary>
+        /// Save failed
+        /// </summary>
+        SAVEFAILED = 999,
+
+        /// <summary>
+        /// Invalid operation
+        /// </summary>
+        INVALIDOPERATION=110
+
+    }
+
+    /// <summary>
+    /// Calendar type
+    /// </summary>
+    public enum CalendarType
+    {
+        /// <summary>
+        /// 默认
+        /// </summary>
+        Normal,
+
+        /// <summary>
+        /// Iran
+        /// </summary>
+        Iran,
+
+        /// <summary>
+        /// 伊斯兰教
+        /// </summary>
+        Arabia,
+
+        /// <summary>
+        /// Thailand
+        /// </summary>
+        BuddhistCalendar
+    }
+
+    /// <summary>
+    /// Software license
+    /// </summary>
+    public enum LicenseType
+    {
+        /// <summary>
+        /// Demo version
+        /// </summary>
+        DEMO=0,
+
+        /// <summary>
+        /// Professional version
+        /// </summary>
+        PROFESSIONAL=1,
+        
+        /// <summary>
+        /// Advanced version
+        /// </summary>
+        ADVANCED=2,
+    }
+
+    /// <summary>
+    /// Kind of devices to load
+    /// </summary>
+    public enum LoadDeviceType
+    {
+        /// <summary>
+        /// All devices
+        /// </summary>
+        ALL = 0,
+
+        /// <summary>
+        /// Standard devices only
+        /// </summary>
+        OnlyStdDevice = 1,
+
+        /// <summary>
+        /// Push devices only
+        /// </summary>
+        OnlyPushDevice = 2
+    }
+
+    /// <summary>
+    /// Service error code
+    /// </summary>
+    public enum ST_ErrorCode
+    {
+        /// <summary>
+        /// No problem
+        /// </summary>
+        Correct=0,
+        
+        /// <summary>
+        /// 未开启服务
+        /// </summary>
+        NotOpenZenlaLor=1,
+
+        /// <summary>
+        /// Connect to service failed
+        /// </summary>
+        ConnectZenlaLorFailed=2
+    }
+
+
+
+    /// <summary>
+    /// Configuration type
+    /// </summary>
+    public enum ConfigType
+    {
+        /// <summary>
+        /// Email settings
+        /// </summary>
+        EmailSet=1, 
+        
+        /// <summary>
+        /// Collection settings
+        /// </summary>
+        CollectionData=2, 
+        
+        /// <summary>
+        /// Attendance calculation parameters
+        /// </summary>
+        AttCalculate=3,
+        
+        /// <summary>
+        /// System settings
+        /// </summary>
+        SystemOption=4, 
+        
+        /// <summary>
+        /// Personnel option settings
+        /// </summary>
+        EmployeeOption=5 
+    }
+
+    /// <summary>
+    /// Report type
+    /// </summary>
+    public enum ReportTypeEnum
+    {
+        /// <summary>
+        /// Payslip report
+        /// </summary>
+        PayrollReport_01 = 0,
+
+        /// <summary>
+        /// Payroll page
+        /// </summary>
+        PayrollReport_02 = 1,
+
+        /// <summary>
+        /// Payroll by department
+        /// </summary>
+        PayrollReport_03 = 2,
+
+        /// <summary>
+        /// Payroll table
+        /// </summary>
+        PayrollReport_04 = 3
+    }
+}

@@ -1,0 +1,49 @@
+namespace BelviFen.Global.Utils
+{
+    /// <summary>
+    /// 命令状态
+    /// </summary>
+    public enum CmdState
+    {
+        /// <summary>
+        /// 未知
+        /// </summary>
+        Unknown = 0,
+        /// <summary>
+        /// 新建
+        /// </summary>
+        New = 1,
+        /// <summary>
+        /// 修改
+        /// </summary>
+        Modify = 10,
+        /// <summary>
+        /// 整合
+        /// </summary>
+        Integration = 15,
+        /// <summary>
+        /// 待提交
+        /// </summary>
+        Update = 20,
+        /// <summary>
+        /// 已发送
+        /// </summary>
+        Committed = 30,
+        /// <summary>
+        /// 成功
+        /// </summary>
+        Success = 40,
+        /// <summary>
+        /// 失败
+        /// </summary>
+        Failed = 50,
+        /// <summary>
+        /// 无效
+        /// </summary>
+        Invalid = 60,
+        /// <summary>
+        /// 异常
+        /// </summary>
+        Abnormal = 70,
+    }
+}

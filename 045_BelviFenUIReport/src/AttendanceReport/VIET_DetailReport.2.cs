@@ -1,0 +1,226 @@
+using DevExpress.XtraReports.UI;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using BelviFen.BLL.Report;
+using BelviFen.Entities.Attendance;
+using BelviFen.Entities.HR;
+
+namespace BelviFen.UI.Report.AttendanceReport
+{
+	public partial class VIET_DetailReport : XtraReport
+	{
+		private void SetSummaries(DataRow dr, DataRow row, DateTime date, HolidayDetails hd, HashSet<DayOfWeek> weekends)
+		{
+			Dictionary<StatisticItemEnum, double> dictionary = Parse(row);
+			// Every column is reset first so none is left unset when the checks below skip it, for
+			// example on a day with Worktime 0.
+			dr["NT_day"] = 0.0;
+			dr["CT_day"] = 0.0;
+			dr["NT_minutes"] = 0.0;
+			dr["CT_minutes"] = 0.0;
+			dr["LateIn_day"] = 0.0;
+			dr["LateIn_minutes"] = 0.0;
+			dr["EarlyOut_day"] = 0.0;
+			dr["EarlyOut_minutes"] = 0.0;
+			dr["OT1"] = 0.0;
+			dr["OT2"] = 0.0;
+			dr["OT3"] = 0.0;
+			dr["absence"] = 0.0;
+			dr["OM"] = 0.0;
+			dr["TS"] = 0.0;
+			dr["R"] = 0.0;
+			dr["Ro"] = 0.0;
+			dr["P"] = 0.0;
+			dr["F"] = 0.0;
+			dr["CO"] = 0.0;
+			dr["CD"] = 0.0;
+			dr["H"] = 0.0;
+			dr["CT"] = 0.0;
+			dr["Le"] = 0.0;
+			dr["hours"] = 0.0;
+			dr["workday"] = 0.0;
+			if (ds.EnabledInLocalizedReports)
+			{
+				if (dictionary[StatisticItemEnum.Worktime] > 0.0)
+				{
+					dr["hours"] = Convert(StatisticItemEnum.Work, dictionary);
+					// Share of the scheduled day actually worked, capped to the range 0 to 1. For
+					// example, Work 240 with Worktime 480 gives 0.5, and Work 600 gives 1.0. The
+					// enclosing Worktime > 0 check keeps this from dividing by zero.
+					dr["workday"] = ((dictionary[StatisticItemEnum.Work] > 0.0) ? ((dictionary[StatisticItemEnum.Work] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Work] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					// Work time goes to either the weekend (CT_) or the weekday (NT_) columns,
+					// never both, so summing both columns does not double count.
+					if (weekends.Contains(date.DayOfWeek))
+					{
+						dr["CT_minutes"] = dr["hours"];
+						dr["CT_day"] = dr["workday"];
+					}
+					else
+					{
+						dr["NT_minutes"] = dr["hours"];
+						dr["NT_day"] = dr["workday"];
+					}
+					dr["absence"] = Convert(StatisticItemEnum.Absence, dictionary);
+					dr["OM"] = Convert(StatisticItemEnum.BusinessTrip, dictionary);
+					dr["TS"] = Convert(StatisticItemEnum.Maternity, dictionary);
+					dr["R"] = Convert(StatisticItemEnum.Absence, dictionary);
+					dr["Ro"] = Convert(StatisticItemEnum.Bereavement, dictionary);
+					dr["P"] = Convert(StatisticItemEnum.MarriageLeave, dictionary);
+					dr["F"] = Convert(StatisticItemEnum.UnpaidLeave, dictionary);
+					dr["CO"] = Convert(StatisticItemEnum.LostSalarySickLeave, dictionary);
+					dr["CD"] = Convert(StatisticItemEnum.Funeral, dictionary);
+					dr["H"] = Convert(StatisticItemEnum.Holiday, dictionary);
+					dr["CT"] = Convert(StatisticItemEnum.Childcare, dictionary);
+					dr["Le"] = Convert(StatisticItemEnum.Assigments, dictionary);
+				}
+				if (dictionary[StatisticItemEnum.Late] > 0.0)
+				{
+					// This is a count of late days, not minutes, so each day adds at most 1
+					// whatever the lateness.
+					dr["LateIn_day"] = 1;
+					dr["LateIn_minutes"] = Convert(StatisticItemEnum.Late, dictionary);
+				}
+				if (dictionary[StatisticItemEnum.EarlyLeave] > 0.0)
+				{
+					dr["EarlyOut_day"] = 1;
+					dr["EarlyOut_minutes"] = Convert(StatisticItemEnum.EarlyLeave, dictionary);
+				}
+				// Overtime is filled even when Worktime is 0, so overtime on a rest day still
+				// appears.
+				dr["OT1"] = Convert(StatisticItemEnum.NormalOvertime, dictionary);
+				dr["OT2"] = Convert(StatisticItemEnum.RestdayOvertime, dictionary);
+				dr["OT3"] = Convert(StatisticItemEnum.HolidayOvertime, dictionary);
+			}
+			else
+			{
+				// Unlike the localized branch, this branch stores plain rounded minutes, and each
+				// leave type is shown as a share of Worktime capped at 1.
+				if (dictionary[StatisticItemEnum.Worktime] > 0.0)
+				{
+					dr["hours"] = dictionary[StatisticItemEnum.Work];
+					dr["workday"] = ((dictionary[StatisticItemEnum.Work] > 0.0) ? ((dictionary[StatisticItemEnum.Work] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Work] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					if (weekends.Contains(date.DayOfWeek))
+					{
+						dr["CT_minutes"] = dr["hours"];
+						dr["CT_day"] = dr["workday"];
+					}
+					else
+					{
+						dr["NT_minutes"] = dr["hours"];
+						dr["NT_day"] = dr["workday"];
+					}
+					dr["absence"] = ((dictionary[StatisticItemEnum.Absence] > 0.0) ? ((dictionary[StatisticItemEnum.Absence] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Absence] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["OM"] = ((dictionary[StatisticItemEnum.BusinessTrip] > 0.0) ? ((dictionary[StatisticItemEnum.BusinessTrip] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.BusinessTrip] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["TS"] = ((dictionary[StatisticItemEnum.Maternity] > 0.0) ? ((dictionary[StatisticItemEnum.Maternity] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Maternity] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["R"] = ((dictionary[StatisticItemEnum.Bereavement] > 0.0) ? ((dictionary[StatisticItemEnum.Bereavement] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Bereavement] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["Ro"] = ((dictionary[StatisticItemEnum.MarriageLeave] > 0.0) ? ((dictionary[StatisticItemEnum.MarriageLeave] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.MarriageLeave] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["P"] = ((dictionary[StatisticItemEnum.PaidSickLeave] > 0.0) ? ((dictionary[StatisticItemEnum.PaidSickLeave] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.PaidSickLeave] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["F"] = ((dictionary[StatisticItemEnum.UnpaidLeave] > 0.0) ? ((dictionary[StatisticItemEnum.UnpaidLeave] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.UnpaidLeave] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["CO"] = ((dictionary[StatisticItemEnum.LostSalarySickLeave] > 0.0) ? ((dictionary[StatisticItemEnum.LostSalarySickLeave] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.LostSalarySickLeave] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["CD"] = ((dictionary[StatisticItemEnum.Funeral] > 0.0) ? ((dictionary[StatisticItemEnum.Funeral] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Funeral] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["H"] = ((dictionary[StatisticItemEnum.Holiday] > 0.0) ? ((dictionary[StatisticItemEnum.Holiday] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Holiday] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["CT"] = ((dictionary[StatisticItemEnum.Childcare] > 0.0) ? ((dictionary[StatisticItemEnum.Childcare] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Childcare] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["Le"] = ((dictionary[StatisticItemEnum.Assigments] > 0.0) ? ((dictionary[StatisticItemEnum.Assigments] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Assigments] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+				}
+				if (dictionary[StatisticItemEnum.Late] > 0.0)
+				{
+					dr["LateIn_day"] = 1;
+					dr["LateIn_minutes"] = dictionary[StatisticItemEnum.Late];
+				}
+				if (dictionary[StatisticItemEnum.EarlyLeave] > 0.0)
+				{
+					dr["EarlyOut_day"] = 1;
+					dr["EarlyOut_minutes"] = dictionary[StatisticItemEnum.EarlyLeave];
+				}
+				dr["OT1"] = dictionary[StatisticItemEnum.NormalOvertime];
+				dr["OT2"] = dictionary[StatisticItemEnum.RestdayOvertime];
+				dr["OT3"] = dictionary[StatisticItemEnum.HolidayOvertime];
+			}
+		}
+
+		private double GetTotalException(Dictionary<StatisticItemEnum, double> dict, List<StatisticItem> list)
+		{
+			double num = 0.0;
+			foreach (StatisticItem item in list)
+			{
+				// Only items with item_Mode 1 whose code has an entry in dict are added. An empty
+				// list returns 0.
+				if (item.item_Mode == 1 && dict.ContainsKey((StatisticItemEnum)item.item_code))
+				{
+					num += dict[(StatisticItemEnum)item.item_code];
+				}
+			}
+			return num;
+		}
+
+		private HashSet<DayOfWeek> GetWeekends(Company company)
+		{
+			// A company with no pay class falls back to the default one, so the weekend set still
+			// comes from a WeekendSet.
+			Payclass payclass = company.payclassList.FirstOrDefault() ?? Payclass.InitDefaultPayclass();
+			HashSet<DayOfWeek> hashSet = new HashSet<DayOfWeek>();
+			if (!string.IsNullOrEmpty(payclass.WeekendSet))
+			{
+				string[] array = payclass.WeekendSet.Split(new char[1] { ',' });
+				foreach (string value in array)
+				{
+					DayOfWeek result;
+					// Entries that don't parse as a DayOfWeek are skipped. An empty or null
+					// WeekendSet gives an empty set, which sends all work to the weekday columns.
+					if (Enum.TryParse<DayOfWeek>(value, out result))
+					{
+						hashSet.Add(result);
+					}
+				}
+			}
+			return hashSet;
+		}
+
+		private Dictionary<StatisticItemEnum, double> Parse(DataRow dr)
+		{
+			Dictionary<StatisticItemEnum, double> dictionary = new Dictionary<StatisticItemEnum, double>();
+			Array values = Enum.GetValues(typeof(StatisticItemEnum));
+			foreach (object item in values)
+			{
+				StatisticItemEnum statisticItemEnum = (StatisticItemEnum)item;
+				// Every enum value gets a key, so indexing the result with any StatisticItemEnum
+				// never throws KeyNotFoundException.
+				dictionary.Add(statisticItemEnum, 0.0);
+				string columnName = "pc_" + (int)statisticItemEnum;
+				double result = 0.0;
+				// A missing column, a null value or unparsable text leaves the value at 0. For
+				// example, enum value 3 is read from column "pc_3".
+				if (dr.Table.Columns.Contains(columnName) && dr[columnName] != null && double.TryParse(dr[columnName].ToString(), out result))
+				{
+					dictionary[statisticItemEnum] = result;
+				}
+			}
+			// Rounding happens here, once, so every value read later in SetSummaries is already
+			// rounded.
+			Round(dictionary);
+			return dictionary;
+		}
+
+		private void Round(Dictionary<StatisticItemEnum, double> dict)
+		{
+			// Iterate over a copy, because writing to the dictionary while enumerating it would
+			// throw InvalidOperationException.
+			List<KeyValuePair<StatisticItemEnum, double>> list = dict.ToList();
+			foreach (KeyValuePair<StatisticItemEnum, double> item in list)
+			{
+				TimeSpan ts = TimeSpan.FromMinutes(item.Value);
+				double num = ReportSettings.Round(item.Key, ts, Unit.Minute);
+				dict[item.Key] = num;
+			}
+		}
+
+		private double Convert(StatisticItemEnum item, Dictionary<StatisticItemEnum, double> dict)
+		{
+			// Values in dict are minutes, so they are wrapped as a TimeSpan before converting to
+			// the report unit.
+			return ReportSettings.Convert(item, TimeSpan.FromMinutes(dict[item]), null);
+		}
+	}
+}

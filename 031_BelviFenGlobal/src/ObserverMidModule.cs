@@ -5,6 +5,7 @@ namespace BelviFen.Global
     //创建一个消息类
     public partial class ObserverMidModule
     {
+        public delegate void MsgDlg(object sender, object args);
         /// <summary>
         /// Static delegate storage, so every subscriber lives for the whole process and all screens
         /// share one handler list.
@@ -16,16 +17,18 @@ namespace BelviFen.Global
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
+                eventSendHandler += value;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
+                eventSendHandler -= value;
             }
 
         }
         //触发发送功能
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void SendMessage(object sender, object msg) { }
+        public static void SendMessage(object sender, object msg) { eventSendHandler?.Invoke(sender, msg); }
     }
 }

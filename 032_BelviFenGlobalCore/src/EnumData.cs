@@ -475,7 +475,19 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// ORACLE
         /// </summary>
-        ORACLE=4
+        ORACLE=4,
+        SQLITE = SQLite,
+        SQLite30 = SQLite,
+        POSTGRESQL = PostgreSQL,
+        PGSQL = PostgreSQL,
+        MSSql = MSSQL,
+        SQLSERVER = MSSQL,
+        MySQL = MYSQL,
+        Oracle = ORACLE,
+        ACCESS = 5,
+        OTHER = 6,
+        Other = OTHER,
+        SQLServerNew = 7
     }
 
     /// <summary>

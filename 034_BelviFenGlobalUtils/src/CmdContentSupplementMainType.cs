@@ -33,5 +33,13 @@ namespace BelviFen.Global.Utils
         /// 宣传照片
         /// </summary>
         PromotionalPhoto = 6,
+        User = 7,
+        FigerPrint = 8,
+        FaceAlgorithmVision = 9,
+        Photo = 10,
+        Template = 11,
+        vein = 12,
+        UserPic = 13,
+        UserBioPicFromPc = 14,
     }
 }

@@ -17,5 +17,7 @@ namespace BelviFen.Global.Utils
         /// 文件
         /// </summary>
         File = 2,
+        Location = 3,
+        Supplement = 4,
     }
 }

@@ -8,7 +8,7 @@ namespace BelviFen.Global.Utils
         /// <summary>
         /// 主类型
         /// </summary>
-        MianType = 0,
+        MainType = 0,
         /// <summary>
         /// 数据名称
         /// </summary>

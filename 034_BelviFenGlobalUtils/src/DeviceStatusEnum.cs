@@ -69,5 +69,14 @@ namespace BelviFen.Global.Utils
         #endregion
         #endregion
         #endregion
+        启用 = Enable,
+        禁用 = Disable,
+        暂停 = Offline,
+        通讯失败 = DisConnt,
+        停止 = 61,
+        无效 = 62,
+        延迟 = 63,
+        连接中 = 64,
+        联机错误 = 65,
     }
 }

@@ -17,5 +17,8 @@ namespace BelviFen.Global.Utils
         /// 禁用
         /// </summary>
         Disable = 2,
+        已启上 = Enable,
+        无效 = Disable,
+        未启用 = UnUse,
     }
 }

@@ -28,8 +28,8 @@ namespace BelviFen.Global.Utilities
             string connectionStr="";
             if (cfg.Properties.ContainsKey("connection.driver_class"))
             {
-                // For SQLite, a connection string with no backslash is treated as relative, and
-                // the configuration is rewritten to point at the current directory. The returned
+                // For SQLite, a relative file name is taken from the current directory, and
+                // the configuration is rewritten to point there. The returned
                 // string is still the one read before that change.
                 if (cfg.Properties["connection.driver_class"] == "NHibernate.Driver.SQLite20Driver") 
                 {
@@ -46,9 +46,9 @@ namespace BelviFen.Global.Utilities
                             dbName = connectionStr.Substring(index + 1);
                         }
 
-                        if (connectionStr.IndexOf("\\") < 0)
+                        if (!System.IO.Path.IsPathRooted(dbName))
                         {
-                            cfg.Properties["connection.connection_string"] = "Data Source=" + Environment.CurrentDirectory + "\\" + dbName;
+                            cfg.Properties["connection.connection_string"] = "Data Source=" + System.IO.Path.Combine(System.Environment.CurrentDirectory, dbName);
                         }
                     }
                 }
@@ -217,7 +217,7 @@ namespace BelviFen.Global.Utilities
                 // The password runs to the next ";" or to the end of the string.
                 int pidx_ = pwd.IndexOf(";");
                 string existPwd = pidx_ > 0 ? pwd.Substring(0, pidx_) : pwd;
-                string newPwd = MD5.MD5Encrypt(newPassword == null ? existPwd : newPassword, "KEY_HERE");
+                string newPwd = DESEncryption.Encrypt(newPassword == null ? existPwd : newPassword, "KEY_HERE");
                 string encryptedConnstr = connectionStr.Substring(index);
 
                 int pidx2_ = encryptedConnstr.IndexOf("=");
@@ -244,7 +244,7 @@ namespace BelviFen.Global.Utilities
                 // With no password key, a separator is ensured and "Password=" is appended,
                 // encrypting an empty string when no new password is given.
                 connectionStr = connectionStr.Trim().EndsWith(";") ? connectionStr : connectionStr + ";";
-                string newPwd = MD5.MD5Encrypt(newPassword == null ? "" : newPassword, "KEY_HERE");
+                string newPwd = DESEncryption.Encrypt(newPassword == null ? "" : newPassword, "KEY_HERE");
                 connectionStr = connectionStr + "Password=" + newPwd;
             }
 
@@ -286,7 +286,7 @@ namespace BelviFen.Global.Utilities
                 // stands.
                 try
                 {
-                    decryptedPwd = MD5.MD5Decrypt(encryptedPwd, "KEY_HERE");  
+                    decryptedPwd = DESEncryption.Decrypt(encryptedPwd, "KEY_HERE");  
                 }
                 catch
                 {

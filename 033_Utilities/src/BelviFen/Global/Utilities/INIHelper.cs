@@ -86,7 +86,7 @@ namespace BelviFen.Global.Utilities
             {
                 // The stored value is ciphertext written by SetLastLoginDate; both calls must use
                 // the same key.
-                lastLoginDate = MD5.MD5Decrypt(encryptDate, "CHANGEME");
+                lastLoginDate = DESEncryption.Decrypt(encryptDate, "CHANGEME");
             }
             else
             {
@@ -100,7 +100,7 @@ namespace BelviFen.Global.Utilities
         {
             // Stored encrypted so GetLastLoginDate can only read it back through MD5Decrypt with
             // the same key.
-            WriteValue("Startup Options", "LoginDate", MD5.MD5Encrypt(loginDate, "CHANGEME"));
+            WriteValue("Startup Options", "LoginDate", DESEncryption.Encrypt(loginDate, "CHANGEME"));
         }
 
         /// <summary>

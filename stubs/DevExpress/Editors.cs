@@ -175,8 +175,11 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+
         private AppearanceObject appearance;
         private UserLookAndFeel lookAndFeel;
         private BorderStyles borderStyle;

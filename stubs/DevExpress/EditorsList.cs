@@ -404,8 +404,11 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A list of check boxes; items come from Items or from DataSource.</summary>
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+
         private readonly CheckedListBoxItemCollection items = new CheckedListBoxItemCollection();
         private bool syncing;
 

@@ -294,8 +294,9 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
+        private string caption;
         public RepositoryItemCheckEdit() { ValueChecked = true; ValueUnchecked = false; }
-        public string Caption { get; set; }
+        public string Caption { get { return caption; } set { caption = value; if (OwnerEdit != null) OwnerEdit.Text = value; } }
         public CheckStyles CheckStyle { get; set; }
         public object ValueChecked { get; set; }
         public object ValueUnchecked { get; set; }

@@ -58,6 +58,14 @@ namespace DevExpress.XtraGrid
             Grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             Grid.BackgroundColor = SystemColors.Window;
             Grid.RowTemplate.Height = 22;
+            Grid.MouseDown += (s, e) => OnMouseDown(e);
+            Grid.MouseUp += (s, e) => OnMouseUp(e);
+            Grid.MouseMove += (s, e) => OnMouseMove(e);
+            Grid.MouseClick += (s, e) => OnMouseClick(e);
+            Grid.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            Grid.Click += (s, e) => OnClick(e);
+            Grid.DoubleClick += (s, e) => OnDoubleClick(e);
+            Grid.KeyDown += (s, e) => OnKeyDown(e);
             Controls.Add(Grid);
         }
 

@@ -3,7 +3,7 @@ using System.Text;
 using System.Data;
 using System.Data.OleDb;
 
-namespace BelviFen.Global
+namespace BelviFen.Global.Utilities
 {
     public class ImportBase
     {

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 
-namespace BelviFen.Global
+namespace BelviFen.Global.Utilities
 {
     //创建一个消息类
     public partial class ObserverMidModule

@@ -1,6 +1,6 @@
 using System;
 
-namespace BelviFen.Global
+namespace BelviFen.Global.Utilities
 {
     public static class StringExtendMethod
     {

@@ -1,7 +1,7 @@
 using System.Text;
 using System.IO;
 
-namespace BelviFen.Global
+namespace BelviFen.Global.Utilities
 {
     public class TextReader
     {

@@ -8,7 +8,7 @@ namespace BelviFen.Language
     /// </summary>
     public static class Language
     {
-        private static readonly ResourceManager strings = new ResourceManager("BelviFen.Language.Strings", typeof(Language).Assembly);
+        internal static readonly ResourceManager strings = new ResourceManager("BelviFen.Language.Strings", typeof(Language).Assembly) { IgnoreCase = true };
 
         public static CultureInfo CurrentCulture { get; set; } = new CultureInfo("en-US");
 
@@ -26,6 +26,10 @@ namespace BelviFen.Language
     public class ResourcesManagement
     {
         private readonly ResourceManager manager;
+
+        public ResourcesManagement() : this(Language.strings)
+        {
+        }
 
         public ResourcesManagement(ResourceManager manager)
         {

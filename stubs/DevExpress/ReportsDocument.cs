@@ -48,7 +48,7 @@ namespace DevExpress.XtraReports.UI
 
         public Band Band { get; private set; }
 
-        /// <summary>Index of the data row the band printed (after grouping and sorting); -1 without data.</summary>
+        /// <summary>Index, in the report's data source, of the row the band printed; -1 without data.</summary>
         public int RowIndex { get; private set; }
         public object Row { get; private set; }
         public IList<PrintedControl> Controls { get { return controls; } }
@@ -141,7 +141,7 @@ namespace DevExpress.XtraReports.UI
         private static void SaveTexts(XRControl control, Dictionary<XRControl, string> texts)
         {
             texts[control] = control.Text;
-            foreach (XRControl child in control.Children)
+            foreach (XRControl child in control.Controls)
             {
                 SaveTexts(child, texts);
             }
@@ -155,7 +155,7 @@ namespace DevExpress.XtraReports.UI
             {
                 return b.DataSource;
             }
-            foreach (XRControl child in control.Children)
+            foreach (XRControl child in control.Controls)
             {
                 object s = FirstBindingSource(child);
                 if (s != null)
@@ -304,6 +304,7 @@ namespace DevExpress.XtraReports.UI
 
         private readonly XtraReportBase report;
         private readonly List<object> rows;
+        private readonly List<int> sourceIndex;
         private readonly List<PrintedBand> output;
         private readonly List<GroupLevel> groups = new List<GroupLevel>();
 
@@ -323,7 +324,9 @@ namespace DevExpress.XtraReports.UI
                 }
                 groups.Add(g);
             }
-            this.rows = SortRows(rows ?? new List<object>());
+            rows = rows ?? new List<object>();
+            sourceIndex = SortRows(rows);
+            this.rows = sourceIndex.Select(i => rows[i]).ToList();
             FindGroups();
         }
 
@@ -355,66 +358,43 @@ namespace DevExpress.XtraReports.UI
             return new List<object> { source };
         }
 
+        /// <summary>A field of a data row (DataRow, DataRowView) or a property of an object; null where it has none.</summary>
         public static object GetField(object row, string field)
         {
             if (row == null || string.IsNullOrEmpty(field))
             {
                 return null;
             }
-            object value;
-            if (TryGetField(row, field, out value))
-            {
-                return value;
-            }
-            int dot = field.LastIndexOf('.');
-            if (dot >= 0 && TryGetField(row, field.Substring(dot + 1), out value))
-            {
-                return value;
-            }
-            return null;
-        }
-
-        private static bool TryGetField(object row, string field, out object value)
-        {
-            value = null;
             DataRowView view = row as DataRowView;
             DataRow dataRow = view != null ? view.Row : row as DataRow;
             if (dataRow != null)
             {
-                if (!dataRow.Table.Columns.Contains(field))
-                {
-                    return false;
-                }
-                value = view != null ? view[field] : dataRow[field];
-                return true;
+                return dataRow.Table.Columns.Contains(field) ? (view != null ? view[field] : dataRow[field]) : null;
             }
             PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(field, true);
-            if (property == null)
-            {
-                return false;
-            }
-            value = property.GetValue(row);
-            return true;
+            return property == null ? null : property.GetValue(row);
         }
 
-        private List<object> SortRows(List<object> source)
+        // The rows' indexes in the data source, in the order the group fields sort them.
+        private List<int> SortRows(List<object> source)
         {
-            IOrderedEnumerable<object> sorted = null;
+            IEnumerable<int> indexes = Enumerable.Range(0, source.Count);
+            IOrderedEnumerable<int> sorted = null;
             foreach (GroupField field in groups.SelectMany(g => g.Fields).Where(f => f.SortOrder != XRColumnSortOrder.None))
             {
                 string name = field.FieldName;
-                Func<object, object> key = r => GetField(r, name);
+                Func<int, object> key = i => GetField(source[i], name);
                 bool descending = field.SortOrder == XRColumnSortOrder.Descending;
                 if (sorted == null)
                 {
-                    sorted = descending ? source.OrderByDescending(key, ValueComparer.Instance) : source.OrderBy(key, ValueComparer.Instance);
+                    sorted = descending ? indexes.OrderByDescending(key, ValueComparer.Instance) : indexes.OrderBy(key, ValueComparer.Instance);
                 }
                 else
                 {
                     sorted = descending ? sorted.ThenByDescending(key, ValueComparer.Instance) : sorted.ThenBy(key, ValueComparer.Instance);
                 }
             }
-            return sorted == null ? source : sorted.ToList();
+            return (sorted ?? indexes).ToList();
         }
 
         // Start[i]/End[i]: first and last row of the group (of each level) that holds row i.
@@ -514,13 +494,14 @@ namespace DevExpress.XtraReports.UI
                 return;
             }
             object data = row >= 0 && row < rows.Count ? rows[row] : null;
+            report.CurrentRowIndex = data == null ? -1 : sourceIndex[row];
             if (!band.RaiseBeforePrint())
             {
                 return;
             }
-            PrintedBand printed = new PrintedBand(band, data == null ? -1 : row, data);
+            PrintedBand printed = new PrintedBand(band, report.CurrentRowIndex, data);
             List<KeyValuePair<PointF, string>> lines = new List<KeyValuePair<PointF, string>>();
-            foreach (XRControl control in band.Children)
+            foreach (XRControl control in band.Controls)
             {
                 PrintControl(control, printed, lines, data, groupStart, groupEnd, reportEnd, 0F);
             }
@@ -580,7 +561,7 @@ namespace DevExpress.XtraReports.UI
             }
             printed.Controls.Add(new PrintedControl(control, text));
             lines.Add(new KeyValuePair<PointF, string>(new PointF(control.LeftF, top + control.TopF), text));
-            foreach (XRControl child in control.Children)
+            foreach (XRControl child in control.Controls)
             {
                 PrintControl(child, printed, lines, data, groupStart, groupEnd, reportEnd, top + control.TopF);
             }

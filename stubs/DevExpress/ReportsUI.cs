@@ -111,7 +111,7 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    /// <summary>Child controls (or rows, cells, bands) of a report element.</summary>
+    /// <summary>Rows of a table, cells of a row or bands of a report: kept in the owner's Controls too.</summary>
     public class XRCollection<T> : Collection<T> where T : XRControl
     {
         private readonly XRControl owner;
@@ -138,6 +138,27 @@ namespace DevExpress.XtraReports.UI
         {
             item.Parent = owner;
             base.InsertItem(index, item);
+            if (owner != null && !ReferenceEquals(owner.Controls, this) && !owner.Controls.Contains(item))
+            {
+                owner.Controls.Add(item);
+            }
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            if (owner != null && !ReferenceEquals(owner.Controls, this))
+            {
+                owner.Controls.Remove(this[index]);
+            }
+            base.RemoveItem(index);
+        }
+
+        protected override void ClearItems()
+        {
+            while (Count > 0)
+            {
+                RemoveItem(Count - 1);
+            }
         }
     }
 
@@ -294,12 +315,6 @@ namespace DevExpress.XtraReports.UI
         public event PrintEventHandler BeforePrint;
         public event BindingEventHandler EvaluateBinding;
 
-        /// <summary>The controls printed inside this one.</summary>
-        internal virtual IEnumerable<XRControl> Children
-        {
-            get { return controls; }
-        }
-
         internal bool RaiseBeforePrint()
         {
             PrintEventArgs e = new PrintEventArgs();
@@ -368,11 +383,6 @@ namespace DevExpress.XtraReports.UI
 
         public XRTableCellCollection Cells { get { return cells; } }
         public double Weight { get; set; }
-
-        internal override IEnumerable<XRControl> Children
-        {
-            get { return cells.Cast<XRControl>(); }
-        }
     }
 
     public class XRTable : XRControl, ISupportInitialize
@@ -385,11 +395,6 @@ namespace DevExpress.XtraReports.UI
         }
 
         public XRTableRowCollection Rows { get { return rows; } }
-
-        internal override IEnumerable<XRControl> Children
-        {
-            get { return rows.Cast<XRControl>(); }
-        }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -429,6 +434,11 @@ namespace DevExpress.XtraReports.UI
     public class GroupField
     {
         public GroupField() { }
+
+        public GroupField(string fieldName)
+            : this(fieldName, XRColumnSortOrder.Ascending)
+        {
+        }
 
         public GroupField(string fieldName, XRColumnSortOrder sortOrder)
         {
@@ -551,10 +561,8 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; set; }
         public string DataMember { get; set; }
 
-        internal override IEnumerable<XRControl> Children
-        {
-            get { return bands.Cast<XRControl>(); }
-        }
+        /// <summary>While printing: the index, in the data source, of the row being printed (-1 for none).</summary>
+        public int CurrentRowIndex { get; internal set; }
     }
 }
 

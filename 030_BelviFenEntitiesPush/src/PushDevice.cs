@@ -1421,7 +1421,7 @@ namespace BelviFen.Entities.Push
            var date1 = LastRequestTime.Value;
            // Uses local time, so LastRequestTime must also be stored in local time, or the age is
            // shifted by the UTC offset.
-           var now = System.DateTime.Now;
+           var now = global::System.DateTime.Now;
            // The window is twice Delay plus ErrorDelay. With the defaults 2 and 30, it is 2 * 32 =
            // 64 seconds, and the clamps keep it between 64 and 720 seconds.
            var heartbeat = this.Delay + this.ErrorDelay;

@@ -41,6 +41,11 @@ namespace BelviFen.Global.Core
 
         public const string ALGORITHM50 = "50";
 
+        /// <summary>
+        /// Terminal.connection_model: the index of the connection radio group (TCP/IP, USB, P2P), then push.
+        /// </summary>
+        public enum ConnectionMode { TCPIP = 0, USB = 1, P2P = 2, Push = 3 }
+
         public const string CHECKEDFIELD = "IsSelect";
 
         public const string UNDERLINE = "_";

@@ -1,6 +1,6 @@
 namespace BelviFen.Entities.Access
 {
-    using System;
+    using global::System;
     using BelviFen.Entities.HR;
     using BelviFen.Entities.Terminals;
 

@@ -16,7 +16,7 @@ namespace BelviFen.Entities.Attendance
         public virtual int dayTypeCode { get; set; }
         public virtual Timetable timetable { get; set; }
         public virtual StatisticItem statisticItem { get; set; }
-        [System.Obsolete]
+        [global::System.Obsolete]
         public virtual int paycode_id
         {
             // Gives 0 when there is no paycode.

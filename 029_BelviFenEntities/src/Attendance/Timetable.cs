@@ -44,7 +44,7 @@ namespace BelviFen.Entities.Attendance
         }
         public virtual TimetableInfo timetable_info { get; set; }        // 考勤班次时间
 
-        [System.Obsolete]
+        [global::System.Obsolete]
         private int _requireWork = 1;
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace BelviFen.Entities.Attendance
         /// 否则是 (timetable_end-timetable_start)*24*60-breakList中的break_deductminute总和
         /// </summary>
         /// 被 RequireWork 代替
-        [System.Obsolete]
+        [global::System.Obsolete]
         public virtual int requireWork
         {
             get

@@ -1,6 +1,6 @@
 namespace BelviFen.Entities.HR
 {
-    using System;
+    using global::System;
     using BelviFen.Global.Core;
 
     /// <summary>
@@ -48,11 +48,11 @@ namespace BelviFen.Entities.HR
                 {
                     if (info.StartsWith(CommonString.ALGORITHM9 + "."))
                     {
-                        return CommonString.ALGORITHM9;
+                        return Convert.ToInt32(CommonString.ALGORITHM9);
                     }
                     else if (info.StartsWith(CommonString.ALGORITHM10 + "."))
                     {
-                        return CommonString.ALGORITHM10;
+                        return Convert.ToInt32(CommonString.ALGORITHM10);
                     }
                     else
                     {

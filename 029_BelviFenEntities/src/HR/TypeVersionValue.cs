@@ -1,7 +1,7 @@
 namespace BelviFen.Entities.HR
 {
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
 
     /// <summary>
     /// Counts the entries in Nos for one Version; Value is the count.

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 
 namespace BelviFen.Entities.Payroll
 {
-    [System.Serializable]
-    public class FormulaResult : System.IEquatable<FormulaResult>
+    [global::System.Serializable]
+    public class FormulaResult : global::System.IEquatable<FormulaResult>
     {
         private string keyName = null;
         public virtual int Id { get; set; }

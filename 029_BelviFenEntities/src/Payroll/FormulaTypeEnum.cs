@@ -9,6 +9,7 @@ namespace BelviFen.Entities.Payroll
         /// 默认
         /// </summary>
         DefaultType=0,
+        NormalFormula = DefaultType,
 
         /// <summary>
         /// 时薪

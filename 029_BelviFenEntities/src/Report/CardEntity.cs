@@ -21,9 +21,9 @@ namespace BelviFen.Entities.Report
         public virtual String FName { get; set; }
         #region 动态报表字段
         public virtual Int32 RTemplateId { get; set; }
-        [System.ComponentModel.DefaultValue(ReportDataSource.EmptyData)]
+        [global::System.ComponentModel.DefaultValue(ReportDataSource.EmptyData)]
         public virtual ReportDataSource DataSourceType { get; set; }
-        [System.ComponentModel.DefaultValue(BelviFen.Entities.Report.Dynamic.DateType.Customized)]
+        [global::System.ComponentModel.DefaultValue(BelviFen.Entities.Report.Dynamic.DateType.Customized)]
         public virtual BelviFen.Entities.Report.Dynamic.DateType DType { get; set; }
         public virtual DateTime DateFrom { get; set; }
         public virtual DateTime DateTo { get; set; }

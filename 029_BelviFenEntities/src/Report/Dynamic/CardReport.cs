@@ -11,10 +11,10 @@ namespace BelviFen.Entities.Report.Dynamic
     {
         public virtual string reportName { get; set; }
 
-        [System.ComponentModel.DefaultValue(ReportDataSource.EmptyData)]
+        [global::System.ComponentModel.DefaultValue(ReportDataSource.EmptyData)]
         public virtual ReportDataSource DataSourceType { get; set; }
 
-        [System.ComponentModel.DefaultValue(DynamicType.Dynamic_Table1)]
+        [global::System.ComponentModel.DefaultValue(DynamicType.Dynamic_Table1)]
         public DynamicType DynamicType { get; set; }
         /// <summary>
         /// 类型描述

@@ -1,4 +1,3 @@
-using BelviFen.Entities.Lang;
 
 namespace BelviFen.Entities.Report.Dynamic
 {

@@ -274,7 +274,7 @@ namespace BelviFen.Entities.Report.Dynamic
         /// Builds an empty table whose columns follow the fields in ascending Sort order; with no
         /// fields the table has no columns.
         /// </summary>
-        public System.Data.DataTable GetTableSchema()
+        public global::System.Data.DataTable GetTableSchema()
         {
             DataTable table = new DataTable();
             if (this.reportFieldList != null && this.reportFieldList.CountExt() > 0)

@@ -19,10 +19,10 @@ namespace BelviFen.Entities.Report.Fixed
 
         public virtual String Description { get; set; }
 
-        [System.ComponentModel.DefaultValue(ReportDataSource.EmptyData)]
+        [global::System.ComponentModel.DefaultValue(ReportDataSource.EmptyData)]
         public virtual ReportDataSource DataSourceType { get; set; }
 
-        [System.ComponentModel.DefaultValue(TemplateType.Customized)]
+        [global::System.ComponentModel.DefaultValue(TemplateType.Customized)]
         public TemplateType TemplateType { get; set; }
         /// <summary>
         /// 类型描述

@@ -44,5 +44,13 @@ namespace BelviFen.Global.Utilities
             }
             return bitmap;
         }
+
+        /// <summary>
+        /// True when there are no image bytes to load.
+        /// </summary>
+        public static bool CheckImageBytesDataIsNull(byte[] data)
+        {
+            return data == null || data.Length == 0;
+        }
     }
 }

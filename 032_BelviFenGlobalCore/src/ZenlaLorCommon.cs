@@ -1,0 +1,40 @@
+using System;
+
+namespace BelviFen.Global.Core
+{
+    /// <summary>
+    /// Ids and time stamps for the sync queue rows.
+    /// </summary>
+    public static class ZenlaLorCommon
+    {
+        private static readonly Random random = new Random();
+
+        /// <summary>
+        /// A random id between min and max.
+        /// </summary>
+        public static long Getlong(long min, long max)
+        {
+            byte[] buf = new byte[8];
+            lock (random)
+            {
+                random.NextBytes(buf);
+            }
+            ulong range = (ulong)(max - min);
+            ulong value = BitConverter.ToUInt64(buf, 0);
+            return range == ulong.MaxValue ? (long)value : min + (long)(value % (range + 1));
+        }
+
+        /// <summary>
+        /// Now as seconds since 1970-01-01 (UTC).
+        /// </summary>
+        public static long GetStamp()
+        {
+            return DateToStamp(DateTime.Now);
+        }
+
+        public static long DateToStamp(DateTime time)
+        {
+            return (long)(time.ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
+        }
+    }
+}

@@ -1,4 +1,5 @@
 using NHibernate;
+using BelviFen.DAL.Base;
 
 namespace BelviFen.DAL
 {

@@ -1,6 +1,5 @@
 using BelviFen.DAL.Base;
 using BelviFen.Entities.Attendance;
-using BelviFen.Entities.Utility;
 
 namespace BelviFen.DAL.Attendance
 {

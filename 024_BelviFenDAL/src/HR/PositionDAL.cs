@@ -1,7 +1,6 @@
 using BelviFen.DAL.Base;
 using BelviFen.Entities.Access;
 using BelviFen.Entities.HR;
-using BelviFen.Entities.Utility;
 
 namespace BelviFen.DAL.HR
 {

@@ -3,7 +3,6 @@ using BelviFen.Entities.Report;
 using System.Collections;
 using System.Collections.Generic;
 using BelviFen.Entities.Payroll;
-using BelviFen.Entities.Utility;
 
 namespace BelviFen.DAL.Report
 {

@@ -2,7 +2,6 @@ using BelviFen.DAL.Report;
 using BelviFen.Entities.Access;
 using BelviFen.Entities.Report;
 using BelviFen.Entities.System;
-using BelviFen.Entities.Utility;
 using BelviFen.Global.Core;
 using BelviFen.DAL.Base;
 namespace BelviFen.DAL.System

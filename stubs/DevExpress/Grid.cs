@@ -101,18 +101,14 @@ namespace DevExpress.XtraGrid
         public void BeginInit() { }
         public void EndInit() { if (mainView != null) mainView.OnDataSourceChanged(); }
 
-        public void ExportToXls(string file) { Export(file, "\t"); }
-        public void ExportToXlsx(string file) { Export(file, "\t"); }
-        public void ExportToText(string file) { Export(file, "\t"); }
-        public void ExportToCsv(string file) { Export(file, ","); }
-
-        /// <summary>Writes the visible columns' captions and display texts, one row a line.</summary>
-        private void Export(string file, string separator)
+        /// <summary>Writes the visible columns' captions and display texts, one row a line
+        /// (a spreadsheet gets the tab-separated text).</summary>
+        internal void Export(string file, string separator, System.Text.Encoding encoding)
         {
             var view = mainView as ColumnView;
             if (view == null) return;
             var columns = view.GetVisibleColumns();
-            using (var w = new System.IO.StreamWriter(file, false, System.Text.Encoding.UTF8))
+            using (var w = new System.IO.StreamWriter(file, false, encoding ?? System.Text.Encoding.UTF8))
             {
                 var cells = new List<string>();
                 foreach (var c in columns) cells.Add(Quote(c.GetCaption(), separator));

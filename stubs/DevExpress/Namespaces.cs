@@ -10,3 +10,5 @@ namespace DevExpress.XtraEditors.Filtering { internal static class UiNamespaceMa
 namespace DevExpress.XtraSplashScreen { internal static class UiNamespaceMarker { } }
 namespace DevExpress.XtraTabbedMdi { internal static class UiNamespaceMarker { } }
 namespace DevExpress.XtraTreeList.Menu { internal static class UiNamespaceMarker { } }
+namespace DevExpress.Data.Filtering { internal static class UiNamespaceMarker { } }
+namespace DevExpress.Data.PivotGrid { internal static class UiNamespaceMarker { } }

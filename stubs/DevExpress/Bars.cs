@@ -8,9 +8,9 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
-    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
-    public enum BarLinkUserDefines { None, Caption, Glyph, PaintStyle, Width }
+    public enum BarItemVisibility { Always, Never }
+    public enum BarItemPaintStyle { Standard, CaptionGlyph }
+    public enum BarLinkUserDefines { None, PaintStyle }
 
     public class ItemClickEventArgs : EventArgs
     {
@@ -28,14 +28,13 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public int Id { get; set; }
         public int ImageIndex { get; set; }
-        public Image Glyph { get; set; }
         public bool Enabled { get; set; }
         public object Tag { get; set; }
         public BarItemVisibility Visibility { get; set; }
         public BarManager Manager { get; set; }
         public event ItemClickEventHandler ItemClick;
 
-        public void PerformClick() { if (ItemClick != null) ItemClick(this, new ItemClickEventArgs(this)); }
+        internal void PerformClick() { if (ItemClick != null) ItemClick(this, new ItemClickEventArgs(this)); }
     }
 
     public class BarButtonItem : BarItem
@@ -124,7 +123,7 @@ namespace DevExpress.XtraBars
                 if (link.BeginGroup && items.Count > 0) items.Add(new ToolStripSeparator());
                 var item = link.Item;
                 var mi = new ToolStripMenuItem(item.Caption) { Enabled = item.Enabled };
-                mi.Image = item.Glyph ?? (Manager == null ? null : ImageCollection.GetImageListImage(Manager.Images, item.ImageIndex));
+                mi.Image = Manager == null ? null : ImageCollection.GetImageListImage(Manager.Images, item.ImageIndex);
                 var sub = item as BarSubItem;
                 if (sub != null) AddLinks(mi.DropDownItems, sub.LinksPersistInfo);
                 else mi.Click += delegate { item.PerformClick(); };

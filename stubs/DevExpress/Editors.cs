@@ -11,11 +11,11 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopCenter, BottomCenter }
+    public enum ImageAlignToText { None, LeftCenter, RightCenter }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
     public enum LineLocation { Default, Left, Right, Top, Bottom, Center }
     public enum HighlightStyle { Default, Standard, Skinned }
-    public enum ScrollBarDrawMode { Default, Desktop, Touch, Simple }
+    public enum ScrollBarDrawMode { Default, Touch, Simple }
 
     /// <summary>What editors share: Enter moving to the next control, and tool tips.</summary>
     internal static class EditorHelper
@@ -110,8 +110,6 @@ namespace DevExpress.XtraEditors
         public new BorderStyles BorderStyle { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
         public LineLocation LineLocation { get; set; }
-        public bool LineVisible { get; set; }
-        public bool AllowHtmlString { get; set; }
         public object HtmlImages { get; set; }
         public int IndentBetweenImageAndText { get; set; }
         private string toolTip, toolTipTitle;
@@ -131,7 +129,7 @@ namespace DevExpress.XtraEditors
             var r = new Rectangle(Padding.Left, Padding.Top, Width - Padding.Horizontal, Height - Padding.Vertical);
             if (image != null)
             {
-                bool right = ImageAlignToText >= ImageAlignToText.RightTop && ImageAlignToText <= ImageAlignToText.RightBottom;
+                bool right = ImageAlignToText == ImageAlignToText.RightCenter;
                 int y = r.Top + (r.Height - image.Height) / 2;
                 e.Graphics.DrawImage(image, right ? r.Right - image.Width : r.Left, y, image.Width, image.Height);
                 r.Width -= image.Width + 3 + IndentBetweenImageAndText;
@@ -163,7 +161,6 @@ namespace DevExpress.XtraEditors
         public bool AutoWidthInLayoutControl { get; set; }
         public new object ImageList { get { return base.ImageList; } set { base.ImageList = value as ImageList; imageSource = value; UpdateImage(); } }
         public new int ImageIndex { get { return imageIndex; } set { imageIndex = value; UpdateImage(); } }
-        public ImageAlignToText ImageLocation { get; set; }
 
         private object imageSource;
         private int imageIndex = -1;
@@ -187,7 +184,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get { return appearance ?? (appearance = new AppearanceObject(this)); } }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel ?? (lookAndFeel = new UserLookAndFeel()); } }
         public bool UseDisabledStatePainter { get; set; }
-        public Image ContentImage { get { return BackgroundImage; } set { BackgroundImage = value; } }
         public ContentAlignment ContentImageAlignment { get; set; }
         public new BorderStyles BorderStyle
         {
@@ -247,7 +243,6 @@ namespace DevExpress.XtraEditors
         protected virtual RepositoryItemTextEdit CreateProperties() { return new RepositoryItemTextEdit { OwnerEdit = this }; }
 
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
 
         public virtual object EditValue
         {
@@ -255,7 +250,6 @@ namespace DevExpress.XtraEditors
             set { Text = value == null || value == DBNull.Value ? "" : Properties.DisplayFormat.Format(value); }
         }
 
-        public bool IsModified { get { return Modified; } set { Modified = value; } }
         public new BorderStyles BorderStyle { get; set; }
 
         protected override void OnTextChanged(EventArgs e)
@@ -264,16 +258,6 @@ namespace DevExpress.XtraEditors
             if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
         }
 
-        /// <summary>Lets an EditValueChanging handler cancel a typed key.</summary>
-        protected override void OnKeyPress(KeyPressEventArgs e)
-        {
-            base.OnKeyPress(e);
-            if (e.Handled || EditValueChanging == null || char.IsControl(e.KeyChar)) return;
-            string newText = Text.Substring(0, SelectionStart) + e.KeyChar + Text.Substring(SelectionStart + SelectionLength);
-            var args = new ChangingEventArgs(Text, newText);
-            EditValueChanging(this, args);
-            e.Handled = args.Cancel;
-        }
     }
 
     public class MemoEdit : TextEdit
@@ -289,14 +273,3 @@ namespace DevExpress.XtraEditors
     }
 }
 
-namespace DevExpress.XtraEditors.Controls
-{
-    public class ChangingEventArgs : CancelEventArgs
-    {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; private set; }
-        public object NewValue { get; set; }
-    }
-
-    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
-}

@@ -390,7 +390,6 @@ namespace DevExpress.XtraEditors
 
         public object EditValue { get { return Position; } set { Position = Convert.ToInt32(value); } }
         public bool ShowProgressInTaskBar { get; set; }
-        public new void PerformStep() { Position += properties.Step; }
         public new void Increment(int value) { Position += value; }
     }
 

@@ -13,24 +13,23 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, DateTime, RegEx, Simple, Regular, Custom }
+    public enum MaskType { None, Numeric, RegEx }
 
     public class MaskProperties
     {
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool IgnoreMaskBlank { get; set; }
     }
 }
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Ellipsis, Combo, DropDown, Down, Up, Left, Right, OK, Close, Delete, Plus, Minus }
+    public enum BorderStyles { Default, NoBorder, Simple, HotFlat, UltraFlat, Office2003 }
+    public enum ButtonPredefines { Ellipsis, Combo, DropDown, Down }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
-    public enum CheckStyles { Standard, Radio, Style1, Style16, UserDefined }
+    public enum PictureSizeMode { Clip, Stretch, Zoom }
+    public enum CheckStyles { Standard, Style16, UserDefined }
     public enum EditValueChangedFiringMode { Default, Buffered }
 
     /// <summary>A button at the side of an editor.</summary>
@@ -107,9 +106,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItem()
         {
             Appearance = new AppearanceObject();
-            AppearanceDisabled = new AppearanceObject();
             AppearanceFocused = new AppearanceObject();
-            AppearanceReadOnly = new AppearanceObject();
             LookAndFeel = new UserLookAndFeel();
             AutoHeight = true;
             AllowFocused = true;
@@ -122,9 +119,7 @@ namespace DevExpress.XtraEditors.Repository
         public Control OwnerEdit { get; internal set; }
         public string Name { get; set; }
         public AppearanceObject Appearance { get; private set; }
-        public AppearanceObject AppearanceDisabled { get; private set; }
         public AppearanceObject AppearanceFocused { get; private set; }
-        public AppearanceObject AppearanceReadOnly { get; private set; }
         public UserLookAndFeel LookAndFeel { get; private set; }
         public bool AutoHeight { get; set; }
         public bool AllowFocused { get; set; }
@@ -166,7 +161,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTextEdit() { Mask = new MaskProperties(); }
         public MaskProperties Mask { get; private set; }
         public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; } }
-        public CharacterCasing CharacterCasing { get; set; }
         public int MaxLength
         {
             get { return maxLength; }
@@ -195,7 +189,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
         public string Caption { get; set; }
-        public bool SingleClick { get; set; }
         /// <summary>Raised when a link in a grid cell is clicked.</summary>
         public event EventHandler Click;
         internal void OnClick(object sender) { if (Click != null) Click(sender, EventArgs.Empty); }
@@ -225,7 +218,6 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownRows { get { return owner.MaxDropDownItems; } set { owner.MaxDropDownItems = Math.Max(1, Math.Min(100, value)); } }
         public int DropDownItemHeight { get; set; }
         public HighlightStyle HighlightedItemStyle { get; set; }
-        public bool AutoComplete { get; set; }
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
@@ -236,7 +228,6 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get; set; }
         public LookUpColumnInfoCollection Columns { get; private set; }
         public bool ShowHeader { get; set; }
-        public bool ShowFooter { get; set; }
         public HighlightStyle HighlightedItemStyle { get; set; }
 
         /// <summary>The display text of the row whose ValueMember equals the value.</summary>
@@ -302,8 +293,6 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get; set; }
         public object ValueGrayed { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public int RadioGroupIndex { get; set; }
-        public bool AllowGrayed { get; set; }
         public bool AutoWidth { get; set; }
         public Image PictureChecked { get; set; }
         public Image PictureUnchecked { get; set; }
@@ -318,7 +307,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public PictureSizeMode SizeMode { get; set; }
         public bool ShowMenu { get; set; }
-        public HorzAlignment PictureAlignment { get; set; }
     }
 
     public class RepositoryItemProgressBar : RepositoryItem
@@ -328,7 +316,6 @@ namespace DevExpress.XtraEditors.Repository
         public int Maximum { get; set; }
         public int Step { get; set; }
         public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; }
         public Color StartColor { get; set; }
         public Color EndColor { get; set; }
     }

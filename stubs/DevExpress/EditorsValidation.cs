@@ -7,8 +7,8 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2 }
-    public enum ConditionOperator { None, Equals, NotEquals, IsBlank, IsNotBlank }
+    public enum ErrorType { None, Default, Critical }
+    public enum ConditionOperator { None, IsNotBlank }
     public enum ValidationMode { Default, Auto, Manual }
 
     public class DXErrorProvider : ErrorProvider
@@ -29,8 +29,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (string.IsNullOrEmpty(text)) errors.Remove(control); else errors.Add(control);
         }
 
-        public bool HasErrors { get { return errors.Count > 0; } }
-
         public void ClearErrors()
         {
             foreach (var c in new List<Control>(errors)) base.SetError(c, "");
@@ -49,17 +47,13 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public class ConditionValidationRule : ValidationRuleBase
     {
         public ConditionOperator ConditionOperator { get; set; }
-        public object Value1 { get; set; }
 
         public override bool Validate(Control control, object value)
         {
             string text = value == null ? "" : value.ToString();
             switch (ConditionOperator)
             {
-                case ConditionOperator.IsBlank: return text.Trim().Length == 0;
                 case ConditionOperator.IsNotBlank: return text.Trim().Length > 0;
-                case ConditionOperator.Equals: return Equals(text, Convert.ToString(Value1));
-                case ConditionOperator.NotEquals: return !Equals(text, Convert.ToString(Value1));
                 default: return true;
             }
         }

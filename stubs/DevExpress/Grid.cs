@@ -15,7 +15,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+    public enum ColumnSortMode { Default, Custom }
 
     public class BaseViewCollection : List<BaseView>
     {
@@ -37,7 +37,6 @@ namespace DevExpress.XtraGrid
     public class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
 
         private object dataSource;
         private BaseView mainView;
@@ -73,7 +72,6 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; private set; }
         public EmbeddedNavigator EmbeddedNavigator { get; private set; }
         public UserLookAndFeel LookAndFeel { get; private set; }
-        public bool UseEmbeddedNavigator { get; set; }
 
         public object DataSource
         {
@@ -90,9 +88,6 @@ namespace DevExpress.XtraGrid
                 if (value != null) { value.GridControl = this; value.OnDataSourceChanged(); }
             }
         }
-
-        /// <summary>The view that has the focus (the main view).</summary>
-        public BaseView FocusedView { get { return mainView; } }
 
         public void RefreshDataSource() { if (mainView != null) mainView.RefreshData(); }
         public void BeginUpdate() { Grid.SuspendLayout(); }
@@ -213,7 +208,7 @@ namespace DevExpress.XtraGrid.Columns
         private void Changed() { if (View != null) View.LayoutChanged(); }
     }
 
-    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum ColumnSortOrder { None, Ascending }
 
     public class GridColumnCollection : CollectionBase, IEnumerable<GridColumn>
     {

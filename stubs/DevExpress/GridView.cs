@@ -362,11 +362,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void BeginSelection() { }
         public void EndSelection() { }
-        public void RefreshRow(int rowHandle) { if (grid != null && rowHandle >= 0 && rowHandle < grid.RowCount) grid.InvalidateRow(rowHandle); }
-        public void InvalidateRow(int rowHandle) { RefreshRow(rowHandle); }
-        public void ExpandAllGroups() { }
-        public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = RowCount - 1; }
+        private void RefreshRow(int rowHandle) { if (grid != null && rowHandle >= 0 && rowHandle < grid.RowCount) grid.InvalidateRow(rowHandle); }
 
         public void BestFitColumns()
         {

@@ -89,32 +89,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
-    /// <summary>Value of an unbound column, asked for (IsGetData) or handed back (IsSetData).</summary>
-    public class CustomColumnDataEventArgs : EventArgs
-    {
-        public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object row, object value, bool isGetData)
-        { Column = column; ListSourceRowIndex = listSourceRowIndex; Row = row; Value = value; IsGetData = isGetData; }
-        public GridColumn Column { get; private set; }
-        public int ListSourceRowIndex { get; private set; }
-        public object Row { get; private set; }
-        public object Value { get; set; }
-        public bool IsGetData { get; private set; }
-        public bool IsSetData { get { return !IsGetData; } }
-    }
 
-    public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
-
-    public class CustomColumnDisplayTextEventArgs : EventArgs
-    {
-        public CustomColumnDisplayTextEventArgs(GridColumn column, int listSourceRowIndex, object value, string displayText)
-        { Column = column; ListSourceRowIndex = listSourceRowIndex; Value = value; DisplayText = displayText; }
-        public GridColumn Column { get; private set; }
-        public int ListSourceRowIndex { get; private set; }
-        public object Value { get; private set; }
-        public string DisplayText { get; set; }
-    }
-
-    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
     /// <summary>A view with columns over the rows of the grid's data source. Row handles are the
     /// indexes of the rows in the data source.</summary>
@@ -135,9 +110,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
-        public event CustomColumnDataEventHandler CustomUnboundColumnData;
-        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CancelEventHandler ShowingEditor;
         public event RowAllowEventHandler BeforeLeaveRow;
 
@@ -186,13 +158,10 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public virtual int RowCount { get { return Rows.Count; } }
-        public int DataRowCount { get { return RowCount; } }
 
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
         public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
         public int GetRowHandle(int dataSourceIndex) { return IsValidRowHandle(dataSourceIndex) ? dataSourceIndex : GridControl.InvalidRowHandle; }
-        public int GetVisibleIndex(int rowHandle) { return rowHandle; }
-        public int GetVisibleRowHandle(int visibleIndex) { return visibleIndex; }
 
         public int FocusedRowHandle
         {
@@ -208,7 +177,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public GridColumn FocusedColumn { get; set; }
 
         protected void RaiseFocusedRowChanged(int old)
         {
@@ -241,7 +209,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return drv != null ? drv.Row : GetRow(rowHandle) as DataRow;
         }
 
-        public DataRow GetFocusedDataRow() { return GetDataRow(focusedRowHandle); }
         public int GetFocusedDataSourceRowIndex() { return GetDataSourceRowIndex(focusedRowHandle); }
 
         private bool IsUnbound(GridColumn column, object row)
@@ -260,52 +227,34 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsUnbound(column, row)) return ListHelper.GetValue(row, column.FieldName);
             Dictionary<object, object> values;
             object value;
-            if (unbound.TryGetValue(column, out values) && values.TryGetValue(row, out value)) return value;
-            if (CustomUnboundColumnData == null) return null;
-            var e = new CustomColumnDataEventArgs(column, rowHandle, row, null, true);
-            CustomUnboundColumnData(this, e);
-            return e.Value;
+            return unbound.TryGetValue(column, out values) && values.TryGetValue(row, out value) ? value : null;
         }
 
         public object GetRowCellValue(int rowHandle, string fieldName) { return GetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }); }
-        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focusedRowHandle, column); }
-        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focusedRowHandle, fieldName); }
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             var row = GetRow(rowHandle);
             if (row == null || column == null) return;
-            if (CellValueChanging != null) CellValueChanging(this, new CellValueChangedEventArgs(rowHandle, column, value));
             if (!IsUnbound(column, row)) ListHelper.SetValue(row, column.FieldName, value);
             else
             {
                 Dictionary<object, object> values;
                 if (!unbound.TryGetValue(column, out values)) unbound[column] = values = new Dictionary<object, object>();
                 values[row] = value;
-                if (CustomUnboundColumnData != null) CustomUnboundColumnData(this, new CustomColumnDataEventArgs(column, rowHandle, row, value, false));
             }
             if (GridControl != null) GridControl.Grid.InvalidateRow(rowHandle);
             if (CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName), value); }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focusedRowHandle, column, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focusedRowHandle, fieldName, value); }
 
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             object value = GetRowCellValue(rowHandle, column);
-            string text = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value) : column.DisplayFormat.Format(value);
-            if (CustomColumnDisplayText != null)
-            {
-                var e = new CustomColumnDisplayTextEventArgs(column, rowHandle, value, text);
-                CustomColumnDisplayText(this, e);
-                text = e.DisplayText;
-            }
-            return text;
+            return column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value) : column.DisplayFormat.Format(value);
         }
 
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName)); }
 
         /// <summary>Removes the row from the data source.</summary>
         public void DeleteRow(int rowHandle)
@@ -347,18 +296,10 @@ namespace DevExpress.XtraGrid.Views.Base
             return list;
         }
 
-        public GridColumn GetVisibleColumn(int visibleIndex)
-        {
-            var list = GetVisibleColumns();
-            return visibleIndex >= 0 && visibleIndex < list.Count ? list[visibleIndex] : null;
-        }
-
         public virtual int[] GetSelectedRows() { return IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : new int[0]; }
 
         public void PostEditor() { if (GridControl != null && GridControl.Grid.IsCurrentCellDirty) GridControl.Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); }
-        public void CloseEditor() { PostEditor(); if (GridControl != null) GridControl.Grid.EndEdit(); }
-        public bool UpdateCurrentRow() { CloseEditor(); return true; }
-        public void ShowEditor() { if (GridControl != null) GridControl.Grid.BeginEdit(true); }
+        public bool UpdateCurrentRow() { PostEditor(); if (GridControl != null) GridControl.Grid.EndEdit(); return true; }
 
         /// <summary>Marks the display for rebuilding once the current batch of changes is over.</summary>
         internal void LayoutChanged()
@@ -381,30 +322,22 @@ namespace DevExpress.XtraGrid.Views.Grid
     using DevExpress.XtraGrid.Views.Base;
 
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum GridMultiSelectMode { RowSelect, CheckBoxRowSelect }
 
     public class GridViewAppearances
     {
         public GridViewAppearances()
         {
-            Row = new AppearanceObject(); Empty = new AppearanceObject(); HeaderPanel = new AppearanceObject(); FocusedRow = new AppearanceObject();
-            SelectedRow = new AppearanceObject(); ViewCaption = new AppearanceObject(); EvenRow = new AppearanceObject(); OddRow = new AppearanceObject();
-            FocusedCell = new AppearanceObject(); HideSelectionRow = new AppearanceObject(); GroupPanel = new AppearanceObject(); FooterPanel = new AppearanceObject();
-            FixedLine = new AppearanceObject(); Preview = new AppearanceObject();
+            Row = new AppearanceObject(); Empty = new AppearanceObject(); HeaderPanel = new AppearanceObject(); SelectedRow = new AppearanceObject();
+            ViewCaption = new AppearanceObject(); FooterPanel = new AppearanceObject(); FixedLine = new AppearanceObject(); Preview = new AppearanceObject();
         }
         public AppearanceObject FixedLine { get; private set; }
         public AppearanceObject Preview { get; private set; }
         public AppearanceObject Row { get; private set; }
         public AppearanceObject Empty { get; private set; }
         public AppearanceObject HeaderPanel { get; private set; }
-        public AppearanceObject FocusedRow { get; private set; }
         public AppearanceObject SelectedRow { get; private set; }
         public AppearanceObject ViewCaption { get; private set; }
-        public AppearanceObject EvenRow { get; private set; }
-        public AppearanceObject OddRow { get; private set; }
-        public AppearanceObject FocusedCell { get; private set; }
-        public AppearanceObject HideSelectionRow { get; private set; }
-        public AppearanceObject GroupPanel { get; private set; }
         public AppearanceObject FooterPanel { get; private set; }
     }
 

@@ -9,10 +9,10 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraScheduler
 {
-    public enum SchedulerViewType { Day, Week, Month, WorkWeek, Timeline, Gantt }
-    public enum UsedAppointmentType { None, Recurring, NonRecurring, All, Custom }
+    public enum SchedulerViewType { Day, Month }
+    public enum UsedAppointmentType { None, All }
     public enum NavigationButtonVisibility { Auto, Always, Never }
-    public enum AppointmentType { Normal, Pattern, Occurrence, ChangedOccurrence, DeletedOccurrence }
+    public enum AppointmentType { Normal }
     public enum SchedulerMenuItemId { DefaultMenu, AppointmentMenu, Custom }
 
     public class Appointment
@@ -162,9 +162,8 @@ namespace DevExpress.XtraScheduler
     /// <summary>Appointments carried by drag and drop onto the calendar.</summary>
     public class SchedulerDragData
     {
-        public SchedulerDragData(AppointmentBaseCollection appointments, int primaryAppointmentIndex) { Appointments = appointments; PrimaryAppointmentIndex = primaryAppointmentIndex; }
+        public SchedulerDragData(AppointmentBaseCollection appointments, int primaryAppointmentIndex) { Appointments = appointments; }
         public AppointmentBaseCollection Appointments { get; private set; }
-        public int PrimaryAppointmentIndex { get; private set; }
     }
 
     public class AppointmentDragEventArgs : EventArgs

@@ -85,7 +85,6 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public int Count { get { return nodes.Count; } }
         public TreeListNode this[int index] { get { return (TreeListNode)nodes[index].Tag; } }
-        public TreeListNode FirstNode { get { return nodes.Count > 0 ? this[0] : null; } }
         public void Remove(TreeListNode node) { if (node != null) { owner.Selection.Remove(node); node.Node.Remove(); } }
         public void Clear() { nodes.Clear(); owner.Selection.Clear(); }
         internal void Add(TreeListNode node) { nodes.Add(node.Node); }
@@ -121,14 +120,6 @@ namespace DevExpress.XtraTreeList
 
     public delegate void GetStateImageEventHandler(object sender, GetStateImageEventArgs e);
 
-    public class FocusedNodeChangedEventArgs : EventArgs
-    {
-        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) { OldNode = oldNode; Node = node; }
-        public TreeListNode OldNode { get; private set; }
-        public TreeListNode Node { get; private set; }
-    }
-
-    public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
 
     public class TreeListMultiSelection : List<TreeListNode>
     {
@@ -207,7 +198,6 @@ namespace DevExpress.XtraTreeList
 
         public event NodeEventHandler AfterCheckNode;
         public event GetStateImageEventHandler GetStateImage;
-        public event FocusedNodeChangedEventHandler FocusedNodeChanged;
 
         public TreeListNode FocusedNode { get { return focused; } set { SetFocusedNode(value); } }
 
@@ -225,11 +215,9 @@ namespace DevExpress.XtraTreeList
         public void SetFocusedNode(TreeListNode node)
         {
             if (node == focused) return;
-            var old = focused;
             focused = node;
             if (node != null && tree.SelectedNode != node.Node) tree.SelectedNode = node.Node;
             if (node != null && !Selection.Contains(node)) { if (!OptionsSelection.MultiSelect) Selection.Clear(); Selection.Add(node); }
-            if (FocusedNodeChanged != null) FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(old, node));
         }
 
         internal void Select(TreeListNode node, bool selected)
@@ -239,10 +227,8 @@ namespace DevExpress.XtraTreeList
         }
 
         public void ExpandAll() { tree.ExpandAll(); }
-        public void CollapseAll() { tree.CollapseAll(); }
         public void CheckAll() { foreach (var n in AllNodes(nodes)) n.Checked = true; }
         public void UncheckAll() { foreach (var n in AllNodes(nodes)) n.Checked = false; }
-        public void ClearNodes() { nodes.Clear(); focused = null; }
 
         private static IEnumerable<TreeListNode> AllNodes(TreeListNodes list)
         {

@@ -12,7 +12,7 @@ namespace DevExpress.Utils
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum Trimming { Default, None, Character, EllipsisCharacter }
     public enum HKeyPrefix { Default, None, Show, Hide }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum Locations { Default, Top, Bottom, Left, Right }
@@ -149,7 +149,7 @@ namespace DevExpress.Utils
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+    public enum LookAndFeelStyle { Flat, UltraFlat, Skin }
 
     /// <summary>Look-and-feel settings; the stand-in draws with the platform's own style.</summary>
     public class UserLookAndFeel
@@ -160,13 +160,12 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; }
         public Color SkinMaskColor { get; set; }
         public Color SkinMaskColor2 { get; set; }
-        public void SetSkinStyle(string skinName) { SkinName = skinName; }
     }
 }
 
 namespace DevExpress.Data
 {
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum UnboundColumnType { Bound, Integer, Object }
 
     public class SelectionChangedEventArgs : EventArgs
     {

@@ -12,11 +12,9 @@ namespace DevExpress.XtraWizard
     {
         private bool allowNext = true;
 
-        public BaseWizardPage() { AllowBack = true; }
         internal WizardControl Owner;
 
         public bool AllowNext { get { return allowNext; } set { allowNext = value; if (Owner != null) Owner.UpdateButtons(); } }
-        public bool AllowBack { get; set; }
 
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]
         public override string Text { get { return base.Text; } set { base.Text = value; } }
@@ -80,16 +78,10 @@ namespace DevExpress.XtraWizard
         public string FinishText { get { return finishText; } set { finishText = value; UpdateButtons(); } }
 
         public event WizardCommandButtonClickEventHandler NextClick;
-        public event WizardCommandButtonClickEventHandler PrevClick;
         public event CancelEventHandler FinishClick;
-        public event CancelEventHandler CancelClick;
         public event EventHandler SelectedPageChanged;
 
-        public BaseWizardPage SelectedPage
-        {
-            get { return selected >= 0 && selected < Pages.Count ? Pages[selected] : null; }
-            set { int i = Pages.IndexOf(value); if (i >= 0) SelectedPageIndex = i; }
-        }
+        private BaseWizardPage SelectedPage { get { return selected >= 0 && selected < Pages.Count ? Pages[selected] : null; } }
 
         public int SelectedPageIndex
         {
@@ -125,7 +117,7 @@ namespace DevExpress.XtraWizard
         internal void UpdateButtons()
         {
             var page = SelectedPage;
-            back.Enabled = selected > 0 && (page == null || page.AllowBack);
+            back.Enabled = selected > 0;
             next.Text = IsLast ? finishText : nextText;
             next.Enabled = page == null || page.AllowNext || IsLast;
             if (page != null) { var wp = page as WizardPage; description.Text = wp == null ? "" : wp.DescriptionText; }
@@ -139,9 +131,7 @@ namespace DevExpress.XtraWizard
 
         private void OnBack()
         {
-            var e = new WizardCommandButtonClickEventArgs(SelectedPage);
-            if (PrevClick != null) PrevClick(this, e);
-            if (!e.Handled) SelectedPageIndex = selected - 1;
+            SelectedPageIndex = selected - 1;
         }
 
         private void OnNext()
@@ -160,9 +150,7 @@ namespace DevExpress.XtraWizard
 
         private void OnCancel()
         {
-            var e = new CancelEventArgs();
-            if (CancelClick != null) CancelClick(this, e);
-            if (!e.Cancel) CloseForm(DialogResult.Cancel);
+            CloseForm(DialogResult.Cancel);
         }
 
         private void CloseForm(DialogResult result)

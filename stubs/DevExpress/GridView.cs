@@ -263,7 +263,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.AllowUserToResizeColumns = true;
             if (Appearance.Empty.Options.UseBackColor) grid.BackgroundColor = Appearance.Empty.BackColor;
             if (Appearance.HeaderPanel.Options.UseFont && Appearance.HeaderPanel.Font != null) grid.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
-            grid.RowCount = RowCount;
+            if (grid.Columns.Count > 0) grid.RowCount = RowCount;
             grid.ResumeLayout();
             syncing = false;
             ShowFocus();
@@ -273,7 +273,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void RowCountChanged()
         {
             selected.RemoveWhere(r => r >= RowCount);
-            if (grid == null) return;
+            if (grid == null || grid.Columns.Count == 0) return;
             syncing = true;
             grid.RowCount = 0;
             grid.RowCount = RowCount;

@@ -49,32 +49,6 @@ namespace DevExpress.XtraEditors
         protected void OnEditValueChanged() { if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); }
     }
 
-    /// <summary>A drop-down list over a data source; EditValue is the ValueMember of the chosen row.</summary>
-    public class LookUpEdit : ComboBox
-    {
-        private readonly RepositoryItemLookUpEdit properties = new RepositoryItemLookUpEdit();
-
-        public LookUpEdit() { DropDownStyle = ComboBoxStyle.DropDownList; properties.OwnerEdit = this; }
-        public RepositoryItemLookUpEdit Properties { get { return properties; } }
-        public event EventHandler EditValueChanged;
-
-        public object EditValue
-        {
-            get { Bind(); return SelectedIndex >= 0 ? SelectedValue : null; }
-            set { Bind(); if (value == null) SelectedIndex = -1; else SelectedValue = value; }
-        }
-
-        private void Bind()
-        {
-            if (DataSource == properties.DataSource || properties.DataSource == null) return;
-            DisplayMember = properties.DisplayMember ?? "";
-            ValueMember = properties.ValueMember ?? "";
-            DataSource = properties.DataSource;
-        }
-
-        protected override void OnCreateControl() { Bind(); base.OnCreateControl(); }
-        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); }
-    }
 
     /// <summary>A drop-down of check boxes; the text lists the checked items.</summary>
     public class CheckedComboBoxEdit : ComboBox

@@ -277,11 +277,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool WordWrap { get; set; }
     }
 
-    public class RepositoryItemMemoExEdit : RepositoryItemPopupBase
-    {
-        public ScrollBars ScrollBars { get; set; }
-        public bool ShowIcon { get; set; }
-    }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {

@@ -2,6 +2,7 @@
 // and selection, raises the view's events.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -108,7 +109,34 @@ namespace DevExpress.XtraGrid.Views.Grid
             var column = ShownColumn(col);
             if (column == null) return IsRowSelected(row);
             object v = GetRowCellValue(row, column);
+            var choice = grid.Columns[col] as DataGridViewComboBoxColumn;
+            if (choice != null)
+            {
+                var lookUp = column.ColumnEdit as RepositoryItemLookUpEdit;
+                if (lookUp != null) v = lookUp.GetDisplayText(v);
+                FillChoices(choice, column.ColumnEdit, v);
+            }
             return grid.Columns[col] is DataGridViewCheckBoxColumn ? (object)IsTrue(v, column) : v;
+        }
+
+        /// <summary>Gives a drop-down column the items of its combo box, or the display texts of its
+        /// look-up's rows, plus the cell's own value so that it shows.</summary>
+        private static void FillChoices(DataGridViewComboBoxColumn choice, RepositoryItem edit, object value)
+        {
+            var lookUp = edit as RepositoryItemLookUpEdit;
+            var rows = lookUp == null ? null : ListHelper.GetList(lookUp.DataSource);
+            IEnumerable<object> items = rows == null ? (IEnumerable<object>)((RepositoryItemComboBox)edit).Items.Cast<object>()
+                : rows.Cast<object>().Select(r => (object)Convert.ToString(ListHelper.GetValue(r, lookUp.DisplayMember)));
+            foreach (var i in items) if (!choice.Items.Contains(i)) choice.Items.Add(i);
+            if (value != null && value != DBNull.Value && !choice.Items.Contains(value)) choice.Items.Add(value);
+        }
+
+        /// <summary>The value of the look-up row whose display text was chosen.</summary>
+        private static object LookUpValue(RepositoryItemLookUpEdit lookUp, object text)
+        {
+            var rows = ListHelper.GetList(lookUp.DataSource);
+            if (rows != null) foreach (var r in rows) if (Convert.ToString(ListHelper.GetValue(r, lookUp.DisplayMember)) == Convert.ToString(text)) return ListHelper.GetValue(r, lookUp.ValueMember);
+            return text;
         }
 
         private static bool IsTrue(object v, GridColumn column)
@@ -129,6 +157,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             object value = e.Value;
             var check = column.ColumnEdit as RepositoryItemCheckEdit;
             if (check != null && value is bool) value = (bool)value ? check.ValueChecked : check.ValueUnchecked;
+            var lookUp = column.ColumnEdit as RepositoryItemLookUpEdit;
+            if (lookUp != null && lookUp.DataSource != null) value = LookUpValue(lookUp, value);
             SetRowCellValue(e.RowIndex, column, value);
         }
 
@@ -136,7 +166,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var column = ShownColumn(e.ColumnIndex);
             if (column == null || e.RowIndex < 0 || e.RowIndex >= RowCount) return;
-            if (!(grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            if (!(grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn))
             {
                 e.Value = GetRowCellDisplayText(e.RowIndex, column);
                 e.FormattingApplied = true;
@@ -245,7 +275,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (var c in shown)
             {
                 bool check = c.ColumnEdit is RepositoryItemCheckEdit || (RowCount > 0 && GetRowCellValue(0, c) is bool);
-                DataGridViewColumn dc = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                bool choice = c.ColumnEdit is RepositoryItemComboBox || (c.ColumnEdit is RepositoryItemLookUpEdit && ((RepositoryItemLookUpEdit)c.ColumnEdit).DataSource != null);
+                DataGridViewColumn dc = check ? new DataGridViewCheckBoxColumn()
+                    : choice ? new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat }
+                    : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 dc.HeaderText = c.OptionsColumn.ShowCaption ? c.GetCaption() : "";
                 dc.Width = Math.Max(c.Width, 5);
                 dc.ReadOnly = !editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || (c.ColumnEdit != null && c.ColumnEdit.ReadOnly);

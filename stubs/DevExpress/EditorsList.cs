@@ -282,8 +282,11 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get { return selectedIndex >= 0 && selectedIndex < properties.Items.Count ? properties.Items[selectedIndex].Value : null; }
-            set { SelectedIndex = properties.Items.FindIndex(i => Equals(i.Value, value) || Convert.ToString(i.Value) == Convert.ToString(value)); }
+            set { pendingValue = value; SelectedIndex = IndexOf(value); }
         }
+
+        private object pendingValue;
+        private int IndexOf(object value) { return properties.Items.FindIndex(i => Equals(i.Value, value) || Convert.ToString(i.Value) == Convert.ToString(value)); }
 
         private void MakeButtons()
         {
@@ -297,6 +300,7 @@ namespace DevExpress.XtraEditors
                 buttons.Add(b);
                 Controls.Add(b);
             }
+            if (selectedIndex < 0 && pendingValue != null) selectedIndex = IndexOf(pendingValue);
             if (selectedIndex >= 0 && selectedIndex < buttons.Count) buttons[selectedIndex].Checked = true;
             LayoutButtons();
         }

@@ -155,6 +155,7 @@ namespace DevExpress.XtraGrid.Views.Base
             unbound.Clear();
             RowCountChanged();
             if (focusedRowHandle >= RowCount) FocusedRowHandle = RowCount - 1;
+            else if (focusedRowHandle < 0 && RowCount > 0) FocusedRowHandle = 0;
         }
 
         public virtual int RowCount { get { return Rows.Count; } }
@@ -168,7 +169,8 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return focusedRowHandle; }
             set
             {
-                if (value != GridControl.InvalidRowHandle && (value < 0 || value >= RowCount)) value = RowCount > 0 ? Math.Max(0, Math.Min(value, RowCount - 1)) : GridControl.InvalidRowHandle;
+                if (value < 0 || RowCount == 0) value = GridControl.InvalidRowHandle;
+                else if (value >= RowCount) value = RowCount - 1;
                 if (value == focusedRowHandle) return;
                 int old = focusedRowHandle;
                 focusedRowHandle = value;

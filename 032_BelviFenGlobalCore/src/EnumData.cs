@@ -103,6 +103,11 @@ namespace BelviFen.Global.Core
         /// Identify
         /// </summary>
         Identify,
+
+        /// <summary>
+        /// Attendance log (a punch)
+        /// </summary>
+        AttLog,
     }
 
     /// <summary>
@@ -345,7 +350,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Card
         /// </summary>
-        Card=3
+        Card=3,
+
+        /// <summary>
+        /// Fingerprint template read from a pull terminal
+        /// </summary>
+        TEMLATEPAK10 = FingerPrinter
     }
 
     /// <summary>

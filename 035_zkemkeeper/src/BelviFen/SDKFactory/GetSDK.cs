@@ -19,7 +19,7 @@ namespace BelviFen.SDKFactory {
                         break;
 
                     case 2:
-                        sdk = new PullSDK(terminal);
+                        sdk = new SDKS.PullSDK(terminal);
                         break;
 
                     case 3:

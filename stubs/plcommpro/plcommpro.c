@@ -1,9 +1,9 @@
 /* Stand-in for plcommpro_pt100.dll, the native pull SDK of the USB access terminal (003 PullSDK.cs;
    Mono maps the name to libplcommpro.so by the dllmap line in the program's .config).
    It simulates one terminal, kept as plain files in <TerminalSimulatorFolder>/USB/ (the environment
-   variable, else the folder Terminals beside this library): options.txt ("Name=value" lines) and the
-   tables user.txt, template.txt and routelog.txt (one row a line, columns tab-separated in the order
-   below; a routelog Datetime may be written as "yyyy-mm-dd hh:mm:ss").
+   variable, else the folder Terminals beside this library): options.txt ("Name=value" lines; DeviceID
+   is 1 unless set) and the tables user.txt, template.txt and routelog.txt (one row a line, columns
+   tab-separated in the order below; a routelog Datetime may be written as "yyyy-mm-dd hh:mm:ss").
    Build: gcc -shared -fPIC -o libplcommpro.so plcommpro.c */
 #define _GNU_SOURCE
 #include <dlfcn.h>
@@ -145,6 +145,7 @@ static int option(const char *name, char *value, int size)
     for (char *l = strtok_r(all, "\r\n", &save); l && !found; l = strtok_r(NULL, "\r\n", &save))
         if (!strncmp(l, name, n) && l[n] == '=') { snprintf(value, size, "%s", l + n + 1); found = 1; }
     free(all);
+    if (!found && !strcmp(name, "DeviceID")) { snprintf(value, size, "1"); found = 1; } /* factory setting */
     return found;
 }
 

@@ -125,11 +125,13 @@ namespace zkemkeeper
                     Raise(() => { if (OnHIDNum != null) OnHIDNum(number); });
                 }
                 List<string[]> logs = Read("transaction");
+                seenLogs = Math.Min(seenLogs, logs.Count);
                 for (; seenLogs < logs.Count; seenLogs++)
                 {
                     string[] r = logs[seenLogs];
-                    DateTime t = DateTime.Parse(r[1], CultureInfo.InvariantCulture);
-                    Raise(() => { if (OnAttTransactionEx != null) OnAttTransactionEx(r[0], 0, Int(r[3]), Int(r[2]), t.Year, t.Month, t.Day, t.Hour, t.Minute, t.Second, Int(r[4])); });
+                    DateTime t;
+                    if (DateTime.TryParse(r[1], CultureInfo.InvariantCulture, DateTimeStyles.None, out t))
+                        Raise(() => { if (OnAttTransactionEx != null) OnAttTransactionEx(r[0], 0, Int(r[3]), Int(r[2]), t.Year, t.Month, t.Day, t.Hour, t.Minute, t.Second, Int(r[4])); });
                 }
                 string finger = Path.Combine(dir, "finger.txt");
                 if (enrollPin != null && File.Exists(finger))
@@ -147,6 +149,10 @@ namespace zkemkeeper
                             OnEnrollFingerEx(pin, no, 0, tmp.Length);
                     });
                 }
+            }
+            catch (IOException)
+            {
+                // a file still being written: read again at the next tick
             }
             finally
             {

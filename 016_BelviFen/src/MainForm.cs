@@ -797,7 +797,7 @@ namespace BelviFen
                 if (CheckAction.GetRightWithActionButton(BelviFen.BLL.System.LoginManagement.loginUser, Entities.System.Menu.CurrentMenu.MenuFlag, "Update"))
                 {
                     ICheckData bc = pnlMainDetail.Controls[0] as ICheckData;
-                    if (bc.ChangedData(ref isSaveData))
+                    if (bc.ChangedData(out isSaveData))
                     {
                         if (XtraMessageBoxHelper.ConfirmYesNo(crm.GetString("ConfirmIfChange", "")) == DialogResult.Yes)
                         {
@@ -805,7 +805,7 @@ namespace BelviFen
                             object entity = null;
                             if (isSaveData)
                             {
-                                entity = bc.SaveNewData(ref isNew);
+                                entity = bc.SaveNewData(out isNew);
                                 if (fromList && entity != null)
                                 {
                                     dataListModule.UpdateCurrentModel(entity, isNew);
@@ -2085,7 +2085,7 @@ namespace BelviFen
                 IBatchUpdata tds = pnlMainDetail.Controls[0] as IBatchUpdata;
                 if (tds != null)
                 {
-                    allow = tds.BatchUpdate(dataListModule.GetSelectedEmployeeList(), ref strSelectedEmp);
+                    allow = tds.BatchUpdate(dataListModule.GetSelectedEmployeeList(), out strSelectedEmp);
                 }
                 if (allow)
                 {

@@ -273,6 +273,14 @@ namespace BelviFen.Global.Utilities
         }
 
         /// <summary>
+        /// The date in the given format (MM/dd/yyyy), the same in every culture.
+        /// </summary>
+        public static string GetDateStr(DateTime ADate, string format)
+        {
+            return ADate.ToString(format, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
         /// 日期格式化为：月-日 的格式,如：12-03
         /// </summary>
         /// <param name="ADate">日期</param>

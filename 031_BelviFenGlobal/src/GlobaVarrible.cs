@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Net.NetworkInformation;
 using System.Runtime.CompilerServices;
 
 namespace BelviFen.Global
@@ -56,31 +59,40 @@ namespace BelviFen.Global
         public static bool InvokeFromEmployee = false;//初始化公共静态变量
         //报表时间格式方法
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string GetReportDataFormat() { return null; }
+        public static string GetReportDataFormat() { return "{0:" + DateFormatStr + "}"; }
         //获取时间显示方法
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string GetReportTimeFormat() { return null; }
+        public static string GetReportTimeFormat() { return "{0:" + TimeFormatStr + "}"; }
         //获取日期时间格式方法
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string GetReportDataTimeFormat() { return null; }
+        public static string GetReportDataTimeFormat() { return "{0:" + DateFormatStr + " " + TimeFormatStr + "}"; }
         //获取日期格式方法
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string GetReportDateString(string dtstr) { return null; }
+        public static string GetReportDateString(string dtstr) { return FormatDateString(dtstr, DateFormatStr); }
         //获取日期时间格式方法
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string GetReportDateTimeString(string dtstr) { return null; }
+        public static string GetReportDateTimeString(string dtstr) { return FormatDateString(dtstr, DateFormatStr + " " + TimeFormatStr); }
         //获取报表时间显示方法
          [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string GetReportTimeString(string dtstr) { return null; }
+        public static string GetReportTimeString(string dtstr) { return FormatDateString(dtstr, TimeFormatStr); }
         //得到世界全部国家
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string getAllCountries() { return null; }
+        public static string getAllCountries() { return string.Join(",", Enum.GetNames(typeof(VelleRo.Countries)).Skip(1).Select(n => n.Replace('_', ' '))); }
         //图片转换成字节数组方法
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static byte[] ImageToByte(System.Drawing.Image Picture) { return null; }
+        public static byte[] ImageToByte(System.Drawing.Image Picture)
+        {
+            if (Picture == null) return null;
+            using (MemoryStream ms = new MemoryStream())
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Picture))
+            {
+                bitmap.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                return ms.ToArray();
+            }
+        }
         //将byte转换成图片
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static System.Drawing.Image ByteToImage(byte[] btImage) { return null; }
+        public static System.Drawing.Image ByteToImage(byte[] btImage) { return btImage == null || btImage.Length == 0 ? null : System.Drawing.Image.FromStream(new MemoryStream(btImage)); }
         public static CalendarType CalendType
         {
             //获取日历格式
@@ -93,6 +105,7 @@ namespace BelviFen.Global
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _CalendType = value;
             }
         }
         public static LanguageType CurrentLanguage
@@ -107,6 +120,7 @@ namespace BelviFen.Global
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _currentLanguage = value;
             }
         }
         //公司ID
@@ -122,6 +136,7 @@ namespace BelviFen.Global
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                cmp_id = value;
             }
         }
         //遮罩字符
@@ -137,6 +152,7 @@ namespace BelviFen.Global
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _MaskStr = value;
             }
         }
         //日期格式
@@ -152,6 +168,7 @@ namespace BelviFen.Global
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _dateFormatStr = value;
             }
         }
         //时间格式
@@ -167,6 +184,7 @@ namespace BelviFen.Global
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _timeFormatStr = value;
             }
         }
         //最小时间
@@ -209,20 +227,27 @@ namespace BelviFen.Global
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _DeletePunches = value;
             }
         }
         //计算日期时间
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string TimetoString(int TotalMinutes)
         {
-            return null;
+            return (TotalMinutes < 0 ? "-" : "") + string.Format("{0:00}:{1:00}", Math.Abs(TotalMinutes) / 60, Math.Abs(TotalMinutes) % 60);
+        }
+
+        private static string FormatDateString(string dtstr, string format)
+        {
+            DateTime dt;
+            return DateTime.TryParse(dtstr, out dt) ? dt.ToString(format) : dtstr;
         }
         //比较数组
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool ArrayCompare(Array a, Array b){return true;}
+        public static bool ArrayCompare(Array a, Array b){return a.Length == b.Length && a.Cast<object>().SequenceEqual(b.Cast<object>());}
         //ping终端
         [MethodImpl(MethodImplOptions.NoInlining)]
-         public static bool PingTerminal(string TerminalIP) { return true; }
+         public static bool PingTerminal(string TerminalIP) { try { return new Ping().Send(TerminalIP, 1000).Status == IPStatus.Success; } catch (PingException) { return false; } }
          
 
     }

@@ -37,10 +37,21 @@ namespace BelviFen.Global.Core
 
         /// <summary>
         /// dwTime is the animation length in milliseconds; the call returns false if the animation
-        /// cannot run.
+        /// cannot run. Mono has no user32: this stand-in hides the window at once for AW_HIDE and
+        /// leaves a window being shown to its caller.
         /// </summary>
-        [DllImport("user32.dll", EntryPoint = "AnimateWindow", CharSet = CharSet.Auto)]
-
-        public static extern bool AnimateWindow(IntPtr hwnd, int dwTime, int dwFlags);
+        public static bool AnimateWindow(IntPtr hwnd, int dwTime, int dwFlags)
+        {
+            System.Windows.Forms.Control window = System.Windows.Forms.Control.FromHandle(hwnd);
+            if (window == null)
+            {
+                return false;
+            }
+            if ((dwFlags & AW_HIDE) != 0)
+            {
+                window.Visible = false;
+            }
+            return true;
+        }
     }
 }

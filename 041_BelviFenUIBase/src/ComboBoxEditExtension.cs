@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors;
+using BelviFen.Global;
 using BelviFen.Global.Core;
 
 namespace BelviFen.UI.Base

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BelviFen.Consts;
 using BelviFen.Entities;
 using System.ComponentModel;
 

@@ -1,4 +1,6 @@
+using System.Configuration;
 using System.Globalization;
+using System.Linq;
 using System.Resources;
 
 namespace BelviFen.Language
@@ -20,6 +22,32 @@ namespace BelviFen.Language
         public static ResourcesManagement GetReportPreviewLanguageRes()
         {
             return new ResourcesManagement(strings);
+        }
+
+        /// <summary>
+        /// The culture name (zh-CN) of a short name (cn) kept in cfg.ini, looked up in the config
+        /// section BelviFenLanguage; a name that is no short name is taken as a culture name (ru_RU).
+        /// </summary>
+        public static string GetCultureName(string shortName)
+        {
+            KeyValueConfigurationElement element = Settings().FirstOrDefault(e => string.Equals(e.Value, shortName, System.StringComparison.OrdinalIgnoreCase));
+            return element != null ? element.Key : shortName.Replace('_', '-');
+        }
+
+        /// <summary>
+        /// The short name of a culture name; null asks for the current culture's.
+        /// </summary>
+        public static string GetCultureShortName(string cultureName)
+        {
+            cultureName = cultureName ?? CurrentCulture.Name;
+            KeyValueConfigurationElement element = Settings().FirstOrDefault(e => string.Equals(e.Key, cultureName, System.StringComparison.OrdinalIgnoreCase));
+            return element != null ? element.Value : new CultureInfo(cultureName).TwoLetterISOLanguageName;
+        }
+
+        private static KeyValueConfigurationElement[] Settings()
+        {
+            LanguageSection section = ConfigurationManager.GetSection("BelviFenLanguage") as LanguageSection;
+            return section == null ? new KeyValueConfigurationElement[0] : section.Settings.Cast<KeyValueConfigurationElement>().ToArray();
         }
     }
 

@@ -9,6 +9,7 @@ using System.Xml;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using TextReader = BelviFen.Global.Utilities.TextReader;
 
 namespace VelleRo
 {

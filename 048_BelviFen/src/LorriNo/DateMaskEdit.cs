@@ -55,7 +55,7 @@ namespace BelviFen.LorriNo
             {
                 // Re-parses the text on every read and overwrites _dt; when GetDate reports
                 // failure the result is DateTime.MaxValue, which callers must treat as no date.
-                if (!CalendarTrans.GetDate(DateMaskEdt.Text, ref _dt))
+                if (!CalendarTrans.GetDate(DateMaskEdt.Text, out _dt))
                     _dt = DateTime.MaxValue;
                 return _dt;
             }

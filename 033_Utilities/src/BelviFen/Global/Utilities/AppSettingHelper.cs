@@ -1,5 +1,7 @@
 using System;
 using System.Configuration;
+using System.Drawing;
+using BelviFen.Global.Core;
 
 namespace BelviFen.Global.Utilities
 {
@@ -40,6 +42,89 @@ namespace BelviFen.Global.Utilities
             }
             config.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
+        }
+    
+        /// <summary>
+        /// A colour kept by name or as #RRGGBB; the default when the setting is empty.
+        /// </summary>
+        public static Color GetColor(string key, Color defaultColor)
+        {
+            string value = GetAppSetElement(key);
+            return string.IsNullOrWhiteSpace(value) ? defaultColor : ColorTranslator.FromHtml(value);
+        }
+
+        public static void SetColor(string key, Color color)
+        {
+            SetConfigurations(key, ColorTranslator.ToHtml(color));
+        }
+
+        public static bool GetShowPayRoll()
+        {
+            return GetAppSetElement("ShowPayRoll", "1");
+        }
+
+        public static string GetFeedbackEmail()
+        {
+            return GetAppSetElement("FeedbackEmail");
+        }
+
+        public static string GetSoftwareVersion()
+        {
+            return GetAppSetElement("SoftwareVersion");
+        }
+
+        public static void SetSoftwareVersion(string version)
+        {
+            SetConfigurations("SoftwareVersion", version);
+        }
+
+        public static void GetCalculateDate(out string beginDate, out string endDate)
+        {
+            beginDate = GetAppSetElement("CalculateBeginDate");
+            endDate = GetAppSetElement("CalculateEndDate");
+        }
+
+        public static void SetCalculateDate(string beginDate, string endDate)
+        {
+            SetConfigurations("CalculateBeginDate", beginDate);
+            SetConfigurations("CalculateEndDate", endDate);
+        }
+
+        public static bool GetParameterUsePunchState()
+        {
+            return GetAppSetElement("UsePunchState", "1");
+        }
+
+        public static LocalTaskPlan GetLocaleTaskPlan()
+        {
+            return GetSettings<LocalTaskPlan>();
+        }
+
+        public static TransePhoto GetTransePhoto()
+        {
+            return GetSettings<TransePhoto>();
+        }
+
+        public static WDMSSettings GetWDMSSettings()
+        {
+            return GetSettings<WDMSSettings>();
+        }
+
+        /// <summary>
+        /// A settings object whose properties are each kept under their own name.
+        /// </summary>
+        private static T GetSettings<T>() where T : new()
+        {
+            T settings = new T();
+            foreach (var property in typeof(T).GetProperties())
+            {
+                string value = ConfigurationManager.AppSettings[property.Name];
+                if (property.CanWrite && !string.IsNullOrEmpty(value))
+                {
+                    property.SetValue(settings, Convert.ChangeType(value, property.PropertyType));
+                }
+            }
+            return settings;
         }
     }
 }

@@ -1,11 +1,15 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 
 namespace BelviFen.Global.Utilities
 {
     /// <summary>
-    /// INI文件读写类
+    /// INI文件读写类. The profile functions are managed stand-ins for kernel32's, so the file is
+    /// read and written on Linux too.
     /// </summary>
     public class INIHelper
     {
@@ -23,8 +27,29 @@ namespace BelviFen.Global.Utilities
         /// <param name="key">配置项名称</param>
         /// <param name="val">配置项值</param>
         /// <param name="filePath">INI所在路径</param>
-        [DllImport(fileName, EntryPoint = "WritePrivateProfileString")]
-        private static extern long WritePrivateProfileString(string section, string key, string val, string filePath);
+        private static long WritePrivateProfileString(string section, string key, string val, string filePath)
+        {
+            List<string> lines = File.Exists(filePath) ? File.ReadAllLines(filePath, Encoding.Default).ToList() : new List<string>();
+            int start = lines.FindIndex(l => IsSection(l, section));
+            if (start < 0)
+            {
+                lines.Add("[" + section + "]");
+                start = lines.Count - 1;
+            }
+            int end = lines.FindIndex(start + 1, l => l.TrimStart().StartsWith("["));
+            end = end < 0 ? lines.Count : end;
+            int at = lines.FindIndex(start + 1, end - start - 1, l => IsKey(l, key));
+            if (at < 0)
+            {
+                lines.Insert(end, key + "=" + val);
+            }
+            else
+            {
+                lines[at] = key + "=" + val;
+            }
+            File.WriteAllLines(filePath, lines, Encoding.Default);
+            return 1;
+        }
 
         /// <summary>
         /// INI文件读操作
@@ -35,8 +60,37 @@ namespace BelviFen.Global.Utilities
         /// <param name="retVal">接收字符串的指定缓冲区</param>
         /// <param name="size">指定缓冲区的大小</param>
         /// <param name="filePath">INI所在路径</param>
-        [DllImport(fileName, EntryPoint = "GetPrivateProfileString")]
-        private static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath);
+        private static int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath)
+        {
+            string value = def;
+            bool inSection = false;
+            foreach (string line in File.Exists(filePath) ? File.ReadAllLines(filePath, Encoding.Default) : new string[0])
+            {
+                if (line.TrimStart().StartsWith("["))
+                {
+                    inSection = IsSection(line, section);
+                }
+                else if (inSection && IsKey(line, key))
+                {
+                    value = line.Substring(line.IndexOf('=') + 1).Trim();
+                    break;
+                }
+            }
+            value = value.Length < size ? value : value.Substring(0, size - 1);
+            retVal.Append(value);
+            return value.Length;
+        }
+
+        private static bool IsSection(string line, string section)
+        {
+            return string.Equals(line.Trim(), "[" + section + "]", StringComparison.OrdinalIgnoreCase);
+        }
+
+        private static bool IsKey(string line, string key)
+        {
+            int equals = line.IndexOf('=');
+            return equals > 0 && string.Equals(line.Substring(0, equals).Trim(), key, StringComparison.OrdinalIgnoreCase);
+        }
 
         /// <summary>
         /// 构造方法

@@ -44,5 +44,18 @@ namespace BelviFen.Global.Utilities
             }
             return bitmap;
         }
+    
+        /// <summary>
+        /// The bytes of an image file, as they are sent to a terminal.
+        /// </summary>
+        public static byte[] GetShowImageDataFromPath(string path)
+        {
+            return System.IO.File.ReadAllBytes(path);
+        }
+
+        public static bool CheckImageBytesDataIsNull(byte[] data)
+        {
+            return data == null || data.Length == 0;
+        }
     }
 }

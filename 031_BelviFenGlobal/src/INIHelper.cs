@@ -25,13 +25,13 @@ namespace BelviFen.Global
 
         //创建INIHelper类构造方法
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public INIHelper(string path) { sPath = path; }
+        public INIHelper(string path) { }
         //写入INI
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void WriteValue(string section, string key, string value) { new Utilities.INIHelper(sPath).WriteValue(section, key, value); }
+        public void WriteValue(string section, string key, string value) { }
 
         //读取INI
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string ReadValue(string section, string key) { return new Utilities.INIHelper(sPath).ReadValue(section, key); }
+        public string ReadValue(string section, string key) { return null; }
     }
 }

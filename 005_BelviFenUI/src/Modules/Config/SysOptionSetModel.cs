@@ -11,6 +11,7 @@ using BelviFen.DomainModel.Entities;
 using BelviFen.DAL.DLL.Security;
 using BelviFen.DAL.DLL.Config;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 using BelviFen.UI.Properties;
 using BelviFen.UI.Utility;
 using BelviFen.Language;

@@ -44,6 +44,14 @@ namespace BelviFen.Global.Utilities
             }
             return bitmap;
         }
+    
+        /// <summary>
+        /// The bytes of an image file, as they are sent to a terminal.
+        /// </summary>
+        public static byte[] GetShowImageDataFromPath(string path)
+        {
+            return System.IO.File.ReadAllBytes(path);
+        }
 
         /// <summary>
         /// True when there are no image bytes to load.

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using BelviFen.Entities.HR;
+using BelviFen.Entities.Terminals;
+using BelviFen.SDKFactory;
+using NUnit.Framework;
+
+#pragma warning disable CS0618 // terminal_category picks the driver
+
+namespace BelviFen.Tests
+{
+    /// <summary>
+    /// The terminal drivers against the simulated terminals (stubs/zkemkeeper, stubs/plcommpro).
+    /// </summary>
+    [TestFixture]
+    public class TerminalTests
+    {
+        string folder;
+
+        [SetUp]
+        public void SimulatorFolder()
+        {
+            folder = Path.Combine(Path.GetTempPath(), "terminals-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("TerminalSimulatorFolder", folder);
+        }
+
+        [TearDown]
+        public void RemoveFolder()
+        {
+            Environment.SetEnvironmentVariable("TerminalSimulatorFolder", null);
+            Directory.Delete(folder, true);
+        }
+
+        static Employee Emp(string pin)
+        {
+            return new Employee() { emp_pin = pin, emp_Name = new EmployeeName() { emp_firstname = "E" + pin } };
+        }
+
+        BaseSDK Connected(int category, string device, params string[] files)
+        {
+            Directory.CreateDirectory(Path.Combine(folder, device));
+            for (int i = 0; i < files.Length; i += 2)
+                File.WriteAllText(Path.Combine(folder, device, files[i]), files[i + 1]);
+            BaseSDK sdk = GetSDK.CreatSDK(new Terminal() { terminal_category = category, terminal_tcpip = "127.0.0.1", terminal_port = 4370, terminal_connectpwd = "" });
+            Assert.That(sdk.Connect(false), Is.GreaterThan(0));
+            return sdk;
+        }
+
+        [Test]
+        public void DownloadGivesTheTerminalsTwoLogsForTheirEmployees()
+        {
+            BaseSDK sdk = Connected(1, "127.0.0.1_4370", "transaction.txt", "2\t2024-03-04 08:01:02\t1\t0\t0\n7\t2024-03-04 17:30:00\t1\t1\t0\n");
+            List<Employee> emps = new List<Employee>() { Emp("2"), Emp("5"), Emp("7") };
+
+            List<Punches> punches = sdk.GetPunches(emps);
+
+            Assert.That(punches.Select(p => p.employee.emp_pin + " " + p.punch_time.ToString("yyyy-MM-dd HH:mm:ss")),
+                Is.EqualTo(new[] { "2 2024-03-04 08:01:02", "7 2024-03-04 17:30:00" }));
+        }
+
+        [Test]
+        public void UploadedEmployeeIsOnTheTerminalWithItsCard()
+        {
+            Employee emp = Emp("12");
+            emp.emp_cardNumber = "4711";
+            string message;
+            Assert.That(Connected(1, "127.0.0.1_4370").SetEmps(new List<Employee>() { emp }, false, false, out message), Is.EqualTo(1));
+
+            Employee onTerminal = Connected(1, "127.0.0.1_4370").GetEmps().Single();
+
+            Assert.That(new[] { onTerminal.emp_pin, onTerminal.emp_cardNumber }, Is.EqualTo(new[] { "12", "4711" }));
+        }
+
+        [Test]
+        public void DownloadFromTheUsbTerminalGivesItsLog()
+        {
+            BaseSDK sdk = Connected(2, "USB", "routelog.txt", "3\t2024-03-04 08:01:02\t0\t1\t0\n");
+
+            Punches punch = sdk.GetPunches(new List<Employee>() { Emp("3") }).Single();
+
+            Assert.That(punch.punch_time, Is.EqualTo(new DateTime(2024, 3, 4, 8, 1, 2)));
+        }
+    }
+}

@@ -1,5 +1,6 @@
 using System.Text;
 using System.IO;
+using System.Linq;
 
 namespace BelviFen.Global.Utilities
 {
@@ -21,6 +22,19 @@ namespace BelviFen.Global.Utilities
                 }
             }
             return text;
+        }
+
+        /// <summary>
+        /// The names in a list file (one a line, or comma-separated) as one comma-separated text;
+        /// empty when the file does not exist yet.
+        /// </summary>
+        public static string getAllCountries(string fileName)
+        {
+            if (!File.Exists(fileName))
+            {
+                return string.Empty;
+            }
+            return string.Join(",", File.ReadAllLines(fileName, Encoding.GetEncoding("gb2312")).Where(line => line.Length > 0));
         }
     }
 }

@@ -43,7 +43,6 @@ namespace BelviFen.Global.Utilities
             config.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
         }
-    
         /// <summary>
         /// A colour kept by name or as #RRGGBB; the default when the setting is empty.
         /// </summary>

@@ -44,7 +44,7 @@ namespace BelviFen.Global.Utilities
             }
             return bitmap;
         }
-    
+
         /// <summary>
         /// The bytes of an image file, as they are sent to a terminal.
         /// </summary>
@@ -53,6 +53,9 @@ namespace BelviFen.Global.Utilities
             return System.IO.File.ReadAllBytes(path);
         }
 
+        /// <summary>
+        /// True when there are no image bytes to load.
+        /// </summary>
         public static bool CheckImageBytesDataIsNull(byte[] data)
         {
             return data == null || data.Length == 0;

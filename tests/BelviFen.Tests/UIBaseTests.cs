@@ -1,8 +1,10 @@
 using System.Configuration;
 using System.IO;
+using System.Windows.Forms;
 using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
 using BelviFen.Language;
+using BelviFen.UI.Base;
 using NUnit.Framework;
 
 namespace BelviFen.Tests
@@ -65,6 +67,15 @@ namespace BelviFen.Tests
             Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
             LanguageSection section = (LanguageSection)config.GetSection("BelviFenLanguage");
             Assert.That(section.Settings["zh-CN"].Value, Is.EqualTo("CN"));
+        }
+
+        [Test, Timeout(30000)]
+        public void WaitDialogRunsTheWorkAndClosesWhenItIsDone()
+        {
+            bool ran = false;
+            DialogResult result = new FormWaiter(true).ShowDialog(() => { ran = true; return true; }, () => 0);
+            Assert.That(ran, Is.True);
+            Assert.That(result, Is.EqualTo(DialogResult.OK));
         }
     }
 }

@@ -1,8 +1,9 @@
 using System.Collections.Generic;
-using BelviFen.Entities.Terminals;
 
 namespace BelviFen.UI.Interfaces
 {
+    // Terminal is named in full: BelviFen.UI.Terminal, a namespace, would hide it here.
+
     /// <summary>
     /// A screen that chooses what the main window's Upload button sends to the checked terminals.
     /// </summary>
@@ -10,7 +11,7 @@ namespace BelviFen.UI.Interfaces
     {
         bool CheckUploadItem();
 
-        bool UploadData2Terminal(List<Terminal> terminals);
+        bool UploadData2Terminal(List<BelviFen.Entities.Terminals.Terminal> terminals);
     }
 
     /// <summary>
@@ -18,6 +19,6 @@ namespace BelviFen.UI.Interfaces
     /// </summary>
     public interface ITerminalDataSync
     {
-        void DataSync(List<object> zoneList, Dictionary<int, List<Terminal>> deviceTerminals);
+        void DataSync(List<object> zoneList, Dictionary<int, List<BelviFen.Entities.Terminals.Terminal>> deviceTerminals);
     }
 }

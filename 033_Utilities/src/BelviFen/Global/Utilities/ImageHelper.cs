@@ -44,7 +44,7 @@ namespace BelviFen.Global.Utilities
             }
             return bitmap;
         }
-    
+
         /// <summary>
         /// The bytes of an image file, as they are sent to a terminal.
         /// </summary>

@@ -121,7 +121,7 @@ namespace BelviFen.UI.Systems
             {
                 try
                 {
-                    pwsd = MD5.MD5Decrypt(pwsd, "YOUR_DECRYPT_KEY");
+                    pwsd = MD5.MD5Decrypt(pwsd, "KEY_HERE");
                 }
                 catch
                 {

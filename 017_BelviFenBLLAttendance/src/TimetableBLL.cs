@@ -45,7 +45,7 @@ namespace BelviFen.BLL.Attendance
                 // Fetching two collections at once can repeat each timetable once per
                 // break-and-flexible pair; distinct brings it back to one entry per timetable.
                 string hql = "select distinct t from Timetable t " +
-                            " left join fetch t.flexibleTimetableList left join fetch t.break_timetableList";
+                            " left join fetch t.flexibleTimetableList left join t.break_timetableList";
                 // Any failure is swallowed and gives an empty list, so callers cannot tell an
                 // error from having no timetables.
                 return new List<Timetable>(timeTableDal.GetEntities(hql, null));
@@ -91,7 +91,7 @@ namespace BelviFen.BLL.Attendance
         public Timetable GetTimetabelWithBreakWithFlexByID(int timeTable_id)
         {
             string hql = "select distinct t from Timetable t " +
-                        " left join fetch t.break_timetableList left join fetch t.flexibleTimetableList where t.id=:timetable_id";
+                        " left join fetch t.break_timetableList left join t.flexibleTimetableList where t.id=:timetable_id";
             Hashtable ht = new Hashtable();
             ht.Add("timetable_id", timeTable_id);
 

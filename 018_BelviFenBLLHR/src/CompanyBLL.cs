@@ -73,8 +73,8 @@ namespace BelviFen.BLL.HR
             // Distinct is needed because fetching three collections in one query repeats the
             // company row once per joined child combination.
             string hql = "select distinct c from Company c left join fetch c.holidayList hoList"
-                       + "  left join fetch c.payclassList pcList "
-                       + " left join fetch c.attendanceRuleList attRuleList ";
+                       + "  left join c.payclassList pcList "
+                       + " left join c.attendanceRuleList attRuleList ";
             System.Collections.Generic.IList<Company> list = companyDAL.GetEntities(hql, null);
             if (list != null)
             {

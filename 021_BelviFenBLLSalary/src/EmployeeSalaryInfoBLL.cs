@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using BelviFen.Entities.Salary;
 using BelviFen.DAL.Base;
-using BelviFen.Entities.Administration;
 
 namespace BelviFen.BLL.Salary
 {

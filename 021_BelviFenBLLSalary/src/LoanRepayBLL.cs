@@ -41,7 +41,7 @@ namespace BelviFen.BLL.Salary
         public List<LoanRepayment> getRepaymentByMonth(string month, string year)
         {
             List<LoanRepayment> list = new List<LoanRepayment>();
-            string sql = "from LoanRepayment a where a.month =:startMonth and a.year =:startYear";
+            string sql = "from BelviFen.Entities.Salary.LoanRepayment a where a.month =:startMonth and a.year =:startYear";
             Hashtable ht = new Hashtable();
             ht.Add("startMonth", month);
             ht.Add("startYear", year);

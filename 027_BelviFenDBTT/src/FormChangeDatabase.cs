@@ -263,7 +263,7 @@ namespace BelviFen.DBTT
                 if (end > 0)
                 {
                     oldStr = password.Substring(0, end);
-                    string newStr = BelviFen.Global.Utilities.MD5.MD5Encrypt(oldStr, "<ENCRYPTION_KEY>");
+                    string newStr = BelviFen.Global.Utilities.MD5.MD5Encrypt(oldStr, "KEY_HERE");
                     // Replace rewrites every occurrence of oldStr in the whole string, not only
                     // the one after the key.
                     DataSource = DataSource.Replace(oldStr, newStr);

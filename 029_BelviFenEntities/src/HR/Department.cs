@@ -54,10 +54,7 @@ namespace BelviFen.Entities.HR
 
         public virtual Company company { get; set; }
 
-        /// <summary>
-        /// Typed as object, so the shift value's type is decided by whoever sets it.
-        /// </summary>
-        public virtual object defaultShift { get; set; }
+        public virtual Attendance.Shift defaultShift { get; set; }
 
         public virtual IList<Employee> employeeList { get; set; }
 

@@ -250,6 +250,12 @@ namespace BelviFen.Entities.HR
 
         public IList<SalaryStructure> salaryStructures { get; set; }
 
+        public IList<Salary.LoanDetails> loanDetails { get; set; }
+
+        public IList<Salary.ReimbursementDetails> reimbrusementList { get; set; }
+
+        public IList<Salary.EmpSalaryInfo> empSalaryInfo { get; set; }
+
         public virtual string emp_customName1 { get; set; }
 
         public virtual string emp_customInfo1 { get; set; }

@@ -130,7 +130,7 @@ namespace BelviFen.BLL.System
         /// <returns></returns>
         public User GetLoginUser(string userName)
         {
-            string hql = "select distinct a from User as a left join fetch a.roleList as b left join fetch  b.role_rightsList as c left join fetch c.menu where a.username=:username ";
+            string hql = "select distinct a from User as a left join fetch a.roleList as b left join  b.role_rightsList as c left join c.menu where a.username=:username ";
             Hashtable ht = new Hashtable();
             ht.Add("username", userName);
             return userDal.GetEntities(hql, ht).FirstOrDefault();
@@ -192,7 +192,7 @@ namespace BelviFen.BLL.System
         /// <returns></returns>
         public List<User> GetPrivilegeByUser(string loginName)
         {
-            string hql = "select distinct a from User as a left join fetch a.roleList as b left join fetch  b.role_rightsList as c where a.username=:Username";
+            string hql = "select distinct a from User as a left join fetch a.roleList as b left join  b.role_rightsList as c where a.username=:Username";
             Hashtable ht = new Hashtable();
             ht.Add("Username", loginName);
             return new List<User>(userDal.GetEntities(hql, ht));
@@ -218,7 +218,7 @@ namespace BelviFen.BLL.System
                     user.user_pwd = password;
                 }
                 string username;
-                if (MD5.TryEncrypt(user.username, "<USERNAME_KEY>", out username))
+                if (MD5.TryEncrypt(user.username, "CHANGEME", out username))
                 {
                     user.username = username;
                 }

@@ -122,7 +122,7 @@ namespace BelviFen.DAL.Base
             return NHibernateDaoHelper.CreateQuery(sHQL, defaultValue);
         }
 
-        public Int32 CreateSQLQuery(string sql, Hashtable parameter)
+        public Int32 CreateSQLQuery(string sql, Hashtable parameter = null)
         {
             return NHibernateDaoHelper.CreateSQLQuery(sql, parameter);
         }

@@ -1,0 +1,12 @@
+using BelviFen.DAL.Base;
+using BelviFen.Entities.Terminals;
+
+namespace BelviFen.DAL.Terminal
+{
+    /// <summary>
+    /// 定义控制队列的数据操作
+    /// </summary>
+    public class ZenlaLorControlQueueDAL : BaseDAL<ZenlaLorControlQueue>
+    {
+    }
+}

@@ -183,7 +183,7 @@ namespace DevExpress.XtraReports.UI
         {
             string text = GetPrintedText();
             Form form = new Form();
-            form.Text = string.IsNullOrEmpty(DisplayName) ? Name : DisplayName;
+            form.Text = Caption;
             form.Size = new Size(900, 700);
             form.StartPosition = FormStartPosition.CenterScreen;
             TextBox box = new TextBox();
@@ -241,12 +241,17 @@ namespace DevExpress.XtraReports.UI
 
         public string DisplayName { get; set; }
 
+        private string Caption
+        {
+            get { return DisplayName ?? Name ?? GetType().Name; }
+        }
+
         /// <summary>Writes the document as an HTML page, one table row per printed line.</summary>
         public void ExportToHtml(string path)
         {
             string text = GetPrintedText();
             StringBuilder html = new StringBuilder();
-            html.AppendLine("<html><head><meta charset=\"utf-8\"><title>" + Escape(DisplayName ?? Name) + "</title></head><body>");
+            html.AppendLine("<html><head><meta charset=\"utf-8\"><title>" + Escape(Caption) + "</title></head><body>");
             html.AppendLine("<table>");
             foreach (string line in text.Split(new[] { Environment.NewLine }, StringSplitOptions.None))
             {
@@ -307,6 +312,7 @@ namespace DevExpress.XtraReports.UI
         private readonly List<int> sourceIndex;
         private readonly List<PrintedBand> output;
         private readonly List<GroupLevel> groups = new List<GroupLevel>();
+        private readonly bool noSource;
 
         public ReportPass(XtraReportBase report, List<object> rows, List<PrintedBand> output)
         {
@@ -324,6 +330,7 @@ namespace DevExpress.XtraReports.UI
                 }
                 groups.Add(g);
             }
+            noSource = rows == null;
             rows = rows ?? new List<object>();
             sourceIndex = SortRows(rows);
             this.rows = sourceIndex.Select(i => rows[i]).ToList();
@@ -464,9 +471,9 @@ namespace DevExpress.XtraReports.UI
                     }
                 }
             }
-            if (n == 0)
+            if (noSource)
             {
-                // without rows a report prints its detail band once, with no data
+                // without a data source a report prints its detail band once
                 foreach (DetailBand detail in report.Bands.OfType<DetailBand>())
                 {
                     PrintBand(detail, -1, 0, -1, -1);

@@ -15,16 +15,16 @@ using DevExpress.XtraReports.UI;
 namespace DevExpress.XtraCharts
 {
     public enum ViewType { Pie, Doughnut }
-    public enum ScaleType { Auto, Qualitative, Numerical, DateTime }
-    public enum PieSweepDirection { Clockwise, Counterclockwise }
-    public enum PieSeriesLabelPosition { Inside, Outside, TwoColumns }
-    public enum PaletteScaleMode { Repeat, Extrapolate }
-    public enum LegendAlignmentHorizontal { LeftOutside, Left, Center, Right, RightOutside }
-    public enum DateTimeMeasurementUnit { Millisecond, Second, Minute, Hour, Day, Week, Month, Quarter, Year }
-    public enum DateTimeMeasureUnit { Millisecond, Second, Minute, Hour, Day, Week, Month, Quarter, Year }
-    public enum DateTimeGridAlignment { Millisecond, Second, Minute, Hour, Day, Week, Month, Quarter, Year }
-    public enum DateTimeFormat { General, ShortDate, LongDate, ShortTime, LongTime, Custom }
-    public enum DataFilterCondition { Equal, NotEqual, GreaterThan, GreaterThanOrEqual, LessThan, LessThanOrEqual }
+    public enum ScaleType { Auto, Qualitative, Numerical }
+    public enum PieSweepDirection { Clockwise }
+    public enum PieSeriesLabelPosition { TwoColumns }
+    public enum PaletteScaleMode { Repeat }
+    public enum LegendAlignmentHorizontal { Left }
+    public enum DateTimeMeasurementUnit { Month }
+    public enum DateTimeMeasureUnit { Day }
+    public enum DateTimeGridAlignment { Day }
+    public enum DateTimeFormat { Custom }
+    public enum DataFilterCondition { }
 
     public class ChartElement : ISupportInitialize
     {
@@ -261,24 +261,18 @@ namespace DevExpress.XtraCharts
         public PaletteEntry(Color color, Color color2)
         {
             Color = color;
-            Color2 = color2;
         }
 
         public Color Color { get; private set; }
-        public Color Color2 { get; private set; }
     }
 
     public class Palette
     {
         public Palette(string name, PaletteScaleMode scaleMode, PaletteEntry[] entries)
         {
-            Name = name;
-            ScaleMode = scaleMode;
             Entries = entries;
         }
 
-        public string Name { get; private set; }
-        public PaletteScaleMode ScaleMode { get; private set; }
         public PaletteEntry[] Entries { get; private set; }
     }
 
@@ -368,7 +362,7 @@ namespace DevExpress.XtraCharts
         }
 
         /// <summary>A point's label by the series' text pattern: {S} series, {A} argument, {V} value, {VP} share.</summary>
-        public static string FormatPoint(Series s, SeriesPoint point, double total)
+        internal static string FormatPoint(Series s, SeriesPoint point, double total)
         {
             string pattern = s.Label != null && !string.IsNullOrEmpty(s.Label.TextPattern) ? s.Label.TextPattern : "{A}: {V}";
             double value = point.Values.Length > 0 ? point.Values[0] : 0;

@@ -166,11 +166,6 @@ namespace DevExpress.XtraReports.UI
             return null;
         }
 
-        public void ShowPreview()
-        {
-            CreatePreviewForm().Show();
-        }
-
         public void ShowPreviewDialog()
         {
             using (Form form = CreatePreviewForm())
@@ -288,11 +283,6 @@ namespace DevExpress.XtraReports.UI
         {
             report.ShowPreviewDialog();
         }
-
-        public void ShowPreview()
-        {
-            report.ShowPreview();
-        }
     }
 
     /// <summary>Prints the bands of one report over its rows, with its groups and summaries.</summary>
@@ -387,19 +377,11 @@ namespace DevExpress.XtraReports.UI
         {
             IEnumerable<int> indexes = Enumerable.Range(0, source.Count);
             IOrderedEnumerable<int> sorted = null;
-            foreach (GroupField field in groups.SelectMany(g => g.Fields).Where(f => f.SortOrder != XRColumnSortOrder.None))
+            foreach (GroupField field in groups.SelectMany(g => g.Fields).Where(f => f.SortOrder == XRColumnSortOrder.Ascending))
             {
                 string name = field.FieldName;
                 Func<int, object> key = i => GetField(source[i], name);
-                bool descending = field.SortOrder == XRColumnSortOrder.Descending;
-                if (sorted == null)
-                {
-                    sorted = descending ? indexes.OrderByDescending(key, ValueComparer.Instance) : indexes.OrderBy(key, ValueComparer.Instance);
-                }
-                else
-                {
-                    sorted = descending ? sorted.ThenByDescending(key, ValueComparer.Instance) : sorted.ThenBy(key, ValueComparer.Instance);
-                }
+                sorted = sorted == null ? indexes.OrderBy(key, ValueComparer.Instance) : sorted.ThenBy(key, ValueComparer.Instance);
             }
             return (sorted ?? indexes).ToList();
         }
@@ -580,8 +562,7 @@ namespace DevExpress.XtraReports.UI
             XRPageInfo pageInfo = control as XRPageInfo;
             if (pageInfo != null && pageInfo.DataBindings.Count == 0)
             {
-                object[] args = pageInfo.PageInfo == PageInfo.DateTime ? new object[] { DateTime.Now } : new object[] { 1, 1 };
-                control.Text = FormatValue(string.IsNullOrEmpty(pageInfo.Format) ? "{0}" : pageInfo.Format, args);
+                control.Text = FormatValue(string.IsNullOrEmpty(pageInfo.Format) ? "{0} / {1}" : pageInfo.Format, new object[] { 1, 1 });
                 return;
             }
             XRBinding binding = control.DataBindings["Text"];
@@ -603,7 +584,7 @@ namespace DevExpress.XtraReports.UI
             {
                 return;
             }
-            object value = control.RaiseEvaluateBinding(binding, GetField(data, binding.DataMember));
+            object value = control.RaiseEvaluateBinding(GetField(data, binding.DataMember));
             control.Text = FormatValue(binding.FormatString, new[] { value });
         }
 
@@ -624,25 +605,15 @@ namespace DevExpress.XtraReports.UI
                     return values.Count;
                 case SummaryFunc.CountDistinct:
                     return values.Distinct().Count();
-                case SummaryFunc.Min:
-                    return values.Count == 0 ? null : values.OrderBy(v => v, ValueComparer.Instance).First();
-                case SummaryFunc.Max:
-                    return values.Count == 0 ? null : values.OrderBy(v => v, ValueComparer.Instance).Last();
             }
             decimal sum = 0;
-            int count = 0;
             foreach (object v in values)
             {
                 decimal d;
                 if (v is IConvertible && decimal.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out d))
                 {
                     sum += d;
-                    count++;
                 }
-            }
-            if (summary.Func == SummaryFunc.Avg)
-            {
-                return count == 0 ? 0 : sum / count;
             }
             return sum;
         }

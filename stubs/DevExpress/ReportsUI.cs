@@ -16,13 +16,11 @@ namespace DevExpress.XtraReports.UI
 
     public class BindingEventArgs : EventArgs
     {
-        public BindingEventArgs(XRBinding binding, object value)
+        public BindingEventArgs(object value)
         {
-            Binding = binding;
             Value = value;
         }
 
-        public XRBinding Binding { get; private set; }
         public object Value { get; set; }
     }
 
@@ -42,11 +40,11 @@ namespace DevExpress.XtraReports.UI
         public string Text { get; set; }
     }
 
-    public enum SummaryFunc { Sum, Avg, Count, CountDistinct, Min, Max }
+    public enum SummaryFunc { Sum, Count, CountDistinct }
 
     public enum SummaryRunning { None, Group, Page, Report }
 
-    public enum XRColumnSortOrder { None, Ascending, Descending }
+    public enum XRColumnSortOrder { None, Ascending }
 
     /// <summary>What a label sums up over the rows of its group, page or report.</summary>
     public class XRSummary
@@ -54,7 +52,6 @@ namespace DevExpress.XtraReports.UI
         public SummaryFunc Func { get; set; }
         public SummaryRunning Running { get; set; }
         public string FormatString { get; set; }
-        public bool IgnoreNullValues { get; set; }
     }
 
     /// <summary>One data binding: a control property takes the value of a field of the current row.</summary>
@@ -232,11 +229,6 @@ namespace DevExpress.XtraReports.UI
         public TextAlignment TextAlignment { get; set; }
         public bool Multiline { get; set; }
         public bool WordWrap { get; set; }
-        public bool CanGrow { get; set; }
-        public bool CanShrink { get; set; }
-        public bool KeepTogether { get; set; }
-        public float Dpi { get; set; }
-        public string StyleName { get; set; }
         public string OddStyleName { get; set; }
         public string EvenStyleName { get; set; }
         public PointFloat LocationFloat { get; set; }
@@ -298,20 +290,6 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        /// <summary>The report this control belongs to.</summary>
-        public XtraReport RootReport
-        {
-            get
-            {
-                XRControl c = this;
-                while (c != null && !(c is XtraReport))
-                {
-                    c = c.Parent;
-                }
-                return (XtraReport)c;
-            }
-        }
-
         public event PrintEventHandler BeforePrint;
         public event BindingEventHandler EvaluateBinding;
 
@@ -330,13 +308,13 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        internal object RaiseEvaluateBinding(XRBinding binding, object value)
+        internal object RaiseEvaluateBinding(object value)
         {
             if (EvaluateBinding == null)
             {
                 return value;
             }
-            BindingEventArgs e = new BindingEventArgs(binding, value);
+            BindingEventArgs e = new BindingEventArgs(value);
             EvaluateBinding(this, e);
             return e.Value;
         }
@@ -411,18 +389,10 @@ namespace DevExpress.XtraReports.UI
         public ImageSizeMode Sizing { get; set; }
     }
 
-    public enum PageInfo { None, Number, NumberOfTotal, DateTime, UserName }
-
-    /// <summary>Prints the page number or the date through its Format; the stand-in prints one page.</summary>
+    /// <summary>Prints the page number and count through its Format; the stand-in prints one page.</summary>
     public class XRPageInfo : XRControl
     {
-        public XRPageInfo()
-        {
-            PageInfo = PageInfo.NumberOfTotal;
-        }
-
         public string Format { get; set; }
-        public PageInfo PageInfo { get; set; }
     }
 
     /// <summary>Prints another report in place.</summary>
@@ -507,7 +477,7 @@ namespace DevExpress.XtraReports.UI
         public bool Expanded { get; set; }
     }
 
-    public enum MultiColumnMode { None, UseColumnCount, UseColumnWidth }
+    public enum MultiColumnMode { UseColumnCount, UseColumnWidth }
 
     /// <summary>Column layout of a detail band; the text document lists the rows one under another.</summary>
     public class MultiColumn

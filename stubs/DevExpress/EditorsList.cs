@@ -49,32 +49,6 @@ namespace DevExpress.XtraEditors
         protected void OnEditValueChanged() { if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); }
     }
 
-    /// <summary>A drop-down list over a data source; EditValue is the ValueMember of the chosen row.</summary>
-    public class LookUpEdit : ComboBox
-    {
-        private readonly RepositoryItemLookUpEdit properties = new RepositoryItemLookUpEdit();
-
-        public LookUpEdit() { DropDownStyle = ComboBoxStyle.DropDownList; properties.OwnerEdit = this; }
-        public RepositoryItemLookUpEdit Properties { get { return properties; } }
-        public event EventHandler EditValueChanged;
-
-        public object EditValue
-        {
-            get { Bind(); return SelectedIndex >= 0 ? SelectedValue : null; }
-            set { Bind(); if (value == null) SelectedIndex = -1; else SelectedValue = value; }
-        }
-
-        private void Bind()
-        {
-            if (DataSource == properties.DataSource || properties.DataSource == null) return;
-            DisplayMember = properties.DisplayMember ?? "";
-            ValueMember = properties.ValueMember ?? "";
-            DataSource = properties.DataSource;
-        }
-
-        protected override void OnCreateControl() { Bind(); base.OnCreateControl(); }
-        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); }
-    }
 
     /// <summary>A drop-down of check boxes; the text lists the checked items.</summary>
     public class CheckedComboBoxEdit : ComboBox
@@ -308,8 +282,11 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get { return selectedIndex >= 0 && selectedIndex < properties.Items.Count ? properties.Items[selectedIndex].Value : null; }
-            set { SelectedIndex = properties.Items.FindIndex(i => Equals(i.Value, value) || Convert.ToString(i.Value) == Convert.ToString(value)); }
+            set { pendingValue = value; SelectedIndex = IndexOf(value); }
         }
+
+        private object pendingValue;
+        private int IndexOf(object value) { return properties.Items.FindIndex(i => Equals(i.Value, value) || Convert.ToString(i.Value) == Convert.ToString(value)); }
 
         private void MakeButtons()
         {
@@ -323,6 +300,7 @@ namespace DevExpress.XtraEditors
                 buttons.Add(b);
                 Controls.Add(b);
             }
+            if (selectedIndex < 0 && pendingValue != null) selectedIndex = IndexOf(pendingValue);
             if (selectedIndex >= 0 && selectedIndex < buttons.Count) buttons[selectedIndex].Checked = true;
             LayoutButtons();
         }
@@ -390,7 +368,6 @@ namespace DevExpress.XtraEditors
 
         public object EditValue { get { return Position; } set { Position = Convert.ToInt32(value); } }
         public bool ShowProgressInTaskBar { get; set; }
-        public new void PerformStep() { Position += properties.Step; }
         public new void Increment(int value) { Position += value; }
     }
 
@@ -404,8 +381,11 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A list of check boxes; items come from Items or from DataSource.</summary>
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+
         private readonly CheckedListBoxItemCollection items = new CheckedListBoxItemCollection();
         private bool syncing;
 

@@ -15,7 +15,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+    public enum ColumnSortMode { Default, Custom }
 
     public class BaseViewCollection : List<BaseView>
     {
@@ -37,7 +37,6 @@ namespace DevExpress.XtraGrid
     public class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
 
         private object dataSource;
         private BaseView mainView;
@@ -58,6 +57,14 @@ namespace DevExpress.XtraGrid
             Grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             Grid.BackgroundColor = SystemColors.Window;
             Grid.RowTemplate.Height = 22;
+            Grid.MouseDown += (s, e) => OnMouseDown(e);
+            Grid.MouseUp += (s, e) => OnMouseUp(e);
+            Grid.MouseMove += (s, e) => OnMouseMove(e);
+            Grid.MouseClick += (s, e) => OnMouseClick(e);
+            Grid.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
+            Grid.Click += (s, e) => OnClick(e);
+            Grid.DoubleClick += (s, e) => OnDoubleClick(e);
+            Grid.KeyDown += (s, e) => OnKeyDown(e);
             Controls.Add(Grid);
         }
 
@@ -65,7 +72,6 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; private set; }
         public EmbeddedNavigator EmbeddedNavigator { get; private set; }
         public UserLookAndFeel LookAndFeel { get; private set; }
-        public bool UseEmbeddedNavigator { get; set; }
 
         public object DataSource
         {
@@ -83,9 +89,6 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        /// <summary>The view that has the focus (the main view).</summary>
-        public BaseView FocusedView { get { return mainView; } }
-
         public void RefreshDataSource() { if (mainView != null) mainView.RefreshData(); }
         public void BeginUpdate() { Grid.SuspendLayout(); }
         public void EndUpdate() { Grid.ResumeLayout(); RefreshDataSource(); }
@@ -93,18 +96,14 @@ namespace DevExpress.XtraGrid
         public void BeginInit() { }
         public void EndInit() { if (mainView != null) mainView.OnDataSourceChanged(); }
 
-        public void ExportToXls(string file) { Export(file, "\t"); }
-        public void ExportToXlsx(string file) { Export(file, "\t"); }
-        public void ExportToText(string file) { Export(file, "\t"); }
-        public void ExportToCsv(string file) { Export(file, ","); }
-
-        /// <summary>Writes the visible columns' captions and display texts, one row a line.</summary>
-        private void Export(string file, string separator)
+        /// <summary>Writes the visible columns' captions and display texts, one row a line
+        /// (a spreadsheet gets the tab-separated text).</summary>
+        internal void Export(string file, string separator, System.Text.Encoding encoding)
         {
             var view = mainView as ColumnView;
             if (view == null) return;
             var columns = view.GetVisibleColumns();
-            using (var w = new System.IO.StreamWriter(file, false, System.Text.Encoding.UTF8))
+            using (var w = new System.IO.StreamWriter(file, false, encoding ?? System.Text.Encoding.UTF8))
             {
                 var cells = new List<string>();
                 foreach (var c in columns) cells.Add(Quote(c.GetCaption(), separator));
@@ -209,7 +208,7 @@ namespace DevExpress.XtraGrid.Columns
         private void Changed() { if (View != null) View.LayoutChanged(); }
     }
 
-    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum ColumnSortOrder { None, Ascending }
 
     public class GridColumnCollection : CollectionBase, IEnumerable<GridColumn>
     {

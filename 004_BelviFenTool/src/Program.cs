@@ -1,5 +1,6 @@
 using System;
 using BelviFen.Global.Utilities;
+using VelleRo;
 namespace BelviFen.Tool
 {
     class Program

@@ -344,6 +344,10 @@ namespace VelleRo
             {
                 return GetInstallDate_File();
             }
+            if (type == SourceType.Program)
+            {
+                return ProgramIni().GetInstallDate();
+            }
             // A blank stored date returns an empty string before any Base64 decoding is tried.
             string installDate = GetInstallDate_Registry();
             if (string.IsNullOrWhiteSpace(installDate))
@@ -360,6 +364,10 @@ namespace VelleRo
             if (type == SourceType.File)
             {
                 return GetLicense_File();
+            }
+            if (type == SourceType.Program)
+            {
+                return ProgramIni().GetLicense();
             }
             return GetLicense_Registry();
         }
@@ -380,6 +388,11 @@ namespace VelleRo
                 SetLicense_File(license);
                 return;
             }
+            if (type == SourceType.Program)
+            {
+                ProgramIni().SetLicense(license);
+                return;
+            }
             SetLicense_Registry(license);
         }
 
@@ -390,6 +403,11 @@ namespace VelleRo
                 SetUPK_File(upk);
                 return;
             }
+            if (type == SourceType.Program)
+            {
+                ProgramIni().WriteValue(startupOptionsStr, UPKStr, upk);
+                return;
+            }
             SetUPK_Registry(upk);
         }
 
@@ -398,6 +416,10 @@ namespace VelleRo
             if (type == SourceType.File)
             {
                 return GetUPK_File();
+            }
+            if (type == SourceType.Program)
+            {
+                return ProgramIni().ReadValue(startupOptionsStr, UPKStr);
             }
             return GetUPK_Registry();
         }
@@ -413,6 +435,15 @@ namespace VelleRo
             // GetInstallDate can turn back into the date.
             SetInstallDate_Registry(Convert.ToBase64String(AESEncryption.AESEncrypt(installDate, keyString)));
         }
+        /// <summary>
+        /// Run by the installer: stamps today as the program's install date (SourceType.Program),
+        /// unless a date is stored already, so installing again does not restart the trial.
+        /// </summary>
+        public static void SetInstallDate()
+        {
+            ProgramIni().GetInstallDate();
+        }
+
         public static void SetLastLoginDate(string loginDate, SourceType type = SourceType.File)
         {
             if (type == SourceType.File)
@@ -421,6 +452,19 @@ namespace VelleRo
                 return;
             }
             SetLastLoginDate_Registry(loginDate);
+        }
+        #endregion
+
+        #region 程序目录下的 cfg.ini
+        private const string startupOptionsStr = "Startup Options";
+
+        /// <summary>
+        /// SourceType.Program: [Startup Options] of cfg.ini beside the program, where the program
+        /// keeps its licence, key (UPK) and install date.
+        /// </summary>
+        private static BelviFen.Global.Utilities.INIHelper ProgramIni()
+        {
+            return new BelviFen.Global.Utilities.INIHelper(AppDomain.CurrentDomain.BaseDirectory + "cfg.ini");
         }
         #endregion
 
@@ -557,5 +601,6 @@ namespace VelleRo
     {
         Registry = 0,
         File = 1,
+        Program = 2,
     }
 }

@@ -87,6 +87,18 @@ namespace VelleRo
             return System.Text.Encoding.Default.GetString(ms.ToArray());
         }
 
+        /// <summary>
+        /// The MD5 hash of a file's content, in lower-case hex.
+        /// </summary>
+        public static string GetMD5HashFromFile(string fileName)
+        {
+            using (FileStream file = File.OpenRead(fileName))
+            using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
+            {
+                return BitConverter.ToString(md5.ComputeHash(file)).Replace("-", "").ToLowerInvariant();
+            }
+        }
+
     }
 
     class JsonAnalysis

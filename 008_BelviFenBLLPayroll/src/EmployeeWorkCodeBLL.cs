@@ -7,6 +7,7 @@ using BelviFen.Global.Core;
 
 namespace BelviFen.BLL.Payroll
 {
+    using System = global::System; // BelviFen.BLL.System hides it here
     /// <summary>
     /// Business wrapper over EmployeeWorkCodeDAL that turns DAL results into ErrorCode values, with
     /// an existence check before each update or delete.

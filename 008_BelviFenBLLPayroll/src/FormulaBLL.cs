@@ -11,6 +11,7 @@ using BelviFen.Language;
 
 namespace BelviFen.BLL.Payroll
 {
+    using System = global::System; // BelviFen.BLL.System hides it here
     /// <summary>
     /// Business wrapper over FormulaDAL; it also localizes the payment type text and clears
     /// dependent rows before deleting a formula.

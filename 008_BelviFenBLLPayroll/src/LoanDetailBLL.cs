@@ -4,11 +4,9 @@ using System.Linq;
 using BelviFen.Entities.Payroll;
 using BelviFen.DAL.Payroll;
 using BelviFen.DAL.Base;
-using BelviFen.Entities.Employee;
 using System.Collections;
 using BelviFen.Global.Core;
 using BelviFen.DAL;
-using BelviFen.Entities.Base;
 
 namespace BelviFen.BLL.Payroll
 {

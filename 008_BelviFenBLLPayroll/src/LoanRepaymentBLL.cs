@@ -5,7 +5,6 @@ using BelviFen.Entities.Payroll;
 using BelviFen.DAL.Base;
 using System.Collections;
 using BelviFen.Global.Core;
-using BelviFen.Entities.Base;
 namespace BelviFen.BLL.Payroll
 {
     /// <summary>

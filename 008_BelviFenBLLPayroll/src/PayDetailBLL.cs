@@ -9,6 +9,7 @@ using System.Collections;
 
 namespace BelviFen.BLL.Payroll
 {
+    using System = global::System; // BelviFen.BLL.System hides it here
     /// <summary>
     /// Pay detail logic over PayDetailDAL with existence checks and ErrorCode results.
     /// </summary>

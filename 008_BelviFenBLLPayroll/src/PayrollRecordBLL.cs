@@ -9,7 +9,6 @@ using BelviFen.Global.Core;
 using BelviFen.Entities.Payroll;
 using System.Linq;
 using BelviFen.Entities.HR;
-using BelviFen.Global.Enum;
 
 namespace BelviFen.BLL.Payroll
 {

@@ -1,9 +1,9 @@
 namespace BelviFen.BLL.Payroll
 {
-	using System;
-	using System.Collections;
-	using System.Collections.Generic;
-	using System.Linq;
+	using global::System;
+	using global::System.Collections;
+	using global::System.Collections.Generic;
+	using global::System.Linq;
 	using BelviFen.Entities.Payroll;
 	using BelviFen.Entities.HR;
 	using BelviFen.DAL.Payroll;

@@ -649,8 +649,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Invalid operation
         /// </summary>
-        INVALIDOPERATION=110
+        INVALIDOPERATION=110,
 
+        // Names the payroll logic and screens use for the same results.
+        SUCCESS = SAVESUCCEED, Succeed = SAVESUCCEED, OperateSuccess = SAVESUCCEED, NoError = SAVESUCCEED, NoErrors = SAVESUCCEED,
+        SystemError = SAVEFAILED, SYSTEMERROR = SAVEFAILED, OtherError = SAVEFAILED, Failed = SAVEFAILED, OPERATION_FAILURE = SAVEFAILED, Error = SAVEFAILED,
+        NotFound = DataNotExist, OBJECTNOTFUND = DataNotExist
     }
 
     /// <summary>

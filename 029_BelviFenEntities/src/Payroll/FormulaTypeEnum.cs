@@ -15,5 +15,11 @@ namespace BelviFen.Entities.Payroll
         /// 时薪
         /// </summary>
         HourWage=1,
+        Hourly = HourWage,
+
+        /// <summary>
+        /// A formula the pay report does not show (the late deduction)
+        /// </summary>
+        FormulaHidLate = 2,
     }
 }

@@ -24,6 +24,9 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
         /// <summary>
         /// 月
         /// </summary>
-        Monthly = 4
+        Monthly = 4,
+        // 044's spellings
+        Beweekly = BeWeekly,
+        Semimonthly = SemiMonthly
     }
 }

@@ -46,6 +46,14 @@ namespace BelviFen.Global.Utilities
         }
 
         /// <summary>
+        /// The bytes of an image file, as they are sent to a terminal.
+        /// </summary>
+        public static byte[] GetShowImageDataFromPath(string path)
+        {
+            return System.IO.File.ReadAllBytes(path);
+        }
+
+        /// <summary>
         /// True when there are no image bytes to load.
         /// </summary>
         public static bool CheckImageBytesDataIsNull(byte[] data)

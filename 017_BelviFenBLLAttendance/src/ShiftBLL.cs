@@ -151,7 +151,7 @@ namespace BelviFen.BLL.Attendance
 
         public Shift GetShiftAssignedEmployees(int shift_id)
         {
-            string hql = "from Shift a left join fetch a.employeeShiftList b where a.id=:id ";
+            string hql = "from Shift a left join fetch a.employeeShift b where a.id=:id ";
             Hashtable ht = new Hashtable();
             ht.Add("id", shift_id);
             return shiftDal.GetEntities(hql, ht).FirstOrDefault<Shift>();
@@ -169,8 +169,6 @@ namespace BelviFen.BLL.Attendance
             Shift shift = GetShiftAssignedEmployees(shift_id);
             if (shift != null)
             {
-                // The fetch join fills employeeShiftList, but this reads employeeShift, so the
-                // count depends on how that member is loaded.
                 bused = (shift.employeeShift.Count > 0);
             }
             return bused;

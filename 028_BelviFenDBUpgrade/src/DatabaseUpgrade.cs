@@ -79,8 +79,8 @@ namespace BelviFen.DBUpgrade
             cfg.Properties["dialect"] = dialect;
             cfg.Properties["show_sql"] = "true";
             cfg.Properties["adonet.batch_size"] = "20";
-            // The source maps BelviFen.DomainModel and the destination maps BelviFen.Entities, so
-            // each side uses its own entity model.
+            // The source maps BelviFen.DomainModel and the destination maps the BelviFen.Entities
+            // classes (in the BelviFen assembly), so each side uses its own entity model.
             if (IsSourceDB)
             {
                 cfg.Properties["hbm2ddl.auto"] = "update";
@@ -91,7 +91,7 @@ namespace BelviFen.DBUpgrade
                 // "create" drops and rebuilds the destination schema when the session factory is
                 // built, so anything already in the destination tables is lost.
                 cfg.Properties["hbm2ddl.auto"] = "create";
-                cfg.AddAssembly("BelviFen.Entities");
+                cfg.AddAssembly("BelviFen");
             }
             return cfg;
         }

@@ -261,10 +261,9 @@ namespace BelviFen.RenneTec
                         , strConnectionString[0]
                         , strConnectionString[1]);
                 }
-                // The mapping assemblies must be added before BuildSessionFactory so the session
+                // The mapping assembly must be added before BuildSessionFactory so the session
                 // factory knows the entity mappings.
-                nh_config.AddAssembly("BelviFen.Entities.Push");
-                nh_config.AddAssembly("BelviFen.Entities");
+                nh_config.AddAssembly("BelviFen");
                 return nh_config;
             }
             return null;

@@ -68,9 +68,10 @@ namespace BelviFen.DAL.Base
         /// 添加一个对象
         /// </summary>
         /// <param name="model"> 要添加的对象</param>
-        public object Create(T model)
+        /// <returns>the saved object (its id now set), or null when no id came back</returns>
+        public T Create(T model)
         {
-            return NHibernateDaoHelper.AddEntity(model);
+            return NHibernateDaoHelper.AddEntity(model) != null ? model : null;
         }
 
         /// <summary>

@@ -2,6 +2,7 @@
 // and selection, raises the view's events.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -57,10 +58,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object Images { get; set; }
         public int IndicatorWidth { get { return grid == null ? 0 : grid.RowHeadersWidth; } set { if (grid != null && value > 0) grid.RowHeadersWidth = value; } }
         public void Focus() { if (grid != null) grid.Focus(); }
-        public void ExportToXls(string file) { GridControl.ExportToXls(file); }
-        public void ExportToXlsx(string file) { GridControl.ExportToXlsx(file); }
-        public void ExportToText(string file) { GridControl.ExportToText(file); }
-        public void ExportToCsv(string file) { GridControl.ExportToCsv(file); }
+        public void ExportToXls(string file, DevExpress.XtraPrinting.XlsExportOptions options) { GridControl.Export(file, "\t", null); }
+        public void ExportToXlsx(string file, DevExpress.XtraPrinting.XlsxExportOptions options) { GridControl.Export(file, "\t", null); }
+        public void ExportToText(string file, DevExpress.XtraPrinting.TextExportOptions options) { GridControl.Export(file, options.Separator, options.Encoding); }
+        public void ExportToCsv(string file, DevExpress.XtraPrinting.CsvExportOptions options) { GridControl.Export(file, options.Separator, options.Encoding); }
 
         public event RowClickEventHandler RowClick;
         public event RowCellClickEventHandler RowCellClick;
@@ -108,7 +109,34 @@ namespace DevExpress.XtraGrid.Views.Grid
             var column = ShownColumn(col);
             if (column == null) return IsRowSelected(row);
             object v = GetRowCellValue(row, column);
+            var choice = grid.Columns[col] as DataGridViewComboBoxColumn;
+            if (choice != null)
+            {
+                var lookUp = column.ColumnEdit as RepositoryItemLookUpEdit;
+                if (lookUp != null) v = lookUp.GetDisplayText(v);
+                FillChoices(choice, column.ColumnEdit, v);
+            }
             return grid.Columns[col] is DataGridViewCheckBoxColumn ? (object)IsTrue(v, column) : v;
+        }
+
+        /// <summary>Gives a drop-down column the items of its combo box, or the display texts of its
+        /// look-up's rows, plus the cell's own value so that it shows.</summary>
+        private static void FillChoices(DataGridViewComboBoxColumn choice, RepositoryItem edit, object value)
+        {
+            var lookUp = edit as RepositoryItemLookUpEdit;
+            var rows = lookUp == null ? null : ListHelper.GetList(lookUp.DataSource);
+            IEnumerable<object> items = rows == null ? (IEnumerable<object>)((RepositoryItemComboBox)edit).Items.Cast<object>()
+                : rows.Cast<object>().Select(r => (object)Convert.ToString(ListHelper.GetValue(r, lookUp.DisplayMember)));
+            foreach (var i in items) if (!choice.Items.Contains(i)) choice.Items.Add(i);
+            if (value != null && value != DBNull.Value && !choice.Items.Contains(value)) choice.Items.Add(value);
+        }
+
+        /// <summary>The value of the look-up row whose display text was chosen.</summary>
+        private static object LookUpValue(RepositoryItemLookUpEdit lookUp, object text)
+        {
+            var rows = ListHelper.GetList(lookUp.DataSource);
+            if (rows != null) foreach (var r in rows) if (Convert.ToString(ListHelper.GetValue(r, lookUp.DisplayMember)) == Convert.ToString(text)) return ListHelper.GetValue(r, lookUp.ValueMember);
+            return text;
         }
 
         private static bool IsTrue(object v, GridColumn column)
@@ -129,6 +157,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             object value = e.Value;
             var check = column.ColumnEdit as RepositoryItemCheckEdit;
             if (check != null && value is bool) value = (bool)value ? check.ValueChecked : check.ValueUnchecked;
+            var lookUp = column.ColumnEdit as RepositoryItemLookUpEdit;
+            if (lookUp != null && lookUp.DataSource != null) value = LookUpValue(lookUp, value);
             SetRowCellValue(e.RowIndex, column, value);
         }
 
@@ -136,7 +166,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var column = ShownColumn(e.ColumnIndex);
             if (column == null || e.RowIndex < 0 || e.RowIndex >= RowCount) return;
-            if (!(grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            if (!(grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn))
             {
                 e.Value = GetRowCellDisplayText(e.RowIndex, column);
                 e.FormattingApplied = true;
@@ -245,7 +275,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (var c in shown)
             {
                 bool check = c.ColumnEdit is RepositoryItemCheckEdit || (RowCount > 0 && GetRowCellValue(0, c) is bool);
-                DataGridViewColumn dc = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                bool choice = c.ColumnEdit is RepositoryItemComboBox || (c.ColumnEdit is RepositoryItemLookUpEdit && ((RepositoryItemLookUpEdit)c.ColumnEdit).DataSource != null);
+                DataGridViewColumn dc = check ? new DataGridViewCheckBoxColumn()
+                    : choice ? new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat }
+                    : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 dc.HeaderText = c.OptionsColumn.ShowCaption ? c.GetCaption() : "";
                 dc.Width = Math.Max(c.Width, 5);
                 dc.ReadOnly = !editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || (c.ColumnEdit != null && c.ColumnEdit.ReadOnly);
@@ -263,7 +296,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.AllowUserToResizeColumns = true;
             if (Appearance.Empty.Options.UseBackColor) grid.BackgroundColor = Appearance.Empty.BackColor;
             if (Appearance.HeaderPanel.Options.UseFont && Appearance.HeaderPanel.Font != null) grid.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
-            grid.RowCount = RowCount;
+            if (grid.Columns.Count > 0) grid.RowCount = RowCount;
             grid.ResumeLayout();
             syncing = false;
             ShowFocus();
@@ -273,7 +306,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void RowCountChanged()
         {
             selected.RemoveWhere(r => r >= RowCount);
-            if (grid == null) return;
+            if (grid == null || grid.Columns.Count == 0) return;
             syncing = true;
             grid.RowCount = 0;
             grid.RowCount = RowCount;
@@ -362,11 +395,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void BeginSelection() { }
         public void EndSelection() { }
-        public void RefreshRow(int rowHandle) { if (grid != null && rowHandle >= 0 && rowHandle < grid.RowCount) grid.InvalidateRow(rowHandle); }
-        public void InvalidateRow(int rowHandle) { RefreshRow(rowHandle); }
-        public void ExpandAllGroups() { }
-        public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = RowCount - 1; }
+        private void RefreshRow(int rowHandle) { if (grid != null && rowHandle >= 0 && rowHandle < grid.RowCount) grid.InvalidateRow(rowHandle); }
 
         public void BestFitColumns()
         {

@@ -13,6 +13,7 @@ using System.Threading.Tasks;
 
 namespace BelviFen.DAL.Base
 {
+    using Task = global::System.Threading.Tasks.Task;
     public class NHibernateDaoHelper
     {
 

@@ -23,7 +23,7 @@ namespace BelviFen.BLL.WDMS
             // ret is false by default, so callers must pass true explicitly or nothing is saved.
             if (bWDMSyncData && needPush && ret)
             {
-                pushqueueDAL.SavePushqueue<T>(data, operation.ToString());
+                pushqueueDAL.SavePushqueue<T>(data, operation.ToString().ToLower());
             }
         }
 
@@ -41,9 +41,13 @@ namespace BelviFen.BLL.WDMS
         update,
         delete,
         /// <summary>
-        /// ToString gives the lowercase member name, which is the operation text stored with the
-        /// queue entry.
+        /// The lower-cased member name is the operation text stored with the queue entry.
         /// </summary>
-        unknow
+        unknow,
+
+        // The names the callers use for the same operations.
+        Add = add, Create = add, CREATE = add,
+        Update = update, UPDATE = update,
+        Delete = delete, DELETE = delete
     }
 }

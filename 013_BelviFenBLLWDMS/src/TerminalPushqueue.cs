@@ -16,7 +16,7 @@ namespace BelviFen.BLL.WDMS
             {
                 List<Terminal> data = new List<Terminal>();
                 dataObj.ForEach(p => { data.Add(p as Terminal); });
-                pushqueueDAL.SavePushqueue<Terminal>(data, operation.ToString());
+                pushqueueDAL.SavePushqueue<Terminal>(data, operation.ToString().ToLower());
             }
         }
     }

@@ -26,7 +26,7 @@ namespace BelviFen.BLL.HR
         #region 成员
 
         private DepartmentDAL departmentDAL;
-        protected ResourcesManagement crm = Language.GetLanguageRes();
+        protected ResourcesManagement crm = Language.Language.GetLanguageRes();
 
         #endregion
 

@@ -1,19 +1,15 @@
 using System;
 using System.Collections.Concurrent;
-using BelviFen.BLL.Attendance;
 using BelviFen.DAL;
 using BelviFen.Entities.Attendance;
 using BelviFen.Entities.HR;
 using BelviFen.Global.Core;
-using BelviFen.Global.Core.Entity;
 using BelviFen.Log;
 using BelviFen.DAL.HR;
 
 using BelviFen.BLL.HR;
 
-using BelviFen.Tasks.Model;
 using BelviFen.Global.Utilities;
-using BelviFen.BLL.Parameter;
 namespace BelviFen.BLL.HR
 {
     /// <summary>

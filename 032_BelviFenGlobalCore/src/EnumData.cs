@@ -386,7 +386,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Empty photos
         /// </summary>
-        ClearPhoto=4
+        ClearPhoto=4,
+
+        // The names the employee screen passes for the same steps: load the stored photo, drop
+        // both, take a file, take the camera image, clear the photo.
+        OldImage = Load, CurrentPhoto = Load, Null = ClearText, FileImage = Import, Select = Import,
+        NewImage = Camera, NewPhoto = Camera, DefaultImage = ClearPhoto, Clear = ClearPhoto
     }
 
     /// <summary>
@@ -577,6 +582,12 @@ namespace BelviFen.Global.Core
     /// </summary>
     public enum ErrorCode
     {
+        // The names the HR, company and template logic return and compare (same values as below).
+        SUCCESS = SAVESUCCEED, NoError = SAVESUCCEED,
+        GeneralCode = SAVEFAILED, DBOptionFailed = SAVEFAILED, FAIL = SAVEFAILED, SYS_ERROR = SAVEFAILED,
+        NOT_EXIST = DataNotExist, DataNotFind = DataNotExist, DATA_NOT_EXIST = DataNotExist,
+        NOT_EXIST_IN_SYSTEM = DataNotExist, CompanyNotExist = DataNotExist, NoSuchBioTemplate = DataNotExist,
+        Duplicate = RepeatData, DataDuplicate = RepeatData, BioTemplateExist = RepeatData,
         /// <summary>
         ///Invalid input
         /// </summary>
@@ -649,8 +660,15 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Invalid operation
         /// </summary>
-        INVALIDOPERATION=110
+        INVALIDOPERATION=110,
 
+        // Names the system BLLs use for the same results.
+        Success = SAVESUCCEED,
+        Fail = SAVEFAILED,
+        Failed = SAVEFAILED,
+        NotExist = DataNotExist,
+        EntityNotFound = DataNotExist,
+        Repeat = RepeatData
     }
 
     /// <summary>

@@ -73,5 +73,25 @@ namespace BelviFen.DAL.HR
                     session.Dispose();
             }
         }
+
+        /// <summary>
+        /// 用传入的HQL和参数统计数量
+        /// </summary>
+        public int GetCount(string hql, global::System.Collections.Hashtable parameter)
+        {
+            using (NHibernate.ISession session = SessionManager.GetSession())
+            {
+                NHibernate.IQuery q = session.CreateQuery(hql);
+                if (parameter != null)
+                {
+                    foreach (global::System.Collections.DictionaryEntry de in parameter)
+                    {
+                        q.SetParameter(de.Key.ToString(), de.Value);
+                    }
+                }
+                object obj = q.UniqueResult();
+                return obj == null ? 0 : global::System.Convert.ToInt32(obj);
+            }
+        }
     }
 }

@@ -191,6 +191,9 @@ namespace AutoUpdate
         private void frmMain_Load(object sender, EventArgs e)
         {
             this.FormCaption = crm.GetString(this.Name, "Update Online");
+            btnVersionInfo.Text = crm.GetString("btnVersionInfo", "Version Info");
+            btnRunMainApp.Text = crm.GetString("btnRunMainApp", "Start");
+            btnCancel.Text = crm.GetString("btnCancel", "Cancel");
             labUpdateToVersion.Text = labCurrentVersion.Text = Program.cver + ((Program.order.ToInt() > 0) ? "(" + Program.order + "-"+Program.cnum+")" : "");
             ThreadPool.QueueUserWorkItem(oo =>
             {
@@ -295,7 +298,7 @@ namespace AutoUpdate
 
         private void btnVersionInfo_Click(object sender, EventArgs e)
         {
-            new frmVersionInfo().ShowDialog(Program.order, upList);
+            new BelviFen.frmVersionInfo().ShowDialog(Program.order, upList);
         }
 
         private void btnRunMainApp_Click(object sender, EventArgs e)

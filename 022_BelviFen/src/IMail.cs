@@ -59,6 +59,7 @@ public enum MailKind
     /// .net自带的SmtpClient
     /// </summary>
     NetMail,
+    System_Net_Mail = NetMail,
     /// <summary>
     /// 开源的MailKit
     /// </summary>

@@ -639,8 +639,15 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Invalid operation
         /// </summary>
-        INVALIDOPERATION=110
+        INVALIDOPERATION=110,
 
+        // Names the system BLLs use for the same results.
+        Success = SAVESUCCEED,
+        Fail = SAVEFAILED,
+        Failed = SAVEFAILED,
+        NotExist = DataNotExist,
+        EntityNotFound = DataNotExist,
+        Repeat = RepeatData
     }
 
     /// <summary>
@@ -666,7 +673,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Thailand
         /// </summary>
-        BuddhistCalendar
+        BuddhistCalendar,
+
+        /// <summary>
+        /// Gregorian (the main window's name for the default)
+        /// </summary>
+        G = Normal
     }
 
     /// <summary>
@@ -688,6 +700,8 @@ namespace BelviFen.Global.Core
         /// Advanced version
         /// </summary>
         ADVANCED=2,
+
+        Demo = DEMO,
     }
 
     /// <summary>
@@ -762,7 +776,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Personnel option settings
         /// </summary>
-        EmployeeOption=5 
+        EmployeeOption=5,
+
+        // Names callers use for the same records.
+        Common_Email = EmailSet,
+        SystemConfig = SystemOption,
+        EmployeeAdvOption = EmployeeOption
     }
 
     /// <summary>

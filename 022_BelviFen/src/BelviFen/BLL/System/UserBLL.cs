@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
-using BelviFen.BLL.HR;
 using BelviFen.Entities.HR;
 using BelviFen.Entities.System;
 using BelviFen.DAL.System;
@@ -205,7 +204,7 @@ namespace BelviFen.BLL.System
         /// <returns></returns>
         public int ExceqSQL(string sql)
         {
-            return userDal.CreateSQLQuery(sql);
+            return userDal.CreateSQLQuery(sql, null);
         }
 
         public static void Encrypt(User user)
@@ -213,12 +212,12 @@ namespace BelviFen.BLL.System
             if (user != null)
             {
                 string password;
-                if (MD5.TryEncrypt(user.user_pwd, GlobaVaribles.UserPwdKey, out password))
+                if (DESEncryption.TryEncrypt(user.user_pwd, GlobaVaribles.UserPwdKey, out password))
                 {
                     user.user_pwd = password;
                 }
                 string username;
-                if (MD5.TryEncrypt(user.username, "<USERNAME_KEY>", out username))
+                if (DESEncryption.TryEncrypt(user.username, "CHANGEME", out username))
                 {
                     user.username = username;
                 }
@@ -232,7 +231,12 @@ namespace BelviFen.BLL.System
         AccountNotExists,
         PasswordError,
         NoneRole,
-        LoseRole
+        LoseRole,
+
+        // The login form's names.
+        LoginSucceed = CheckPass,
+        NotExist = AccountNotExists,
+        PwdWrong = PasswordError
     }
     enum hbm2ddl_enum
     {

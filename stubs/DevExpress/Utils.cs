@@ -99,10 +99,38 @@ namespace DevExpress.Utils
 
     /// <summary>The serialized form of an image list kept in resources.</summary>
     [Serializable]
+    [TypeConverter(typeof(ImageCollectionStreamerConverter))]
     public class ImageCollectionStreamer
     {
         public ImageCollectionStreamer() { Images = new List<Image>(); }
         public List<Image> Images { get; private set; }
+    }
+
+    /// <summary>Reads an image list from resource bytes: one PNG strip of square images side by side.</summary>
+    public class ImageCollectionStreamerConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+        {
+            return sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType);
+        }
+
+        public override object ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+        {
+            byte[] bytes = value as byte[];
+            if (bytes == null) return base.ConvertFrom(context, culture, value);
+            var streamer = new ImageCollectionStreamer();
+            using (var strip = new Bitmap(new System.IO.MemoryStream(bytes)))
+            {
+                for (int x = 0; x + strip.Height <= strip.Width; x += strip.Height)
+                {
+                    var image = new Bitmap(strip.Height, strip.Height);
+                    using (Graphics g = Graphics.FromImage(image))
+                        g.DrawImage(strip, new Rectangle(0, 0, strip.Height, strip.Height), new Rectangle(x, 0, strip.Height, strip.Height), GraphicsUnit.Pixel);
+                    streamer.Images.Add(image);
+                }
+            }
+            return streamer;
+        }
     }
 
     /// <summary>A list of images, by index or key.</summary>

@@ -880,7 +880,7 @@ namespace BelviFen.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        public static System.Drawing.Bitmap CyvoTro {
+        public static System.Drawing.Bitmap ZKLogo {
             get {
                 object obj = ResourceManager.GetObject("CyvoTro", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));

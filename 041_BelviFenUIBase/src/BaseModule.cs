@@ -46,7 +46,9 @@ namespace BelviFen.UI.Modules
                 border.BackColor = BelviFen.UI.Base.SystemColor.MainBorderColor;
             }
             pnlTitle.Controls.AddRange(new Control[] { picClose, pictureEdit1, lblCaption });
-            Controls.AddRange(new Control[] { panelControl1, panel1, pnlTitle, pnlTopBorder, pnlLeftBorder, pnlRightBorder, pnlBottomBorder });
+            // The dialogs' designers order panel1 among the panel's children.
+            panelControl1.Controls.Add(panel1);
+            Controls.AddRange(new Control[] { panelControl1, pnlTitle, pnlTopBorder, pnlLeftBorder, pnlRightBorder, pnlBottomBorder });
             TextChanged += (s, e) => lblCaption.Text = Text;
             picClose.Click += (s, e) => Close();
             // The window moves with the title bar.

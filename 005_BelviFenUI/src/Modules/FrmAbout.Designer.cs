@@ -140,7 +140,7 @@ namespace BelviFen.UI.Modules
             // 
             this.pictureEdit2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.pictureEdit2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pictureEdit2.EditValue = global::BelviFen.UI.Properties.Resources.LOGOAbout;
+            this.pictureEdit2.EditValue = global::BelviFen.Properties.Resources.LOGOAbout;
             this.pictureEdit2.Location = new System.Drawing.Point(0, 1);
             this.pictureEdit2.Name = "pictureEdit2";
             this.pictureEdit2.Properties.AllowFocused = false;

@@ -3,7 +3,7 @@ using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using BelviFen.UI.Properties;
+using BelviFen.Properties;
 using BelviFen.Language;
 using zkemkeeper;
 using BelviFen.Global;
@@ -55,17 +55,17 @@ namespace BelviFen.UI.Modules
 
             this.FormCaption = crm.GetString("FrmAbount.Text", "");
             string lblText = string.Empty;
-            // Only Demo gets its own wording. Trial, official and any other license type share one
+            // Only Demo gets its own wording. Professional, advanced and any other license type share one
             // string.
-            switch (GlobaVarrible.licenseType)
+            switch (VelleRo.GalneLix.licenseType)
             {
-                case LicenseType.Demo:
+                case VelleRo.LicenseType.DEMO:
                     lblText = crm.GetString("BelviFenDemoVersion", "");
                     break;
-                case LicenseType.TrialVersion:
+                case VelleRo.LicenseType.PROFESSIONAL:
                     lblText = crm.GetString("BelviFenVersion", "");
                     break;
-                case LicenseType.OfficalVersion:
+                case VelleRo.LicenseType.ADVANCED:
                     lblText = crm.GetString("BelviFenVersion", "");
                     break;
                 default:
@@ -76,7 +76,7 @@ namespace BelviFen.UI.Modules
             this.FrmAboutLC1.Text = string.Format(CultureInfo.InvariantCulture, "{0} {1}", lblText, Application.ProductVersion);
             this.FrmAboutLC3.Text = str;
             // The LimitInfo resource must take {0} as the user limit and {1} as the device limit.
-            this.lblLimitInfo.Text = string.Format(crm.GetString("LimitInfo", ""), GlobaVarrible.limitUsers, GlobaVarrible.limitDevices);
+            this.lblLimitInfo.Text = string.Format(crm.GetString("LimitInfo", ""), VelleRo.GalneLix.limitUsers, VelleRo.GalneLix.limitDevices);
         }
 
         #region event

@@ -1,5 +1,6 @@
 using System.Threading;
 using System.Windows.Forms;
+using BelviFen.BLL.System;
 
 namespace BelviFen.UI.Utility
 {
@@ -16,13 +17,13 @@ namespace BelviFen.UI.Utility
                 case "en-US":
                 case "ru-RU":
                     // CurrentMenu must be set first, since its HelpURL picks the topic.
-                    Help.ShowHelp(null, @"CHM\BelviFenV2_en-US.chm", HelpNavigator.Topic, MenuManagement.CurrentMenu.HelpURL);
+                    Help.ShowHelp(null, @"CHM\BelviFenV2_en-US.chm", HelpNavigator.Topic, MenuBLL.CurrentMenu.HelpURL);
                     return;
                 case "es-ES":
-                    Help.ShowHelp(null, @"CHM\BelviFenV2_es-ES.chm", HelpNavigator.Topic, MenuManagement.CurrentMenu.HelpURL);
+                    Help.ShowHelp(null, @"CHM\BelviFenV2_es-ES.chm", HelpNavigator.Topic, MenuBLL.CurrentMenu.HelpURL);
                     return;
             }
-            Help.ShowHelp(null, @"CHM\BelviFenV2_en-US.chm", HelpNavigator.Topic, MenuManagement.CurrentMenu.HelpURL);
+            Help.ShowHelp(null, @"CHM\BelviFenV2_en-US.chm", HelpNavigator.Topic, MenuBLL.CurrentMenu.HelpURL);
         }
     }
 }

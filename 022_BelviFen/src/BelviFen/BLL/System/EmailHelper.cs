@@ -24,6 +24,23 @@ namespace BelviFen.BLL.System
             }
         }
 
+        /// <summary>
+        /// The mail client for the stored e-mail settings (server, sender, sign-in, SSL).
+        /// </summary>
+        public static IMail GetMailClient(EmailSetEntity ese)
+        {
+            return GetMailClient(new MailSetting()
+            {
+                Address = ese.sendEmail,
+                Authenticate = ese.CredentialsFlag,
+                MailServer = ese.smtpServer,
+                MailServerPort = ese.smtpPort,
+                Password = ese.password,
+                Sender = ese.Alias,
+                SSOption = ese.SSLFlag ? SecureSocketOptions.SslOnConnect : SecureSocketOptions.Auto
+            }, (MailKind)BelviFen.Global.Core.GlobaVaribles.MailKind);
+        }
+
         public static void SendMail(this IMail mHelper, string subject, string content, string toName, string toAddress, List<string> fileNames, string filePath)
         {
             List<string> list = new List<string>();

@@ -233,5 +233,30 @@ namespace BelviFen.Global.Core
         /// MonthlyScheduleReport
         /// </summary>
         MonthlyScheduleReport = 53,
+
+        // Menus the main window and the screens name, each its own flag.
+        OptionEmailSet = 54,
+        SMS = 55,
+        TerminalWorkCode = 56,
+        UsbManager = 57,
+        TerminalUploadLog = 58,
+        EmployeePayRoll = 59,
+        TerminalMonitor = 60,
+        DataBoard = 61,
+        McLoanApply = 62,
+        menuSalaryAdvance = 63,
+
+        // Other names of the same menus (CheckAction compares menus by value).
+        Companys = Companies,
+        EmployeeManagement = Employees,
+        TerminalMgr = DeviceManagement,
+        Exception = ExceptionAssign,
+        OperatatisticReport = AttReport,
+        AccessGroup = ACGroup,
+        SalarySetting = PayrollSettings,
+        SET = PaySalaryStructure,
+        ReimbursementsManagement = ReimbursementDetail,
+        McLoanPending = McLoanApply,
+        PayrollCalculate = PayrollRecords,
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using BelviFen.Entities.System;
+using BelviFen.Global.Core;
 
 namespace BelviFen.BLL.System
 {
@@ -29,7 +30,7 @@ namespace BelviFen.BLL.System
         /// </summary>
         public static bool GetRightWithSecondMenu(List<User> users, string menuFlag)
         {
-            return GetPrivileges(users).Any(p => p.menu != null && p.menu.MenuFlag == menuFlag);
+            return GetPrivileges(users).Any(p => p.menu != null && SameMenu(p.menu.MenuFlag, menuFlag));
         }
 
         /// <summary>
@@ -37,7 +38,17 @@ namespace BelviFen.BLL.System
         /// </summary>
         public static bool GetRightWithActionButton(List<User> users, string menuFlag, string action)
         {
-            return GetPrivileges(users).Any(p => p.menu != null && p.menu.MenuFlag == menuFlag && p.privilege_name == action);
+            return GetPrivileges(users).Any(p => p.menu != null && SameMenu(p.menu.MenuFlag, menuFlag) && p.privilege_name == action);
+        }
+
+        /// <summary>
+        /// Two flags name the same menu when they are equal or name the same EnumSecondMenu value
+        /// (the code calls some menus by two names, such as Companies and Companys).
+        /// </summary>
+        private static bool SameMenu(string flag, string other)
+        {
+            EnumSecondMenu a, b;
+            return flag == other || (flag != null && other != null && global::System.Enum.TryParse(flag, out a) && global::System.Enum.TryParse(other, out b) && a == b);
         }
 
         private static IEnumerable<Privilege> GetPrivileges(List<User> users)

@@ -75,7 +75,7 @@ namespace BelviFen.BLL.HR
             string hql = "select distinct c from Company c left join fetch c.holidayList hoList"
                        + "  left join c.payclassList pcList "
                        + " left join c.attendanceRuleList attRuleList ";
-            System.Collections.Generic.IList<Company> list = companyDAL.GetEntities(hql, null);
+            global::System.Collections.Generic.IList<Company> list = companyDAL.GetEntities(hql, null);
             if (list != null)
             {
                 // The first row depends on query order, with no sort applied.

@@ -386,7 +386,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Empty photos
         /// </summary>
-        ClearPhoto=4
+        ClearPhoto=4,
+
+        // The names the employee screen passes for the same steps: load the stored photo, drop
+        // both, take a file, take the camera image, clear the photo.
+        OldImage = Load, CurrentPhoto = Load, Null = ClearText, FileImage = Import, Select = Import,
+        NewImage = Camera, NewPhoto = Camera, DefaultImage = ClearPhoto, Clear = ClearPhoto
     }
 
     /// <summary>
@@ -577,6 +582,12 @@ namespace BelviFen.Global.Core
     /// </summary>
     public enum ErrorCode
     {
+        // The names the HR, company and template logic return and compare (same values as below).
+        SUCCESS = SAVESUCCEED, NoError = SAVESUCCEED,
+        GeneralCode = SAVEFAILED, DBOptionFailed = SAVEFAILED, FAIL = SAVEFAILED, SYS_ERROR = SAVEFAILED,
+        NOT_EXIST = DataNotExist, DataNotFind = DataNotExist, DATA_NOT_EXIST = DataNotExist,
+        NOT_EXIST_IN_SYSTEM = DataNotExist, CompanyNotExist = DataNotExist, NoSuchBioTemplate = DataNotExist,
+        Duplicate = RepeatData, DataDuplicate = RepeatData, BioTemplateExist = RepeatData,
         /// <summary>
         ///Invalid input
         /// </summary>
@@ -652,9 +663,17 @@ namespace BelviFen.Global.Core
         INVALIDOPERATION=110,
 
         // Names the payroll logic and screens use for the same results.
-        SUCCESS = SAVESUCCEED, Succeed = SAVESUCCEED, OperateSuccess = SAVESUCCEED, NoError = SAVESUCCEED, NoErrors = SAVESUCCEED,
-        SystemError = SAVEFAILED, SYSTEMERROR = SAVEFAILED, OtherError = SAVEFAILED, Failed = SAVEFAILED, OPERATION_FAILURE = SAVEFAILED, Error = SAVEFAILED,
-        NotFound = DataNotExist, OBJECTNOTFUND = DataNotExist
+        Succeed = SAVESUCCEED, OperateSuccess = SAVESUCCEED, NoErrors = SAVESUCCEED,
+        SystemError = SAVEFAILED, SYSTEMERROR = SAVEFAILED, OtherError = SAVEFAILED, OPERATION_FAILURE = SAVEFAILED, Error = SAVEFAILED,
+        NotFound = DataNotExist, OBJECTNOTFUND = DataNotExist,
+
+        // Names the system BLLs use for the same results.
+        Success = SAVESUCCEED,
+        Fail = SAVEFAILED,
+        Failed = SAVEFAILED,
+        NotExist = DataNotExist,
+        EntityNotFound = DataNotExist,
+        Repeat = RepeatData
     }
 
     /// <summary>
@@ -680,7 +699,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Thailand
         /// </summary>
-        BuddhistCalendar
+        BuddhistCalendar,
+
+        /// <summary>
+        /// Gregorian (the main window's name for the default)
+        /// </summary>
+        G = Normal
     }
 
     /// <summary>
@@ -702,6 +726,8 @@ namespace BelviFen.Global.Core
         /// Advanced version
         /// </summary>
         ADVANCED=2,
+
+        Demo = DEMO,
     }
 
     /// <summary>
@@ -776,7 +802,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Personnel option settings
         /// </summary>
-        EmployeeOption=5 
+        EmployeeOption=5,
+
+        // Names callers use for the same records.
+        Common_Email = EmailSet,
+        SystemConfig = SystemOption,
+        EmployeeAdvOption = EmployeeOption
     }
 
     /// <summary>

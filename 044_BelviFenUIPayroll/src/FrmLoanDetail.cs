@@ -300,7 +300,7 @@ namespace BelviFen.UI.Payroll
         {
             // This compares the list index with LoanTypeEnum. That only holds while LoadText fills
             // the items in enum order, one per enum name.
-            if (cmbLoanType.SelectedIndex == (int)LoanTypeEnum.SalAdvance)
+            if (cmbLoanType.SelectedIndex == (int)LoanTypeEnum.SalaryAdvance)
             {
                 numInterestRate.Value = 0;
                 numInterestRate.Properties.ReadOnly = true;

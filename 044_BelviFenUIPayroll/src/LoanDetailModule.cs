@@ -7,7 +7,6 @@ using BelviFen.UI.Interfaces;
 using BelviFen.BLL.Payroll;
 using BelviFen.Entities.Payroll;
 using BelviFen.Entities.HR;
-using BelviFen.Global.Utilities.Common;
 using BelviFen.UI.Base;
 using BelviFen.BLL.System;
 using BelviFen.Entities.System;

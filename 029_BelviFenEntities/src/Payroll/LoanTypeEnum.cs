@@ -28,6 +28,10 @@ namespace BelviFen.Entities.Payroll
         /// <summary>
         /// 贷款类型5
         /// </summary>
-        LoanType5=5
+        LoanType5=5,
+        /// <summary>
+        /// Phone loan (the loan-application menu shows only these)
+        /// </summary>
+        PhoneLoan=6
     }
 }

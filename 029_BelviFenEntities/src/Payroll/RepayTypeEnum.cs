@@ -24,6 +24,8 @@ namespace BelviFen.Entities.Payroll
         /// <summary>
         /// 类型5
         /// </summary>
-        RepayType5=4
+        RepayType5=4,
+        // The repay type in periods, as the loan form names the first one
+        Period = RepayType1
     }
 }

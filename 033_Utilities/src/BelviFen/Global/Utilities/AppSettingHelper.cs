@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
 using BelviFen.Global.Core;
@@ -10,8 +11,20 @@ namespace BelviFen.Global.Utilities
     /// </summary>
     public static class AppSettingHelper
     {
+        /// <summary>
+        /// Values written in this run. Mono's RefreshSection keeps the appSettings it read first, so
+        /// a written value is read back from here.
+        /// </summary>
+        private static readonly Dictionary<string, string> written = new Dictionary<string, string>();
+
         public static string GetAppSetElement(string key)
         {
+            string value;
+            lock (written)
+            {
+                if (written.TryGetValue(key, out value))
+                    return value;
+            }
             return ConfigurationManager.AppSettings[key] ?? string.Empty;
         }
 
@@ -42,6 +55,10 @@ namespace BelviFen.Global.Utilities
             }
             config.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
+            lock (written)
+            {
+                written[key] = value;
+            }
         }
 
         /// <summary>
@@ -118,7 +135,7 @@ namespace BelviFen.Global.Utilities
             T settings = new T();
             foreach (var property in typeof(T).GetProperties())
             {
-                string value = ConfigurationManager.AppSettings[property.Name];
+                string value = GetAppSetElement(property.Name);
                 if (property.CanWrite && !string.IsNullOrEmpty(value))
                 {
                     property.SetValue(settings, Convert.ChangeType(value, property.PropertyType));

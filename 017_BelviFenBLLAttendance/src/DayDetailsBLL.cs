@@ -94,6 +94,14 @@ namespace BelviFen.BLL.Attendance
             return table;
         }
 
+        /// <summary>
+        /// 报表条件（起止日期）下的员工考勤明细
+        /// </summary>
+        public DataTable GetEmployeesDailyDetail(string subin, BelviFen.Entities.Report.AttendanceReportTemplateEntity templateEntity, bool flexible = false)
+        {
+            return GetEmployeesDailyDetail(subin, ReportDateTimeFormat.convertToDateTime(templateEntity.FormDate), ReportDateTimeFormat.convertToDateTime(templateEntity.ToDate), flexible);
+        }
+
         public bool BatchAddDayDetails(List<DayDetails> dayDetailList)
         {
             if (dayDetailList == null)
@@ -199,7 +207,7 @@ namespace BelviFen.BLL.Attendance
         /// Turns text such as "1, '2',x" into "1,2": spaces and single quotes are stripped and
         /// unparseable parts are skipped.
         /// </summary>
-        private static string ToIdList(string idList)
+        internal static string ToIdList(string idList)
         {
             if (string.IsNullOrEmpty(idList))
                 return string.Empty;

@@ -1,10 +1,9 @@
 using System;using System.Collections;using System.Collections.Generic;using System.Linq;using System.Text;
 
 using BelviFen.DAL.Attendance;
-using BelviFen.DAL.Base;using BelviFen.Global.Utilities.DataBase;
+using BelviFen.DAL.Base;
 using BelviFen.Entities;
 using BelviFen.Global.Core;
-using BelviFen.Global.Utilities.IO;
 using BelviFen.Entities.Attendance;
 
 namespace BelviFen.BLL.Attendance

@@ -4,7 +4,6 @@ using BelviFen.DAL.Base;
 using BelviFen.Entities;
 using BelviFen.Entities.Attendance;
 using BelviFen.Global.Core;
-using BelviFen.Global.Utilities.IO;
 
 namespace BelviFen.BLL.Attendance
 {

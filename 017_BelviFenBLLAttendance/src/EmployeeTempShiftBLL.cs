@@ -4,7 +4,6 @@ using System.Linq;
 using BelviFen.Entities.Attendance;
 using BelviFen.DAL.Attendance;
 using BelviFen.Global.Core;
-using BelviFen.Utils;
 using BelviFen.DAL.Base;
 using System.Collections;
 using BelviFen.Entities.HR;

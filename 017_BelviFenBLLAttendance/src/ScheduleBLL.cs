@@ -374,12 +374,37 @@ namespace BelviFen.BLL.Attendance
             return retList;
         }
 
-        private List<ScheduleDetail> GetEmployeeCycleSchedule(Employee employee, DateTime startDate, DateTime endDate)
+        /// <summary>
+        /// The employee's own shift day by day (holidays and temp shifts not applied; HasTempShift
+        /// reads the temp shifts loaded here). With no own assignment the department's default
+        /// shift is used.
+        /// </summary>
+        public List<ScheduleDetail> GetEmployeeCycleSchedule(Employee employee, DateTime startDate, DateTime endDate)
         {
-            return new List<ScheduleDetail>();
+            List<ScheduleDetail> result = new List<ScheduleDetail>();
+            allTempShiftList = GetEmployeeTempShfit(employee, startDate, endDate);
+            List<EmployeeShift> shiftList = employeeShiftBLL.GetShiftByEmployee(employee.id);
+            if (shiftList.Count == 0 && employee.department != null && employee.department.defaultShift != null)
+            {
+                shiftList.Add(new EmployeeShift() { employee = employee, shift = employee.department.defaultShift, startDate = new DateTime(1970, 1, 1), modifyDate = DateTime.Now });
+            }
+            Shift shift = null;
+            for (DateTime currentDate = startDate; currentDate <= endDate; currentDate = currentDate.Date.AddDays(1))
+            {
+                EmployeeShift currentEmpShift = GetEmpShift(shiftList, currentDate);
+                if (currentEmpShift != null)
+                {
+                    if (shift == null || shift.id != currentEmpShift.shift.id)
+                    {
+                        shift = new ShiftBLL().GetShiftAndDetailsByID(currentEmpShift.shift.id);
+                    }
+                    result.Add(new ScheduleDetail() { date = currentDate, detail = shift.GetShiftDetails(currentDate) });
+                }
+            }
+            return result;
         }
 
-        private List<EmployeeTempShift> HasTempShift(DateTime date)
+        public List<EmployeeTempShift> HasTempShift(DateTime date)
         {
             return allTempShiftList.FindAll(ts => ts.schDate == date);
         }

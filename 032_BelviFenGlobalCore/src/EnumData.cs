@@ -454,7 +454,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Cycle M
         /// </summary>
-        CycleDate=2
+        CycleDate=2,
+        NoCycle = FixedDate,
+        NotCycle = FixedDate,
+        YearCycle = CycleYear,
+        CycleDay = CycleYear,
+        DateCycle = CycleDate
     }
 
     /// <summary>
@@ -577,6 +582,14 @@ namespace BelviFen.Global.Core
     /// </summary>
     public enum ErrorCode
     {
+        // The names the attendance logic returns and compares (same meanings, same values).
+        Success = SAVESUCCEED, success = SAVESUCCEED, SUCCESS = SAVESUCCEED,
+        Unknown = SAVEFAILED, UNKNOWN_ERROR = SAVEFAILED, T999 = SAVEFAILED, Failure = SAVEFAILED, FAILED = SAVEFAILED, dbFail = SAVEFAILED,
+        NotFound = DataNotExist, T404 = DataNotExist, NO_OBJECT = DataNotExist, NotExist = DataNotExist, Paycode_Is_Not_Exist = DataNotExist,
+        T108 = HadAssigned, ServerInvalid = INVALIDDATA, ServerValid = VALIDDATA,
+        Exist = RepeatData, OptionExists = RepeatData, paycodeIdxExist = RepeatData, NameExist = REPEATNAME, CODE_REPEAT = RepeatData,
+        Need_Delete = INVALIDOPERATION, USERD_UNDEELTE = INVALIDOPERATION,
+
         /// <summary>
         ///Invalid input
         /// </summary>

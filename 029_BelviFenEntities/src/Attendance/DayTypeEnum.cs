@@ -29,6 +29,12 @@ namespace BelviFen.Entities.Attendance
         /// <summary>
         /// 加班日
         /// </summary>
-        OverTime=6
+        OverTime=6,
+        // 考勤计算使用的名称
+        WORK_REST = Weekend,
+        UNSCHEDULED_DAY = OffDuty,
+        WORK_DAY = NormalWork,
+        NATIONAL_HOLIDAY = Holiday,
+        ON_LEAVE = Leave
     }
 }

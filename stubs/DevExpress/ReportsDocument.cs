@@ -166,11 +166,6 @@ namespace DevExpress.XtraReports.UI
             return null;
         }
 
-        public void ShowPreview()
-        {
-            CreatePreviewForm().Show();
-        }
-
         public void ShowPreviewDialog()
         {
             using (Form form = CreatePreviewForm())
@@ -183,7 +178,7 @@ namespace DevExpress.XtraReports.UI
         {
             string text = GetPrintedText();
             Form form = new Form();
-            form.Text = string.IsNullOrEmpty(DisplayName) ? Name : DisplayName;
+            form.Text = Caption;
             form.Size = new Size(900, 700);
             form.StartPosition = FormStartPosition.CenterScreen;
             TextBox box = new TextBox();
@@ -241,12 +236,17 @@ namespace DevExpress.XtraReports.UI
 
         public string DisplayName { get; set; }
 
+        private string Caption
+        {
+            get { return DisplayName ?? Name ?? GetType().Name; }
+        }
+
         /// <summary>Writes the document as an HTML page, one table row per printed line.</summary>
         public void ExportToHtml(string path)
         {
             string text = GetPrintedText();
             StringBuilder html = new StringBuilder();
-            html.AppendLine("<html><head><meta charset=\"utf-8\"><title>" + Escape(DisplayName ?? Name) + "</title></head><body>");
+            html.AppendLine("<html><head><meta charset=\"utf-8\"><title>" + Escape(Caption) + "</title></head><body>");
             html.AppendLine("<table>");
             foreach (string line in text.Split(new[] { Environment.NewLine }, StringSplitOptions.None))
             {
@@ -283,11 +283,6 @@ namespace DevExpress.XtraReports.UI
         {
             report.ShowPreviewDialog();
         }
-
-        public void ShowPreview()
-        {
-            report.ShowPreview();
-        }
     }
 
     /// <summary>Prints the bands of one report over its rows, with its groups and summaries.</summary>
@@ -307,6 +302,7 @@ namespace DevExpress.XtraReports.UI
         private readonly List<int> sourceIndex;
         private readonly List<PrintedBand> output;
         private readonly List<GroupLevel> groups = new List<GroupLevel>();
+        private readonly bool noSource;
 
         public ReportPass(XtraReportBase report, List<object> rows, List<PrintedBand> output)
         {
@@ -324,6 +320,7 @@ namespace DevExpress.XtraReports.UI
                 }
                 groups.Add(g);
             }
+            noSource = rows == null;
             rows = rows ?? new List<object>();
             sourceIndex = SortRows(rows);
             this.rows = sourceIndex.Select(i => rows[i]).ToList();
@@ -380,19 +377,11 @@ namespace DevExpress.XtraReports.UI
         {
             IEnumerable<int> indexes = Enumerable.Range(0, source.Count);
             IOrderedEnumerable<int> sorted = null;
-            foreach (GroupField field in groups.SelectMany(g => g.Fields).Where(f => f.SortOrder != XRColumnSortOrder.None))
+            foreach (GroupField field in groups.SelectMany(g => g.Fields).Where(f => f.SortOrder == XRColumnSortOrder.Ascending))
             {
                 string name = field.FieldName;
                 Func<int, object> key = i => GetField(source[i], name);
-                bool descending = field.SortOrder == XRColumnSortOrder.Descending;
-                if (sorted == null)
-                {
-                    sorted = descending ? indexes.OrderByDescending(key, ValueComparer.Instance) : indexes.OrderBy(key, ValueComparer.Instance);
-                }
-                else
-                {
-                    sorted = descending ? sorted.ThenByDescending(key, ValueComparer.Instance) : sorted.ThenBy(key, ValueComparer.Instance);
-                }
+                sorted = sorted == null ? indexes.OrderBy(key, ValueComparer.Instance) : sorted.ThenBy(key, ValueComparer.Instance);
             }
             return (sorted ?? indexes).ToList();
         }
@@ -464,9 +453,9 @@ namespace DevExpress.XtraReports.UI
                     }
                 }
             }
-            if (n == 0)
+            if (noSource)
             {
-                // without rows a report prints its detail band once, with no data
+                // without a data source a report prints its detail band once
                 foreach (DetailBand detail in report.Bands.OfType<DetailBand>())
                 {
                     PrintBand(detail, -1, 0, -1, -1);
@@ -573,8 +562,7 @@ namespace DevExpress.XtraReports.UI
             XRPageInfo pageInfo = control as XRPageInfo;
             if (pageInfo != null && pageInfo.DataBindings.Count == 0)
             {
-                object[] args = pageInfo.PageInfo == PageInfo.DateTime ? new object[] { DateTime.Now } : new object[] { 1, 1 };
-                control.Text = FormatValue(string.IsNullOrEmpty(pageInfo.Format) ? "{0}" : pageInfo.Format, args);
+                control.Text = FormatValue(string.IsNullOrEmpty(pageInfo.Format) ? "{0} / {1}" : pageInfo.Format, new object[] { 1, 1 });
                 return;
             }
             XRBinding binding = control.DataBindings["Text"];
@@ -596,7 +584,7 @@ namespace DevExpress.XtraReports.UI
             {
                 return;
             }
-            object value = control.RaiseEvaluateBinding(binding, GetField(data, binding.DataMember));
+            object value = control.RaiseEvaluateBinding(GetField(data, binding.DataMember));
             control.Text = FormatValue(binding.FormatString, new[] { value });
         }
 
@@ -617,25 +605,15 @@ namespace DevExpress.XtraReports.UI
                     return values.Count;
                 case SummaryFunc.CountDistinct:
                     return values.Distinct().Count();
-                case SummaryFunc.Min:
-                    return values.Count == 0 ? null : values.OrderBy(v => v, ValueComparer.Instance).First();
-                case SummaryFunc.Max:
-                    return values.Count == 0 ? null : values.OrderBy(v => v, ValueComparer.Instance).Last();
             }
             decimal sum = 0;
-            int count = 0;
             foreach (object v in values)
             {
                 decimal d;
                 if (v is IConvertible && decimal.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out d))
                 {
                     sum += d;
-                    count++;
                 }
-            }
-            if (summary.Func == SummaryFunc.Avg)
-            {
-                return count == 0 ? 0 : sum / count;
             }
             return sum;
         }

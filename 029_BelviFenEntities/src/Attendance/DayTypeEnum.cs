@@ -29,12 +29,6 @@ namespace BelviFen.Entities.Attendance
         /// <summary>
         /// 加班日
         /// </summary>
-        OverTime=6,
-        // 考勤计算使用的名称
-        WORK_REST = Weekend,
-        UNSCHEDULED_DAY = OffDuty,
-        WORK_DAY = NormalWork,
-        NATIONAL_HOLIDAY = Holiday,
-        ON_LEAVE = Leave
+        OverTime=6
     }
 }

@@ -121,16 +121,6 @@ namespace BelviFen.Entities.Attendance
         /// <summary>
         /// 越南-放假
         /// </summary>
-        VN_Holiday=84008,
-        // 考勤计算使用的名称
-        Require = RequireWork,
-        Attendance = ActualWork,
-        RAttendance = RoundWork,
-        AttOT = OverTime1,
-        AttOT2 = OverTime2,
-        AttOT3 = OverTime3,
-        LateIn = LateCome,
-        Absenteeism = Absence,
-        BreakTime = Break
+        VN_Holiday=84008
     }
 }

@@ -86,5 +86,7 @@ public enum SecureSocketOptions
     /// <summary>
     /// 强制使用ssl，如果服务器端不支持不会报错。
     /// </summary>
-    StartTlsWhenAvailable = 4
+    StartTlsWhenAvailable = 4,
+    SSLSecure = SslOnConnect,
+    TLSSecure = StartTls
 }

@@ -73,7 +73,7 @@ namespace BelviFen.UI.AttAlgorithm
                 OTL2 = 0,
                 OTL3 = 0
             };
-            StatisticItemEnum hdExcType = StatisticItemEnum.AttOT;
+            StatisticItemEnum hdExcType = StatisticItemEnum.OverTime1;
 
             ExceptionAssign exception = null;
             List<ExceptionAssign> exceptionsMatch = new List<ExceptionAssign>();
@@ -90,7 +90,7 @@ namespace BelviFen.UI.AttAlgorithm
             // enabled, so otherwise every total is 0.
             if (scheduleDetail is HolidayDetails)
             {
-                dayType = basicData.dicDayTypes[((int)DayTypeEnum.NATIONAL_HOLIDAY).ToString()];
+                dayType = basicData.dicDayTypes[((int)DayTypeEnum.Holiday).ToString()];
                 timetable = null;
                 var holiday = scheduleDetail as HolidayDetails;
                 if (holiday.HolidaysOTEnabled)
@@ -117,13 +117,13 @@ namespace BelviFen.UI.AttAlgorithm
                 dayType = basicData.dicDayTypes[sche.dayTypeCode.ToString()];
                 // An unscheduled temporary-shift day has no timetable and keeps the default
                 // window.
-                if (dayType.dt_code != (int)DayTypeEnum.UNSCHEDULED_DAY)
+                if (dayType.dt_code != (int)DayTypeEnum.OffDuty)
                 {
                     // Leave on a scheduled day changes the day type to on-leave. The timetable is
                     // still used for the totals.
                     if (exception != null)
                     {
-                        dayType = basicData.dicDayTypes[((int)DayTypeEnum.ON_LEAVE).ToString()];
+                        dayType = basicData.dicDayTypes[((int)DayTypeEnum.Leave).ToString()];
                     }
                     timetable = GetTimetable(basicData.dicTimetable, sche.timetable);
                     if (exception != null && !attRule.requirePunchForLeave)
@@ -140,7 +140,7 @@ namespace BelviFen.UI.AttAlgorithm
                         ExceptionAutoPunch(exception, currentDate, currentEmployee, punches);
                     }
                     // Selects the overtime tier used when the day is a rest day.
-                    hdExcType = sche.statisticItem == null ? StatisticItemEnum.AttOT : (StatisticItemEnum)sche.statisticItem.item_code;
+                    hdExcType = sche.statisticItem == null ? StatisticItemEnum.OverTime1 : (StatisticItemEnum)sche.statisticItem.item_code;
                     if (timetable.timetable_flexible)
                     {
                         if (timetable.flexibleTimetableList != null && timetable.flexibleTimetableList.Count > 0)
@@ -182,8 +182,8 @@ namespace BelviFen.UI.AttAlgorithm
                         }
                     }
                 }
-                if (dayType.dt_code != (int)DayTypeEnum.UNSCHEDULED_DAY ||
-                    (dayType.dt_code == (int)DayTypeEnum.UNSCHEDULED_DAY && payclass.WeekendsOTEnabled))
+                if (dayType.dt_code != (int)DayTypeEnum.OffDuty ||
+                    (dayType.dt_code == (int)DayTypeEnum.OffDuty && payclass.WeekendsOTEnabled))
                 {
                     punchesTemp = punches.FindAll(itemPun => (recordsFrom.HasValue ? recordsFrom.Value : currentDate.Date) <= itemPun.punch_time && itemPun.punch_time <= (recordsTo.HasValue ? recordsTo.Value : currentDate.Date.AddDays(1).AddSeconds(-1)));
                 }
@@ -196,7 +196,7 @@ namespace BelviFen.UI.AttAlgorithm
                 // A shift with no usable timetable for the day is treated as unscheduled.
                 if (timetable == null)
                 {
-                    dayType = basicData.dicDayTypes[((int)DayTypeEnum.UNSCHEDULED_DAY).ToString()];
+                    dayType = basicData.dicDayTypes[((int)DayTypeEnum.OffDuty).ToString()];
                     if (payclass.WeekendsOTEnabled)
                     {
                         punchesTemp = punches.FindAll(itemPun => (recordsFrom.HasValue ? recordsFrom.Value : currentDate.Date) <= itemPun.punch_time && itemPun.punch_time <= (recordsTo.HasValue ? recordsTo.Value : currentDate.Date.AddDays(1).AddSeconds(-1)));
@@ -206,11 +206,11 @@ namespace BelviFen.UI.AttAlgorithm
                 {
                     if (exception == null)
                     {
-                        dayType = basicData.dicDayTypes[((int)DayTypeEnum.WORK_DAY).ToString()];
+                        dayType = basicData.dicDayTypes[((int)DayTypeEnum.NormalWork).ToString()];
                     }
                     else
                     {
-                        dayType = basicData.dicDayTypes[((int)DayTypeEnum.ON_LEAVE).ToString()];
+                        dayType = basicData.dicDayTypes[((int)DayTypeEnum.Leave).ToString()];
                     }
                     timetable = GetTimetable(basicData.dicTimetable, shiftDetails.timetable);
                     if (exception != null && !attRule.requirePunchForLeave)
@@ -264,7 +264,7 @@ namespace BelviFen.UI.AttAlgorithm
                 bSmartShift = true;
                 if (exception != null)
                 {
-                    dayType = basicData.dicDayTypes[((int)DayTypeEnum.ON_LEAVE).ToString()];
+                    dayType = basicData.dicDayTypes[((int)DayTypeEnum.Leave).ToString()];
                     if (exception.timetable != null && exception.timetable.id > 0)
                     {
                         timetable = GetTimetable(basicData.dicTimetable, exception.timetable);
@@ -276,7 +276,7 @@ namespace BelviFen.UI.AttAlgorithm
                 }
                 else
                 {
-                    dayType = basicData.dicDayTypes[((int)DayTypeEnum.WORK_DAY).ToString()];
+                    dayType = basicData.dicDayTypes[((int)DayTypeEnum.NormalWork).ToString()];
                     timetable = null;
                 }
                 if (timetable == null)
@@ -1205,7 +1205,7 @@ namespace BelviFen.UI.AttAlgorithm
                 timetable = timetable,
                 recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)currentDate.Date,
                 recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
-                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.Require),
+                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.RequireWork),
                 item_results = rule_RequireWork,
                 cuser1 = string.Empty,
                 cuser2 = string.Empty,
@@ -1218,7 +1218,7 @@ namespace BelviFen.UI.AttAlgorithm
 
             // A rest day on a temporary shift requires no attendance. Late and early are zeroed
             // for the same day type further down.
-            if (dayType.dt_code == (int)DayTypeEnum.WORK_REST)
+            if (dayType.dt_code == (int)DayTypeEnum.Weekend)
             {
                 item_require.item_results = 0;
             }
@@ -1232,7 +1232,7 @@ namespace BelviFen.UI.AttAlgorithm
                 timetable = timetable,
                 recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
                 recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
-                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.Attendance),
+                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.ActualWork),
                 item_results = results.list_daydetails.Sum(itemd => itemd.workedMinutes),
                 cuser1 = string.Empty,
                 cuser2 = string.Empty,
@@ -1252,7 +1252,7 @@ namespace BelviFen.UI.AttAlgorithm
                 timetable = timetable,
                 recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
                 recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
-                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.RAttendance),
+                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.RoundWork),
                 item_results = results.list_daydetails.Sum(itemd => itemd.rworkedMinutes),
                 cuser1 = string.Empty,
                 cuser2 = string.Empty,
@@ -1298,7 +1298,7 @@ namespace BelviFen.UI.AttAlgorithm
                 timetable = timetable,
                 recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
                 recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
-                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.LateIn),
+                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.LateCome),
                 item_results = late + Late_Come,
                 cuser1 = string.Empty,
                 cuser2 = string.Empty,
@@ -1370,7 +1370,7 @@ namespace BelviFen.UI.AttAlgorithm
                 }
             }
 
-            if (dayType.dt_code == (int)DayTypeEnum.WORK_REST)
+            if (dayType.dt_code == (int)DayTypeEnum.Weekend)
             {
                 item_late.item_results = 0;
             }
@@ -1450,7 +1450,7 @@ namespace BelviFen.UI.AttAlgorithm
                 }
             }
 
-            if (dayType.dt_code == (int)DayTypeEnum.WORK_REST)
+            if (dayType.dt_code == (int)DayTypeEnum.Weekend)
             {
                 item_early.item_results = 0;
             }
@@ -1464,7 +1464,7 @@ namespace BelviFen.UI.AttAlgorithm
                 timetable = timetable,
                 recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
                 recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
-                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.Absenteeism),
+                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.Absence),
                 cuser1 = string.Empty,
                 cuser2 = string.Empty,
                 cuser3 = string.Empty,
@@ -1712,7 +1712,7 @@ namespace BelviFen.UI.AttAlgorithm
 
             switch (dayType.dt_code)
             {
-                case (int)DayTypeEnum.NATIONAL_HOLIDAY:
+                case (int)DayTypeEnum.Holiday:
                     // Tiered split of rounded attendance against the holiday limits. With limits
                     // 480/600/720 and 650 minutes: OT1 = min(650-480, 600-480) = 120, OT2 =
                     // min(650-600, 720-600) = 50, OT3 = 0. Nothing is paid below OTL1.
@@ -1740,23 +1740,23 @@ namespace BelviFen.UI.AttAlgorithm
                 // A rest day on a temporary shift books all rounded attendance into the single
                 // tier chosen by the shift's statistic item. With no statistic item it defaults to
                 // the first tier. Any other item code books no overtime.
-                case (int)DayTypeEnum.WORK_REST:
+                case (int)DayTypeEnum.Weekend:
                     switch (hdExcType)
                     {
-                        case StatisticItemEnum.AttOT3:
+                        case StatisticItemEnum.OverTime3:
                             item_OT3 = item_RoundAtt.item_results;
                             break;
-                        case StatisticItemEnum.AttOT2:
+                        case StatisticItemEnum.OverTime2:
                             item_OT2 = item_RoundAtt.item_results;
                             break;
-                        case StatisticItemEnum.AttOT:
+                        case StatisticItemEnum.OverTime1:
                             item_OT1 = item_RoundAtt.item_results;
                             break;
                     }
                     break;
 
-                case (int)DayTypeEnum.WORK_DAY:
-                case (int)DayTypeEnum.ON_LEAVE:
+                case (int)DayTypeEnum.NormalWork:
+                case (int)DayTypeEnum.Leave:
                     // Overtime on work and leave days needs a timetable with overtime enabled. For
                     // flexible timetables this is read from the first flexible entry.
                     if (timetable != null)
@@ -1827,7 +1827,7 @@ namespace BelviFen.UI.AttAlgorithm
                     break;
                 // Unscheduled days earn overtime only when weekend overtime is enabled. Punches
                 // are gathered for them only in that case as well.
-                case (int)DayTypeEnum.UNSCHEDULED_DAY:
+                case (int)DayTypeEnum.OffDuty:
                     if (payclass.WeekendsOTEnabled)
                     {
                         otLevelEntity.OTL1 = payclass.WeekendsOT1LimitValue;
@@ -1868,7 +1868,7 @@ namespace BelviFen.UI.AttAlgorithm
                 timetable = timetable,
                 recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
                 recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
-                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.AttOT),
+                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.OverTime1),
                 item_results = item_OT1,
                 cuser1 = string.Empty,
                 cuser2 = string.Empty,
@@ -1887,7 +1887,7 @@ namespace BelviFen.UI.AttAlgorithm
                 timetable = timetable,
                 recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
                 recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
-                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.AttOT2),
+                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.OverTime2),
                 item_results = item_OT2,
                 cuser1 = string.Empty,
                 cuser2 = string.Empty,
@@ -1906,7 +1906,7 @@ namespace BelviFen.UI.AttAlgorithm
                 timetable = timetable,
                 recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
                 recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
-                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.AttOT3),
+                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.OverTime3),
                 item_results = item_OT3,
                 cuser1 = string.Empty,
                 cuser2 = string.Empty,
@@ -1930,7 +1930,7 @@ namespace BelviFen.UI.AttAlgorithm
                 timetable = timetable,
                 recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
                 recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
-                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.BreakTime),
+                statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.Break),
                 item_results = results.list_daydetails.Sum(itemd => itemd.breakRealMinutes),
                 cuser1 = string.Empty,
                 cuser2 = string.Empty,
@@ -2180,7 +2180,7 @@ namespace BelviFen.UI.AttAlgorithm
                                                     {
                                                         switch (itemBre.break_overcount_paycode)
                                                         {
-                                                            case (int)StatisticItemEnum.Absenteeism:
+                                                            case (int)StatisticItemEnum.Absence:
                                                                 {
                                                                     _absence = _absence + (v.minutes - itemBre.break_deductminute);
                                                                 }
@@ -2190,7 +2190,7 @@ namespace BelviFen.UI.AttAlgorithm
                                                                     _early = _early + (v.minutes - itemBre.break_deductminute);
                                                                 }
                                                                 break;
-                                                            case (int)StatisticItemEnum.LateIn:
+                                                            case (int)StatisticItemEnum.LateCome:
                                                                 {
                                                                     _late = _late + (v.minutes - itemBre.break_deductminute);
                                                                 }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using BelviFen.Entities.HR;
 using BelviFen.Entities.System;
 using BelviFen.Global.Core;
-using BelviFen.Global.Exception;
+using BelviFen.Global;
 using BelviFen.Global.Utilities;
 using BelviFen.BLL.System;
 using BelviFen.Entities.Attendance;
@@ -190,7 +190,7 @@ namespace BelviFen.UI.AttAlgorithm.EmailNotify
         {
             // The template is read from the program's folder and must contain a {0} placeholder
             // for the rows; without the file the result is null.
-            string filepath = Application.StartupPath + "\\Resources\\MsgTemplate\\" + file;
+            string filepath = System.IO.Path.Combine(Application.StartupPath, "Resources", "MsgTemplate", file);
             string notificationContent = TextReader.GetText(filepath);
             string punchtime = "&nbsp";
             if (String.IsNullOrEmpty(notificationContent))

@@ -675,6 +675,11 @@ namespace BelviFen.Global.Core
         /// </summary>
         INVALIDOPERATION=110,
 
+        // Names the payroll logic and screens use for the same results.
+        Succeed = SAVESUCCEED, OperateSuccess = SAVESUCCEED, NoErrors = SAVESUCCEED,
+        SystemError = SAVEFAILED, SYSTEMERROR = SAVEFAILED, OtherError = SAVEFAILED, OPERATION_FAILURE = SAVEFAILED, Error = SAVEFAILED,
+        OBJECTNOTFUND = DataNotExist,
+
         // Names the system BLLs use for the same results.
         Fail = SAVEFAILED,
         Failed = SAVEFAILED,

@@ -386,7 +386,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Empty photos
         /// </summary>
-        ClearPhoto=4
+        ClearPhoto=4,
+
+        // The names the employee screen passes for the same steps: load the stored photo, drop
+        // both, take a file, take the camera image, clear the photo.
+        OldImage = Load, CurrentPhoto = Load, Null = ClearText, FileImage = Import, Select = Import,
+        NewImage = Camera, NewPhoto = Camera, DefaultImage = ClearPhoto, Clear = ClearPhoto
     }
 
     /// <summary>
@@ -454,7 +459,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Cycle M
         /// </summary>
-        CycleDate=2
+        CycleDate=2,
+        NoCycle = FixedDate,
+        NotCycle = FixedDate,
+        YearCycle = CycleYear,
+        CycleDay = CycleYear,
+        DateCycle = CycleDate
     }
 
     /// <summary>
@@ -577,6 +587,20 @@ namespace BelviFen.Global.Core
     /// </summary>
     public enum ErrorCode
     {
+        // The names the HR, company and template logic return and compare (same values as below).
+        SUCCESS = SAVESUCCEED, NoError = SAVESUCCEED,
+        GeneralCode = SAVEFAILED, DBOptionFailed = SAVEFAILED, FAIL = SAVEFAILED, SYS_ERROR = SAVEFAILED,
+        NOT_EXIST = DataNotExist, DataNotFind = DataNotExist, DATA_NOT_EXIST = DataNotExist,
+        NOT_EXIST_IN_SYSTEM = DataNotExist, CompanyNotExist = DataNotExist, NoSuchBioTemplate = DataNotExist,
+        Duplicate = RepeatData, DataDuplicate = RepeatData, BioTemplateExist = RepeatData,
+        // The names the attendance logic returns and compares (same meanings, same values).
+        Success = SAVESUCCEED, success = SAVESUCCEED,
+        Unknown = SAVEFAILED, UNKNOWN_ERROR = SAVEFAILED, T999 = SAVEFAILED, Failure = SAVEFAILED, FAILED = SAVEFAILED, dbFail = SAVEFAILED,
+        NotFound = DataNotExist, T404 = DataNotExist, NO_OBJECT = DataNotExist, NotExist = DataNotExist, Paycode_Is_Not_Exist = DataNotExist,
+        T108 = HadAssigned, ServerInvalid = INVALIDDATA, ServerValid = VALIDDATA,
+        Exist = RepeatData, OptionExists = RepeatData, paycodeIdxExist = RepeatData, NameExist = REPEATNAME, CODE_REPEAT = RepeatData,
+        Need_Delete = INVALIDOPERATION, USERD_UNDEELTE = INVALIDOPERATION,
+
         /// <summary>
         ///Invalid input
         /// </summary>
@@ -649,8 +673,13 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Invalid operation
         /// </summary>
-        INVALIDOPERATION=110
+        INVALIDOPERATION=110,
 
+        // Names the system BLLs use for the same results.
+        Fail = SAVEFAILED,
+        Failed = SAVEFAILED,
+        EntityNotFound = DataNotExist,
+        Repeat = RepeatData
     }
 
     /// <summary>
@@ -676,7 +705,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Thailand
         /// </summary>
-        BuddhistCalendar
+        BuddhistCalendar,
+
+        /// <summary>
+        /// Gregorian (the main window's name for the default)
+        /// </summary>
+        G = Normal
     }
 
     /// <summary>
@@ -698,6 +732,8 @@ namespace BelviFen.Global.Core
         /// Advanced version
         /// </summary>
         ADVANCED=2,
+
+        Demo = DEMO,
     }
 
     /// <summary>
@@ -772,7 +808,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Personnel option settings
         /// </summary>
-        EmployeeOption=5 
+        EmployeeOption=5,
+
+        // Names callers use for the same records.
+        Common_Email = EmailSet,
+        SystemConfig = SystemOption,
+        EmployeeAdvOption = EmployeeOption
     }
 
     /// <summary>

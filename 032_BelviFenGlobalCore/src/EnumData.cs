@@ -844,6 +844,16 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Payroll table
         /// </summary>
-        PayrollReport_04 = 3
+        PayrollReport_04 = 3,
+
+        /// <summary>
+        /// Pay formulas (044 FormulaReport)
+        /// </summary>
+        PayFormula = 4,
+
+        /// <summary>
+        /// Pay report (044 PayReport)
+        /// </summary>
+        Payreport = 5
     }
 }

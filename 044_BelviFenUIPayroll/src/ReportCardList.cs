@@ -20,6 +20,7 @@ using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
 using BelviFen.Language;
 using BelviFen.UI.Base;
+using PopMessage = BelviFen.UI.Base.PopMessage;
 using BelviFen.UI.Payroll.Reports;
 using BelviFen.UI.PayAlgorithm;
 using CalculateType = BelviFen.UI.PayAlgorithm.Algorithm.CalculateType;

@@ -13,7 +13,7 @@ namespace BelviFen.UI.Payroll
     {
         private ReportTypeEnum _reportType;
         private string dispalyname;
-        private object dispalyReport;
+        private PayrollReportBase dispalyReport;
 
         public ReportTypeEnum reportType
         {
@@ -27,7 +27,7 @@ namespace BelviFen.UI.Payroll
             set { dispalyname = value; }
         }
 
-        public object DispalyReport
+        public PayrollReportBase DispalyReport
         {
             get { return dispalyReport; }
             set { dispalyReport = value; }

@@ -3,12 +3,9 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using BelviFen.UI.Base;
-using BelviFen.UI.Payroll.Resources.Lang;
 using BelviFen.BLL.Payroll;
-using BelviFen.Global.Common;
 using BelviFen.Entities.Payroll;
 using BelviFen.BLL.HR;
-using BelviFen.Utils;
 using BelviFen.Entities.HR;
 namespace BelviFen.UI.Payroll
 {

@@ -12,12 +12,10 @@ namespace BelviFen.UI.Payroll
     using BelviFen.BLL.Attendance;
     using BelviFen.BLL.HR;
     using BelviFen.BLL.System;
-    using BelviFen.UI.Base.Report; 
     using DevExpress.LookAndFeel;
     using DevExpress.XtraPrintingLinks;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
-    using BelviFen.Utils;
     using DevExpress.XtraGrid.Views.Grid;
     using System.Linq;
     using BelviFen.LorriNo ;

@@ -30,6 +30,14 @@ namespace BelviFen.Entities.Report
 
         #endregion
         public virtual Int32 REntityId { get; set; }
+
+        // The payroll report cards (044 ReportCardList): the template a card opens and its images;
+        // not stored.
+        public ReportTemplate reportTemplate { get; set; }
+        public global::System.Drawing.Image ActiveImage { get; set; }
+        public global::System.Drawing.Image NormalImage { get; set; }
+        public bool TopRightIconVisiblity { get; set; }
+        public global::System.Drawing.Image TopRightIconImage { get; set; }
         #region 日期时间
         /// <summary>
         /// Only a fixed date type exposes the stored dates; relative types give null so callers

@@ -5,19 +5,18 @@ using System.Drawing;
 using BelviFen.UI.Base.PopMessage;
 using DevExpress.XtraReports.UI;
 using BelviFen.Entities.Attendance;
+using BelviFen.BLL.Attendance;
 using BelviFen.BLL.Payroll;
 using BelviFen.Entities.Report;
 using BelviFen.BLL.Report;
 using BelviFen.Language;
 using BelviFen.Entities.Payroll;
-using BelviFen.UI.PayAlgorithm.DynamicCompiler;
+using static BelviFen.UI.PayAlgorithm.DynamicCompiler;
 
 namespace BelviFen.UI.Payroll.Reports
 {
-    public partial class FormulaReport : DevExpress.XtraReports.UI.XtraReport
+    public partial class FormulaReport : PayrollReportBase
     {
-        public SetProgressBarMaxValue setMaxValue;
-        public ProgressBarIncrement increment;
         public FormulaReport()
         {
             InitializeComponent();
@@ -28,7 +27,7 @@ namespace BelviFen.UI.Payroll.Reports
         /// <summary>
         /// Returns a DataTable, typed as object, with one row per formula. Pass it to InitReport.
         /// </summary>
-        public object GetReportData(PayrollReportTemplateEntity templateEntity)
+        public override object GetReportData(PayrollReportTemplateEntity templateEntity)
         {
             Dictionary<int, StatisticItem> dicStatisticS = new Dictionary<int, StatisticItem>();
             foreach (var item in (new StatisticItemBLL()).GetMainFields())
@@ -84,7 +83,7 @@ namespace BelviFen.UI.Payroll.Reports
         /// Expects the table returned by GetReportData, whose column names the bindings below rely
         /// on.
         /// </summary>
-        public void InitReport(DataTable data, object paramters)
+        public override void InitReport(DataTable data, object paramters)
         {
             // Grouping is on the raw PaymentType, while the cell shows PaymentType_Text. Each call
             // adds another group field and another set of bindings, so InitReport should run once

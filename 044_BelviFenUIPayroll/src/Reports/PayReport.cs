@@ -17,9 +17,7 @@ using BelviFen.UI.Base;
 using DevExpress.XtraPrinting;
 using BelviFen.UI.Base.PopMessage;
 namespace BelviFen.UI.Payroll.Reports {
-    public class PayReport : DevExpress.XtraReports.UI.XtraReport {
-        public SetProgressBarMaxValue setMaxValue;
-        public ProgressBarIncrement increment;
+    public class PayReport : PayrollReportBase {
         protected ResourcesManagement crm = BelviFen.Language.Language.GetLanguageRes();
         /// <summary>
         /// Set by InitDataTable to its fixed column count, 12. Every column past that count is a
@@ -357,7 +355,7 @@ namespace BelviFen.UI.Payroll.Reports {
                 dr["DateStart"] = pr.DateStart;
                 dr["DateEnd"] = pr.DateEnd;
                 dr["ePin"] = pr.ePin;                                   // 工号
-                dr["empName"] = emp == null ? "" : emp.emp_Name;      // 姓名               
+                dr["empName"] = emp == null ? "" : Convert.ToString(emp.emp_Name);      // 姓名               
                 // An empty dptCode groups all rows with no employee or department into one
                 // department group.
                 dr["dptCode"] = emp == null || emp.department == null ? "" : emp.department.dept_code.ToString();
@@ -398,7 +396,7 @@ namespace BelviFen.UI.Payroll.Reports {
         /// Hourly path: loads the records for all selected employees in one query over the
         /// template's date range.
         /// </summary>
-        private DataTable GetReportData(PayrollReportTemplateEntity templateEntity) {
+        public override object GetReportData(PayrollReportTemplateEntity templateEntity) {
             // 薪资条计算记录
             PayrollRecordBLL prBLL = new PayrollRecordBLL();
             List<PayrollRecord> payrollrecords = prBLL.getPayrollRecords(templateEntity.SelectedEmployeesList, templateEntity.FromDate, templateEntity.ToDate);
@@ -478,7 +476,7 @@ namespace BelviFen.UI.Payroll.Reports {
         /// company branding. data must come from GetReportData, so that basicLen and the dynamic
         /// labels already match its columns.
         /// </summary>
-        public void InitReport(System.Data.DataTable data, object paramters) {
+        public override void InitReport(System.Data.DataTable data, object paramters) {
             // 绑定部门分组列
             DepartmentGroupHeader.GroupFields.Add(new DevExpress.XtraReports.UI.GroupField("dptCode", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending));
             JobNumberGroupHeader.GroupFields.Add(new DevExpress.XtraReports.UI.GroupField("eIndex"));
@@ -1468,7 +1466,6 @@ namespace BelviFen.UI.Payroll.Reports {
         private DevExpress.XtraReports.UI.DetailBand Detail;
         private DevExpress.XtraReports.UI.PageHeaderBand PageHeader;
         private DevExpress.XtraReports.UI.PageFooterBand PageFooter;
-        public DevExpress.XtraReports.UI.XRLabel PageTitle;
         private DevExpress.XtraReports.UI.XRTable xrTable2;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow2;
         public DevExpress.XtraReports.UI.XRTableCell TipJobNumber;

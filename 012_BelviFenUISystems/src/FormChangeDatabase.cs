@@ -8,6 +8,7 @@ using System.IO;
 using NHibernate.Cfg;
 using BelviFen.Global.Utilities;
 using BelviFen.Global.Core;
+using MD5 = VelleRo.MD5;
 
 namespace BelviFen.UI.Systems
 {

@@ -5,11 +5,7 @@ using BelviFen.Entities.Terminals;
 using BelviFen.SDKFactory.SDKS;
 using BelviFen.UI.Base.PopMessage;
 using BelviFen.BLL.Terminal;
-using BelviFen.UI.Interfaces.DevType;
 using BelviFen.SDKFactory;
-using BelviFen.UI.Interfaces.Emp;
-using LanguageFactory;
-using BelviFen.DataSync.Track;
 using System.Windows.Forms;
 
 namespace BelviFen.UI.HR

@@ -266,8 +266,8 @@ namespace BelviFen.UI.HR
             }
 
             txtEmpReason.Text = _employee.emp_firereason;
-            txtEmpPayroll.Text = _employee.emp_reserve1;
-            txtEmpNationalID.Text = _employee.emp_reserve2;
+            txtEmpPayroll.Text = _employee.emp_payroll_id;
+            txtEmpNationalID.Text = _employee.nationalID;
         }
 
         /// <summary>
@@ -429,8 +429,8 @@ namespace BelviFen.UI.HR
                 _employee.emp_firedate = dateEmpDismissalDate.DateTime;
 
             _employee.emp_firereason = txtEmpReason.Text.Trim();
-            _employee.emp_reserve1 = txtEmpPayroll.Text.Trim();
-            _employee.emp_reserve2 = txtEmpNationalID.Text.Trim();
+            _employee.emp_payroll_id = txtEmpPayroll.Text.Trim();
+            _employee.nationalID = txtEmpNationalID.Text.Trim();
         }
 
         /// <summary>

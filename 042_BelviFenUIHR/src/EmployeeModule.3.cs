@@ -9,13 +9,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using System.Drawing;
 using BelviFen.Global.Core;
-using BelviFen.Entities.Personnel;
 using BelviFen.BLL.HR;
 using BelviFen.BLL.Terminal;
 using BelviFen.Entities.Terminals;
 using BelviFen.Entities.HR;
 using BelviFen.BLL.System;
-using BelviFen.UI.Carders;
 using BelviFen.UI.Base;
 using BelviFen.UI.Interfaces;
 using BelviFen.Language;
@@ -501,6 +499,35 @@ namespace BelviFen.UI.HR
             }
         }
 
+        /// <summary>
+        /// Connects the USB reader's enrolment and press-quality events to this screen, once.
+        /// </summary>
+        private void InitRegister()
+        {
+            aZKFPEngX.OnEnroll -= aZKFPEngX_OnEnroll;
+            aZKFPEngX.OnEnroll += aZKFPEngX_OnEnroll;
+            aZKFPEngX.OnFeatureInfo -= aZKFPEngX_OnFeatureInfo;
+            aZKFPEngX.OnFeatureInfo += aZKFPEngX_OnFeatureInfo;
+        }
+
+        /// <summary>
+        /// The first choice enrols on a network terminal, the second on the USB reader.
+        /// </summary>
+        private void rdgEquipmentType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            CancelEnroll();
+            EnrollMode = rdgEquipmentType.SelectedIndex + 1;
+            panel1.Enabled = EnrollMode == 1;
+            if (EnrollMode != 1)
+            {
+                if (Connected)
+                {
+                    DisconnectTerminal();
+                }
+                InitSensor();
+            }
+        }
+
         private void InitSensor()
         {
             string err = string.Empty;
@@ -982,58 +1009,4 @@ namespace BelviFen.UI.HR
 
     }
 
-    #region - Query Command And Delete Employee Extend Info command -
-
-    public partial class EmployeeModule
-    {
-       
-
-        public void DeleteEmpExtInfo()
-        {
-            // Nothing happens unless a row is selected in the grid.
-            if (dgvEmployee.SelectedItem == null) return;
-            if (XtraMessageBoxHelper.ConfirmWarning(
-                string.Format(crm.GetString("MsgDeleteEmpExtInfo"), this._employee.emp_pin))
-                == DialogResult.Yes)
-            {
-                // The privilege check runs after the confirmation, so a user without the right is
-                // still asked first.
-                if (CheckOtherPrivilege(EmpExtInfoPrivilegeCheckType.Delete) == false) return;
-                // The photo file is deleted only when PictureQuality is above 100 and the file
-                // exists. Delete failures are ignored, and the stored path is cleared either way
-                // before the employee is saved.
-                if (this.PictureQuality > 100 && _employee.emp_SPcard != null && File.Exists(_employee.emp_SPcard))
-                {
-                    try
-                    {
-                        File.Delete(_employee.emp_SPcard);
-                    }
-                    catch { }
-                }
-                this._employee.emp_SPcard = string.Empty;
-                ErrorCode ret = empBLL.UpdateEmployee(this._employee);
-                if (ret == ErrorCode.SUCCESS)
-                {
-                    this.FireLoadPhoto();
-                    LogBLL.CreateLog(CategoryType.Employee.ToString(), ((int)CategoryType.Employee).ToString(), string.Format(crm.GetString("logDeleteEx"), this._employee.emp_Name.Fullname, "Web"));
-                    XtraMessageBoxHelper.Info(crm.GetString("DelEmpExInfoSuccess"));
-                    
-                }
-                else
-                {
-                    // SYS_ERROR gets its own message; every other failure shows the general one.
-                    if (ret == ErrorCode.SYS_ERROR)
-                    {
-                        XtraMessageBoxHelper.Error(crm.GetString("FTUPDATENULL"));
-                    }
-                    else
-                        XtraMessageBoxHelper.Error(crm.GetString("DelEmpExInfoFailed"));
-                }
-
-
-            }
-        }
-
-        #endregion
-    }
 }

@@ -26,6 +26,7 @@ using BelviFen.SDKFactory;
 using DevExpress.Utils;
 using AForge.Video;
 using BelviFen.UI.Payroll;
+using SimpleButton = DevExpress.XtraEditors.SimpleButton;
 namespace BelviFen.UI.HR
 {
     /// <summary>

@@ -259,6 +259,35 @@ namespace BelviFen.UI.HR
         }
 
 
+        /// <summary>
+        /// Connects the USB reader's enrolment and press-quality events to this screen, once.
+        /// </summary>
+        private void InitRegister()
+        {
+            aZKFPEngX.OnEnroll -= aZKFPEngX_OnEnroll;
+            aZKFPEngX.OnEnroll += aZKFPEngX_OnEnroll;
+            aZKFPEngX.OnFeatureInfo -= aZKFPEngX_OnFeatureInfo;
+            aZKFPEngX.OnFeatureInfo += aZKFPEngX_OnFeatureInfo;
+        }
+
+        /// <summary>
+        /// The first choice enrols on a network terminal, the second on the USB reader.
+        /// </summary>
+        private void rdgEquipmentType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            CancelEnroll();
+            EnrollMode = rdgEquipmentType.SelectedIndex + 1;
+            panel1.Enabled = EnrollMode == 1;
+            if (EnrollMode != 1)
+            {
+                if (Connected)
+                {
+                    DisconnectTerminal();
+                }
+                InitSensor();
+            }
+        }
+
         private void InitSensor()
         {
             string ErrInfo = string.Empty;

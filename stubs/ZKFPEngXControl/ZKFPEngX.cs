@@ -20,6 +20,12 @@ namespace ZKFPEngXControl
 
         public string FPEngineVersion { get; set; }
 
+        /// <summary>Raised when an enrolment ends (result, template); needs a reader, so never here.</summary>
+        public event System.Action<bool, object> OnEnroll;
+
+        /// <summary>Raised with the quality of each press during an enrolment; never here.</summary>
+        public event System.Action<int> OnFeatureInfo;
+
         public int InitEngine()
         {
             return 2;

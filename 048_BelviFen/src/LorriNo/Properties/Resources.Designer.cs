@@ -159,6 +159,26 @@ namespace BelviFen.LorriNo.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        public static System.Drawing.Bitmap barbtnBatchUpdate_1 {
+            get {
+                object obj = ResourceManager.GetObject("barbtnBatchUpdate_1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap barbtnBatchUpdate_2 {
+            get {
+                object obj = ResourceManager.GetObject("barbtnBatchUpdate_2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         public static System.Drawing.Bitmap barbtnDelete_1 {
             get {
                 object obj = ResourceManager.GetObject("barbtnDelete_1", resourceCulture);

@@ -694,7 +694,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Thailand
         /// </summary>
-        BuddhistCalendar
+        BuddhistCalendar,
+
+        /// <summary>
+        /// Gregorian (the main window's name for the default)
+        /// </summary>
+        G = Normal
     }
 
     /// <summary>
@@ -716,6 +721,8 @@ namespace BelviFen.Global.Core
         /// Advanced version
         /// </summary>
         ADVANCED=2,
+
+        Demo = DEMO,
     }
 
     /// <summary>
@@ -790,7 +797,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Personnel option settings
         /// </summary>
-        EmployeeOption=5 
+        EmployeeOption=5,
+
+        // Names callers use for the same records.
+        Common_Email = EmailSet,
+        SystemConfig = SystemOption,
+        EmployeeAdvOption = EmployeeOption
     }
 
     /// <summary>

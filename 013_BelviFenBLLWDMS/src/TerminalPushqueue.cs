@@ -6,6 +6,7 @@ using BelviFen.Entities;
 
 namespace BelviFen.BLL.WDMS
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal; // BelviFen.BLL.Terminal, a namespace, would hide it
     public class TerminalPushqueue : PushQueueBLL<Terminal>
     {
         public void SaveData(List<object> dataObj, EnumCRUD operation, bool needPush = true, bool ret = false)

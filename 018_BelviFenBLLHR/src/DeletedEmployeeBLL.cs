@@ -10,6 +10,7 @@ using System.Linq;
 
 namespace BelviFen.BLL.HR
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal; // BelviFen.BLL.Terminal, a namespace, would hide it
     /// <summary>
     /// Pending removals of employee PINs from terminals, one row per PIN and terminal.
     /// </summary>

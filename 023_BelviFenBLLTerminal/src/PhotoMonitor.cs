@@ -1,12 +1,12 @@
 namespace BelviFen.BLL.Terminal
 {
-    using System;
-    using System.IO;
-    using System.Net;
-    using System.Net.NetworkInformation;
-    using System.Net.Sockets;
-    using System.Text;
-    using System.Threading;
+    using global::System;
+    using global::System.IO;
+    using global::System.Net;
+    using global::System.Net.NetworkInformation;
+    using global::System.Net.Sockets;
+    using global::System.Text;
+    using global::System.Threading;
     using BelviFen.Entities.Terminals;
     using BelviFen.Global.Core;
     using BelviFen.Global.Utilities;

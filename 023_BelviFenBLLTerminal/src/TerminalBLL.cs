@@ -574,19 +574,19 @@ namespace BelviFen.BLL.Terminal
                     case 5://掌纹
                     case 6:
 
-                        int Fp = System.Convert.ToInt32(BiometricTypes.FP);
+                        int Fp = global::System.Convert.ToInt32(BiometricTypes.FP);
                         if (flag == 4)
                         {
-                            Fp = System.Convert.ToInt32(BiometricTypes.Face);
+                            Fp = global::System.Convert.ToInt32(BiometricTypes.Face);
                         }
 
                         if (flag == 5)
                         {
-                            Fp = System.Convert.ToInt32(BiometricTypes.PALM);
+                            Fp = global::System.Convert.ToInt32(BiometricTypes.PALM);
                         }
                         if (flag == 6)
                         {
-                            Fp = System.Convert.ToInt32(BiometricTypes.FINGERVEIN);
+                            Fp = global::System.Convert.ToInt32(BiometricTypes.FINGERVEIN);
                         }
                         sql = string.Format("select count(t.id) from hr_biotemplate as t, (select e.id from hr_employee as e, att_employee_zone as z where e.id=z.employee_id and z.zone_id={0}) as ez  where t.employee_id=ez.id and t.bio_type={1}",
                                                  zoneID,Fp);

@@ -276,7 +276,7 @@ namespace BelviFen.BLL.Terminal
             List<string> failedList = new List<string>();
             // The deleted-record rows are cleared only for pins listed in failedList. What that
             // list holds on success depends on DelEmps.
-            baseSDK.DelEmps(list_employee, ref msg, ref failedList);
+            baseSDK.DelEmps(list_employee, out msg, out failedList);
             if (failedList.Count > 0)
             {
                 DeletedEmployeeBLL bll_deleteEmployee = new DeletedEmployeeBLL();

@@ -9,8 +9,6 @@ using NHibernate;
 using BelviFen.Log;
 using BelviFen.DAL.Base;
 using BelviFen.DAL;
-using BelviFen.DAL.Terminal.Sql;
-using BelviFen.Entities.Terminals.View;
 
 namespace BelviFen.BLL.Terminal
 {

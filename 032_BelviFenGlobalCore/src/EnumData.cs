@@ -308,6 +308,9 @@ namespace BelviFen.Global.Core
         ///  Palm
         /// </summary>
         Palm = 8,
+
+        // The names the terminal logic uses for the same types.
+        FP = Fingerprint, Finger = Fingerprint, PALM = Palm, Palmprint = Palm, FINGERVEIN = FingerVein,
     }
 
     /// <summary>
@@ -518,7 +521,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// 工时
         /// </summary>
-        Hours
+        Hours,
+
+        /// <summary>
+        /// A new employee from a terminal (attendance by punches, the default mode)
+        /// </summary>
+        Punch = Salary
     }
 
     /// <summary>
@@ -647,6 +655,12 @@ namespace BelviFen.Global.Core
         /// Repeat data
         /// </summary>
         RepeatData = 109,
+
+        // The names the terminal logic returns and compares (same meanings, same values).
+        None = SAVESUCCEED, BIZ_SUCCESS = SAVESUCCEED,
+        UNKNOWN = SAVEFAILED, APP_UPDATE_SQL_FAIL = SAVEFAILED, TERMINALS_DB_OP_ERROR = SAVEFAILED, INVALID_ARGUMENTS = INVALIDDATA,
+        OBJECT_NOT_EXIST = DataNotExist, RecordNotFound = DataNotExist, TERMINALS_DB_RECORD_NOT_EXIST = DataNotExist,
+        OBJECT_EXIST = RepeatData, CODE_IS_EXIST = RepeatData,
         /// <summary>
         /// Data not exits
         /// </summary>
@@ -757,7 +771,57 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Connect to service failed
         /// </summary>
-        ConnectZenlaLorFailed=2
+        ConnectZenlaLorFailed=2,
+
+        // The names the terminal searches return (same meanings).
+        OK = Correct, SUCCESS = Correct, ERR_LISTEN = NotOpenZenlaLor, ERR_TCP_NO = ConnectZenlaLorFailed
+    }
+
+    /// <summary>
+    /// BioTemplate.data_format: how a template's data is stored.
+    /// </summary>
+    public enum DataFormat
+    {
+        DataNormal = 0
+    }
+
+    /// <summary>
+    /// The U-disk user file layouts (FormUDiskOptions' screen choice, by index).
+    /// </summary>
+    public enum ZKTerminalScreenStyle
+    {
+        BlackWhite = 0,
+        TFT = 1
+    }
+
+    /// <summary>
+    /// The U-disk fingerprint file of each algorithm (FormUDiskOptions' algorithm choice, by index).
+    /// </summary>
+    public enum ZKTemplateVersion
+    {
+        AlgorithmType9 = 0,
+        AlgorithmType10 = 1
+    }
+
+    /// <summary>
+    /// The terminal kinds of the terminal screen's category list, by index (stored category = index + 1).
+    /// </summary>
+    public enum DeviceCategory
+    {
+        mainstream = 0,
+        mt100 = 1,
+        android = 2
+    }
+
+    /// <summary>
+    /// Terminal.connection_model: the index of the terminal screen's connection radio group.
+    /// </summary>
+    public enum ConnectionModel
+    {
+        Auto = 0,
+        SN = 1,
+        P2P = 2,
+        None = 3
     }
 
 

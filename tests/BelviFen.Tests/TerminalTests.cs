@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using BelviFen.BLL.HR;
+using BelviFen.BLL.Terminal;
+using BelviFen.DAL.Base;
+using BelviFen.DAL.Terminal;
 using BelviFen.Entities.HR;
 using BelviFen.Entities.Terminals;
 using BelviFen.SDKFactory;
@@ -12,25 +16,52 @@ using NUnit.Framework;
 namespace BelviFen.Tests
 {
     /// <summary>
-    /// The terminal drivers against the simulated terminals (stubs/zkemkeeper, stubs/plcommpro).
+    /// The terminal drivers against the simulated terminals (stubs/zkemkeeper, stubs/plcommpro),
+    /// and the terminal jobs on a new BelviFen.db in an empty directory.
     /// </summary>
     [TestFixture]
     public class TerminalTests
     {
         string folder;
+        string oldDirectory;
 
         [SetUp]
         public void SimulatorFolder()
         {
             folder = Path.Combine(Path.GetTempPath(), "terminals-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("TerminalSimulatorFolder", folder);
+            Directory.CreateDirectory(folder);
+            oldDirectory = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder;
+            NHibernateDaoHelper.ResetSession();
         }
 
         [TearDown]
         public void RemoveFolder()
         {
             Environment.SetEnvironmentVariable("TerminalSimulatorFolder", null);
+            Environment.CurrentDirectory = oldDirectory;
+            NHibernateDaoHelper.ResetSession();
             Directory.Delete(folder, true);
+        }
+
+        /// <summary>
+        /// The default zone with employees of the given PINs, and an active network terminal at the
+        /// simulated terminal's address in it.
+        /// </summary>
+        static Terminal TerminalWithEmployees(params string[] pins)
+        {
+            Zone zone = new Zone() { zone_code = 1, zoneName = "Main", defaultZone = 1 };
+            new ZoneDAL().Create(zone);
+            foreach (string pin in pins)
+            {
+                Employee emp = Emp(pin);
+                emp.zoneList = new List<Zone>() { zone };
+                new EmployeeBLL().CreateEmployee(emp);
+            }
+            Terminal terminal = new Terminal() { terminal_name = "Door", terminal_status = 1, terminal_category = 1, terminal_tcpip = "127.0.0.1", terminal_port = 4370, terminal_connectpwd = "", zoneList = new List<Zone>() { zone } };
+            new TerminalBLL().CreateTerminal(terminal);
+            return terminal;
         }
 
         static Employee Emp(string pin)
@@ -71,6 +102,23 @@ namespace BelviFen.Tests
             Employee onTerminal = Connected(1, "127.0.0.1_4370").GetEmps().Single();
 
             Assert.That(new[] { onTerminal.emp_pin, onTerminal.emp_cardNumber }, Is.EqualTo(new[] { "12", "4711" }));
+        }
+
+        [Test]
+        public void DownloadStoresTheTerminalsTwoLogsForTheirEmployeesOnce()
+        {
+            Terminal terminal = TerminalWithEmployees("2", "5", "7");
+            Directory.CreateDirectory(Path.Combine(folder, "127.0.0.1_4370"));
+            File.WriteAllText(Path.Combine(folder, "127.0.0.1_4370", "transaction.txt"), "2\t2024-03-04 08:01:02\t1\t0\t0\n7\t2024-03-04 17:30:00\t1\t1\t0\n");
+            DownloadPunch.terminalList = new List<Terminal>() { terminal };
+            DownloadPunch.DBEmployeeList = new EmployeeBLL().GetMainFields();
+            DownloadPunch.downloadMode = new DownloadMode() { DownloadAll = true };
+
+            DownloadPunch.DownloadPunches();
+            DownloadPunch.DownloadPunches();
+
+            Assert.That(new PunchesBLL().GetAllPunches().Select(p => p.employee.emp_pin + " " + p.punch_time.ToString("yyyy-MM-dd HH:mm:ss") + " " + p.terminal.terminal_name).OrderBy(p => p),
+                Is.EqualTo(new[] { "2 2024-03-04 08:01:02 Door", "7 2024-03-04 17:30:00 Door" }));
         }
 
         [Test]

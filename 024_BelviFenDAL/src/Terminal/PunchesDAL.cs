@@ -44,16 +44,16 @@ namespace BelviFen.DAL.Terminal
         /// <summary>
         /// 批量查询多个员工的刷卡记录 (both times included)
         /// </summary>
-        public IList<Punches> GetEmployeesPunche(List<Employee> emplst, DateTime start, DateTime end)
+        public List<Punches> GetEmployeesPunche(List<Employee> emplst, DateTime start, DateTime end)
         {
             NHibernate.ISession session = SessionManager.GetSession();
             try
             {
-                return session.QueryOver<Punches>()
+                return new List<Punches>(session.QueryOver<Punches>()
                     .WhereRestrictionOn(p => p.employee).IsInG(emplst)
                     .Where(p => p.punch_time >= start && p.punch_time <= end)
                     .OrderBy(p => p.employee).Asc.ThenBy(p => p.punch_time).Asc
-                    .List();
+                    .List());
             }
             catch (NHibernate.HibernateException e)
             {

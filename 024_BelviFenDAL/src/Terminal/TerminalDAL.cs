@@ -1,3 +1,5 @@
+using System.Collections;
+using System.Collections.Generic;
 using BelviFen.DAL.Base;
 using BelviFen.Entities.Terminals;
 
@@ -8,5 +10,12 @@ namespace BelviFen.DAL.Terminal
     /// </summary>
     public class TerminalDAL : BaseDAL<BelviFen.Entities.Terminals.Terminal>
     {
+        /// <summary>
+        /// The terminal logic takes the result as a List.
+        /// </summary>
+        public new List<BelviFen.Entities.Terminals.Terminal> GetEntities(string sHQL, Hashtable parameter = null)
+        {
+            return new List<BelviFen.Entities.Terminals.Terminal>(base.GetEntities(sHQL, parameter));
+        }
     }
 }

@@ -635,7 +635,7 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
                         int ImgH = 0;
                         string faceTemp = listFace[n].Face;
                         byte[] sFaceTemplate = null;
-                        uDisk.SetFaceToDat(ref sFaceTemplate, length, PIN, FID, valid, size, ImgW, ImgH, faceTemp);
+                        uDisk.SetFaceToDat(out sFaceTemplate, length, PIN, FID, valid, size, ImgW, ImgH, faceTemp);
 
                         Array.Copy(sFaceTemplate, 0, b_FaceInfo, j, faceLength);
                         j += faceLength;

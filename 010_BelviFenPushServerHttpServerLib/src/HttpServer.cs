@@ -22,24 +22,24 @@ namespace BelviFen.PushServer.HttpServerLib
         //服务器状态
         private ServerStatusEnum _serverStatus = ServerStatusEnum.NotExist;
         //监听协议 默认Http
-        private Protocols _serverProtocol = Protocols.Http;
+        private Protocols _serverProtocol = Protocols.http;
 
         //命令任务
         private PushServiceCmdTask PushCmdTask = null;
 
 
 
-        public HttpServer(IPEndPoint _ServerLocal, Protocols _Protocol = Protocols.Http)
+        public HttpServer(IPEndPoint _ServerLocal, Protocols _Protocol = Protocols.http)
         {
             this.ServerLocal = _ServerLocal;
             this._serverProtocol = _Protocol;
         }
 
-        public HttpServer(IPAddress _IPAddress, int _Port, Protocols _Protocol = Protocols.Http)
+        public HttpServer(IPAddress _IPAddress, int _Port, Protocols _Protocol = Protocols.http)
             : this(new IPEndPoint(_IPAddress, _Port), _Protocol)
         { }
 
-        public HttpServer(string _IPAddress, int _Port, Protocols _Protocol = Protocols.Http)
+        public HttpServer(string _IPAddress, int _Port, Protocols _Protocol = Protocols.http)
             : this(new IPEndPoint(IPAddress.Parse(_IPAddress), _Port), _Protocol)
         { }
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using BelviFen.Entities.Access;
 using BelviFen.Entities.HR;
 using BelviFen.Entities.Push;
-using BelviFen.Entities.Terminal;
+using BelviFen.Entities.Terminals;
 using BelviFen.Global.Utils;
 using BelviFen.SDKFactory;
 

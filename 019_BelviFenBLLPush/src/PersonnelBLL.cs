@@ -9,7 +9,6 @@ using BelviFen.DAL.Push;
 using BelviFen.BLL.Push;
 using BelviFen.DAL.Base;
 using BelviFen.BLL.HR;
-using BelviFen.Global.Utils.Json;
 using BelviFen.Entities.Terminals;
 
 namespace BelviFen.BLL.Push

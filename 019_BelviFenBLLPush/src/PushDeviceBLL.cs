@@ -1,10 +1,10 @@
 namespace BelviFen.BLL.Push
 {
     #region NameSpace Reference
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
     using BelviFen.DAL.Push;
     using BelviFen.Entities.Push;
     using BelviFen.DAL.Base;
@@ -382,7 +382,7 @@ namespace BelviFen.BLL.Push
         {
             try
             {
-                string hql = " from PushDevice t where t.DevSN=:DevSN ";
+                string hql = " from PushDevice t where t.DeviceSN=:DevSN ";
                 Hashtable ht = new Hashtable();
                 ht.Add("DevSN", sn);
                 // If several devices share a serial number, only the first returned is used.
@@ -447,7 +447,7 @@ namespace BelviFen.BLL.Push
         {
             try
             {
-                string hql = " from PushDevice t where t.DevSN=:DevSN ";
+                string hql = " from PushDevice t where t.DeviceSN=:DevSN ";
                 Hashtable ht = new Hashtable();
                 ht.Add("DevSN", sn);
                 // A failed query also returns false, so "not found" and "error" look the same to

@@ -8,5 +8,10 @@ namespace BelviFen.Entities.Push
         Log = 0,
         Debug = 1,
         Error = 2,
+
+        // Names the push status events use.
+        NORMAL = Log,
+        DEBUG = Debug,
+        EXCEPTION = Error,
     }
 }

@@ -641,6 +641,10 @@ namespace BelviFen.Global.Core
         /// </summary>
         DataNotExist=404,
 
+        // Names the push device and command logic returns (same values).
+        OK = SAVESUCCEED, None = SAVESUCCEED, PARAM_DENIED = INVALIDDATA, SYSTEM_BUSY = SAVEFAILED,
+        DB_Operate_Error = SAVEFAILED, EntityToUpdateNotExist = DataNotExist,
+
         /// <summary>
         /// Save failed
         /// </summary>

@@ -13,5 +13,8 @@ namespace BelviFen.Global.Utils
         /// 多生物
         /// </summary>
         MultiBio = 2,
+
+        Info = Single,
+        Data = MultiBio
     }
 }

@@ -41,5 +41,11 @@ namespace BelviFen.Global.Utils
         /// 面部
         /// </summary>
         Facial = 9,
+
+        Unknown = GeneralPurpose,
+        Fp = FingerPrint,
+        Voiceprint = VoicePrint,
+        RetinaIdentify = Retina,
+        FaceOfEyeNose = Facial
     }
 }

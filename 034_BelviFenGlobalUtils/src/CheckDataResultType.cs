@@ -53,5 +53,17 @@ namespace BelviFen.Global.Utils
         /// 非法数据-不在区域内
         /// </summary>
         IllegalData_NotInArea = 151,
+
+        // Names the push personnel check returns.
+        YesHas = NoOperation,
+        YesCreate = AddSuccess,
+        YesUpdate = UpdateSuccess,
+        failed = Exception,
+        NoCreate = AddFailed,
+        NoUpdate = UpdateFailed,
+        HasNoOperated = DeviceNotInDB,
+        HasOperatedName = PinIsNull,
+        FullEmployee = MoreLicenseNumber,
+        NoZone = IllegalData_NotInArea
     }
 }

@@ -45,5 +45,19 @@ namespace BelviFen.Global.Utils
         /// 异常
         /// </summary>
         Abnormal = 70,
+
+        // Names the push command queue uses. Own values: the command task fills a dictionary from
+        // Enum.GetValues, and a queued (NotSend) command must differ from a handed-out one.
+        None = 2,
+        NotSend = 21,
+        Waiting_CmdState = 22,
+        BeCommitted_CmdState = 23,
+        Sending_CmdState = 24,
+        Sended_CmdState = 25,
+        Committed_CmdState = 31,
+        CmdContentCommitted = 32,
+        FailedExecuted = 51,
+        Failure_CmdState = 52,
+        CmdContentError = 61
     }
 }

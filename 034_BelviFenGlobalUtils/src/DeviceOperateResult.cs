@@ -29,5 +29,13 @@ namespace BelviFen.Global.Utils
         /// 失败-命令添加
         /// </summary>
         Failed_Cmd_Add = 40,
+
+        // Names the push command helpers return.
+        DevIDLessThanOne = Device_Null,
+        CreatedCmdSuccess = Operate_Success,
+        ToException = Operate_Failed,
+        CreatedCmdEmpty = Failed_Cmd_Null,
+        CreatedCmdFail = Failed_Cmd_Add,
+        NoLegalParam = 50
     }
 }

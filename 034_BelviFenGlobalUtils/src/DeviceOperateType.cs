@@ -53,5 +53,18 @@ namespace BelviFen.Global.Utils
         /// 操作设备
         /// </summary>
         OperatedDevice = 80,
+
+        // Names the push commands use (the helpers pass DataManage, SyncBaseParam and
+        // ReadDeviceBaseParam for the three kinds the command builder switches on).
+        SyncTime = SyncTime_Upload,
+        SyncBaseParam = SyncTime,
+        GetDeviceInfo = GetParam,
+        ReadDeviceBaseParam = GetDeviceInfo,
+        OperateDevice = OperatedDevice,
+        DataManage = OperateDevice,
+        UpdateContent = SyncData_Upload,
+        AccContent = SyncData_Upload_Acc,
+        DeleteContent = DelParam,
+        DownloadAllData = SyncData_Download
     }
 }

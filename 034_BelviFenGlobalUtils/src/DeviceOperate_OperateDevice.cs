@@ -65,5 +65,28 @@ namespace BelviFen.Global.Utils
         /// 检查设备状态-所有
         /// </summary>
         Check_Option_All = 300,
+
+        // Names the push commands use for the codes above.
+        RestartDevice = Reboot,
+        CloseUpdateFirmware = Closed,
+        SyncData = Get_Data_All,
+        AttLogClear = Get_Data_AttLog,
+        AttPhotoClear = Get_Data_AttPhoto,
+        ClearIdentificationRecord = Get_Data_BioData,
+        SyncIDCard = Get_Data_IDCard,
+        UserDataClear = Get_Data_Employee,
+        CompelUpload = Get_Data_Employee_Info,
+        ClearAllData = Clear_All_Data,
+        ClearOperationLog = Clear_All_Logs,
+        ClearPhotoTemp = Clear_Att_Photos,
+        GetDeviceInfo = Check_Option_All,
+        // What a full download re-reads.
+        AttlogData = Get_Data_AttLog,
+        AttPhoto = Get_Data_AttPhoto,
+        Bio = Get_Data_BioData,
+        IdCard = Get_Data_IDCard,
+        AttlogAndPhotoData = 57,
+        ExtendedExtAttlogData = 58,
+        AttLogPhoto = 59
     }
 }

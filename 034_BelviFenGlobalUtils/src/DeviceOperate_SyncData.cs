@@ -133,5 +133,33 @@ namespace BelviFen.Global.Utils
         /// 门禁-节假日
         /// </summary>
         Acc_Holiday = 75,
+
+        // Names the push commands use: *_Info the standard templates, *_Data the multi-bio ones.
+        UserInformation = UserInfo,
+        UserBioPhoto = BioPhoto,
+        UserDefineSms = SMS,
+        Unknown_Info = GeneralPurpose,
+        Fp_Info = FingerPrint,
+        Face_Info = Face,
+        Voiceprint_Info = VoicePrint,
+        Iris_Info = Iris,
+        RetinaIdentify_Info = Retina,
+        FingerVein_Info = FingerVein,
+        Palm_Info = Palm,
+        Facial_Info = Facial,
+        Unknown_Data = BioGeneralPurpose,
+        Fp_Data = BioFingerPrint,
+        Face_Data = BioFace,
+        Voiceprint_Data = BioVoicePrint,
+        Iris_Data = BioIris,
+        RetinaIdentify_Data = BioRetina,
+        FingerVein_Data = BioFingerVein,
+        Palm_Data = BioPalm,
+        Facial_Data = BioFacial,
+        AccTimeZone = Acc_TimeZone,
+        AccGroup = Acc_GroupTZ,
+        AccUnLockCombination = Acc_UnLoackCom,
+        AccUserPriviledge = Acc_UserPrivilege,
+        AccHolidaySetting = Acc_Holiday
     }
 }

@@ -21,5 +21,8 @@ namespace BelviFen.Global.Utils
         /// 时间为准-时制
         /// </summary>
         SyncTimeFormat = 20,
+
+        SyncSystem = SyncTime,
+        SyncDateFormat = SyncTimeFormat
     }
 }

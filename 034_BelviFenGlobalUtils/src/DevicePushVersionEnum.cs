@@ -33,5 +33,7 @@ namespace BelviFen.Global.Utils
         /// </summary>
         [EnumSpecificValue(EnumName = "QRCodeEncryptionAndParams", EnumIndex = 5, EnumValue = "2.4.2")]
         QRCodeEncryptionAndParams = 5,
+
+        Unknown = 0
     }
 }

@@ -78,5 +78,19 @@ namespace BelviFen.Global.Utils
         延迟 = 63,
         连接中 = 64,
         联机错误 = 65,
+
+        // States of the push server's device cache (_No: without the visible-light option).
+        None = Unknown,
+        Started = Enable,
+        Obtaining = 70,
+        Obtaining_No = 71,
+        Started_No = 72,
+        Departing = 73,
+        Departed = 74,
+        Departed_No = 75,
+        Adding = 76,
+        AddFailure = 77,
+        DBDevice = 78,
+        InitWithDB = 79
     }
 }

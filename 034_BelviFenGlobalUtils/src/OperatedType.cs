@@ -21,5 +21,12 @@ namespace BelviFen.Global.Utils
         /// 删除
         /// </summary>
         Deleted = 20,
+
+        Normal = Unknown,
+        Add = Added,
+        AddNew = Added,
+        Update = Updated,
+        Edit = Updated,
+        Delete = Deleted
     }
 }

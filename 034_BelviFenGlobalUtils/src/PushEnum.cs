@@ -48,4 +48,20 @@ namespace BelviFen.Global.Utils
         ///<summary>
         https,
     }
+
+    /// <summary>
+    /// Connection mode as kept in Terminal.connection_model (CommonString.ConnectionMode)
+    /// </summary>
+    public enum TCPMode
+    {
+        Push = 3,
+    }
+
+    /// <summary>
+    /// Command type of a push command
+    /// </summary>
+    public enum DeviceCmdType
+    {
+        None = 0,
+    }
 }

@@ -74,6 +74,17 @@ namespace BelviFen.PushServer.HttpServerLib
         ProcessShutdown = 200
     }
 
+    public class ServerEnumHelpers
+    {
+        /// <summary>
+        /// A server counts as running while it starts and runs; requests arriving meanwhile are served.
+        /// </summary>
+        public static bool CheckServerRun(ServerStatusEnum status)
+        {
+            return status == ServerStatusEnum.Starting || status == ServerStatusEnum.Running;
+        }
+    }
+
 
     /// <summary>
     /// 接收Http数据输入参数处理帮助类

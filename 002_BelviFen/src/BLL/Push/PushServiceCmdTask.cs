@@ -733,7 +733,7 @@ namespace BelviFen.BLL.Push
                             BuildCmdLine(model, ref bioTmpList);
                             break;
                         case CmdContentSupplementMainType.Photo:
-                            string[] files = Directory.GetFiles(GlobaVaribles.BioPhotoDirectory, cmdSupModel.DataName);
+                            string[] files = Directory.GetFiles(CommonConstString.BioPhotoDirectory, cmdSupModel.DataName);
                             if (files != null && files.Length > 0)
                             {
                                 jsonDataStr = System.Convert.ToBase64String(ImageHelper.GetShowImageDataFromPath(files[0]));

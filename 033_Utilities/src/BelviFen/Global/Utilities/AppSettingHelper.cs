@@ -110,6 +110,11 @@ namespace BelviFen.Global.Utilities
             return GetSettings<WDMSSettings>();
         }
 
+        public static PushServiceSetting GetPushServiceSetting()
+        {
+            return GetSettings<PushServiceSetting>();
+        }
+
         /// <summary>
         /// A settings object whose properties are each kept under their own name.
         /// </summary>

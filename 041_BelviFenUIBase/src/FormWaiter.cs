@@ -8,6 +8,7 @@ using System.Threading;
 
 namespace BelviFen.UI.Base
 {
+    using Task = global::System.Threading.Tasks.Task;
     public partial class FormWaiter : FrmBase
     {
 

@@ -3,6 +3,7 @@ using System.Threading;
 
 namespace BelviFen.UI.Base
 {
+    using Task = global::System.Threading.Tasks.Task;
     public static class TaskExtend
     {
 

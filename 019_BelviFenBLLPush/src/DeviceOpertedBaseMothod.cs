@@ -475,7 +475,7 @@ namespace BelviFen.BLL.Push
         /// <param name="bios"></param>
         protected static void SyncPushDeviceBase(DataSyncOption syncOption, List<PushDevice> pushDeviceList, List<Employee> empList, List<BioTemplate> bios)
         {
-            var log1Desc = ClassName + "|" + System.Reflection.MethodBase.GetCurrentMethod().Name + "(DataSyncOption syncOption, List<PushDevice> pushDeviceList, List<Employee> empList, List<BioTemplate> bioList)";
+            var log1Desc = ClassName + "|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name + "(DataSyncOption syncOption, List<PushDevice> pushDeviceList, List<Employee> empList, List<BioTemplate> bioList)";
 
             try
             {
@@ -686,7 +686,7 @@ namespace BelviFen.BLL.Push
             }
             catch (Exception ex)
             {
-                LogHelper.Error(ClassName + "|" + System.Reflection.MethodBase.GetCurrentMethod().Name, true);
+                LogHelper.Error(ClassName + "|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name, true);
                 LogHelper.Error(ex.ToString(), true);
             }
             finally
@@ -772,7 +772,7 @@ namespace BelviFen.BLL.Push
             }
             catch (Exception ex)
             {
-                LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name, true);
+                LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name, true);
                 LogHelper.Error(ex.ToString(), true);
                 return 0;
             }
@@ -809,7 +809,7 @@ namespace BelviFen.BLL.Push
             }
             catch (Exception ex)
             {
-                LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name, true);
+                LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name, true);
                 LogHelper.Error(ex.ToString(), true);
                 return 0;
             }
@@ -880,7 +880,7 @@ namespace BelviFen.BLL.Push
             }
             catch (Exception ex)
             {
-                LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name, true);
+                LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name, true);
                 LogHelper.Error(ex.ToString(), true);
                 return 0;
             }
@@ -919,7 +919,7 @@ namespace BelviFen.BLL.Push
             }
             catch (Exception ex)
             {
-                LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name, true);
+                LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name, true);
                 LogHelper.Error(ex.ToString(), true);
                 return 0;
             }
@@ -969,7 +969,7 @@ namespace BelviFen.BLL.Push
             }
             catch (Exception ex)
             {
-                LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name, true);
+                LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name, true);
                 LogHelper.Error(ex.ToString(), true);
                 return 0;
             }
@@ -1049,7 +1049,7 @@ namespace BelviFen.BLL.Push
             }
             catch (Exception ex)
             {
-                LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name, true);
+                LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name, true);
                 LogHelper.Error(ex.ToString(), true);
                 return 0;
             }
@@ -1096,7 +1096,7 @@ namespace BelviFen.BLL.Push
             }
             catch (Exception ex)
             {
-                LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name, true);
+                LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name, true);
                 LogHelper.Error(ex.ToString(), true);
                 return 0;
             }
@@ -1170,7 +1170,7 @@ namespace BelviFen.BLL.Push
             }
             catch (Exception ex)
             {
-                LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name, true);
+                LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name, true);
                 LogHelper.Error(ex.ToString(), true);
                 return 0;
             }
@@ -1209,7 +1209,7 @@ namespace BelviFen.BLL.Push
             }
             catch (Exception ex)
             {
-                LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name, true);
+                LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name, true);
                 LogHelper.Error(ex.ToString(), true);
                 return 0;
             }
@@ -1236,7 +1236,7 @@ namespace BelviFen.BLL.Push
             }
             catch (Exception ex)
             {
-                LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name, true);
+                LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name, true);
                 LogHelper.Error(ex.ToString(), true);
                 return 0;
             }
@@ -1307,7 +1307,7 @@ namespace BelviFen.BLL.Push
             }
             catch (Exception ex)
             {
-                LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name, true);
+                LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name, true);
                 LogHelper.Error(ex.ToString(), true);
                 return 0;
             }
@@ -1666,10 +1666,10 @@ namespace BelviFen.BLL.Push
 
             // A photo file named <pin>.jpg in the photo directory takes precedence over the stored
             // bytes.
-            var photoPath = System.IO.Path.Combine(CommonConstString.UserPhotoDirectory, emp.emp_pin + ".jpg");
-            if (System.IO.File.Exists(photoPath))
+            var photoPath = global::System.IO.Path.Combine(CommonConstString.UserPhotoDirectory, emp.emp_pin + ".jpg");
+            if (global::System.IO.File.Exists(photoPath))
             {
-                empPhoto = System.IO.File.ReadAllBytes(photoPath);
+                empPhoto = global::System.IO.File.ReadAllBytes(photoPath);
             }
             else if (emp.emp_photo != null && emp.emp_photo.Length > 0)
             {
@@ -1740,7 +1740,7 @@ namespace BelviFen.BLL.Push
             }
 
             // Only the file named <pin>_9.jpg is looked up, and it is sent as type 9.
-            var files = System.IO.Directory.GetFiles(GlobaVaribles.BioPhotoDirectory, emp.emp_pin + "_9.jpg");
+            var files = global::System.IO.Directory.GetFiles(GlobaVaribles.BioPhotoDirectory, emp.emp_pin + "_9.jpg");
             if (files == null || files.Length < 1)
             {
                 return null;
@@ -1756,7 +1756,7 @@ namespace BelviFen.BLL.Push
             strCmd.Append("BIOPHOTO ");
             strCmd.Append("PIN=").Append(emp.emp_pin).Append("\t");
             strCmd.Append("Type=").Append(biotype).Append("\t");
-            var b64String = Convert.ToBase64String(System.IO.File.ReadAllBytes(file));
+            var b64String = Convert.ToBase64String(global::System.IO.File.ReadAllBytes(file));
 
             strCmd.Append("Size=").Append(b64String.Length).Append("\t");
 
@@ -2564,7 +2564,7 @@ namespace BelviFen.BLL.Push
                 || empList == null || empList.Count < 1
                 || bioList == null || bioList.Count < 1)
             {
-                LogHelper.Log(new List<string> { ClassName + "|" + System.Reflection.MethodBase.GetCurrentMethod().Name + "(BiometricTemplateEnum bioType, List<PushDevice> devList, List<Employee> empList,ref List<BioTemplate> bioList)", "bioType = " + bioType.ToString(), "devList = " + (devList == null ? "null" : devList.Count.ToString()), "empList = " + (empList == null ? "null" : empList.Count.ToString()), "bioList = " + (bioList == null ? "null" : bioList.Count.ToString()) }, true);
+                LogHelper.Log(new List<string> { ClassName + "|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name + "(BiometricTemplateEnum bioType, List<PushDevice> devList, List<Employee> empList,ref List<BioTemplate> bioList)", "bioType = " + bioType.ToString(), "devList = " + (devList == null ? "null" : devList.Count.ToString()), "empList = " + (empList == null ? "null" : empList.Count.ToString()), "bioList = " + (bioList == null ? "null" : bioList.Count.ToString()) }, true);
                 return;
             }
 
@@ -2743,7 +2743,7 @@ namespace BelviFen.BLL.Push
             if (devList == null || devList.Count < 1
                  || contentList == null || contentList.Count < 1)
             {
-                LogHelper.Log(new List<string> { ClassName + "|" + System.Reflection.MethodBase.GetCurrentMethod().Name + "(BiometricTemplateEnum bioType, List<PushDevice> devList, List<Employee> empList,ref List<BioTemplate> bioList)", "DeviceOperate_SyncData = " + type.ToString(), "devList = " + (devList == null ? "null" : devList.Count.ToString()), "contentList = " + (contentList == null ? "null" : contentList.Count.ToString()) }, true);
+                LogHelper.Log(new List<string> { ClassName + "|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name + "(BiometricTemplateEnum bioType, List<PushDevice> devList, List<Employee> empList,ref List<BioTemplate> bioList)", "DeviceOperate_SyncData = " + type.ToString(), "devList = " + (devList == null ? "null" : devList.Count.ToString()), "contentList = " + (contentList == null ? "null" : contentList.Count.ToString()) }, true);
                 return;
             }
 
@@ -2806,7 +2806,7 @@ namespace BelviFen.BLL.Push
                     }
                     catch (Exception ex)
                     {
-                        LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name + "|DeviceOperate_SyncData=" + type.ToString(), true);
+                        LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name + "|DeviceOperate_SyncData=" + type.ToString(), true);
                         LogHelper.Error(ex.ToString(), true);
                     }
                 }
@@ -2842,7 +2842,7 @@ namespace BelviFen.BLL.Push
             if (devList == null || devList.Count < 1
                  || contentList == null || contentList.Count < 1)
             {
-                LogHelper.Log(new List<string> { ClassName + "|" + System.Reflection.MethodBase.GetCurrentMethod().Name + "(BiometricTemplateEnum bioType, List<PushDevice> devList, List<Employee> empList,ref List<BioTemplate> bioList)", "DeviceOperate_SyncData = " + type.ToString(), "devList = " + (devList == null ? "null" : devList.Count.ToString()), "contentList = " + (contentList == null ? "null" : contentList.Count.ToString()) }, true);
+                LogHelper.Log(new List<string> { ClassName + "|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name + "(BiometricTemplateEnum bioType, List<PushDevice> devList, List<Employee> empList,ref List<BioTemplate> bioList)", "DeviceOperate_SyncData = " + type.ToString(), "devList = " + (devList == null ? "null" : devList.Count.ToString()), "contentList = " + (contentList == null ? "null" : contentList.Count.ToString()) }, true);
                 return;
             }
 
@@ -2909,7 +2909,7 @@ namespace BelviFen.BLL.Push
                 }
                 catch (Exception ex)
                 {
-                    LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name + "|DeviceOperate_SyncData=" + type.ToString(), true);
+                    LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name + "|DeviceOperate_SyncData=" + type.ToString(), true);
                     LogHelper.Error(ex.ToString(), true);
                 }
             }
@@ -2943,7 +2943,7 @@ namespace BelviFen.BLL.Push
             if (CheckDeviceIsNull(dev)
                 || contentList == null || contentList.Count < 1)
             {
-                LogHelper.Log(new List<string> { ClassName + "|" + System.Reflection.MethodBase.GetCurrentMethod().Name + "(BiometricTemplateEnum bioType, PushDevice dev, List<Employee> empList,ref List<BioTemplate> bioList)", "DeviceOperate_SyncData = " + type.ToString(), "dev = " + (dev == null ? "null" : dev.DeviceSN), "contentList = " + (contentList == null ? "null" : contentList.Count.ToString()) }, true);
+                LogHelper.Log(new List<string> { ClassName + "|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name + "(BiometricTemplateEnum bioType, PushDevice dev, List<Employee> empList,ref List<BioTemplate> bioList)", "DeviceOperate_SyncData = " + type.ToString(), "dev = " + (dev == null ? "null" : dev.DeviceSN), "contentList = " + (contentList == null ? "null" : contentList.Count.ToString()) }, true);
                 return;
             }
 
@@ -2998,7 +2998,7 @@ namespace BelviFen.BLL.Push
                 }
                 catch (Exception ex)
                 {
-                    LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name + "|DeviceOperate_SyncData=" + type.ToString(), true);
+                    LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name + "|DeviceOperate_SyncData=" + type.ToString(), true);
                     LogHelper.Error(ex.ToString(), true);
                 }
             }
@@ -3033,7 +3033,7 @@ namespace BelviFen.BLL.Push
             // The command is written only when the device is usable and the content is non-blank.
             if (CheckDeviceIsNull(dev) || cmdModel == null || string.IsNullOrWhiteSpace(cmdModel.CmdMainContent))
             {
-                LogHelper.Log(new List<string> { ClassName + "|" + System.Reflection.MethodBase.GetCurrentMethod().Name + "(BiometricTemplateEnum bioType, PushDevice dev, List<Employee> empList,ref List<BioTemplate> bioList)", "DeviceOperate_SyncData = " + type.ToString(), "dev = " + (dev == null ? "null" : dev.DeviceSN), "cmd = " + cmdModel }, true);
+                LogHelper.Log(new List<string> { ClassName + "|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name + "(BiometricTemplateEnum bioType, PushDevice dev, List<Employee> empList,ref List<BioTemplate> bioList)", "DeviceOperate_SyncData = " + type.ToString(), "dev = " + (dev == null ? "null" : dev.DeviceSN), "cmd = " + cmdModel }, true);
                 return;
             }
 
@@ -3070,7 +3070,7 @@ namespace BelviFen.BLL.Push
             }
             catch (Exception ex)
             {
-                LogHelper.Error("DeviceOpertedHelpers|" + System.Reflection.MethodBase.GetCurrentMethod().Name + "|DeviceOperate_SyncData=" + type.ToString(), true);
+                LogHelper.Error("DeviceOpertedHelpers|" + global::System.Reflection.MethodBase.GetCurrentMethod().Name + "|DeviceOperate_SyncData=" + type.ToString(), true);
                 LogHelper.Error(ex.ToString(), true);
             }
         }

@@ -180,7 +180,7 @@ namespace BelviFen.UI.PayAlgorithm
         private static bool CompilePass(CompilerResults compileRet)
         {
             bool result = true;
-            if (compileRet.Errors.Count > 0)
+            if (compileRet.Errors.HasErrors)
             {
                 result = false;
             }

@@ -268,7 +268,7 @@ namespace BelviFen.UI.Payroll
         }
 
  
-        object selectedModel;
+        dynamic selectedModel;
         void treelistModel1_OnSelectedChanged(TreeNode selectedNode)
         {
             selectedObj = treelistModel1.GetSelectedObject();

@@ -1,15 +1,126 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using BelviFen.BLL.HR;
+using BelviFen.BLL.Payroll;
+using BelviFen.DAL.Attendance;
+using BelviFen.DAL.Base;
+using BelviFen.DAL.HR;
+using BelviFen.Entities.Attendance;
+using BelviFen.Entities.HR;
+using BelviFen.Entities.Payroll;
 using BelviFen.UI.PayAlgorithm;
+using BelviFen.UI.PayAlgorithm.Algorithm;
+using BelviFen.UI.Payroll;
 using NUnit.Framework;
 
 namespace BelviFen.Tests
 {
     /// <summary>
-    /// The formula-based payroll (008, 043, 044).
+    /// The formula-based payroll (008, 043, 044), each test on a new BelviFen.db as DatabaseTests.
     /// </summary>
     [TestFixture]
     public class PayrollTests
     {
+        private string oldDirectory;
+        private string directory;
+
+        [SetUp]
+        public void FreshDatabase()
+        {
+            oldDirectory = Environment.CurrentDirectory;
+            directory = Path.Combine(Path.GetTempPath(), "belvifen-pay-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(directory);
+            Environment.CurrentDirectory = directory;
+            NHibernateDaoHelper.ResetSession();
+        }
+
+        [TearDown]
+        public void DropDatabase()
+        {
+            Environment.CurrentDirectory = oldDirectory;
+            NHibernateDaoHelper.ResetSession();
+            Directory.Delete(directory, true);
+        }
+
+        /// <summary>
+        /// A monthly salaried employee (pin 1, basic 3000, month from the 1st) whose structure holds
+        /// the formula; statistic items 1 (required work) and 9 (absence).
+        /// </summary>
+        private static Employee MonthlyEmployee(string expression, Dictionary<int, StatisticItem> items)
+        {
+            foreach (int code in new[] { 1, 9 })
+            {
+                items[code] = new BaseDAL<StatisticItem>().Create(new StatisticItem { item_code = code, item_desc = "item" + code });
+            }
+            Department department = new Department { dept_code = 1, dept_name = "Office", defaultDepartment = 1 };
+            new DepartmentDAL().Create(department);
+            Employee employee = new Employee { emp_pin = "1", emp_Name = new EmployeeName { emp_firstname = "Ann" }, department = department, emp_active = 1 };
+            new EmployeeDAL().Create(employee);
+            new SalarySettingBLL().CreateSalarySetting(new SalarySetting { ePin = "1", salaryMode = 3, m_StartFrom = 1 });
+            SalaryStructure structure = new SalaryStructure { ePin = "1", EffectiveDate = new DateTime(2024, 1, 1), BasicSalary = 3000 };
+            structure.salarystructure_Formulas = new List<SalaryStructure_Formula>();
+            if (expression != null)
+            {
+                Formula formula = new Formula { Name = "Absence", PaymentType = 1, Enabled = true, FormulaExpression = expression };
+                new FormulaBLL().CreateFormula(formula);
+                structure.salarystructure_Formulas.Add(new SalaryStructure_Formula { formula = formula, salaryStructure = structure });
+            }
+            new SalaryStructureBLL().CreateSalaryStructure(structure);
+            return employee;
+        }
+
+        /// <summary>
+        /// The payroll screen's calculation of March 2024 for the salaried employees: both passes of
+        /// the calculator, the records saved, the employees' stored records given back.
+        /// </summary>
+        private static List<PayrollRecord> CalculateMarch()
+        {
+            using (PayrollRecordsModule module = new PayrollRecordsModule())
+            {
+                MethodInfo calculate = typeof(PayrollRecordsModule).GetMethod("Calculate", BindingFlags.Instance | BindingFlags.NonPublic);
+                return (List<PayrollRecord>)calculate.Invoke(module, new object[] { new EmployeeBLL().GetSalaryEmployees(), CalculateType.Monthly, DateTime.MinValue, DateTime.MinValue, 2024, 3 });
+            }
+        }
+
+        [Test]
+        public void AbsentDaysAreDeductedByTheFormula()
+        {
+            Dictionary<int, StatisticItem> items = new Dictionary<int, StatisticItem>();
+            Employee employee = MonthlyEmployee("[PC9_d]*100", items);
+            foreach (int day in new[] { 4, 5 })
+            {
+                foreach (int code in new[] { 1, 9 })
+                {
+                    new DaySummaryDAL().Create(new DaySummary { employee = employee, att_date = new DateTime(2024, 3, day), statisticItem = items[code], item_results = 480 });
+                }
+            }
+
+            PayrollRecord record = CalculateMarch().Single();
+
+            Assert.That(record.NetPay, Is.EqualTo(2800m));
+            Assert.That(record.FormulaResults.Single().Result, Is.EqualTo(200m));
+        }
+
+        [Test]
+        public void LoanRepaymentsAreCappedAtTheNetPay()
+        {
+            Employee employee = MonthlyEmployee(null, new Dictionary<int, StatisticItem>());
+            foreach (decimal amount in new[] { 2000m, 2000m })
+            {
+                new LoanDetailBLL().Create(new LoanDetail { employee = employee, loanDate = new DateTime(2024, 1, 1), repaymentStart = new DateTime(2024, 2, 1), loanAmount = amount, totalAmount = amount, repaymentPeriod = 1, perPeriod = amount, actualAmount = amount });
+            }
+
+            PayrollRecord record = CalculateMarch().Single();
+
+            List<LoanRepayment> repayments = new LoanRepaymentBLL().getRepayments(record.TimePeriod);
+            Assert.That(repayments.Select(r => r.repaid).OrderBy(r => r), Is.EqualTo(new[] { 1000m, 2000m }));
+            Assert.That(record.RepaymentTotal, Is.EqualTo(3000m));
+            Assert.That(record.NetPay, Is.EqualTo(0m));
+        }
+
         private static bool Verify(string expression)
         {
             int start, length;

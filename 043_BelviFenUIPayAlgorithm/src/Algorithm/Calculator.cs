@@ -1073,10 +1073,10 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                                     periodStart = item.DateStart,
                                     TimePeriod = item.TimePeriod,
                                 };
-                                // Repayment is capped at the current NetPay. For example, an
-                                // instalment of 500 against NetPay of 350 repays 350, and 150 is
-                                // carried as remain.
-                                lr.repaid = lr.amount <= item.NetPay ? lr.amount : item.NetPay;
+                                // Repayment is capped at the NetPay the loans before it left. For
+                                // example, an instalment of 500 against NetPay of 350 repays 350,
+                                // and 150 is carried as remain.
+                                lr.repaid = lr.amount <= item.NetPay - total ? lr.amount : item.NetPay - total;
                                 lr.remain = lr.amount - lr.repaid;
                                 lr.TotalRemain = _l.actualAmount - repaidTotal - lr.repaid;
                                 newLR.Add(lr);
@@ -1104,9 +1104,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
 
                     item.RepaymentTotal = total;
 
-                    // NetPay is reduced once by the total of all repayments. Each loan is capped
-                    // at the NetPay from before this reduction, so with several loans the total
-                    // can exceed NetPay.
+                    // NetPay is reduced once by the total of all repayments.
                     item.NetPay = item.NetPay - item.RepaymentTotal;
 
                     #endregion

@@ -599,7 +599,6 @@ namespace BelviFen.UI.Payroll
             this.barbtnExport.Size = new System.Drawing.Size(31, 26);
             this.barbtnExport.TabIndex = 50;
             this.barbtnExport.UseDisabledStatePainter = false;
-            this.barbtnExport.Visible = false;
             // 
             // btnExportResult
             // 
@@ -615,6 +614,7 @@ namespace BelviFen.UI.Payroll
             this.btnExportResult.Padding = new System.Windows.Forms.Padding(1, 1, 5, 1);
             this.btnExportResult.Size = new System.Drawing.Size(27, 22);
             this.btnExportResult.TabIndex = 0;
+            this.btnExportResult.Click += new System.EventHandler(this.btnExportResult_Click);
             // 
             // panFun2
             // 

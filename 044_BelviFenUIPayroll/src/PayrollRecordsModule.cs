@@ -823,6 +823,24 @@ namespace BelviFen.UI.Payroll
                     {
                         querylist = querylist + "," + item.id.ToString();
                     }
+                    // The records shown in the grid go to the file the user picks, in the format
+                    // its extension names.
+                    SaveFileDialog dialog = new SaveFileDialog() { Filter = "Excel (*.xlsx)|*.xlsx|Excel 97-2003 (*.xls)|*.xls|CSV (*.csv)|*.csv", FileName = month };
+                    if (dialog.ShowDialog() == DialogResult.OK)
+                    {
+                        switch (System.IO.Path.GetExtension(dialog.FileName).ToLower())
+                        {
+                            case ".xls":
+                                gvPayperiod.ExportToXls(dialog.FileName, new DevExpress.XtraPrinting.XlsExportOptions() { ShowGridLines = true });
+                                break;
+                            case ".csv":
+                                gvPayperiod.ExportToCsv(dialog.FileName, new DevExpress.XtraPrinting.CsvExportOptions() { Encoding = Encoding.UTF8, Separator = "," });
+                                break;
+                            default:
+                                gvPayperiod.ExportToXlsx(dialog.FileName, new DevExpress.XtraPrinting.XlsxExportOptions() { ShowGridLines = true });
+                                break;
+                        }
+                    }
                 }
                 else
                 {
@@ -833,6 +851,11 @@ namespace BelviFen.UI.Payroll
             {
 
             }
+        }
+
+        private void btnExportResult_Click(object sender, EventArgs e)
+        {
+            exportPayrollRecords(GetSelectedEmployees(), crm.GetString("PayrollRecords", "Payroll Records"));
         }
 
         private void dtReportDateFrom_EditValueChanged(object sender, EventArgs e)

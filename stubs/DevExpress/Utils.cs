@@ -58,7 +58,9 @@ namespace DevExpress.Utils
 
         public AppearanceOptions Options { get; private set; }
         public TextOptions TextOptions { get; private set; }
-        public Color BackColor { get { return backColor; } set { backColor = value; Options.UseBackColor = true; if (owner != null && !value.IsEmpty) owner.BackColor = value; } }
+        public Color BackColor { get { return backColor; } set { backColor = value; Options.UseBackColor = true; if (owner != null && !value.IsEmpty) SetOwnerBackColor(value); } }
+        /// <summary>A control that can't show a transparent colour keeps its own.</summary>
+        private void SetOwnerBackColor(Color value) { try { owner.BackColor = value; } catch (ArgumentException) { } }
         public Color BackColor2 { get; set; }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; Options.UseForeColor = true; if (owner != null && !value.IsEmpty) owner.ForeColor = value; } }
         public Color BorderColor { get; set; }

@@ -14,6 +14,10 @@ using BelviFen.Entities.Payroll;
 using BelviFen.UI.PayAlgorithm;
 using BelviFen.UI.PayAlgorithm.Algorithm;
 using BelviFen.UI.Payroll;
+using BelviFen.UI.Payroll.Reports;
+using BelviFen.BLL.Report;
+using BelviFen.Entities.Report;
+using System.Data;
 using NUnit.Framework;
 
 namespace BelviFen.Tests
@@ -119,6 +123,27 @@ namespace BelviFen.Tests
             Assert.That(repayments.Select(r => r.repaid).OrderBy(r => r), Is.EqualTo(new[] { 1000m, 2000m }));
             Assert.That(record.RepaymentTotal, Is.EqualTo(3000m));
             Assert.That(record.NetPay, Is.EqualTo(0m));
+        }
+
+        [Test]
+        public void PayReportPrintsTheCalculatedNetPay()
+        {
+            MonthlyEmployee(null, new Dictionary<int, StatisticItem>());
+            CalculateMarch();
+
+            // The report card list: a card per stored payroll template, whose ReportID names the report.
+            ReportTemplate template = new ReportTemplateBLL().GetPayrollReports().Single(t => t.ReportID == "Payreport");
+            ReportTypeInfo info = ReportTypeInfo.GetPayrollReportTypeInfos(Language.Language.GetLanguageRes())
+                .Single(i => i.reportType.ToString() == template.ReportID);
+            PayrollReportBase report = info.DispalyReport;
+            report.setMaxValue = max => { };
+            report.increment = () => { };
+            PayrollReportTemplateEntity selection = new PayrollReportTemplateEntity { SelectedEmployeesList = new EmployeeBLL().GetSalaryEmployees(), FromDate = new DateTime(2024, 3, 1), ToDate = new DateTime(2024, 3, 31) };
+            DataTable data = (DataTable)((PayReport)report).GetReportData(selection, PeriodType.Monthly);
+            report.InitReport(data, null);
+            report.DataSource = data;
+
+            Assert.That(report.PrintedBands.Select(b => b["ActualPay"]).Where(t => t != null), Is.EqualTo(new[] { "3000.00" }));
         }
 
         private static bool Verify(string expression)

@@ -93,8 +93,8 @@ namespace BelviFen.UI.HR
 
             // Add and Save share the "Update" right, and Delete has its own right. Disabling only
             // the inner label leaves the Cancel panel outside these rights.
-            bool isUpdate = CheckAction.GetRightWithActionButton(LoginManagement.loginUser, BelviFen.Global.Core.EnumSecondMenu.Department.ToString(), "Update");
-            bool isDelete = CheckAction.GetRightWithActionButton(LoginManagement.loginUser, BelviFen.Global.Core.EnumSecondMenu.Department.ToString(), "Delete");
+            bool isUpdate = CheckAction.GetRightWithActionButton(LoginManagement.loginUser, BelviFen.Global.Core.EnumSecondMenu.Departments.ToString(), "Update");
+            bool isDelete = CheckAction.GetRightWithActionButton(LoginManagement.loginUser, BelviFen.Global.Core.EnumSecondMenu.Departments.ToString(), "Delete");
 
             btnAdd.Enabled = isUpdate;
             btnSave.Enabled = isUpdate;

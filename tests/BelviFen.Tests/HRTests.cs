@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BelviFen.BLL.HR;
 using BelviFen.DAL.Base;
 using BelviFen.DAL.HR;
@@ -11,6 +13,7 @@ using BelviFen.Entities.HR;
 using BelviFen.Entities.System;
 using BelviFen.Entities.Terminals;
 using BelviFen.Global.Core;
+using BelviFen.UI.HR;
 using NUnit.Framework;
 
 namespace BelviFen.Tests
@@ -42,6 +45,48 @@ namespace BelviFen.Tests
             Environment.CurrentDirectory = oldDirectory;
             NHibernateDaoHelper.ResetSession();
             Directory.Delete(directory, true);
+        }
+
+        /// <summary>
+        /// Answers every modal dialog the screen opens (message boxes) with the given result and
+        /// keeps their texts.
+        /// </summary>
+        private sealed class DialogAnswerer : IDisposable
+        {
+            private readonly Timer timer = new Timer { Interval = 100 };
+            public readonly List<string> Texts = new List<string>();
+
+            public DialogAnswerer(DialogResult answer)
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (form.Modal)
+                        {
+                            Texts.Add(string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text)));
+                            form.DialogResult = answer;
+                            form.Close();
+                        }
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+
+        private static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
         private static Department NewDepartment(int code, string name)
@@ -85,6 +130,37 @@ namespace BelviFen.Tests
 
             Assert.That(new DepartmentBLL().GetAllDepartment().Select(d => d.dept_name), Is.EqualTo(new[] { "Sales" }));
             Assert.That(new DepartmentBLL().GetMainFields().Select(d => d.dept_name), Is.EqualTo(new[] { "Sales" }));
+        }
+        [Test]
+        public void DepartmentWithEmployeesOrTheDefaultOneIsNotDeleted()
+        {
+            Company company = new Company { cmp_code = "1", cmp_name = "Company" };
+            new CompanyDAL().Create(company);
+            Department main = new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1, company = company };
+            Department sales = new Department { dept_code = 2, dept_name = "Sales", company = company };
+            Department stock = new Department { dept_code = 3, dept_name = "Stock", company = company };
+            new DepartmentDAL().Create(main);
+            new DepartmentDAL().Create(sales);
+            new DepartmentDAL().Create(stock);
+            new EmployeeBLL().CreateEmployee(new Employee { emp_pin = "7", emp_Name = new EmployeeName { emp_firstname = "Ann" }, department = sales });
+
+            using (Form form = new Form())
+            using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.Yes))
+            {
+                DepartmentEdit screen = new DepartmentEdit { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                BelviFen.LorriNo.TreeListModule tree = Field<BelviFen.LorriNo.TreeListModule>(screen, "treeListModule");
+                foreach (Department department in new[] { main, sales, stock })
+                {
+                    tree.TreeView.SelectedNode = tree.FindNode(n => n.Tag is Department && ((Department)n.Tag).id == department.id);
+                    Call(screen, "btnDelete_Click", screen, EventArgs.Empty);
+                }
+                Assert.That(answerer.Texts.Count, Is.EqualTo(3), "two refusals and one confirmation");
+            }
+
+            Assert.That(new DepartmentBLL().GetAllDepartmentWithourFilter().Select(d => d.dept_name), Is.EquivalentTo(new[] { "Main", "Sales" }));
         }
     }
 }

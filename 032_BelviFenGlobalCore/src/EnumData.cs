@@ -459,7 +459,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Cycle M
         /// </summary>
-        CycleDate=2
+        CycleDate=2,
+        NoCycle = FixedDate,
+        NotCycle = FixedDate,
+        YearCycle = CycleYear,
+        CycleDay = CycleYear,
+        DateCycle = CycleDate
     }
 
     /// <summary>
@@ -588,6 +593,14 @@ namespace BelviFen.Global.Core
         NOT_EXIST = DataNotExist, DataNotFind = DataNotExist, DATA_NOT_EXIST = DataNotExist,
         NOT_EXIST_IN_SYSTEM = DataNotExist, CompanyNotExist = DataNotExist, NoSuchBioTemplate = DataNotExist,
         Duplicate = RepeatData, DataDuplicate = RepeatData, BioTemplateExist = RepeatData,
+        // The names the attendance logic returns and compares (same meanings, same values).
+        Success = SAVESUCCEED, success = SAVESUCCEED,
+        Unknown = SAVEFAILED, UNKNOWN_ERROR = SAVEFAILED, T999 = SAVEFAILED, Failure = SAVEFAILED, FAILED = SAVEFAILED, dbFail = SAVEFAILED,
+        NotFound = DataNotExist, T404 = DataNotExist, NO_OBJECT = DataNotExist, NotExist = DataNotExist, Paycode_Is_Not_Exist = DataNotExist,
+        T108 = HadAssigned, ServerInvalid = INVALIDDATA, ServerValid = VALIDDATA,
+        Exist = RepeatData, OptionExists = RepeatData, paycodeIdxExist = RepeatData, NameExist = REPEATNAME, CODE_REPEAT = RepeatData,
+        Need_Delete = INVALIDOPERATION, USERD_UNDEELTE = INVALIDOPERATION,
+
         /// <summary>
         ///Invalid input
         /// </summary>
@@ -662,11 +675,14 @@ namespace BelviFen.Global.Core
         /// </summary>
         INVALIDOPERATION=110,
 
+        // Names the payroll logic and screens use for the same results.
+        Succeed = SAVESUCCEED, OperateSuccess = SAVESUCCEED, NoErrors = SAVESUCCEED,
+        SystemError = SAVEFAILED, SYSTEMERROR = SAVEFAILED, OtherError = SAVEFAILED, OPERATION_FAILURE = SAVEFAILED, Error = SAVEFAILED,
+        OBJECTNOTFUND = DataNotExist,
+
         // Names the system BLLs use for the same results.
-        Success = SAVESUCCEED,
         Fail = SAVEFAILED,
         Failed = SAVEFAILED,
-        NotExist = DataNotExist,
         EntityNotFound = DataNotExist,
         Repeat = RepeatData
     }

@@ -227,6 +227,13 @@ namespace BelviFen.Global.Utilities
         public static DataTable ImportFromExcel(string fileName, out string errormessage)
         {
             errormessage = "";
+            // Jet (OleDb) is Windows-only: the first sheet is read with ExcelDataReader (.xls and
+            // .xlsx), its first row taken as the header; the Jet path below is the fallback.
+            DataTable sheet = ReadFirstSheet(fileName, ref errormessage);
+            if (sheet != null)
+            {
+                return sheet;
+            }
             string cons = null;
             // With HDR=YES the first sheet row is read as column headers.
             cons = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + fileName + @";Extended Properties='Excel 8.0;HDR=YES'";
@@ -244,5 +251,35 @@ namespace BelviFen.Global.Utilities
 
         }
 
+        private static DataTable ReadFirstSheet(string fileName, ref string errormessage)
+        {
+            try
+            {
+                using (System.IO.FileStream stream = System.IO.File.OpenRead(fileName))
+                using (ExcelDataReader.IExcelDataReader reader = ExcelDataReader.ExcelReaderFactory.CreateReader(stream))
+                {
+                    DataTable dt = new DataTable();
+                    while (reader.Read())
+                    {
+                        if (dt.Columns.Count == 0)
+                        {
+                            for (int i = 0; i < reader.FieldCount; i++)
+                                dt.Columns.Add();
+                            continue;
+                        }
+                        DataRow row = dt.NewRow();
+                        for (int i = 0; i < reader.FieldCount && i < dt.Columns.Count; i++)
+                            row[i] = Convert.ToString(reader.GetValue(i));
+                        dt.Rows.Add(row);
+                    }
+                    return dt;
+                }
+            }
+            catch (Exception e)
+            {
+                errormessage = e.Message;
+                return null;
+            }
+        }
     }
 }

@@ -31,7 +31,7 @@ using BelviFen.BLL.Terminal;
 using BelviFen.BLL.HR;
 using BelviFen.Entities.HR;
 using BelviFen.Global.Utilities;
-using BelviFen.Permission;
+using VelleRo;
 
 namespace BelviFen.LorriNo
 {
@@ -138,7 +138,7 @@ namespace BelviFen.LorriNo
                 // The file name is relative, so it resolves against the process's current
                 // directory.
                 XmlDocument xmlDoc = new XmlDocument();
-                xmlDoc.Load("CustomField.xml");
+                xmlDoc.Load(Path.Combine(Application.StartupPath, "CustomField.xml"));
                 ImportFields pFields = null;
                 XmlNode nodeAll = xmlDoc.SelectSingleNode("root").SelectSingleNode(importType);
 
@@ -226,7 +226,7 @@ namespace BelviFen.LorriNo
                     {
                         sep = "\t";
                     }
-                    dt = ImportBase.ImportText(filename, sep, out errMsg);
+                    dt = ImportBase.ImportText(filename, sep[0], out errMsg);
                 }
 
                 // A null table means the reader failed, and errMsg holds the reason shown to the
@@ -781,7 +781,7 @@ namespace BelviFen.LorriNo
             {
                 XtraMessageBoxHelper.Error(crm.GetString("NoData", ""));
             }
-            else if (MenuBLL.CurrentMenu.MenuFlag == EnumSecondMenu.EmployeeMaintain.ToString())
+            else if (MenuBLL.CurrentMenu.MenuFlag == EnumSecondMenu.Employees.ToString())
             {
                 result = ImportEmployeeData();
             }
@@ -829,7 +829,7 @@ namespace BelviFen.LorriNo
         {
           
             // importType must be set before LoadFields, which reads the XML node of that name.
-            if (MenuBLL.CurrentMenu.MenuFlag == EnumSecondMenu.EmployeeMaintain.ToString())
+            if (MenuBLL.CurrentMenu.MenuFlag == EnumSecondMenu.Employees.ToString())
             {
                 importType = "employee";
             }

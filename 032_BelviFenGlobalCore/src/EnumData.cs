@@ -311,6 +311,7 @@ namespace BelviFen.Global.Core
 
         // The names the terminal logic uses for the same types.
         FP = Fingerprint, Finger = Fingerprint, PALM = Palm, Palmprint = Palm, FINGERVEIN = FingerVein,
+        BIOMETRIC_TYPE_FINGERPRINT = Fingerprint, BIOMETRIC_TYPE_FACE = Face, BIOMETRIC_TYPE_PALM = Palm, BIOMETRIC_TYPE_FINGER_VEIN = FingerVein,
     }
 
     /// <summary>
@@ -531,7 +532,10 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// A new employee from a terminal (attendance by punches, the default mode)
         /// </summary>
-        Punch = Salary
+        Punch = Salary,
+
+        // The mode new employees get (the first of the employee screen's modes).
+        Fingerprint = Salary
     }
 
     /// <summary>

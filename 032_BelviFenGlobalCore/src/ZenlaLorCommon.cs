@@ -12,7 +12,7 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// A random id between min and max.
         /// </summary>
-        public static long Getlong(long min, long max)
+        public static long Getlong(long min = long.MinValue, long max = long.MaxValue)
         {
             byte[] buf = new byte[8];
             lock (random)

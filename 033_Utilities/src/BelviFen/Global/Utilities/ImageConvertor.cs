@@ -66,18 +66,18 @@ namespace BelviFen.Global.Utilities
         }
 
         /// <summary>
-        /// Writes the photo file of the PIN; no data removes it.
+        /// Writes the photo file of the PIN (JPEG); no photo removes it.
         /// </summary>
-        public static void SaveEmployeePhoto(string pin, byte[] photo)
+        public static void SaveEmployeePhoto(string pin, Image photo)
         {
             string file = PhotoFile(pin);
-            if (CheckBytesDataIsNull(photo))
+            if (photo == null)
             {
                 File.Delete(file);
                 return;
             }
             Directory.CreateDirectory(Path.GetDirectoryName(file));
-            File.WriteAllBytes(file, photo);
+            File.WriteAllBytes(file, photo.ToBytes());
         }
 
         private static string PhotoFile(string pin)

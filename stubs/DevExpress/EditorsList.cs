@@ -44,6 +44,13 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>An index outside the items clears the selection instead of throwing.</summary>
+        public override int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set { base.SelectedIndex = value >= -1 && value < Items.Count ? value : -1; }
+        }
+
         protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); OnEditValueChanged(); }
         protected override void OnTextUpdate(EventArgs e) { base.OnTextUpdate(e); OnEditValueChanged(); }
         protected void OnEditValueChanged() { if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); }

@@ -162,5 +162,45 @@ namespace BelviFen.Tests
 
             Assert.That(new DepartmentBLL().GetAllDepartmentWithourFilter().Select(d => d.dept_name), Is.EquivalentTo(new[] { "Main", "Sales" }));
         }
+        [Test]
+        public void EmployeeAddedOnTheScreenIsSavedAndOnePastTheLicenceLimitIsRefused()
+        {
+            Department sales = NewDepartment(1, "Sales");
+            new PositionDAL().Create(new Position { posi_code = 1, posi_name = "Manager" });
+            new PositionDAL().Create(new Position { posi_code = 2, posi_name = "Staff", defaultPosition = 1 });
+            Zone zone = new Zone { zoneName = "Main", defaultZone = 1 };
+            new ZoneDAL().Create(zone);
+            int limit = VelleRo.GalneLix.limitUsers;
+            try
+            {
+                using (Form form = new Form())
+                using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+                {
+                    EmployeeModule screen = new EmployeeModule { Dock = DockStyle.Fill };
+                    form.Controls.Add(screen);
+                    form.Show();
+                    Application.DoEvents();
+
+                    Assert.That(screen.AppendNewData(), Is.True);
+                    Field<DevExpress.XtraEditors.TextEdit>(screen, "txtEmpNumber").Text = "7";
+                    Field<DevExpress.XtraEditors.TextEdit>(screen, "txtEmpFirstName").Text = "Ann";
+                    bool isNew;
+                    Employee saved = screen.SaveData(out isNew) as Employee;
+                    Assert.That(saved, Is.Not.Null, string.Join(" | ", answerer.Texts));
+                    Assert.That(isNew, Is.True);
+
+                    VelleRo.GalneLix.limitUsers = 1;
+                    Assert.That(screen.AppendNewData(), Is.False);
+                    Assert.That(answerer.Texts.Count, Is.EqualTo(1), "the licence message");
+                }
+            }
+            finally
+            {
+                VelleRo.GalneLix.limitUsers = limit;
+            }
+            Employee employee = new EmployeeBLL().GetEmployeeByPin("7");
+            Assert.That(employee.department.dept_name, Is.EqualTo("Sales"));
+            Assert.That(employee.zoneList.Single().zoneName, Is.EqualTo("Main"));
+        }
     }
 }

@@ -202,5 +202,37 @@ namespace BelviFen.Tests
             Assert.That(employee.department.dept_name, Is.EqualTo("Sales"));
             Assert.That(employee.zoneList.Single().zoneName, Is.EqualTo("Main"));
         }
+        [Test]
+        public void TextFileOfEmployeesImportsThroughTheImportWizard()
+        {
+            Department main = new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 };
+            new DepartmentDAL().Create(main);
+            NewDepartment(2, "Sales");
+            new ZoneDAL().Create(new Zone { zoneName = "Main", defaultZone = 1 });
+            string file = Path.Combine(directory, "employees.txt");
+            // The columns in the order of CustomField.xml, so that auto-fill maps them.
+            File.WriteAllLines(file, new[] { "pin\tfirst\tlast\tdepartment", "11\tAnn\tLee\tSales", "12\tBob\tKing\t" });
+            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = EnumSecondMenu.Employees.ToString() };
+
+            using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+            using (BelviFen.LorriNo.ImportWizard wizard = new BelviFen.LorriNo.ImportWizard())
+            {
+                wizard.Show();
+                Application.DoEvents();
+                Field<DevExpress.XtraEditors.RadioGroup>(wizard, "rgFileType").SelectedIndex = 1;
+                Field<DevExpress.XtraEditors.TextEdit>(wizard, "edtSourceFile").Text = file;
+                Call(wizard, "GetDataFromFile", file);
+                Call(wizard, "btnAutoFill_Click", wizard, EventArgs.Empty);
+                Field<DevExpress.XtraEditors.TextEdit>(wizard, "edtSkipLine").Text = "0";
+                Assert.That(Call(wizard, "ImportEmployeeData"), Is.True, string.Join(" | ", answerer.Texts));
+                Assert.That(wizard.SucceedRecords, Is.EqualTo(2));
+            }
+
+            EmployeeBLL bll = new EmployeeBLL();
+            Assert.That(bll.GetEmployeeByPin("11").emp_Name.Fullname, Does.Contain("Ann"));
+            Assert.That(bll.GetEmployeeByPin("11").department.dept_name, Is.EqualTo("Sales"));
+            Assert.That(bll.GetEmployeeByPin("12").department.dept_name, Is.EqualTo("Main"));
+            Assert.That(bll.GetEmployeeByPin("12").zoneList.Single().zoneName, Is.EqualTo("Main"));
+        }
     }
 }

@@ -138,7 +138,7 @@ namespace BelviFen.LorriNo
                 // The file name is relative, so it resolves against the process's current
                 // directory.
                 XmlDocument xmlDoc = new XmlDocument();
-                xmlDoc.Load(Path.Combine(Application.StartupPath, "CustomField.xml"));
+                xmlDoc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CustomField.xml"));
                 ImportFields pFields = null;
                 XmlNode nodeAll = xmlDoc.SelectSingleNode("root").SelectSingleNode(importType);
 

@@ -7,6 +7,7 @@ namespace BelviFen.BLL.Terminal
     using global::System.Net.Sockets;
     using global::System.Text;
     using global::System.Threading;
+    using System = global::System; // BelviFen.BLL.System, a namespace, would hide it
     using BelviFen.Entities.Terminals;
     using BelviFen.Global.Core;
     using BelviFen.Global.Utilities;

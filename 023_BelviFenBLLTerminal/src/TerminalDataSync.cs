@@ -11,6 +11,7 @@ using BelviFen.Log;
 
 namespace BelviFen.BLL.Terminal
 {
+    using System = global::System; // BelviFen.BLL.System, a namespace, would hide it
     public class TerminalDataSync
     {
         public delegate void MessageEvent(string message);

@@ -122,6 +122,27 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void EmployeeSyncedToTheTerminalIsOnItWithItsCard()
+        {
+            TerminalWithEmployees("12");
+            Employee emp = new EmployeeBLL().GetEmployeeByPin("12");
+            emp.emp_cardNumber = "4711";
+            new EmployeeBLL().UpdateEmployee(emp);
+            Directory.CreateDirectory(Path.Combine(folder, "127.0.0.1_4370"));
+            TerminalDataSync sync = new TerminalDataSync(new List<Zone>() { new ZoneBLL().GetDefaultZone() });
+            foreach (var text in typeof(TerminalDataSync).GetProperties().Where(p => p.PropertyType == typeof(string)))
+            {
+                text.SetValue(sync, "{0}");
+            }
+            sync.DBEmployeeList = new EmployeeBLL().GetMainFields();
+
+            sync.SyncBioTemplate();
+
+            Employee onTerminal = Connected(1, "127.0.0.1_4370").GetEmps().Single();
+            Assert.That(new[] { onTerminal.emp_pin, onTerminal.emp_cardNumber }, Is.EqualTo(new[] { "12", "4711" }));
+        }
+
+        [Test]
         public void DownloadFromTheUsbTerminalGivesItsLog()
         {
             BaseSDK sdk = Connected(2, "USB", "routelog.txt", "3\t2024-03-04 08:01:02\t0\t1\t0\n");

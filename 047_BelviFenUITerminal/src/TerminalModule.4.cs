@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using BelviFen.BLL.Terminal;
 using BelviFen.BLL.System;
 using BelviFen.Entities.HR;
-using BelviFen.Entities.Sys;
 using BelviFen.Entities.Terminals;
 using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
@@ -319,11 +318,6 @@ namespace BelviFen.UI.Terminal
         #region Componse
 
         /// <summary>
-        /// 资源管理器
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
         /// 清理所有正在使用的资源。
         /// </summary>
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
@@ -336,28 +330,6 @@ namespace BelviFen.UI.Terminal
             base.Dispose(disposing);
         }
 
-        private System.Windows.Forms.ErrorProvider errorProvider1;
-        private TextEdit txtRetryTimes;
-        private TextEdit txtAlarmRelay;
-        private TextEdit txtSensorRelay;
-        private TextEdit txtDoorRelay;
-        private CheckEdit ckbSiteCode;
-        private CheckEdit ckbFailedID;
-        private TextEdit txtSiteCode;
-        private TextEdit txtFailedID;
-        private TextEdit txtAlarmDelay;
-        private TextEdit txtSubnetMask;
-        private TextEdit txtDeviceNum;
-        private TextEdit txtGateway;
-        private TextEdit txtCommTerminalIP;
-        private RadioGroup rdgConnectionModel;
-        private LabelControl requNo;
-        private Panel pnlTerminalIP;
-        private Panel pnlP2P;
         #endregion
-
-        private string shouldInput;
-        private string invalidValue;//非法值
-        private Entities.Terminals.Terminal _terminal;
     }
 }

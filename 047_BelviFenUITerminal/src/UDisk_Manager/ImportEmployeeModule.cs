@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BelviFen.Entities.Terminals;
 using BelviFen.Entities.HR;
 using BelviFen.BLL.Terminal;
-using BelviFen.Language.TerminalModule;
 using BelviFen.UI.Base;
 using System.IO;
 using BelviFen.BLL.System;

@@ -59,6 +59,7 @@ public enum MailKind
     /// .net自带的SmtpClient
     /// </summary>
     NetMail,
+    System_Net_Mail = NetMail,
     /// <summary>
     /// 开源的MailKit
     /// </summary>
@@ -86,5 +87,7 @@ public enum SecureSocketOptions
     /// <summary>
     /// 强制使用ssl，如果服务器端不支持不会报错。
     /// </summary>
-    StartTlsWhenAvailable = 4
+    StartTlsWhenAvailable = 4,
+    SSLSecure = SslOnConnect,
+    TLSSecure = StartTls
 }

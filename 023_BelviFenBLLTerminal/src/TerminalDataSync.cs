@@ -586,7 +586,7 @@ namespace BelviFen.BLL.Terminal
                     {
                         // The photo is written under the photo directory as <pin>.jpg, overwriting
                         // any earlier file. Empty or null photos are skipped.
-                        System.IO.File.WriteAllBytes(GlobaVaribles.UserPhotoDirectory + "\\" + emp.emp_pin.ToString() + ".jpg", emp.emp_photo);
+                        global::System.IO.File.WriteAllBytes(GlobaVaribles.UserPhotoDirectory + "\\" + emp.emp_pin.ToString() + ".jpg", emp.emp_photo);
                     }
                 }
             }
@@ -1013,10 +1013,10 @@ namespace BelviFen.BLL.Terminal
                     }
                     // The short pauses separate the read phase from the upload phase on the same
                     // devices.
-                    System.Threading.Thread.Sleep(100);
+                    global::System.Threading.Thread.Sleep(100);
                     //上传数据到设备
                     UploadBioTemplate(zoneEmployeeList, terminals, zoneTemplateList);
-                    System.Threading.Thread.Sleep(100);
+                    global::System.Threading.Thread.Sleep(100);
                 }
                 catch (Exception ex)
                 {

@@ -462,7 +462,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Cycle M
         /// </summary>
-        CycleDate=2
+        CycleDate=2,
+        NoCycle = FixedDate,
+        NotCycle = FixedDate,
+        YearCycle = CycleYear,
+        CycleDay = CycleYear,
+        DateCycle = CycleDate
     }
 
     /// <summary>
@@ -596,6 +601,14 @@ namespace BelviFen.Global.Core
         NOT_EXIST = DataNotExist, DataNotFind = DataNotExist, DATA_NOT_EXIST = DataNotExist,
         NOT_EXIST_IN_SYSTEM = DataNotExist, CompanyNotExist = DataNotExist, NoSuchBioTemplate = DataNotExist,
         Duplicate = RepeatData, DataDuplicate = RepeatData, BioTemplateExist = RepeatData,
+        // The names the attendance logic returns and compares (same meanings, same values).
+        Success = SAVESUCCEED, success = SAVESUCCEED,
+        Unknown = SAVEFAILED, UNKNOWN_ERROR = SAVEFAILED, T999 = SAVEFAILED, Failure = SAVEFAILED, FAILED = SAVEFAILED, dbFail = SAVEFAILED,
+        NotFound = DataNotExist, T404 = DataNotExist, NO_OBJECT = DataNotExist, NotExist = DataNotExist, Paycode_Is_Not_Exist = DataNotExist,
+        T108 = HadAssigned, ServerInvalid = INVALIDDATA, ServerValid = VALIDDATA,
+        Exist = RepeatData, OptionExists = RepeatData, paycodeIdxExist = RepeatData, NameExist = REPEATNAME, CODE_REPEAT = RepeatData,
+        Need_Delete = INVALIDOPERATION, USERD_UNDEELTE = INVALIDOPERATION,
+
         /// <summary>
         ///Invalid input
         /// </summary>
@@ -676,11 +689,14 @@ namespace BelviFen.Global.Core
         /// </summary>
         INVALIDOPERATION=110,
 
+        // Names the payroll logic and screens use for the same results.
+        Succeed = SAVESUCCEED, OperateSuccess = SAVESUCCEED, NoErrors = SAVESUCCEED,
+        SystemError = SAVEFAILED, SYSTEMERROR = SAVEFAILED, OtherError = SAVEFAILED, OPERATION_FAILURE = SAVEFAILED, Error = SAVEFAILED,
+        OBJECTNOTFUND = DataNotExist,
+
         // Names the system BLLs use for the same results.
-        Success = SAVESUCCEED,
         Fail = SAVEFAILED,
         Failed = SAVEFAILED,
-        NotExist = DataNotExist,
         EntityNotFound = DataNotExist,
         Repeat = RepeatData
     }
@@ -708,7 +724,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Thailand
         /// </summary>
-        BuddhistCalendar
+        BuddhistCalendar,
+
+        /// <summary>
+        /// Gregorian (the main window's name for the default)
+        /// </summary>
+        G = Normal
     }
 
     /// <summary>
@@ -730,6 +751,8 @@ namespace BelviFen.Global.Core
         /// Advanced version
         /// </summary>
         ADVANCED=2,
+
+        Demo = DEMO,
     }
 
     /// <summary>
@@ -775,6 +798,24 @@ namespace BelviFen.Global.Core
 
         // The names the terminal searches return (same meanings).
         OK = Correct, SUCCESS = Correct, ERR_LISTEN = NotOpenZenlaLor, ERR_TCP_NO = ConnectZenlaLorFailed
+    }
+
+    /// <summary>
+    /// Message.message_type: to every employee of the zones, or to chosen employees.
+    /// </summary>
+    public enum MessageType
+    {
+        PublicType = 0,
+        PersonalType = 1
+    }
+
+    /// <summary>
+    /// Message2Entity.readed
+    /// </summary>
+    public enum ReadType
+    {
+        UnRead = 0,
+        Read = 1
     }
 
     /// <summary>
@@ -854,7 +895,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Personnel option settings
         /// </summary>
-        EmployeeOption=5 
+        EmployeeOption=5,
+
+        // Names callers use for the same records.
+        Common_Email = EmailSet,
+        SystemConfig = SystemOption,
+        EmployeeAdvOption = EmployeeOption
     }
 
     /// <summary>

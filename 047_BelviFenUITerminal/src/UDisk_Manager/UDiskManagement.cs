@@ -13,6 +13,7 @@ using BelviFen.Language;
 using BelviFen.Entities.HR;
 using BelviFen.BLL.HR;
 using BelviFen.Log;
+using BelviFen.Global.Utilities;
 
 namespace BelviFen.UI.Terminal.UDisk_Manager
 {

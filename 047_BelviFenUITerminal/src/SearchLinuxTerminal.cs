@@ -18,9 +18,11 @@ namespace BelviFen.UI.Terminal
 
         public List<object> SearchTerminal(out ST_ErrorCode st_error)
         {
-            // The broadcast goes to every host on the local segment. Receive later overwrites this
-            // endpoint with each sender's address, but it is not used for sending again.
-            IPEndPoint iep1 = new IPEndPoint(IPAddress.Parse("255.255.255.255"), 65535);
+            // The broadcast goes to every host on the local segment (the setting SearchTerminalAddress
+            // can name another address). Receive later overwrites this endpoint with each sender's
+            // address, but it is not used for sending again.
+            string address = AppSettingHelper.GetAppSetElement("SearchTerminalAddress");
+            IPEndPoint iep1 = new IPEndPoint(IPAddress.Parse(address == string.Empty ? "255.255.255.255" : address), 65535);
             UdpClient uc1 = new UdpClient();
             byte[] sendBytes = Encoding.ASCII.GetBytes("X");
             // Each wait for a reply is capped at 500 ms. The first wait that times out throws, and

@@ -8,6 +8,7 @@ using BelviFen.DAL.Base;
 using BelviFen.DAL.Terminal;
 using BelviFen.Entities.HR;
 using BelviFen.Entities.Terminals;
+using BelviFen.Global.Core;
 using BelviFen.SDKFactory;
 using NUnit.Framework;
 
@@ -140,6 +141,22 @@ namespace BelviFen.Tests
 
             Employee onTerminal = Connected(1, "127.0.0.1_4370").GetEmps().Single();
             Assert.That(new[] { onTerminal.emp_pin, onTerminal.emp_cardNumber }, Is.EqualTo(new[] { "12", "4711" }));
+        }
+
+        [Test]
+        public void ZonesTerminalsAndEmployeesAreSavedAndReloaded()
+        {
+            Terminal terminal = TerminalWithEmployees("3", "4");
+            ZoneBLL zoneBll = new ZoneBLL();
+            Zone gate = new Zone() { zone_code = 2, zoneName = "Gate" };
+            zoneBll.CreateZone(gate);
+            gate = zoneBll.GetZoneAndTerminaByID(gate.id);
+            gate.terminalList.Add(terminal);
+            Assert.That(zoneBll.UpdateZone(gate), Is.EqualTo(ErrorCode.SUCCESS));
+            new EmployeeBLL().BatchAddEmployeeZone(new List<EmployeeZone>() { new EmployeeZone() { employee = new EmployeeBLL().GetEmployeeByPin("4"), zone = gate } });
+
+            Assert.That(zoneBll.GetZoneAndTerminaByID(gate.id).terminalList.Select(t => t.terminal_name), Is.EqualTo(new[] { "Door" }));
+            Assert.That(new EmployeeBLL().GetEmpMainFieldByZone(gate.id).Select(e => e.emp_pin), Is.EqualTo(new[] { "4" }));
         }
 
         [Test]

@@ -586,7 +586,7 @@ namespace BelviFen.BLL.Terminal
                     {
                         // The photo is written under the photo directory as <pin>.jpg, overwriting
                         // any earlier file. Empty or null photos are skipped.
-                        global::System.IO.File.WriteAllBytes(GlobaVaribles.UserPhotoDirectory + "\\" + emp.emp_pin.ToString() + ".jpg", emp.emp_photo);
+                        global::System.IO.File.WriteAllBytes(global::System.IO.Path.Combine(GlobaVaribles.UserPhotoDirectory, emp.emp_pin.ToString() + ".jpg"), emp.emp_photo);
                     }
                 }
             }

@@ -205,8 +205,8 @@ namespace BelviFen.Global.Core
         /// These paths are fixed when the type is first used. Changing Environment.CurrentDirectory
         /// afterwards does not move them.
         /// </summary>
-        public static string UserPhotoDirectory = Environment.CurrentDirectory + "\\UserPhoto";
-        public static string AttPhotoDirectory = Environment.CurrentDirectory + "\\AttPhoto";
+        public static string UserPhotoDirectory = System.IO.Path.Combine(Environment.CurrentDirectory, "UserPhoto");
+        public static string AttPhotoDirectory = System.IO.Path.Combine(Environment.CurrentDirectory, "AttPhoto");
         public static string FontDirectory = Environment.CurrentDirectory + "\\Fonts";
         /// <summary>
         /// This returns a fixed 50, the same value PushContentsize starts with. Changes to

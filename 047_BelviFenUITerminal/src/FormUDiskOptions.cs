@@ -137,7 +137,10 @@ namespace BelviFen.UI.Terminal
             if ((driveInfo == null) || (driveInfo == @" "))
             { return false; }
 
-            if (GetDriveType(driveInfo) == (int)DriveType.FloppyOrUsb)
+            // kernel32's GetDriveType is Windows-only: the drive type is read through DriveInfo,
+            // and on Linux a U-disk is a volume mounted under /media or /run/media.
+            if (driveInfo.StartsWith("/media/") || driveInfo.StartsWith("/run/media/")
+                || (int)new DriveInfo(driveInfo).DriveType == (int)DriveType.FloppyOrUsb)
             {
                 return true;
             }

@@ -49,7 +49,7 @@ namespace BelviFen.UI.Terminal.AttPhotoManage
                 {
                     foreach (BelviFen.Entities.Terminals.Terminal ter in terminals)
                     {
-                        DirectoryInfo terPhotoPath = new DirectoryInfo(attPhotoPath.FullName + "\\" + ter.terminal_sns);
+                        DirectoryInfo terPhotoPath = new DirectoryInfo(Path.Combine(attPhotoPath.FullName, ter.terminal_sns));
                         photos1 = GetPhotosFromPath(terPhotoPath, ter);
                         photos.AddRange(photos1);
                     }

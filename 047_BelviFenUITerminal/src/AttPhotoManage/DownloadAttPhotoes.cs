@@ -89,7 +89,7 @@ namespace BelviFen.UI.Terminal.AttPhotoManage
                                 tempSN = sdk.GetSN();
                             }
                             //判断文件夹是否存在
-                             path = GlobaVaribles.AttPhotoDirectory + "\\" + tempSN + "\\";
+                             path = Path.Combine(GlobaVaribles.AttPhotoDirectory, tempSN) + Path.DirectorySeparatorChar;
                              // A non-empty serial must be a plain file name, so the folder stays
                              // directly under AttPhotoDirectory.
                              if ((string.IsNullOrEmpty(tempSN) || IsPlainFileName(tempSN)) && CheckDirectory(path))

@@ -286,7 +286,7 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
                 }
                 foreach (Employee emp in list_Users)
                 {
-                    ImageConvertor.FromBytes(emp.emp_photo).Save(uDiskDriver + "photo\\" + emp.emp_pin + ".jpg",
+                    ImageConvertor.FromBytes(emp.emp_photo).Save(Path.Combine(uDiskDriver, "photo", emp.emp_pin + ".jpg"),
                         System.Drawing.Imaging.ImageFormat.Jpeg);
                 }
                 XtraMessageBoxHelper.Information(crm.GetString("exportPhotoSuccess", string.Empty));

@@ -110,11 +110,8 @@ namespace BelviFen.UI.Modules.Tools
             this.gridView1.OptionsSelection.MultiSelect = true;
             this.gridView1.OptionsView.ShowGroupPanel = false;
             this.gridView1.OptionsView.ShowIndicator = false;
-            this.gridView1.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gridView1_RowClick);
-            this.gridView1.CustomDrawColumnHeader += new DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventHandler(this.gridView1_CustomDrawColumnHeader);
-            this.gridView1.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridView1_CustomDrawCell);
+            this.gridView1.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gridView1_RowCellClick);
             this.gridView1.SelectionChanged += new DevExpress.Data.SelectionChangedEventHandler(this.gridView1_SelectionChanged);
-            this.gridView1.Click += new System.EventHandler(this.gridView1_Click);
             // 
             // gridColumn1
             // 
@@ -149,10 +146,6 @@ namespace BelviFen.UI.Modules.Tools
             // imageCollection1
             // 
             this.imageCollection1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imageCollection1.ImageStream")));
-            this.imageCollection1.InsertImage(global::BelviFen.UI.Properties.Resources.uncheckTree, "uncheckTree", typeof(global::BelviFen.UI.Properties.Resources), 0);
-            this.imageCollection1.Images.SetKeyName(0, "uncheckTree");
-            this.imageCollection1.InsertImage(global::BelviFen.UI.Properties.Resources._checkedTree, "_checkedTree", typeof(global::BelviFen.UI.Properties.Resources), 1);
-            this.imageCollection1.Images.SetKeyName(1, "_checkedTree");
             // 
             // pnlSearch
             // 
@@ -193,7 +186,7 @@ namespace BelviFen.UI.Modules.Tools
             // 
             // picCancelFind
             // 
-            this.picCancelFind.EditValue = global::BelviFen.UI.Properties.Resources.DelFind;
+            this.picCancelFind.EditValue = global::BelviFen.Properties.Resources.DelFind;
             this.picCancelFind.Location = new System.Drawing.Point(160, 1);
             this.picCancelFind.Name = "picCancelFind";
             this.picCancelFind.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
@@ -208,7 +201,7 @@ namespace BelviFen.UI.Modules.Tools
             // picSearch
             // 
             this.picSearch.Dock = System.Windows.Forms.DockStyle.Left;
-            this.picSearch.EditValue = global::BelviFen.UI.Properties.Resources.Find;
+            this.picSearch.EditValue = global::BelviFen.Properties.Resources.Find;
             this.picSearch.Location = new System.Drawing.Point(2, 2);
             this.picSearch.Name = "picSearch";
             this.picSearch.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
@@ -342,6 +335,6 @@ namespace BelviFen.UI.Modules.Tools
         private DevExpress.XtraGrid.Columns.GridColumn colChecked;
         private DevExpress.Utils.ImageCollection imageCollection1;
         private DevExpress.XtraEditors.PanelControl panelControl1;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        public DevExpress.XtraGrid.Views.Grid.GridView gridView1;
     }
 }

@@ -1,53 +1,58 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Linq;
-using System.Text;
+using System.Reflection;
 using System.Windows.Forms;
-using BelviFen.DomainModel;
-using BelviFen.DomainModel.Entities;
+using BelviFen.DAL.Base;
+using BelviFen.Entities.Attendance;
+using BelviFen.Entities.HR;
+using Menu = BelviFen.Entities.System.Menu;
+using Menupara = BelviFen.Entities.System.Menupara;
+using BelviFen.Entities.Terminals;
 using BelviFen.Global;
-using BelviFen.DAL;
-using BelviFen.UI.Utility;
-using BelviFen.UI.Modules.Tools;
-using BelviFen.Global.ReportBase;
+using BelviFen.UI.Base;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraPrinting;
-using DevExpress.Utils;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors;
 
 
 namespace BelviFen.UI.Modules.Tools
 {
+    /// <summary>
+    /// The list left of the screen: the records of the current menu (its list parameters name the
+    /// business class whose GetMainFields() gives them and the two columns). Choosing a row shows
+    /// the record on the screen; the check column marks rows for the button bar's actions.
+    /// </summary>
     public partial class DataListModel : BaseModule
     {
         /// <summary>
-        /// Key of the record to reselect after a reload. It takes three forms: "code", "code" +
-        /// separator + "name", or separator + "name". Row selection overwrites it with the first
-        /// column's value.
+        /// Key of the record to reselect after a reload: the first column's value of the row, as
+        /// text. Row selection overwrites it.
         /// </summary>
         string currentCode = string.Empty;
         private  bool showcheckCol = false;
         /// <summary>
-        /// Query fragment built from the two filter combos for ReloadEmps. Empty means no filter,
-        /// and ReloadEmps then supplies its own where clause.
+        /// The employee list's filter: field index (0 all, 1 department, 2 gender) and value.
         /// </summary>
-        string FilterStr = string.Empty;
+        int filterField = 0;
+        string filterValue = string.Empty;
         /// <summary>
         /// Localized placeholder text for the search box. FindEmployee ignores input equal to it,
         /// so it never searches for the placeholder.
         /// </summary>
         string SearchValue = string.Empty;
-        private DAL.DLL.Employee.CmpGroupItems groupItems = new DAL.DLL.Employee.CmpGroupItems();
-        private DAL.DLL.Employee.CmpGroup group = new DAL.DLL.Employee.CmpGroup();
+        /// <summary>
+        /// The list as loaded, before the employee filter.
+        /// </summary>
+        private List<object> loaded = new List<object>();
+
+        /// <summary>
+        /// A tree form of the list; every menu shows its list in the grid, so it stays null.
+        /// </summary>
+        public TreeList treeList1;
+
         public DataListModel()
         {
             InitializeComponent();
@@ -55,11 +60,11 @@ namespace BelviFen.UI.Modules.Tools
             cmbFilterValues.SelectedIndexChanged += new EventHandler(cmbFilterValues_SelectedIndexChanged);
             FrmDatalistedtSearch.Enter += new EventHandler(FrmDatalistedtSearch_Enter);
             FrmDatalistedtSearch.Leave += new EventHandler(FrmDatalistedtSearch_Leave);
-            // The Enter and Leave handlers make this text act as a placeholder: it is cleared on
-            // entry when unchanged and restored on exit when the box is blank.
-            SearchValue = crm.GetString("SearchValue", "");
-            FrmDatalistedtSearch.Text = SearchValue;
+            // The check column shows IsSelect (1 checked) of the terminals and employees.
+            colChecked.ColumnEdit = new RepositoryItemCheckEdit() { ValueChecked = 1, ValueUnchecked = 0 };
+            ChangeLanguage();
         }
+
         void FrmDatalistedtSearch_Leave(object sender, EventArgs e)
         {
             if (FrmDatalistedtSearch.Text.Trim() == string.Empty)
@@ -77,6 +82,25 @@ namespace BelviFen.UI.Modules.Tools
 
         }
 
+        /// <summary>
+        /// Takes the texts of the language just chosen.
+        /// </summary>
+        public void ChangeLanguage()
+        {
+            ReLoadLanguage();
+            // The Enter and Leave handlers make this text act as a placeholder: it is cleared on
+            // entry when unchanged and restored on exit when the box is blank.
+            SearchValue = crm.GetString("SearchValue", "");
+            FrmDatalistedtSearch.Text = SearchValue;
+            FrmDataListchkActive.Text = crm.GetString("FrmDataListchkActive.Text", FrmDataListchkActive.Text);
+            Menupara para = CurrentPara();
+            if (para != null)
+            {
+                gridColumn1.Caption = crm.GetString(para.field1_caption, para.field1_caption);
+                gridColumn2.Caption = crm.GetString(para.field2_caption, para.field2_caption);
+                labelControl1.Text = crm.GetString(Menu.CurrentMenu.MenuFlag, "");
+            }
+        }
 
         public string CurrentCode
         {
@@ -93,11 +117,11 @@ namespace BelviFen.UI.Modules.Tools
         }
 
         /// <summary>
-        /// Write-only. It keeps the flag and the check column's visibility in step, and the draw
-        /// and click handlers check the flag before touching the IsSelect column.
+        /// Keeps the flag and the check column's visibility in step.
         /// </summary>
         public bool ShowCheckCol
         {
+          get { return showcheckCol; }
           set
           {
               showcheckCol = value; 
@@ -105,78 +129,32 @@ namespace BelviFen.UI.Modules.Tools
 
           }
         }
+
+        private static Menupara CurrentPara()
+        {
+            IList<Menupara> paras = Menu.CurrentMenu == null ? null : Menu.CurrentMenu.menuparaList;
+            return paras == null ? null : paras.FirstOrDefault();
+        }
+
         /// <summary>
         /// 获取要定为的gridView Index
         /// </summary>
         /// <returns></returns>
         private int GetgridViewRowIndex()
         {
-            // Split treats each character of split_datalist as a separator. It runs before the
-            // append below, so currentCodes reflects the key as passed in. For example, "D01"
-            // gives ["D01"] and a match on the first column. "D01" + separator + "Sales" is
-            // compared whole against both columns joined. Separator + "Sales" gives ["", "Sales"]
-            // and a match on the second column only.
-            string[] currentCodes = currentCode.Split(SpecialString.split_datalist.ToCharArray());
-            int gridViewIndex = -1;
             // An empty key means there is nothing to locate, so -1 is returned.
             if (currentCode.Length == 0)
             {
-                return gridViewIndex;
+                return -1;
             }
-            if (currentCode.IndexOf(SpecialString.split_datalist) < 0)
+            for (int index = 0; index < gridView1.RowCount; index++)
             {
-                currentCode += SpecialString.split_datalist;
-            }
-
-            if (gridView1.RowCount > 0)
-            {
-                // Both parts empty, as when the key is only the separator, leaves the index at -1.
-                if (currentCodes[0] == string.Empty && currentCodes[1] == string.Empty)
+                if (Convert.ToString(gridView1.GetRowCellValue(index, gridColumn1)).Trim() == currentCode)
                 {
-
-                }
-                else
-                {
-                    if (currentCodes[0] == string.Empty)
-                    {
-                        for (int index = 0; index < gridView1.RowCount - 1; index++)
-                        {
-                            if (gridView1.GetRowCellValue(index, gridColumn2).ToString().Trim() == currentCodes[1])
-                            {
-                                gridViewIndex = index;
-                                break;
-                            }
-                        }
-                    }
-                    else if (currentCodes.Length == 1)
-                    {
-                        for (int index = 0; index < gridView1.RowCount - 1; index++)
-                        {
-                            if (gridView1.GetRowCellValue(index, gridColumn1).ToString().Trim() == currentCodes[0])
-                            {
-                                gridViewIndex = index;
-                                break;
-                            }
-                        }
-
-                    }
-                    else
-                    {
-                        // The comparison uses the full currentCode, not the split parts, so it
-                        // needs the exact separator string between the trimmed cell values.
-                        for (int index = 0; index < gridView1.RowCount - 1; index++)
-                        {
-                            if (gridView1.GetRowCellValue(index, gridColumn1).ToString().Trim() + SpecialString.split_datalist + gridView1.GetRowCellValue(index, gridColumn2).ToString().Trim() == currentCode)
-                            {
-                                gridViewIndex = index;
-                                break;
-                            }
-                        }
-                    }
+                    return index;
                 }
             }
-
-            return gridViewIndex;
+            return -1;
         }
 
 
@@ -188,311 +166,203 @@ namespace BelviFen.UI.Modules.Tools
             //// 获取要定位的记录位置
             int index = 0; 
             // With no key, row 0 gets focus. With a key that is not found, the last row gets
-            // focus.
-            if (currentCode == string.Empty)
-            {
-                if(gridView1.RowCount>0)
-                gridView1.ClearSelection();
-            }
-            else
+            // focus (a record just added is the last one).
+            if (currentCode != string.Empty)
             {
                 int gridindex = GetgridViewRowIndex();
-                if (gridindex >= 0)
-                {
-                    gridView1.ClearSelection();
-                    index = gridindex;
-                }
-                else 
-                { 
-                 if (gridView1.RowCount > 0)
-                 {
-                    gridView1.ClearSelection(); 
-                    //定位的行如果是-1（表示刚添加数据，还没有执行保存，也没有合行在表格中）
-                    //那么这只要显示最后一行（因为刚刚添加的记录肯定是最后一行）
-                    index = gridView1.RowCount - 1;
-                 }
-                }
+                index = gridindex >= 0 ? gridindex : gridView1.RowCount - 1;
             }
-            // The handlers are attached before the focus and select calls below. Those calls then
-            // notify the main window: focusing asks it to save, and selecting passes it the
-            // record. LoadDataByTable detaches them so that rebinding stays silent until this
-            // point.
+            gridView1.ClearSelection();
+            // The handler is attached before the focus and select calls below, which then pass
+            // the record to the main window. LoadDataByMenu detaches it so that rebinding stays
+            // silent until this point.
             gridView1.SelectionChanged += new DevExpress.Data.SelectionChangedEventHandler(gridView1_SelectionChanged);
-            gridView1.FocusedRowChanged += new FocusedRowChangedEventHandler(gridView1_FocusedRowChanged);
-            //焦点在实体行
-            gridView1.FocusedRowHandle = index;
-            gridView1.SelectRow(index);
-        }
- 
-        /// <summary>
-        /// 加载查询结果到列表中
-        /// </summary>
-        private void LoadEntitiesList<T>(SecondMenuType smt, T value, string fieldname1, string fieldname2)
-        {
-            //// laytitle
-            labelControl1.Text = crm.GetString(smt.ToString(), "");
-            // The DAL type comes from the menu mapping and is created by reflection. FindAll is
-            // bound at runtime, so a DAL class without it, or whose result cannot build a
-            // BindingList<T>, fails only when this menu is opened.
-            Type entityType = MenuMappingEntity.GetDALEntity(smt).GetType();
-            object entity = Activator.CreateInstance(entityType);
-            BindingList<T> valueList = null;
-            valueList = new BindingList<T>(((dynamic)entity).FindAll());
-            gridColumn1.FieldName = fieldname1;
-            gridColumn2.FieldName = fieldname2;
-            this.bindingSource1.DataSource = null;
-            this.bindingSource1.DataSource = valueList;
-            gridControl1.DataSource = this.bindingSource1;
-            SelectedRow();
+            if (gridView1.RowCount > 0)
+            {
+                gridView1.FocusedRowHandle = index;
+                gridView1.SelectRow(index);
+            }
         }
 
         /// <summary>
-        /// Terminals bind directly to the grid as a plain list rather than through bindingSource1.
-        /// The IsSelect property backs the check column.
+        /// Loads the list of the current menu and returns the number of its records. A menu
+        /// without list parameters (or whose business class is not in the program) gives an
+        /// empty list.
         /// </summary>
-        public void LoadAllActiveTermianl()
+        public int LoadDataByMenu()
         {
-            labelControl1.Text = crm.GetString(SecondMenuType.AccessTerminalList.ToString(), "");
-            DAL.DLL.Terminal.Terminal termDAL = new DAL.DLL.Terminal.Terminal();
-            List<Terminal> terms = new List<Terminal>( termDAL.GetAllActiveTerminals());
-            gridColumn1.FieldName = "terminal_tcpip";
-            gridColumn2.FieldName = "terminal_name";
-            colChecked.FieldName = "IsSelect";
-            this.gridControl1.DataSource = terms;
+            gridView1.SelectionChanged -= new DevExpress.Data.SelectionChangedEventHandler(gridView1_SelectionChanged);
+            loaded = new List<object>();
+            Menupara para = CurrentPara();
+            if (para != null)
+            {
+                gridColumn1.FieldName = para.field1_name;
+                gridColumn2.FieldName = para.field2_name;
+                gridColumn1.Visible = para.field1_visible;
+                gridColumn2.Visible = para.field2_visible;
+                if (para.field1_columnwidth > 0)
+                {
+                    gridColumn1.Width = para.field1_columnwidth;
+                }
+                Type bll = Type.GetType(para.menu_dal_name ?? string.Empty);
+                MethodInfo method = bll == null ? null : bll.GetMethods().FirstOrDefault(m => m.Name == "GetMainFields" && m.GetParameters().All(p => p.IsOptional));
+                if (method != null)
+                {
+                    IEnumerable list = method.Invoke(Activator.CreateInstance(bll), method.GetParameters().Select(p => p.DefaultValue).ToArray()) as IEnumerable;
+                    loaded = list == null ? loaded : list.Cast<object>().ToList();
+                }
+            }
+            ChangeLanguage();
+            // The search panel and the Active box belong only to the employee list.
+            bool employees = loaded.Count > 0 && loaded[0] is Employee;
+            pnlSearch.Visible = employees;
+            labelControl1.Visible = !employees;
+            FrmDataListchkActive.Visible = employees;
+            if (employees)
+            {
+                LoadFilterField();
+            }
+            Bind();
+            return gridView1.RowCount;
+        }
+
+        /// <summary>
+        /// Shows the loaded records that pass the employee filter.
+        /// </summary>
+        private void Bind()
+        {
+            gridView1.SelectionChanged -= new DevExpress.Data.SelectionChangedEventHandler(gridView1_SelectionChanged);
+            IEnumerable<object> rows = loaded;
+            if (FrmDataListchkActive.Visible)
+            {
+                rows = loaded.Cast<Employee>().Where(e => e.emp_active == (FrmDataListchkActive.Checked ? 1 : 0)
+                    && (filterField != 1 || (e.department != null && e.department.id.ToString() == filterValue))
+                    && (filterField != 2 || e.emp_gender.ToString() == filterValue)).Cast<object>();
+            }
+            this.bindingSource1.DataSource = null;
+            this.bindingSource1.DataSource = new BindingList<object>(rows.ToList());
+            gridControl1.DataSource = this.bindingSource1;
+            SelectedRow();
         }
 
         public int GetReocrdCount()
         {
             return gridView1.RowCount;
         }
-               
 
-         /// <summary>
-        ///  加载数据
-        /// </summary>
-        /// <returns></returns>
-        public int LoadDataByTable(SecondMenuType MenuType)
-        {
-            // The search panel and the Active box belong only to the employee list. The Employee
-            // case below turns them back on.
-            if (MenuType!= SecondMenuType.Employee)
-            {
-                pnlSearch.Visible = false;
-                labelControl1.Visible = true;
-                FrmDataListchkActive.Visible = false;
-            }
-            gridColumn1.Visible = true;
-            gridColumn2.Visible = true;
-
-            gridColumn1.Width = 60;
-            ShowCheckCol = false;
-            gridColumn1.Caption = crm.GetString("StringCode", "");
-            gridColumn2.Caption = crm.GetString("StringName", "");
-            string fileName1 = string.Empty;
-            string fileName2 = string.Empty;
-            //解除选择对象改变事件
-            gridView1.FocusedRowChanged -= new FocusedRowChangedEventHandler(gridView1_FocusedRowChanged);
-            gridView1.SelectionChanged -= new DevExpress.Data.SelectionChangedEventHandler(gridView1_SelectionChanged);
-            switch (MenuType)
-            {
-                case SecondMenuType.PayClass:
-                    fileName1 = "PayClassCode";
-                    fileName2 = "PayClassName";
-                    break;
-                case SecondMenuType.PayCode:
-                    fileName1 = "pc_code";
-                    fileName2 = "pc_desc";
-                    break;
-                // Shifts and schedules are keyed by a hidden id column. The shift name is read
-                // through the nested path shift_info.shift_name.
-                case SecondMenuType.Shift:
-                    //班次
-                    fileName1 = "id";
-                    fileName2 = "shift_info.shift_name";
-                    gridColumn1.Visible = false;
-                    break; 
-                case SecondMenuType.Schedule:
-                    //时间表
-                    fileName1 = "id";
-                    fileName2 = "schedule_name";
-                    gridColumn1.Visible = false;
-                    break;
-                case SecondMenuType.WorkCode:
-                    //工种
-                    fileName1 = "wc_code";
-                    fileName2 = "wc_name";
-                    break;
-                case SecondMenuType.Company:
-                    //公司
-                    fileName1 = "cmp_code";
-                    fileName2 = "cmp_name";
-                    break;
-                case SecondMenuType.Department:
-                    //部门
-                    fileName1 = "dept_code";
-                    fileName2 = "dept_name";
-                    break;
-                // Employees load through ReloadEmps with the current filter instead of the entity
-                // mapping. The column field names are therefore set here.
-                case SecondMenuType.Employee:
-                    //人员
-                    fileName1 = "emp_pin";
-                    fileName2 = "emp_Name.Fullname";
-                    gridColumn1.FieldName = fileName1;
-                    gridColumn2.FieldName = fileName2;
-                    ReloadEmps(FilterStr);
-                    LoadFilterField();
-                    pnlSearch.Visible = true;
-                    labelControl1.Visible = false;
-                    FrmDataListchkActive.Visible = true;
-                    break;
-                case SecondMenuType.Terminal:
-                    fileName1 = "terminal_tcpip";
-                    fileName2 = "terminal_name";
-                    gridColumn1.Width = 120;
-                    gridColumn1.Caption = crm.GetString("IPDomain", "");
-                    gridColumn2.Caption = crm.GetString("TerminalName", "");
-                    break;
-                case SecondMenuType.AccessTerminalList:
-                    ShowCheckCol = true; 
-                    gridColumn1.Caption = crm.GetString("IPDomain", ""); 
-                    gridColumn2.Caption = crm.GetString("TerminalName", "");
-                    gridColumn1.Width = 120;
-                    LoadAllActiveTermianl();
-                    GridViewHelp<Terminal>.InitialColHeader(gridView1, "IsSelect");
-                    break;
-                case SecondMenuType.CmpGroup:
-                    fileName1 = "group_code";
-                    fileName2 = "group_name";
-                    break;
-                // In single-column lists fileName2 stays empty and the second column is hidden.
-                case SecondMenuType.SysUser:
-                    fileName1 = "username";
-                    gridColumn1.Caption = crm.GetString("username", "");
-                    gridColumn2.Visible = false;
-                    break;
-                case SecondMenuType.SysRoles:
-                    fileName1 = "role_name";
-                    gridColumn1.Caption = crm.GetString("role_name", "");
-                    gridColumn2.Visible = false;
-                    break;
-                case SecondMenuType.BackUpData:
-                    fileName1 = "name";
-                    gridColumn1.Caption = crm.GetString("name", "");
-                    gridColumn2.Visible = false;
-                    break;
-            }
-            
-            if (MenuType!= SecondMenuType.Employee)
-            {
-                var mentype = MenuMappingEntity.GetEntity(MenuType);
-                if (mentype != null)
-                {
-                    // entitytype is dynamic, so T in LoadEntitiesList is resolved at runtime from
-                    // the mapped entity's actual type.
-                    dynamic entitytype = Activator.CreateInstance(mentype.GetType());
-                    LoadEntitiesList(MenuType, entitytype, fileName1, fileName2);
-                }
-            }
-            
-            return gridView1.RowCount;
-        }
-
-     
         /// <summary>
-        /// Deletes the selected records from the store and the list. For Paycode rows, only those
-        /// with pc_type 1 are deleted. All other types are deleted regardless of content.
+        /// After a save: a new record joins the list and is selected; a changed one is redrawn.
         /// </summary>
-        public void DeleteCurrentModel()
+        public void UpdateCurrentModel(object entity, bool isNew)
         {
-            //首先判断BindingSource里是否有数据
-            if (bindingSource1.Count > 0)
+            if (entity == null)
             {
-                bindingSource1.RemoveCurrent();
-                
-            int[] rowHandles = gridView1.GetSelectedRows();
-            //检查选择的记录是否为内时段，若是则移除
-            List<object> entitielst = new List<object>();
-            for (int i = 0; i < rowHandles.Length; i++)
+                return;
+            }
+            if (isNew)
             {
-                int DataRow = gridView1.GetDataSourceRowIndex(rowHandles[i]);//得到实体的索引
-                // The type is matched by its class name string, so renaming the Paycode entity
-                // changes which branch runs.
-                if (bindingSource1.List[DataRow].GetType().Name == "Paycode")
-                {
-                    var paycode = bindingSource1.List[DataRow] as Paycode;
-                    //pc_type=1:内时段
-                    if (paycode.pc_type == 1)
-                    {
-                        entitielst.Add(bindingSource1.List[DataRow]);                        
-                    }
-                }
-                else
-                {
-                    entitielst.Add(bindingSource1.List[DataRow]); 
-                }
+                loaded.Add(entity);
+                currentCode = Convert.ToString(ListValue(entity, gridColumn1.FieldName));
+                Bind();
             }
-            if (entitielst.Count > 0)
+            else
             {
-                // The first entity decides the path. All rows come from one menu's list, so they
-                // share one type.
-                if (entitielst[0].GetType().Name == "Paycode")
+                int index = bindingSource1.IndexOf(bindingSource1.Current);
+                if (index >= 0)
                 {
-                    // Paycodes are deleted one by one. A row leaves the list only if its own
-                    // Delete returns true.
-                    DAL.DLL.Setups.PayCode BLL = new DAL.DLL.Setups.PayCode();
-                    for (int i = 0; i < entitielst.Count; i++)
-                    {
-                        if (BLL.Delete(entitielst[i] as Paycode))
-                        {
-                            bindingSource1.Remove(entitielst[i]);
-                        }
-                    }
+                    loaded[loaded.IndexOf(bindingSource1.Current)] = entity;
+                    bindingSource1[index] = entity;
                 }
-                else
-                {
-                    // Other types are deleted in one batch. The rows are removed from the list
-                    // only if every entity was deleted.
-                    if (NHibernateDaoHelper.DeleteEntities(entitielst) == entitielst.Count)
-                    {
-                        // When several rows are removed, the handlers are detached and then
-                        // reattached just before the last removal. Only that final change reaches
-                        // the main window.
-                        if (entitielst.Count > 1)
-                        {
-                            gridView1.FocusedRowChanged -= new FocusedRowChangedEventHandler(gridView1_FocusedRowChanged);
-                            gridView1.SelectionChanged -= new DevExpress.Data.SelectionChangedEventHandler(gridView1_SelectionChanged);
-                        }
-                         
-                        for (int i = 0; i < entitielst.Count; i++)
-                        {
-                            if (i == entitielst.Count - 1)
-                            {
-                                gridView1.SelectionChanged += new DevExpress.Data.SelectionChangedEventHandler(gridView1_SelectionChanged);
-                                gridView1.FocusedRowChanged += new FocusedRowChangedEventHandler(gridView1_FocusedRowChanged);
-                            }
-                             
-                            bindingSource1.Remove(entitielst[i]);
-                        }
-                    }
-                }
+                gridView1.RefreshData();
             }
-            // Focus and selection move to the BindingSource position left after the removals.
-            gridView1.ClearSelection();
-                if (bindingSource1.Position >= 0)
-                {
-                    gridView1.FocusedRowHandle = bindingSource1.Position;
-                    gridView1.SelectRow(bindingSource1.Position);
-                }
-
-                // Once the list is empty, AllowDelete is cleared on CCurrentRecord.
-                if (gridView1.RowCount == 0)
-                {
-                    CCurrentRecord.AllowDelete = false;
-                }
-            }
+            FindMainForm().RefreshRecordCount(gridView1.RowCount);
         }
 
+        private static object ListValue(object row, string field)
+        {
+            PropertyInfo p = row.GetType().GetProperty(field ?? string.Empty);
+            return p == null ? null : p.GetValue(row, null);
+        }
+
+        /// <summary>
+        /// Deletes the selected records from the store and the list. Statistic items: only the
+        /// user's own ones, and they are only marked deleted (the system ones stay).
+        /// </summary>
+        public void DeleteCurrentModel(out int totalData)
+        {
+            List<object> entitielst = GetSelectedRows();
+            List<object> deleted = new List<object>();
+            foreach (object entity in entitielst)
+            {
+                StatisticItem item = entity as StatisticItem;
+                if (item != null)
+                {
+                    if (item.item_type != 0)
+                    {
+                        item.isDeleted = true;
+                        if (NHibernateDaoHelper.UpdateEntity(item))
+                        {
+                            deleted.Add(item);
+                        }
+                    }
+                }
+                else if (NHibernateDaoHelper.DeleteEntity(entity))
+                {
+                    deleted.Add(entity);
+                }
+            }
+            foreach (object entity in deleted)
+            {
+                loaded.Remove(entity);
+            }
+            currentCode = string.Empty;
+            Bind();
+            totalData = gridView1.RowCount;
+            // Once the list is empty, nothing is left to delete.
+            if (totalData == 0)
+            {
+                CCurrentRecord.AllowDelete = false;
+            }
+            FindMainForm().RefreshRecordCount(totalData);
+        }
+
+        private List<object> GetSelectedRows()
+        {
+            List<object> rows = new List<object>();
+            foreach (int handle in gridView1.GetSelectedRows())
+            {
+                object row = gridView1.GetRow(handle);
+                if (row != null)
+                {
+                    rows.Add(row);
+                }
+            }
+            return rows;
+        }
+
+        /// <summary>
+        /// The selected employees (for the batch change and deletes of the employee screen).
+        /// </summary>
+        public List<object> GetSelectedEmployeeList()
+        {
+            return GetSelectedRows().Where(r => r is Employee).ToList();
+        }
+
+        /// <summary>
+        /// The selected terminals.
+        /// </summary>
+        public List<BelviFen.Entities.Terminals.Terminal> GetSelectedData()
+        {
+            return GetSelectedRows().OfType<BelviFen.Entities.Terminals.Terminal>().ToList();
+        }
+
+        /// <summary>
+        /// The rows marked in the check column.
+        /// </summary>
+        public List<T> GetCheckedData<T>()
+        {
+            return bindingSource1.List.OfType<T>().Where(r => Convert.ToInt32(ListValue(r, "IsSelect") ?? 0) == 1).ToList();
+        }
 
         /// <summary>
         /// 获取选择的人员ID编码
@@ -503,94 +373,40 @@ namespace BelviFen.UI.Modules.Tools
             // The list starts with "-1", so the result is never empty. For example, selected ids 5
             // and 9 give "-1,5,9".
             string Comparestr = "-1";
-            int[] rowHandles = gridView1.GetSelectedRows();
-            for (int i = 0; i < rowHandles.Length; i++)
+            foreach (Employee emp in GetSelectedEmployeeList())
             {
-                int DataRow = gridView1.GetDataSourceRowIndex(rowHandles[i]);//得到实体的索引
-                // This assumes bindingSource1 holds employees. It is meant for the employee list
-                // only.
-                Employee emp = bindingSource1.List[DataRow] as Employee;
                 Comparestr = Comparestr+","+emp.id.ToString();
             }
             return Comparestr;
         }
 
-        
-
         /// <summary>
-        /// BuildFilterString resets the prefix for the chosen field and the value is appended to
-        /// it. Department id 7 gives "left join fetch a.department b where b.id= 7", and gender 1
-        /// gives " where a.emp_gender=1".
+        /// Choosing a value filters the employees: by department (its id) or gender (0 or 1).
         /// </summary>
         void cmbFilterValues_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cmbFilterValues.SelectedIndex >= 0)
             {
-                BuildFilterString();
-                ComboxData cbd = cmbFilterValues.SelectedItem as ComboxData;
-                FilterStr += cbd.Value;
-                gridView1.SelectionChanged -= new DevExpress.Data.SelectionChangedEventHandler(gridView1_SelectionChanged);
-                ReloadEmps(FilterStr);
+                filterField = cmbFilterFields.SelectedIndex;
+                filterValue = (cmbFilterValues.SelectedItem as ComboxData).Value;
+                Bind();
             }
             gridControl1.Refresh();
         }
 
         /// <summary>
-        /// The fragment must end where " and ..." can follow, with a as the employee alias. Empty
-        /// becomes " where 1=1". The Active box then adds an emp_active condition of 1 or 0.
-        /// </summary>
-        void  ReloadEmps(string Filter)
-        {
-            if (Filter == string.Empty)
-                Filter = " where 1=1";
-            if (FrmDataListchkActive.Checked)
-                Filter += " and a.emp_active=1 ";
-            else
-                Filter += " and a.emp_active=0 ";
-
-            DAL.DLL.Employee.Employee BLL = new DAL.DLL.Employee.Employee();
-            BindingList<Employee> emplist = new BindingList<Employee>(BLL.GetEmpByFilter(Filter));
-            this.bindingSource1.DataSource = null;
-            this.bindingSource1.DataSource = emplist;
-            gridControl1.DataSource = this.bindingSource1;
-            SelectedRow();
-        }
-
-
-        /// <summary>
-        /// The indexes follow the item order in LoadFilterField: 0 is all, 1 is department and 2 is
-        /// gender.
-        /// </summary>
-        void BuildFilterString()
-        { 
-            switch (cmbFilterFields.SelectedIndex)
-            {
-                case 0:
-                    FilterStr = string.Empty;
-                    break;
-                case 1:
-                    FilterStr = "left join fetch a.department b where b.id= ";
-                    break;
-                case 2:
-                    FilterStr = " where a.emp_gender=";
-                    break;
-            }
-        }
-
-        /// <summary>
-        /// Choosing department or gender only fills the value combo, and the reload waits for a
-        /// value. Choosing "all" reloads at once.
+        /// Choosing department or gender only fills the value combo, and the list waits for a
+        /// value. Choosing "all" shows all at once.
         /// </summary>
         void cmbFilterFields_SelectedIndexChanged(object sender, EventArgs e)
         {
             switch (cmbFilterFields.SelectedIndex)
             {
                 case 0:
-                    FilterStr = string.Empty;
+                    filterField = 0;
                     this.cmbFilterValues.Properties.Items.Clear();
                     cmbFilterValues.Text = string.Empty;
-                    gridView1.SelectionChanged -= new DevExpress.Data.SelectionChangedEventHandler(gridView1_SelectionChanged);
-                    ReloadEmps(FilterStr);
+                    Bind();
                     break;
                 case 1:
                     LoadDepartment();
@@ -600,18 +416,10 @@ namespace BelviFen.UI.Modules.Tools
                     break;
             }
         }
-        List<Department> deptList;
-        /// <summary>
-        /// This must be set before the department filter is used. A null list leaves the value
-        /// combo empty.
-        /// </summary>
-        public void SetDepartmentList(List<Department> deptlst)
-        {
-            deptList = deptlst;
-        }
 
         void  LoadFilterField()
         {
+            filterField = 0;
             this.cmbFilterFields.Properties.Items.Clear();
             cmbFilterFields.Properties.Items.Add(crm.GetString("SelectAll", ""));
             cmbFilterFields.Properties.Items.Add(crm.GetString("FilterDepartment", ""));
@@ -621,18 +429,15 @@ namespace BelviFen.UI.Modules.Tools
             cmbFilterFields.SelectedIndex = -1;
         }
 
+        /// <summary>
+        /// The departments of the loaded employees.
+        /// </summary>
         void  LoadDepartment()
         {
             this.cmbFilterValues.Properties.Items.Clear();
-            if (deptList != null)
+            foreach (Department dept in loaded.Cast<Employee>().Where(e => e.department != null).Select(e => e.department).GroupBy(d => d.id).Select(g => g.First()))
             {
-                for (int i = 0; i < deptList.Count; i++)
-                {
-                    ComboxData cbd = new ComboxData();
-                    cbd.Text = deptList[i].dept_name;
-                    cbd.Value = deptList[i].id.ToString();
-                    cmbFilterValues.Properties.Items.Add(cbd);
-                }
+                cmbFilterValues.Properties.Items.Add(new ComboxData() { Text = dept.dept_name, Value = dept.id.ToString() });
             }
             cmbFilterValues.SelectedIndex = -1;
         }
@@ -642,8 +447,8 @@ namespace BelviFen.UI.Modules.Tools
             this.cmbFilterValues.Properties.Items.Clear();
             ComboxData cbd = new ComboxData();
             cbd.Text = crm.GetString("GenderGirl", "");
-            // The value is appended to the emp_gender condition as written: "0" for this label and
-            // "1" for the next.
+            // The value is compared with emp_gender as written: "0" for this label and "1" for
+            // the next.
             cbd.Value = "0";
             cmbFilterValues.Properties.Items.Add(cbd);
 
@@ -654,128 +459,44 @@ namespace BelviFen.UI.Modules.Tools
             cmbFilterValues.SelectedIndex = -1;
         }
 
-        public List<TerminalList> GetCheckedTermianl()
-        {
-            return GridViewHelp<Terminal>.GetTerminalChecked(gridView1);
-        }
-
         /// <summary>
         /// Walks up the parents to the hosting Form and casts it to MainForm. This control must sit
         /// inside a MainForm.
         /// </summary>
-        private void gridViewSelecteionChange()
+        private MainForm FindMainForm()
         {
-            Form parentForm;
-            ReportType report = bindingSource1.Current as ReportType;
-            Control tempParent = this.gridControl1.Parent;
-            while (!(tempParent is Form))
-            {
-                tempParent = tempParent.Parent;
-            }
-            parentForm = (Form)tempParent;
-            MainForm f = (MainForm)parentForm;
-
-            // Records that are not reports go to the main window, and their first-column value is
-            // kept as currentCode for reselection. Report rows instead replace the contents of the
-            // main form's first nested container with the report's control.
-            if (report==null)
-            {
-                object entity = bindingSource1.Current;
-                if (this.gridView1.FocusedRowHandle >= 0)
-                {
-                    if (this.gridView1.RowCount > 0)
-                        currentCode = this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, gridColumn1).ToString();
-                }                 
-
-                f.LoadDataByTablename(entity);
-                
-            }
-            else
-            {
-                f.Controls[0].Controls[0].Controls.Clear();
-                report.DispalyControl.Parent = f.Controls[0].Controls[0];
-            }
+            return (MainForm)this.FindForm();
         }
 
+        /// <summary>
+        /// The chosen record goes to the screen, and its first-column value is kept as
+        /// currentCode for reselection.
+        /// </summary>
         private void gridView1_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
         {
-            gridViewSelecteionChange();
-        }
-
-
-        /// <summary>
-        /// Every focus move asks the main window to save pending data, except on report rows.
-        /// </summary>
-        private void gridViewFocusedRowChange()
-        {
-            Form parentForm;
-            ReportType report = bindingSource1.Current as ReportType;
-            Control tempParent = this.gridControl1.Parent;
-            while (!(tempParent is Form))
+            object entity = bindingSource1.Current;
+            if (this.gridView1.FocusedRowHandle >= 0 && this.gridView1.RowCount > 0)
             {
-                tempParent = tempParent.Parent;
+                currentCode = Convert.ToString(this.gridView1.GetRowCellValue(this.gridView1.FocusedRowHandle, gridColumn1)).Trim();
             }
-            parentForm = (Form)tempParent;
-            MainForm f = (MainForm)parentForm;
-
-            if (report==null)
+            MainForm f = FindMainForm();
+            if (f != null && entity != null)
             {
-                object entity = bindingSource1.Current;
-                f.SaveNewData();
-            }
-          
-        }
-
-        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
-        {
-            gridViewFocusedRowChange();
-        }
-
-        private void gridView1_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
-        {
-            if (showcheckCol)
-            {
-                if (e.Column != null)
-                {
-                    if (e.Column.FieldName == "IsSelect")
-                    {
-                        GridViewHelp<Terminal>.CustomDrawCell(sender, e, e.Column.Name);
-                    }
-                }
-            }
-        }
-
-        private void gridView1_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
-        {
-            if (showcheckCol)
-            {
-                if (e.Column != null)
-                {
-                    if (e.Column.FieldName == "IsSelect")
-                    {
-                        GridViewHelp<Terminal>.CustomDrawColumnHeader(sender, e, e.Column.Name);
-                    }
-                }
+                f.LoadEntityData(entity);
+                f.SetBatchUpdateBtn(gridView1.GetSelectedRows().Length > 0);
             }
         }
 
         /// <summary>
-        /// The helper toggles the IsSelect value. RefreshData redraws the check images.
+        /// A click in the check column marks or unmarks the row.
         /// </summary>
-        private void gridView1_Click(object sender, EventArgs e)
+        private void gridView1_RowCellClick(object sender, RowCellClickEventArgs e)
         {
-            if (showcheckCol)
+            if (showcheckCol && e.Column == colChecked)
             {
-                GridViewHelp<Terminal>.ClickGridCheckBox(sender, "IsSelect");
+                object value = gridView1.GetRowCellValue(e.RowHandle, colChecked);
+                gridView1.SetRowCellValue(e.RowHandle, colChecked, Convert.ToInt32(value ?? 0) == 1 ? 0 : 1);
                 this.gridView1.RefreshData();
-            }
-        }
-
-        private void gridView1_RowClick(object sender, RowClickEventArgs e)
-        {
-            if (showcheckCol)
-            {
-                GridViewHelp<Terminal>.ClickRowGridCheckBox(sender, "IsSelect", gridView1.FocusedRowHandle);
             }
         }
 
@@ -790,7 +511,7 @@ namespace BelviFen.UI.Modules.Tools
 
         /// <summary>
         /// Looks for an exact emp_pin match first, then for the first full name containing the text
-        /// (case-sensitive). The cast requires the employee list to be bound.
+        /// (case-sensitive).
         /// </summary>
         private void FindEmployee(string findvalue)
         {
@@ -798,7 +519,7 @@ namespace BelviFen.UI.Modules.Tools
             if (value != string.Empty)
             if (value != SearchValue)
             {
-                BindingList<Employee> deplist = (BindingList<Employee>)this.bindingSource1.DataSource;
+                List<Employee> deplist = bindingSource1.List.OfType<Employee>().ToList();
                 Employee emp = deplist.FirstOrDefault(e => e.emp_pin.ToString()==findvalue);
                 if (emp == null)
                 emp = deplist.FirstOrDefault(e => e.emp_Name.Fullname.IndexOf(findvalue) >= 0);
@@ -807,19 +528,10 @@ namespace BelviFen.UI.Modules.Tools
                 int index = deplist.IndexOf(emp);
                 if (index >= 0)
                 {
-                    // The handlers are detached only around ClearSelection so that emptying the
-                    // selection is not passed on. The focus and select calls afterwards do notify
-                    // the main window.
-                    gridView1.FocusedRowChanged -= new FocusedRowChangedEventHandler(gridView1_FocusedRowChanged);
-                    gridView1.SelectionChanged -= new DevExpress.Data.SelectionChangedEventHandler(gridView1_SelectionChanged);
-
                     gridView1.ClearSelection();
-
-                    gridView1.SelectionChanged += new DevExpress.Data.SelectionChangedEventHandler(gridView1_SelectionChanged);
-                    gridView1.FocusedRowChanged += new FocusedRowChangedEventHandler(gridView1_FocusedRowChanged);
-
                     gridView1.FocusedRowHandle = index;
                     gridView1.SelectRow(index);
+                    picCancelFind.Visible = true;
                 }
             }
         }
@@ -833,22 +545,20 @@ namespace BelviFen.UI.Modules.Tools
         }
 
         /// <summary>
-        /// Switching between active and inactive reloads with the current filter unchanged.
+        /// Switching between active and inactive shows the other employees, still filtered.
         /// </summary>
         private void FrmDataListchkActive_CheckedChanged(object sender, EventArgs e)
         {
-            gridView1.SelectionChanged -= new DevExpress.Data.SelectionChangedEventHandler(gridView1_SelectionChanged);
-            ReloadEmps(FilterStr);
+            Bind();
         }
 
         private void picCancelFind_MouseClick(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                // Clearing the filter reloads all employees, still limited by the Active box.
-                FilterStr = string.Empty;
-                gridView1.SelectionChanged -= new DevExpress.Data.SelectionChangedEventHandler(gridView1_SelectionChanged);
-                ReloadEmps(FilterStr);
+                // Clearing the filter shows all employees, still limited by the Active box.
+                filterField = 0;
+                Bind();
                 picCancelFind.Visible = false;
             }
         }

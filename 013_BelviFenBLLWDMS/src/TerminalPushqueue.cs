@@ -6,6 +6,7 @@ using BelviFen.Entities;
 
 namespace BelviFen.BLL.WDMS
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal; // BelviFen.BLL.Terminal, a namespace, would hide it
     public class TerminalPushqueue : PushQueueBLL<Terminal>
     {
         public void SaveData(List<object> dataObj, EnumCRUD operation, bool needPush = true, bool ret = false)
@@ -16,7 +17,7 @@ namespace BelviFen.BLL.WDMS
             {
                 List<Terminal> data = new List<Terminal>();
                 dataObj.ForEach(p => { data.Add(p as Terminal); });
-                pushqueueDAL.SavePushqueue<Terminal>(data, operation.ToString());
+                pushqueueDAL.SavePushqueue<Terminal>(data, operation.ToString().ToLower());
             }
         }
     }

@@ -32,7 +32,7 @@ namespace BelviFen.BLL.Attendance
                 return new List<Break>();
             }
         }
-        public System.Data.DataTable GetDataTable()
+        public global::System.Data.DataTable GetDataTable()
         {
             string strSql = "select * from att_break";
             return this.breakDal.ExecuteDataSet(strSql, null).Tables[0];

@@ -1,10 +1,10 @@
 namespace BelviFen.BLL.Push
 {
     #region NameSpace Reference
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
     using BelviFen.DAL.Push;
     using BelviFen.Entities.Push;
     using BelviFen.DAL.Base;

@@ -545,13 +545,13 @@ namespace BelviFen.BLL.Push
                 Hashtable ht = new Hashtable();
                 ht.Add("@startDate", start);
                 ht.Add("@endDate", end);
-                System.Data.DataTable table = pushDeviceCmdDAL.ExecuteDataTable(sql, ht);
+                global::System.Data.DataTable table = pushDeviceCmdDAL.ExecuteDataTable(sql, ht);
                 if (table == null)
                 {
                     return null;
                 }
                 List<int> list = new List<int>();
-                foreach (System.Data.DataRow row in table.Rows)
+                foreach (global::System.Data.DataRow row in table.Rows)
                 {
                     // Each ID is read as text and then parsed, and a parse failure is logged and
                     // gives null.
@@ -574,7 +574,7 @@ namespace BelviFen.BLL.Push
         /// <param name="states"></param>
         /// <param name="devIds"></param>
         /// <returns></returns>
-        public System.Data.DataTable GetCmdListOnDataTimeAndInState(DateTime start, DateTime end
+        public global::System.Data.DataTable GetCmdListOnDataTimeAndInState(DateTime start, DateTime end
             , string states = "", string devIds = "")
         {
             try
@@ -610,7 +610,7 @@ namespace BelviFen.BLL.Push
         /// </summary>
         /// <param name="ids">用英文逗号分隔的id字符串</param>
         /// <returns></returns>
-        public System.Data.DataTable GetCmdListInIds(string ids)
+        public global::System.Data.DataTable GetCmdListInIds(string ids)
         {
             try
             {

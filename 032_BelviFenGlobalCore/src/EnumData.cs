@@ -308,6 +308,10 @@ namespace BelviFen.Global.Core
         ///  Palm
         /// </summary>
         Palm = 8,
+
+        // The names the terminal logic uses for the same types.
+        FP = Fingerprint, Finger = Fingerprint, PALM = Palm, Palmprint = Palm, FINGERVEIN = FingerVein,
+        BIOMETRIC_TYPE_FINGERPRINT = Fingerprint, BIOMETRIC_TYPE_FACE = Face, BIOMETRIC_TYPE_PALM = Palm, BIOMETRIC_TYPE_FINGER_VEIN = FingerVein,
     }
 
     /// <summary>
@@ -386,7 +390,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Empty photos
         /// </summary>
-        ClearPhoto=4
+        ClearPhoto=4,
+
+        // The names the employee screen passes for the same steps: load the stored photo, drop
+        // both, take a file, take the camera image, clear the photo.
+        OldImage = Load, CurrentPhoto = Load, Null = ClearText, FileImage = Import, Select = Import,
+        NewImage = Camera, NewPhoto = Camera, DefaultImage = ClearPhoto, Clear = ClearPhoto
     }
 
     /// <summary>
@@ -454,7 +463,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Cycle M
         /// </summary>
-        CycleDate=2
+        CycleDate=2,
+        NoCycle = FixedDate,
+        NotCycle = FixedDate,
+        YearCycle = CycleYear,
+        CycleDay = CycleYear,
+        DateCycle = CycleDate
     }
 
     /// <summary>
@@ -513,7 +527,15 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// 工时
         /// </summary>
-        Hours
+        Hours,
+
+        /// <summary>
+        /// A new employee from a terminal (attendance by punches, the default mode)
+        /// </summary>
+        Punch = Salary,
+
+        // The mode new employees get (the first of the employee screen's modes).
+        Fingerprint = Salary
     }
 
     /// <summary>
@@ -577,6 +599,20 @@ namespace BelviFen.Global.Core
     /// </summary>
     public enum ErrorCode
     {
+        // The names the HR, company and template logic return and compare (same values as below).
+        SUCCESS = SAVESUCCEED, NoError = SAVESUCCEED,
+        GeneralCode = SAVEFAILED, DBOptionFailed = SAVEFAILED, FAIL = SAVEFAILED, SYS_ERROR = SAVEFAILED,
+        NOT_EXIST = DataNotExist, DataNotFind = DataNotExist, DATA_NOT_EXIST = DataNotExist,
+        NOT_EXIST_IN_SYSTEM = DataNotExist, CompanyNotExist = DataNotExist, NoSuchBioTemplate = DataNotExist,
+        Duplicate = RepeatData, DataDuplicate = RepeatData, BioTemplateExist = RepeatData,
+        // The names the attendance logic returns and compares (same meanings, same values).
+        Success = SAVESUCCEED, success = SAVESUCCEED,
+        Unknown = SAVEFAILED, UNKNOWN_ERROR = SAVEFAILED, T999 = SAVEFAILED, Failure = SAVEFAILED, FAILED = SAVEFAILED, dbFail = SAVEFAILED,
+        NotFound = DataNotExist, T404 = DataNotExist, NO_OBJECT = DataNotExist, NotExist = DataNotExist, Paycode_Is_Not_Exist = DataNotExist,
+        T108 = HadAssigned, ServerInvalid = INVALIDDATA, ServerValid = VALIDDATA,
+        Exist = RepeatData, OptionExists = RepeatData, paycodeIdxExist = RepeatData, NameExist = REPEATNAME, CODE_REPEAT = RepeatData,
+        Need_Delete = INVALIDOPERATION, USERD_UNDEELTE = INVALIDOPERATION,
+
         /// <summary>
         ///Invalid input
         /// </summary>
@@ -636,10 +672,20 @@ namespace BelviFen.Global.Core
         /// Repeat data
         /// </summary>
         RepeatData = 109,
+
+        // The names the terminal logic returns and compares (same meanings, same values).
+        None = SAVESUCCEED, BIZ_SUCCESS = SAVESUCCEED,
+        UNKNOWN = SAVEFAILED, APP_UPDATE_SQL_FAIL = SAVEFAILED, TERMINALS_DB_OP_ERROR = SAVEFAILED, INVALID_ARGUMENTS = INVALIDDATA,
+        OBJECT_NOT_EXIST = DataNotExist, RecordNotFound = DataNotExist, TERMINALS_DB_RECORD_NOT_EXIST = DataNotExist,
+        OBJECT_EXIST = RepeatData, CODE_IS_EXIST = RepeatData,
         /// <summary>
         /// Data not exits
         /// </summary>
         DataNotExist=404,
+
+        // Names the push device and command logic returns (same values).
+        OK = SAVESUCCEED, PARAM_DENIED = INVALIDDATA, SYSTEM_BUSY = SAVEFAILED,
+        DB_Operate_Error = SAVEFAILED, EntityToUpdateNotExist = DataNotExist,
 
         /// <summary>
         /// Save failed
@@ -651,11 +697,14 @@ namespace BelviFen.Global.Core
         /// </summary>
         INVALIDOPERATION=110,
 
+        // Names the payroll logic and screens use for the same results.
+        Succeed = SAVESUCCEED, OperateSuccess = SAVESUCCEED, NoErrors = SAVESUCCEED,
+        SystemError = SAVEFAILED, SYSTEMERROR = SAVEFAILED, OtherError = SAVEFAILED, OPERATION_FAILURE = SAVEFAILED, Error = SAVEFAILED,
+        OBJECTNOTFUND = DataNotExist,
+
         // Names the system BLLs use for the same results.
-        Success = SAVESUCCEED,
         Fail = SAVEFAILED,
         Failed = SAVEFAILED,
-        NotExist = DataNotExist,
         EntityNotFound = DataNotExist,
         Repeat = RepeatData
     }
@@ -753,7 +802,57 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Connect to service failed
         /// </summary>
-        ConnectZenlaLorFailed=2
+        ConnectZenlaLorFailed=2,
+
+        // The names the terminal searches return (same meanings).
+        OK = Correct, SUCCESS = Correct, ERR_LISTEN = NotOpenZenlaLor, ERR_TCP_NO = ConnectZenlaLorFailed
+    }
+
+    /// <summary>
+    /// BioTemplate.data_format: how a template's data is stored.
+    /// </summary>
+    public enum DataFormat
+    {
+        DataNormal = 0
+    }
+
+    /// <summary>
+    /// The U-disk user file layouts (FormUDiskOptions' screen choice, by index).
+    /// </summary>
+    public enum ZKTerminalScreenStyle
+    {
+        BlackWhite = 0,
+        TFT = 1
+    }
+
+    /// <summary>
+    /// The U-disk fingerprint file of each algorithm (FormUDiskOptions' algorithm choice, by index).
+    /// </summary>
+    public enum ZKTemplateVersion
+    {
+        AlgorithmType9 = 0,
+        AlgorithmType10 = 1
+    }
+
+    /// <summary>
+    /// The terminal kinds of the terminal screen's category list, by index (stored category = index + 1).
+    /// </summary>
+    public enum DeviceCategory
+    {
+        mainstream = 0,
+        mt100 = 1,
+        android = 2
+    }
+
+    /// <summary>
+    /// Terminal.connection_model: the index of the terminal screen's connection radio group.
+    /// </summary>
+    public enum ConnectionModel
+    {
+        Auto = 0,
+        SN = 1,
+        P2P = 2,
+        None = 3
     }
 
 

@@ -683,6 +683,10 @@ namespace BelviFen.Global.Core
         /// </summary>
         DataNotExist=404,
 
+        // Names the push device and command logic returns (same values).
+        OK = SAVESUCCEED, PARAM_DENIED = INVALIDDATA, SYSTEM_BUSY = SAVEFAILED,
+        DB_Operate_Error = SAVEFAILED, EntityToUpdateNotExist = DataNotExist,
+
         /// <summary>
         /// Save failed
         /// </summary>
@@ -802,6 +806,24 @@ namespace BelviFen.Global.Core
 
         // The names the terminal searches return (same meanings).
         OK = Correct, SUCCESS = Correct, ERR_LISTEN = NotOpenZenlaLor, ERR_TCP_NO = ConnectZenlaLorFailed
+    }
+
+    /// <summary>
+    /// Message.message_type: to every employee of the zones, or to chosen employees.
+    /// </summary>
+    public enum MessageType
+    {
+        PublicType = 0,
+        PersonalType = 1
+    }
+
+    /// <summary>
+    /// Message2Entity.readed
+    /// </summary>
+    public enum ReadType
+    {
+        UnRead = 0,
+        Read = 1
     }
 
     /// <summary>

@@ -24,6 +24,7 @@ using BelviFen.UI.Payroll;
 
 namespace BelviFen.UI.HR
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal;
     public partial class EmployeeModule : ModuleBase, IActionBase, IBatchUpdata, IDeleteEmpExtInfo,ICheckData
     {
         #region Validate input

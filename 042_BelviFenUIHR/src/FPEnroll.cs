@@ -22,6 +22,7 @@ using BelviFen.SDKFactory.SDKS;
 
 namespace BelviFen.UI.HR
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal;
     public partial class FPEnroll : ModuleBase
     {
         #region "变量定义"

@@ -1,3 +1,4 @@
+using BelviFen.Entities.Attendance;
 using BelviFen.Entities.HR;
 using System.Collections.Generic;
 using System;

@@ -224,7 +224,7 @@ namespace BelviFen.UI.Attendance
             if (_daytype.id.Equals(0))
             {
                 isNew = true;
-                if (daytypeBLL.CreateDayType(_daytype) == BLLResult.Success)
+                if (daytypeBLL.CreateDayType(_daytype) == ErrorCode.Success)
                 {
                     // oldDesc is refreshed after a successful save, so saving again under the same
                     // name skips the duplicate check.
@@ -237,7 +237,7 @@ namespace BelviFen.UI.Attendance
             }
             else
             {
-                if (daytypeBLL.UpdatePaycode(_daytype) == BLLResult.Success)
+                if (daytypeBLL.UpdatePaycode(_daytype) == ErrorCode.Success)
                 {
                     oldCode = _daytype.dt_code;
                     oldDesc = _daytype.dt_desc;

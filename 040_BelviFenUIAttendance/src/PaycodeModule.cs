@@ -288,7 +288,7 @@ namespace BelviFen.UI.Attendance
 
                 //自定义类型
                 _paycode.item_type = (int)StatisticItemType.custom;
-                if (paycodeBLL.CreatePaycode(_paycode) == operator_result.op_success)
+                if (paycodeBLL.CreatePaycode(_paycode) == BelviFen.Global.Core.ErrorCode.Success)
                 {
                         // Updated only after a successful write, so later validation treats the
                         // saved code and name as this record's own.
@@ -301,7 +301,7 @@ namespace BelviFen.UI.Attendance
             }
             else
             {
-                if (paycodeBLL.UpdatePaycode(_paycode) == operator_result.op_success)
+                if (paycodeBLL.UpdatePaycode(_paycode) == BelviFen.Global.Core.ErrorCode.Success)
                 {
                         oldCode = _paycode.item_code;
                         oldDesc = _paycode.item_desc;

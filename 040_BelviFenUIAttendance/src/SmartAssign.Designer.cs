@@ -191,8 +191,8 @@ namespace BelviFen.UI.Attendance
             // 
             // btnToRight
             // 
-            this.btnToRight.Appearance.HoverImage = global::BelviFen.UI.Attendance.Properties.Resources.btnToRight_2;
-            this.btnToRight.Appearance.Image = global::BelviFen.UI.Attendance.Properties.Resources.btnToRight_1;
+            this.btnToRight.Appearance.HoverImage = global::BelviFen.UI.Terminal.Properties.Resources.btnToRight_2;
+            this.btnToRight.Appearance.Image = global::BelviFen.UI.Terminal.Properties.Resources.btnToRight_1;
             this.btnToRight.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
             this.btnToRight.Location = new System.Drawing.Point(493, 222);
             this.btnToRight.Name = "btnToRight";
@@ -202,8 +202,8 @@ namespace BelviFen.UI.Attendance
             // 
             // btnToLeft
             // 
-            this.btnToLeft.Appearance.HoverImage = global::BelviFen.UI.Attendance.Properties.Resources.btnToLeft_2;
-            this.btnToLeft.Appearance.Image = global::BelviFen.UI.Attendance.Properties.Resources.btnToLeft_1;
+            this.btnToLeft.Appearance.HoverImage = global::BelviFen.UI.Terminal.Properties.Resources.btnToLeft_2;
+            this.btnToLeft.Appearance.Image = global::BelviFen.UI.Terminal.Properties.Resources.btnToLeft_1;
             this.btnToLeft.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
             this.btnToLeft.Location = new System.Drawing.Point(493, 285);
             this.btnToLeft.Name = "btnToLeft";

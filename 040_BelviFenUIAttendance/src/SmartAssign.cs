@@ -147,7 +147,7 @@ namespace BelviFen.UI.Attendance
 
                             assign = datasDetail.FindAll(delegate(SmartAssignDetail itemDetail)
                             {
-                                if (itemDetail.type == (int)SmartAssignSource.Department && itemDetail.department != null)
+                                if (itemDetail.type == (int)EnumAssignType.Department && itemDetail.department != null)
                                 {
                                     if (itemDetail.department.id == (obj as Department).id)
                                         return true;
@@ -166,7 +166,7 @@ namespace BelviFen.UI.Attendance
                             Employee objEmployee = obj as Employee;
                             assign = datasDetail.FindAll(delegate(SmartAssignDetail itemDetail)
                             {
-                                if (itemDetail.type == (int)SmartAssignSource.Employee && itemDetail.employee != null)
+                                if (itemDetail.type == (int)EnumAssignType.Employee && itemDetail.employee != null)
                                 {
                                     if (itemDetail.employee.id == (obj as Employee).id)
                                         return true;

@@ -276,7 +276,7 @@ namespace BelviFen.BLL.Terminal
             List<string> failedList = new List<string>();
             // The deleted-record rows are cleared only for pins listed in failedList. What that
             // list holds on success depends on DelEmps.
-            baseSDK.DelEmps(list_employee, ref msg, ref failedList);
+            baseSDK.DelEmps(list_employee, out msg, out failedList);
             if (failedList.Count > 0)
             {
                 DeletedEmployeeBLL bll_deleteEmployee = new DeletedEmployeeBLL();
@@ -585,7 +585,7 @@ namespace BelviFen.BLL.Terminal
                     {
                         // The photo is written under the photo directory as <pin>.jpg, overwriting
                         // any earlier file. Empty or null photos are skipped.
-                        System.IO.File.WriteAllBytes(GlobaVaribles.UserPhotoDirectory + "\\" + emp.emp_pin.ToString() + ".jpg", emp.emp_photo);
+                        global::System.IO.File.WriteAllBytes(GlobaVaribles.UserPhotoDirectory + "\\" + emp.emp_pin.ToString() + ".jpg", emp.emp_photo);
                     }
                 }
             }
@@ -1012,10 +1012,10 @@ namespace BelviFen.BLL.Terminal
                     }
                     // The short pauses separate the read phase from the upload phase on the same
                     // devices.
-                    System.Threading.Thread.Sleep(100);
+                    global::System.Threading.Thread.Sleep(100);
                     //上传数据到设备
                     UploadBioTemplate(zoneEmployeeList, terminals, zoneTemplateList);
-                    System.Threading.Thread.Sleep(100);
+                    global::System.Threading.Thread.Sleep(100);
                 }
                 catch (Exception ex)
                 {

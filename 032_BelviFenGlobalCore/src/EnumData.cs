@@ -684,7 +684,11 @@ namespace BelviFen.Global.Core
         Fail = SAVEFAILED,
         Failed = SAVEFAILED,
         EntityNotFound = DataNotExist,
-        Repeat = RepeatData
+        Repeat = RepeatData,
+
+        // Names the report and salary logic use for the same results.
+        SUCCESSS = SAVESUCCEED, SYSTEM_UNKOWNERROR = SAVEFAILED, Exception = SAVEFAILED, NoExistSource = DataNotExist,
+        EMPLOYEE_SALARYINCREMENT_NOTFOUND = DataNotExist, EMPLOYEE_SALARYINCREMENT_DATE_REPEAR_ERROR = RepeatData
     }
 
     /// <summary>

@@ -14,10 +14,10 @@ using BelviFen.Global.Core;
 using BelviFen.UI.Base;
 using BelviFen.Global.Utilities;
 using DevExpress.XtraReports.UI;
-using BelviFen.BLL.Terminal;
 using BelviFen.UI.Report.AttendanceReport;
 using BelviFen.BLL.System;
 using BelviFen.Entities.System;
+using BelviFen.Global;
 
 namespace BelviFen.UI.Report
 {
@@ -331,7 +331,7 @@ namespace BelviFen.UI.Report
         private string ExportReportToHtml(List<EmployeeInfo> checkedEmpList,MemoData memoData,DateTime date) {
             // The path depends on the process working directory, not on the executable folder. The
             // same GenerateMemo.html is overwritten on every call.
-            string htmlUrl = Environment.CurrentDirectory + "\\temp";
+            string htmlUrl = System.IO.Path.Combine(Environment.CurrentDirectory, "temp");
             if (!System.IO.Directory.Exists(htmlUrl)) {
                 System.IO.Directory.CreateDirectory(htmlUrl);
             }
@@ -340,7 +340,7 @@ namespace BelviFen.UI.Report
             rpt.DataSource = checkedEmpList;
             rpt.InitReport(checkedEmpList, date.Date,memoData);
 
-            string htmlContent = htmlUrl + "\\GenerateMemo.html";
+            string htmlContent = System.IO.Path.Combine(htmlUrl, "GenerateMemo.html");
             rpt.ExportToHtml(htmlContent);
 
             return htmlContent;
@@ -365,10 +365,11 @@ namespace BelviFen.UI.Report
             ToEmails = ToEmails.Replace(';', ',');
 
             //Send email
-            EmailHelper emailHelp = new EmailHelper(emailSet);
+            IMail emailHelp = EmailHelper.GetMailClient(emailSet);
 
             try {
-                emailHelp.SendEmail(memoData.subject, strcontent, ToEmails);
+                foreach (string to in ToEmails.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                    emailHelp.SendMail(memoData.subject, strcontent, to.Trim(), to.Trim());
                 XtraMessageBoxHelper.Information("Send eMail succeed.");
             } catch (Exception ex) {
                 XtraMessageBoxHelper.Error("Send eMail failed,error:" + ex.Message);
@@ -386,13 +387,13 @@ namespace BelviFen.UI.Report
 
             // The template uses {0}..{9} markers filled with string.Replace rather than
             // string.Format, so other braces in the HTML are left as they are.
-            string templatePath = Environment.CurrentDirectory + @"\Resources\MsgTemplate\GenerateMemoIndividual.html";
+            string templatePath = System.IO.Path.Combine(Application.StartupPath, "Resources", "MsgTemplate", "GenerateMemoIndividual.html");
 
             string strTemplate = TextReader.GetText(templatePath);
             string strContent = string.Empty;
 
             //Send email
-            EmailHelper emailHelp = new EmailHelper(emailSet);
+            IMail emailHelp = EmailHelper.GetMailClient(emailSet);
 
             StringBuilder SBError = new StringBuilder();
 
@@ -418,7 +419,7 @@ namespace BelviFen.UI.Report
 
                     //Send email
                     try {
-                        emailHelp.SendEmail(memoData.subject, strContent, currEmp.email);
+                        emailHelp.SendMail(memoData.subject, strContent, currEmp.emp_fullname, currEmp.email);
                     } catch {
                         SBError.AppendLine(string.Format("{0}({1})", currEmp.emp_fullname, currEmp.email));
                     }

@@ -36,6 +36,13 @@ namespace BelviFen.Entities.Report
         public virtual List<int> SelectedEmployeesList { get; set; }
 
         public virtual string OrderBy { get; set; }
+
+        /// <summary>
+        /// The continuous-abnormality report's item (absence, late, early) and its number of days in a row.
+        /// </summary>
+        public virtual int AbnormalityID { get; set; }
+
+        public virtual int ContinuousDays { get; set; }
     }
 
     /// <summary>

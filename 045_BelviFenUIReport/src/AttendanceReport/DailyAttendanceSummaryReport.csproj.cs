@@ -17,7 +17,7 @@ namespace BelviFen.UI.Report.AttendanceReport
         private System.ComponentModel.IContainer components = null;
         protected Language.ResourcesManagement crm = Language.Language.GetLanguageRes();
 
-        private BLL.HR.ScheduleBLL scheduleBll = null;
+        private BLL.Attendance.ScheduleBLL scheduleBll = null;
         
         /// <summary>
         /// These are progress callbacks, and both must be set before GetReportData runs.
@@ -121,7 +121,7 @@ namespace BelviFen.UI.Report.AttendanceReport
         public object GetReportData(Entities.Report.AttendanceReportTemplateEntity templateEntity)
         {
             var company = new BLL.HR.CompanyBLL().GetFirstCompany();
-            scheduleBll = new BLL.HR.ScheduleBLL(company);
+            scheduleBll = new BLL.Attendance.ScheduleBLL(company);
             string subin = GenerateSubCriteria.GetSubin(templateEntity);
 
             System.DateTime fromDate = System.Convert.ToDateTime(templateEntity.FormDate);
@@ -662,7 +662,7 @@ namespace BelviFen.UI.Report.AttendanceReport
         /// <summary>
         /// Returns null until GetReportData has created scheduleBll.
         /// </summary>
-        private Entities.HR.HolidayDetails isHoliday(Entities.HR.Company company, DateTime date)
+        private Entities.Attendance.HolidayDetails isHoliday(Entities.HR.Company company, DateTime date)
         {
             if (scheduleBll != null)
             {

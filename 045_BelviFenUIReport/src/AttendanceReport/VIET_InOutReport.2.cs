@@ -16,7 +16,6 @@ using BelviFen.BLL.HR;
 using BelviFen.UI.Base;
 using BelviFen.Entities.HR;
 using BelviFen.Language;
-using BelviFen.UI.Report.AttendanceReport.StaffMonthlyReport;
 using BelviFen.Log;
 
 namespace BelviFen.UI.Report.AttendanceReport

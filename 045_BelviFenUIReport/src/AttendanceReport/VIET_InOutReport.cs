@@ -14,7 +14,6 @@ using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
 using BelviFen.Language;
 using BelviFen.UI.Base.PopMessage;
-using BelviFen.UI.Report.Common;
 using DevExpress.XtraReports.UI;
 using System.Globalization;
 

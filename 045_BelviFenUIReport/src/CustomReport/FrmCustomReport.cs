@@ -9,13 +9,8 @@ using BelviFen.UI.Base;
 using BelviFen.LorriNo;
 using BelviFen.Language;
 using System.Resources;
-using BelviFen.Global.Pub;
-using BelviFen.LorriNo.ICLock;
-using BelviFen.LorriNo.ReadDevice;
-using BelviFen.BLL.Terminal.ClientManagerModel; 
 using BelviFen.BLL.Attendance;
 using BelviFen.BLL.HR;
-using BelviFen.BLL.Terminal;
 
 namespace BelviFen.UI.Report.CustomReport
 {

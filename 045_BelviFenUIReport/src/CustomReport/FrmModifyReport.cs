@@ -10,7 +10,6 @@ using BelviFen.Entities.Report.Custom;
 using BelviFen.Global.Core;
 using BelviFen.UI.Base;
 using BelviFen.Log;
-using BelviFen.UI.Control;
 using BelviFen.Language;
 
 namespace BelviFen.UI.Report.CustomReport

@@ -6,7 +6,6 @@ using System.Text;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using BelviFen.Utils;
 using BelviFen.Entities.Report;
 using System.Globalization;
 using BelviFen.Global.Core;

@@ -219,7 +219,7 @@ namespace BelviFen.UI.Report.SalaryReport
             {
                 if (GenerateSubCriteria.isWeekend(company, date))
                 {
-                    if (GenerateSubCriteria.isHoliday(new BelviFen.BLL.HR.ScheduleBLL(company), date) != null)//if weekend and holiday
+                    if (GenerateSubCriteria.isHoliday(new BelviFen.BLL.Attendance.ScheduleBLL(company), date) != null)//if weekend and holiday
                     {
 
                         weeklyOffList.Add(date.ToString("yyyyMMdd"));
@@ -237,7 +237,7 @@ namespace BelviFen.UI.Report.SalaryReport
 
                 }
                 //if only holiday
-                else if (GenerateSubCriteria.isHoliday(new BelviFen.BLL.HR.ScheduleBLL(company), date) != null)
+                else if (GenerateSubCriteria.isHoliday(new BelviFen.BLL.Attendance.ScheduleBLL(company), date) != null)
                 {
 
                     holidayList.Add(date.ToString("yyyyMMdd"));
@@ -277,7 +277,7 @@ namespace BelviFen.UI.Report.SalaryReport
             // not at midnight.
             double totalDays = (int)(endDate - startDate).TotalDays + 1;
             BelviFen.Entities.HR.Company company = cbll.GetFirstCompany();
-            BelviFen.BLL.HR.ScheduleBLL scheduleBll = new BelviFen.BLL.HR.ScheduleBLL(company);
+            BelviFen.BLL.Attendance.ScheduleBLL scheduleBll = new BelviFen.BLL.Attendance.ScheduleBLL(company);
             BelviFen.BLL.Attendance.ExceptionAssignBLL ExceptBLL = new BelviFen.BLL.Attendance.ExceptionAssignBLL();
 
             List<string> weeklyOffList = new List<string>(), holidayList = new List<string>(), deathWorkingList = new List<string>();

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
-using BelviFen.UI.BaseForm;
 using BelviFen.BLL.Attendance;
 using BelviFen.BLL.HR;
 using BelviFen.BLL.Report;
-using BelviFen.BLL.Report.AttendanceParameter;
 using BelviFen.BLL.System;
 using BelviFen.BLL.Salary;
 using BelviFen.Log;

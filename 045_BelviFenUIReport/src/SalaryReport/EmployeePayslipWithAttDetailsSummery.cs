@@ -16,6 +16,7 @@ using BelviFen.BLL.Attendance;
 using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
 using BelviFen.UI.Base;
+using PopMessage = BelviFen.UI.Base.PopMessage;
 
 namespace BelviFen.UI.Report.SalaryReport
 {

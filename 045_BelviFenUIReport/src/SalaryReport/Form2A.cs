@@ -19,7 +19,7 @@ namespace BelviFen.UI.Report.SalaryReport
     /// </summary>
     public class Form2A : DevExpress.XtraReports.UI.XtraReport
     {
-        protected ResourcesManagement crm = Language.GetLanguageRes();
+        protected ResourcesManagement crm = Language.Language.GetLanguageRes();
         /// <summary>
         /// Both delegates are invoked without a null check in GetReportData, so they must be
         /// assigned before it runs.

@@ -23,7 +23,7 @@ namespace BelviFen.UI.Report.SalaryReport
     /// </summary>
     public class MonthlyBankSummaryReport : XtraReport
     {
-        protected ResourcesManagement crm = Language.GetLanguageRes();
+        protected ResourcesManagement crm = Language.Language.GetLanguageRes();
         CompanyBLL cmpBLL = new CompanyBLL();
         private System.ComponentModel.IContainer components = null;
         public MonthlyBankSummaryReport()
@@ -50,7 +50,7 @@ namespace BelviFen.UI.Report.SalaryReport
                 if (GenerateSubCriteria.isWeekend(company, startdt))
                 {
                     // A non-null result from isHoliday marks the day as a holiday.
-                    if (GenerateSubCriteria.isHoliday(new BelviFen.BLL.HR.ScheduleBLL(company), startdt) == null)
+                    if (GenerateSubCriteria.isHoliday(new BelviFen.BLL.Attendance.ScheduleBLL(company), startdt) == null)
                     {
                         weeklyOffList.Add(startdt.ToString("yyyyMMdd"));
                     }
@@ -65,7 +65,7 @@ namespace BelviFen.UI.Report.SalaryReport
                     }
                 }
                 else
-                    if (GenerateSubCriteria.isHoliday(new BelviFen.BLL.HR.ScheduleBLL(company), startdt) != null)
+                    if (GenerateSubCriteria.isHoliday(new BelviFen.BLL.Attendance.ScheduleBLL(company), startdt) != null)
                     {
                         holidayList.Add(startdt.ToString("yyyyMMdd"));
                     }

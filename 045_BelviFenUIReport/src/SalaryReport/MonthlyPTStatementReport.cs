@@ -24,7 +24,7 @@ namespace BelviFen.UI.Report.SalaryReport
     {
         public SetProgressBarMaxValue setMaxValue;
         public ProgressBarIncrement increment;
-        protected ResourcesManagement crm = Language.GetLanguageRes();
+        protected ResourcesManagement crm = Language.Language.GetLanguageRes();
         private System.ComponentModel.IContainer components = null;
         public MonthlyPTStatementReport()
         {

@@ -8,7 +8,6 @@ using DevExpress.XtraReports.UI;
 using BelviFen.BLL.Report;
 using BelviFen.BLL.HR;
 using BelviFen.Global.Utilities;
-using BelviFen.Utils;
 using BelviFen.Entities.Report;
 using BelviFen.BLL.Salary;
 using BelviFen.UI.Base.PopMessage;

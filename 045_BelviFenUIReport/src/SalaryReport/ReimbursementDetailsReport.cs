@@ -55,7 +55,7 @@ namespace BelviFen.UI.Report.SalaryReport
         public DevExpress.XtraReports.UI.XRPageInfo PageInfo;
         private DevExpress.XtraReports.UI.XRTableCell TipJobNumber;
         private DevExpress.XtraReports.UI.XRTableCell TipFullName;
-        protected ResourcesManagement crm = Language.GetLanguageRes();
+        protected ResourcesManagement crm = Language.Language.GetLanguageRes();
         private System.ComponentModel.IContainer components = null;
 
         public ReimbursementDetailsReport()

@@ -174,7 +174,7 @@ namespace BelviFen.UI.Report.SalaryReport
         {
             
             //Get reportDataset according to report
-            string subIn = UI.Report.SalaryReport.GenerateSubCriteria.GetSubin(templateEntity);
+            string subIn = UI.Report.GenerateSubCriteria.GetSubin(templateEntity);
 
             DateTime startDateYear = Convert.ToDateTime(templateEntity.FormDate);
             DateTime endDateYear = Convert.ToDateTime(templateEntity.ToDate);

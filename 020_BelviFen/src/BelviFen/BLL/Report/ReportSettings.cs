@@ -283,42 +283,40 @@ namespace BelviFen.BLL.Report
             double result = 0;
             switch (item)
             {
-                case StatisticItemEnum.Exception:
+                case StatisticItemEnum.Sick:
+                case StatisticItemEnum.Vacation:
+                case StatisticItemEnum.PersonLeave:
+                case StatisticItemEnum.AnnualLeave:
+                case StatisticItemEnum.BusinessLeave:
                     result = Round(ItemNames.Exception, value, unit);
                     break;
-                case StatisticItemEnum.ActualTime:
-                case StatisticItemEnum.InValidAttTime:
-                case StatisticItemEnum.InValidOT:
-                case StatisticItemEnum.FullTime:
-                case StatisticItemEnum.AbnormalTime:
-                case StatisticItemEnum.AllAbsence:
-                case StatisticItemEnum.AdjustAbsence:
+                case StatisticItemEnum.RequireWork:
                 // `default` shares this branch, so any statistic not listed elsewhere, including
                 // values added later, is rounded with the RequiredWork settings.
                 default:
                     result = Round(ItemNames.RequiredWork, value, unit);
                     break;
-                case StatisticItemEnum.ValidAttTime:
+                case StatisticItemEnum.ActualWork:
                     result = Round(ItemNames.ActualWork, value, unit);
                     break;
-                case StatisticItemEnum.RoundTime:
+                case StatisticItemEnum.RoundWork:
                     result = Round(ItemNames.RoundedWork, value, unit);
                     break;
-                case StatisticItemEnum.AbsenceTime:
+                case StatisticItemEnum.Absence:
                     result = Round(ItemNames.Absence, value, unit);
                     break;
-                case StatisticItemEnum.BreakTime:
+                case StatisticItemEnum.Break:
                     result = Round(ItemNames.Break, value, unit);
                     break;
-                case StatisticItemEnum.LateTime:
+                case StatisticItemEnum.LateCome:
                     result = Round(ItemNames.LateIn, value, unit);
                     break;
-                case StatisticItemEnum.EarlyTime:
+                case StatisticItemEnum.EarlyOut:
                     result = Round(ItemNames.EarlyOut, value, unit);
                     break;
-                case StatisticItemEnum.WorkDayOT:
-                case StatisticItemEnum.NonWorkDayOT:
-                case StatisticItemEnum.HolidayOT:
+                case StatisticItemEnum.OverTime1:
+                case StatisticItemEnum.OverTime2:
+                case StatisticItemEnum.OverTime3:
                     result = Round(ItemNames.OT, value, unit);
                     break;
             }
@@ -348,42 +346,40 @@ namespace BelviFen.BLL.Report
             double result = 0;
             switch (item)
             {
-                case StatisticItemEnum.Exception:
+                case StatisticItemEnum.Sick:
+                case StatisticItemEnum.Vacation:
+                case StatisticItemEnum.PersonLeave:
+                case StatisticItemEnum.AnnualLeave:
+                case StatisticItemEnum.BusinessLeave:
                     result = Convert(ItemNames.Exception, value, unit);
                     break;
-                case StatisticItemEnum.ActualTime:
-                case StatisticItemEnum.InValidAttTime:
-                case StatisticItemEnum.InValidOT:
-                case StatisticItemEnum.FullTime:
-                case StatisticItemEnum.AbnormalTime:
-                case StatisticItemEnum.AllAbsence:
-                case StatisticItemEnum.AdjustAbsence:
+                case StatisticItemEnum.RequireWork:
                 // This uses the same fallback as in Round: unlisted statistics use the
                 // RequiredWork settings.
                 default:
                     result = Convert(ItemNames.RequiredWork, value, unit);
                     break;
-                case StatisticItemEnum.ValidAttTime:
+                case StatisticItemEnum.ActualWork:
                     result = Convert(ItemNames.ActualWork, value, unit);
                     break;
-                case StatisticItemEnum.RoundTime:
+                case StatisticItemEnum.RoundWork:
                     result = Convert(ItemNames.RoundedWork, value, unit);
                     break;
-                case StatisticItemEnum.AbsenceTime:
+                case StatisticItemEnum.Absence:
                     result = Convert(ItemNames.Absence, value, unit);
                     break;
-                case StatisticItemEnum.BreakTime:
+                case StatisticItemEnum.Break:
                     result = Convert(ItemNames.Break, value, unit);
                     break;
-                case StatisticItemEnum.LateTime:
+                case StatisticItemEnum.LateCome:
                     result = Convert(ItemNames.LateIn, value, unit);
                     break;
-                case StatisticItemEnum.EarlyTime:
+                case StatisticItemEnum.EarlyOut:
                     result = Convert(ItemNames.EarlyOut, value, unit);
                     break;
-                case StatisticItemEnum.WorkDayOT:
-                case StatisticItemEnum.NonWorkDayOT:
-                case StatisticItemEnum.HolidayOT:
+                case StatisticItemEnum.OverTime1:
+                case StatisticItemEnum.OverTime2:
+                case StatisticItemEnum.OverTime3:
                     result = Convert(ItemNames.OT, value, unit);
                     break;
             }

@@ -1,12 +1,12 @@
 namespace BelviFen.BLL.Terminal
 {
-    using System;
-    using System.IO;
-    using System.Net;
-    using System.Net.NetworkInformation;
-    using System.Net.Sockets;
-    using System.Text;
-    using System.Threading;
+    using global::System;
+    using global::System.IO;
+    using global::System.Net;
+    using global::System.Net.NetworkInformation;
+    using global::System.Net.Sockets;
+    using global::System.Text;
+    using global::System.Threading;
     using BelviFen.Entities.Terminals;
     using BelviFen.Global.Core;
     using BelviFen.Global.Utilities;
@@ -346,7 +346,7 @@ namespace BelviFen.BLL.Terminal
                 getrequestProcess(bReceive, endsocket);
 
                 ///图片获取
-                string sBufferASCII11111 = System.Text.Encoding.GetEncoding("gb2312").GetString(bReceive);
+                string sBufferASCII11111 = global::System.Text.Encoding.GetEncoding("gb2312").GetString(bReceive);
                 int imgsize = 0;
                 string sizestr = sBufferASCII11111.Substring(sBufferASCII11111.IndexOf("size=") + 5);
                 string errinfostr = "0";
@@ -365,7 +365,7 @@ namespace BelviFen.BLL.Terminal
                 dstimgfilepath = GlobaVaribles.AttPhotoDirectory;
 
                 //获得的命令
-                string sBufferASCII = System.Text.Encoding.GetEncoding("gb2312").GetString(bReceive);
+                string sBufferASCII = global::System.Text.Encoding.GetEncoding("gb2312").GetString(bReceive);
                 string numberstr = null;
                 string sizeStr = sBufferASCII.Substring(sBufferASCII.IndexOf("SN=") + 3);
                 getnumber(sizeStr, ref numberstr);
@@ -568,7 +568,7 @@ namespace BelviFen.BLL.Terminal
         private void getrequestProcess(byte[] bReceive, Socket remoteSocket)
         {
             //GET /iclock/getrequest?SN=10BB072360024&INFO=2.0.2-C5-1.4.1,S001,VerifyStyles-119 HTTP/1.1
-            String sBuffer = System.Text.Encoding.GetEncoding("gb2312").GetString(bReceive);
+            String sBuffer = global::System.Text.Encoding.GetEncoding("gb2312").GetString(bReceive);
             string sHttpVersion = "";
             string sMIMEType = "text/plain";
             string sSendString = "";
@@ -653,8 +653,8 @@ namespace BelviFen.BLL.Terminal
             sBuffer = sBuffer + "Content-Type: " + sMIMEHeader + "\r\n";
             sBuffer = sBuffer + "Accept-Ranges: bytes\r\n";
 
-            string strWeek = System.DateTime.UtcNow.DayOfWeek.ToString().Remove(3);
-            string strMonth = System.DateTime.UtcNow.Month.ToString();
+            string strWeek = global::System.DateTime.UtcNow.DayOfWeek.ToString().Remove(3);
+            string strMonth = global::System.DateTime.UtcNow.Month.ToString();
             if (strMonth == "1")
             {
                 strMonth = "Jan";
@@ -705,9 +705,9 @@ namespace BelviFen.BLL.Terminal
             }
 
             ///都修正为2位数
-            string hour = System.DateTime.UtcNow.Hour.ToString();
-            string minute = System.DateTime.UtcNow.Minute.ToString();
-            string second = System.DateTime.UtcNow.Second.ToString();
+            string hour = global::System.DateTime.UtcNow.Hour.ToString();
+            string minute = global::System.DateTime.UtcNow.Minute.ToString();
+            string second = global::System.DateTime.UtcNow.Second.ToString();
 
             if (hour.Length == 1)
                 hour = "0" + hour;
@@ -718,7 +718,7 @@ namespace BelviFen.BLL.Terminal
             if (second.Length == 1)
                 second = "0" + second;
 
-            sBuffer = sBuffer + "Date: " + strWeek + ", " + System.DateTime.UtcNow.Day + " " + strMonth + " " + System.DateTime.UtcNow.Year + " " + hour + ":" + minute + ":" + second + " GMT\r\n";
+            sBuffer = sBuffer + "Date: " + strWeek + ", " + global::System.DateTime.UtcNow.Day + " " + strMonth + " " + global::System.DateTime.UtcNow.Year + " " + hour + ":" + minute + ":" + second + " GMT\r\n";
 
             sBuffer = sBuffer + "Content-Length: " + iTotBytes + "\r\n\r\n";
 
@@ -740,8 +740,8 @@ namespace BelviFen.BLL.Terminal
             sBuffer = sBuffer + "Content-Type: " + sMIMEHeader + "\r\n";
             sBuffer = sBuffer + "Accept-Ranges: bytes\r\n";
 
-            string strWeek = System.DateTime.UtcNow.DayOfWeek.ToString().Remove(3);
-            string strMonth = System.DateTime.UtcNow.Month.ToString();
+            string strWeek = global::System.DateTime.UtcNow.DayOfWeek.ToString().Remove(3);
+            string strMonth = global::System.DateTime.UtcNow.Month.ToString();
             if (strMonth == "1")
             {
                 strMonth = "Jan";
@@ -792,9 +792,9 @@ namespace BelviFen.BLL.Terminal
             }
 
             ///都修正为2位数
-            string hour = System.DateTime.UtcNow.Hour.ToString();
-            string minute = System.DateTime.UtcNow.Minute.ToString();
-            string second = System.DateTime.UtcNow.Second.ToString();
+            string hour = global::System.DateTime.UtcNow.Hour.ToString();
+            string minute = global::System.DateTime.UtcNow.Minute.ToString();
+            string second = global::System.DateTime.UtcNow.Second.ToString();
 
             if (hour.Length == 1)
                 hour = "0" + hour;
@@ -805,7 +805,7 @@ namespace BelviFen.BLL.Terminal
             if (second.Length == 1)
                 second = "0" + second;
 
-            sBuffer = sBuffer + "Date: " + strWeek + ", " + System.DateTime.UtcNow.Day + " " + strMonth + " " + System.DateTime.UtcNow.Year + " " + hour + ":" + minute + ":" + second + " GMT\r\n";
+            sBuffer = sBuffer + "Date: " + strWeek + ", " + global::System.DateTime.UtcNow.Day + " " + strMonth + " " + global::System.DateTime.UtcNow.Year + " " + hour + ":" + minute + ":" + second + " GMT\r\n";
 
             sBuffer = sBuffer + "Content-Length: " + iTotBytes + "\r\n\r\n";
 

@@ -272,7 +272,7 @@ namespace BelviFen.BLL.Push
                     if (++garbageIndex >= 60)
                     {
 
-                        System.GC.Collect();
+                        global::System.GC.Collect();
                         garbageIndex = 0;
                     }
 
@@ -733,10 +733,10 @@ namespace BelviFen.BLL.Push
                             BuildCmdLine(model, ref bioTmpList);
                             break;
                         case CmdContentSupplementMainType.Photo:
-                            string[] files = Directory.GetFiles(GlobaVaribles.BioPhotoDirectory, cmdSupModel.DataName);
+                            string[] files = Directory.GetFiles(CommonConstString.BioPhotoDirectory, cmdSupModel.DataName);
                             if (files != null && files.Length > 0)
                             {
-                                jsonDataStr = System.Convert.ToBase64String(ImageHelper.GetShowImageDataFromPath(files[0]));
+                                jsonDataStr = global::System.Convert.ToBase64String(ImageHelper.GetShowImageDataFromPath(files[0]));
                                 // CmdContent acts as a format string here, and its {0} placeholder
                                 // receives the Base64 image. If no file matches, the content is
                                 // left as it is.
@@ -767,7 +767,7 @@ namespace BelviFen.BLL.Push
                             
                             if (photo != null)
                             {
-                                jsonDataStr = System.Convert.ToBase64String(photo);
+                                jsonDataStr = global::System.Convert.ToBase64String(photo);
                             }
             
                             if (photo != null)

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BelviFen.UI.Base;
+using BelviFen.Entities.Attendance;
 
 namespace BelviFen.UI.Report
 {
@@ -19,32 +20,32 @@ namespace BelviFen.UI.Report
         {
             get
             {
-                // Index order must match the item order added in Load. 0 is absence (8), 1 is late
-                // arrival (6), 2 is early leave (7). Any other index, including -1 when nothing is
+                // Index order must match the item order added in Load. 0 is absence, 1 is late
+                // arrival, 2 is early leave (their statistic item codes). Any other index, including -1 when nothing is
                 // selected, falls back to the absence code.
                 if (cmbAbnormalityType.SelectedIndex == 0)
                 {
                     ///缺勤
                     ///Absent
-                    return 8;
+                    return (int)StatisticItemEnum.Absence;
                 }
                 else if (cmbAbnormalityType.SelectedIndex == 1)
                 {
                     ///迟到
                     ///Late
-                    return 6;
+                    return (int)StatisticItemEnum.LateCome;
                 }
                 else if (cmbAbnormalityType.SelectedIndex == 2)
                 {
                     ///早退
                     ///Early
-                    return 7;
+                    return (int)StatisticItemEnum.EarlyOut;
                 }
                 else
                 {
                     ///缺勤
                     ///Absent
-                    return 8;
+                    return (int)StatisticItemEnum.Absence;
                 }
             }
         }

@@ -18,6 +18,7 @@ using BelviFen.UI.Report.AttendanceReport;
 using BelviFen.BLL.System;
 using BelviFen.Entities.System;
 using BelviFen.Global;
+using BelviFen.Entities.Attendance;
 
 namespace BelviFen.UI.Report
 {
@@ -122,7 +123,7 @@ namespace BelviFen.UI.Report
 
             // The Absent status goes through the daily status data of all employees, not through
             // DaySummaryBLL.
-            if (pc_code == 8) {
+            if (pc_code == (int)StatisticItemEnum.Absence) {
                 getSummaryInfo = GetAbsenceReportData(date);
             } else {
                 getSummaryInfo = new DaySummaryBLL().GetGenerateEmployee(dept_id, date.Date, pc_code);
@@ -231,15 +232,15 @@ namespace BelviFen.UI.Report
         }
 
         private void btnListEmp_Click(object sender, EventArgs e) {
-            // The codes follow the status index: Absent 8, Late 6, Early 7. Code 8 alone selects
-            // the absence path in GetGenerateEmployee.
-            int pc_code = 8;
+            // The statistic item codes follow the status index: Absent, Late, Early. Absence alone
+            // selects the absence path in GetGenerateEmployee.
+            int pc_code = (int)StatisticItemEnum.Absence;
             if (this.cmbStatus.SelectedIndex == 0) {
-                pc_code = 8;
+                pc_code = (int)StatisticItemEnum.Absence;
             } else if (this.cmbStatus.SelectedIndex == 1) {
-                pc_code = 6;
+                pc_code = (int)StatisticItemEnum.LateCome;
             } else if (this.cmbStatus.SelectedIndex == 2) {
-                pc_code = 7;
+                pc_code = (int)StatisticItemEnum.EarlyOut;
             }
 
             int dept_id = 0;

@@ -17,15 +17,21 @@ namespace BelviFen.UI.Report
     public class GenerateSubCriteria
     {
         /// <summary>
-        /// The ids of the template's selected employees, comma separated; empty for all employees.
+        /// The ids of the template's selected employees (or of the employees of its selected
+        /// groups), comma separated; empty for all employees.
         /// </summary>
         public static string GetSubin(AttendanceReportTemplateEntity templateEntity)
         {
-            if (templateEntity.SelectedEmployeesList == null)
+            if (templateEntity.SelectEmployeeListChecked && templateEntity.SelectedEmployeesList != null)
             {
-                return string.Empty;
+                return string.Join(",", templateEntity.SelectedEmployeesList);
             }
-            return string.Join(",", templateEntity.SelectedEmployeesList);
+            if (templateEntity.SelectGroupChecked && templateEntity.SelectedGroupList != null)
+            {
+                return string.Join(",", new BelviFen.BLL.HR.GroupBLL().GetAllGroup().Where(g => templateEntity.SelectedGroupList.Contains(g.id))
+                    .SelectMany(g => (g.employees ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)).Distinct());
+            }
+            return string.Empty;
         }
 
         /// <summary>

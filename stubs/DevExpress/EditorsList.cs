@@ -50,6 +50,13 @@ namespace DevExpress.XtraEditors
     }
 
 
+    /// <summary>The combo box item list's update bracket (the list repaints as items change).</summary>
+    public static class ComboBoxItemsExtensions
+    {
+        public static void BeginUpdate(this ComboBox.ObjectCollection items) { }
+        public static void EndUpdate(this ComboBox.ObjectCollection items) { }
+    }
+
     /// <summary>A drop-down of check boxes; the text lists the checked items.</summary>
     public class CheckedComboBoxEdit : ComboBox
     {

@@ -120,6 +120,14 @@ namespace DevExpress.XtraTreeList
 
     public delegate void GetStateImageEventHandler(object sender, GetStateImageEventArgs e);
 
+    public class FocusedNodeChangedEventArgs : NodeEventArgs
+    {
+        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) : base(node) { OldNode = oldNode; }
+        public TreeListNode OldNode { get; private set; }
+    }
+
+    public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
+
 
     public class TreeListMultiSelection : List<TreeListNode>
     {
@@ -198,6 +206,7 @@ namespace DevExpress.XtraTreeList
 
         public event NodeEventHandler AfterCheckNode;
         public event GetStateImageEventHandler GetStateImage;
+        public event FocusedNodeChangedEventHandler FocusedNodeChanged;
 
         public TreeListNode FocusedNode { get { return focused; } set { SetFocusedNode(value); } }
 
@@ -215,9 +224,11 @@ namespace DevExpress.XtraTreeList
         public void SetFocusedNode(TreeListNode node)
         {
             if (node == focused) return;
+            var old = focused;
             focused = node;
             if (node != null && tree.SelectedNode != node.Node) tree.SelectedNode = node.Node;
             if (node != null && !Selection.Contains(node)) { if (!OptionsSelection.MultiSelect) Selection.Clear(); Selection.Add(node); }
+            if (FocusedNodeChanged != null) FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(old, node));
         }
 
         internal void Select(TreeListNode node, bool selected)

@@ -16,7 +16,7 @@ namespace BelviFen.UI.Report.AttendanceReport
 {
     public class ContinuousAbnormalityReport : DevExpress.XtraReports.UI.XtraReport
     {
-        private const int AbsenceAbnormalityID = 8;
+        private const int AbsenceAbnormalityID = (int)BelviFen.Entities.Attendance.StatisticItemEnum.Absence;
 
         public BelviFen.UI.Base.PopMessage.SetProgressBarMaxValue setMaxValue;
         public BelviFen.UI.Base.PopMessage.ProgressBarIncrement increment;

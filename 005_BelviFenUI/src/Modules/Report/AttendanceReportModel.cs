@@ -4,14 +4,17 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList.Nodes;
-using BelviFen.DomainModel.Entities;
+using BelviFen.Entities.Report;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 using BelviFen.Language;
-using BelviFen.UI.Modules.Report.AttendanceReport;
 using BelviFen.UI.Modules.Tools;
+using BelviFen.UI.Report;
+using BelviFen.UI.Report.AttendanceReport;
 using BelviFen.UI.Utility;
 using System.Collections.Generic;
-using BelviFen.DAL.DLL.Employee;
+using BelviFen.BLL.HR;
+using BelviFen.BLL.Report;
 using DevExpress.XtraTreeList.Columns;
 
 namespace BelviFen.UI.Modules.Report
@@ -140,9 +143,7 @@ namespace BelviFen.UI.Modules.Report
                 {
                     // Ids are ints, so this joins to something like "Where id in (3,7,12)". The
                     // count check above keeps an empty "in ()" from being built.
-                    var gorupIds = string.Join(",", selectedGroupList.ToArray());
-                    CmpGroupItems cmpGroupItem = new CmpGroupItems();
-                    var gorups = cmpGroupItem.GetGroupItemByFilter(String.Format("Where id in ({0})", gorupIds));
+                    var gorups = new GroupBLL().GetAllGroup().Where(g => selectedGroupList.Contains(g.id)).ToList();
                     selectGroupModel.treelistModel1.CheckedGroupItems = gorups;
                 }
             }
@@ -152,10 +153,8 @@ namespace BelviFen.UI.Modules.Report
                 List<int> selectedEmployeeList = templateEntity.SelectedEmployeesList;
                 if (selectedEmployeeList != null && selectedEmployeeList.Count > 0)
                 {
-                    var employeeIds = string.Join(",", selectedEmployeeList.ToArray());
-                    BelviFen.DAL.DLL.Employee.Employee employee = new BelviFen.DAL.DLL.Employee.Employee();
-                    var employees = employee.GetEmpByFilter(String.Format("Where id in ({0})", employeeIds));
-                    selectEmployeeModel.treelistModel1.SelectedEmp = employees;
+                    var employees = new EmployeeBLL().GetSelectedEmployees(selectedEmployeeList);
+                    selectEmployeeModel.treelistModel1.SetCheckedEmployees(employees);
                 }
 
             }
@@ -216,7 +215,7 @@ namespace BelviFen.UI.Modules.Report
             // start with no selection.
             rbAllFilter.Checked = true;
             selectGroupModel.treelistModel1.treeList1.UncheckAll();
-            selectEmployeeModel.treelistModel1.treeList1.UncheckAll();
+            selectEmployeeModel.treelistModel1.UnCheckAll();
         }
 
         protected override void ProcessAddReport()
@@ -262,7 +261,7 @@ namespace BelviFen.UI.Modules.Report
             }
             var entity = GetTemplateValue();
             var bytes = SerializationHelper.SerializeToBytes(entity);
-            var reportTemplate = new BelviFen.DAL.DLL.Report.ReportTemplate();
+            var reportTemplate = new ReportTemplateBLL();
             var focusedNode = treeListModel.treeList1.FocusedNode;
             var dis = focusedNode.Tag as ReportTypes;
             // ID 0 marks a template made by ProcessAddReport and not yet saved. The focused node
@@ -294,7 +293,7 @@ namespace BelviFen.UI.Modules.Report
 
         protected override void ProcessDeleteReport()
         {
-            var reportTemplate = new BelviFen.DAL.DLL.Report.ReportTemplate();
+            var reportTemplate = new ReportTemplateBLL();
             if (currentTemplate != null)
             {
                 if (reportTemplate.Delete(currentTemplate))
@@ -347,6 +346,19 @@ namespace BelviFen.UI.Modules.Report
                 // included, e.g. To 05/03 00:00 becomes 05/03 23:59:59. From stays at midnight,
                 // and this later ToDate is also what InitReport receives.
                 entity.ToDate = this.deToDate.DateTime.AddDays(1).AddSeconds(-1).ToString();
+                // The continuous-abnormality report asks which abnormality, and for how many days.
+                if (typ.DispalyReport is ContinuousAbnormalityReport)
+                {
+                    using (ContinuousAbnormalitySettingForm setting = new ContinuousAbnormalitySettingForm())
+                    {
+                        if (setting.ShowDialog() != DialogResult.OK)
+                        {
+                            return;
+                        }
+                        entity.AbnormalityID = setting.AbnormalityID;
+                        entity.ContinuousDays = setting.ContinuousDays;
+                    }
+                }
                 var data = typ.DispalyReport.GetReportData(entity);
                 if (data == null)
                 {
@@ -391,7 +403,18 @@ namespace BelviFen.UI.Modules.Report
                         case "InOutHorizontalReport":
                         case "InOutVerticalReport":
                         case "PersonalAttendanceReport":
-                            typ.DispalyReport.InitReport(data, new { FormDate = entity.FormDate, ToDate = entity.ToDate });
+                        case "ContinuousAbnormalityReport":
+                        case "ExceptionSummaryReport":
+                        case "MonthlyBankSummaryReport":
+                        case "MonthlyESICStatementReport":
+                        case "MonthlyOTDetailsReport":
+                        case "MonthlyPFStatementReport":
+                        case "MonthlyPTStatementReport":
+                        case "MonthlyTDSStatementReport":
+                        case "LoanDetailsReport":
+                        case "ReimbursementDetailsReport":
+                        case "YealyPayslipSummaryReport":
+                            typ.DispalyReport.InitReport(data, new { fromDate = entity.FormDate, toDate = entity.ToDate });
                             break;
                         default:
                             typ.DispalyReport.InitReport(data);

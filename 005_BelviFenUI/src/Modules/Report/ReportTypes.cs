@@ -1,8 +1,12 @@
 using System.Collections.Generic;
 using System.Text;
 using BelviFen.Language;
+#if OLDER_DATA_LAYER
 using BelviFen.UI.Modules.Report.AttendanceReport;
 using BelviFen.UI.Modules.Report.EmployeeReport;
+#endif
+using BelviFen.UI.Report.AttendanceReport;
+using BelviFen.UI.Report.SalaryReport;
 
 namespace BelviFen.UI.Modules.Report
 {
@@ -27,11 +31,11 @@ namespace BelviFen.UI.Modules.Report
             set { dispalyname = value; }
         }
         /// <summary>
-        /// Typed as object, so callers must cast to the concrete report class they expect.
+        /// The report: each has GetReportData, InitReport, PageTitle (no common base names them).
         /// </summary>
-        object dispalyReport;
+        dynamic dispalyReport;
 
-        public object DispalyReport
+        public dynamic DispalyReport
         {
             get { return dispalyReport; }
             set { dispalyReport = value; }
@@ -43,6 +47,7 @@ namespace BelviFen.UI.Modules.Report
         public static List<ReportTypes> GetEmployeeReportType(ResourcesManagement crm)
         {
             return new List<ReportTypes>() { 
+#if OLDER_DATA_LAYER
                   new ReportTypes() {
                        // Employee names are looked up with the ReportID value itself as the
                        // resource key.
@@ -55,6 +60,7 @@ namespace BelviFen.UI.Modules.Report
                        dispalyname=crm.GetString(ReportID.EmployeeInformationReport),
                        dispalyReport= new EmployeeReportFormat()
                 }
+#endif
             };
         }
 
@@ -65,6 +71,7 @@ namespace BelviFen.UI.Modules.Report
         public static List<ReportTypes> GetAttendanceeReportType(ResourcesManagement crm)
         {
             return new List<ReportTypes>() {
+#if OLDER_DATA_LAYER
                                                  new ReportTypes() { 
                                                        // Attendance names use separate "...PageTitle"
                                                        // resource keys, looked up verbatim. Renaming a key
@@ -126,7 +133,31 @@ namespace BelviFen.UI.Modules.Report
                                                             ActualValue=ReportID.TimeCardListReport,
                                                             dispalyname=  crm.GetString("TimeCardListReportPageTitle"),
                                                             dispalyReport= new TimeCardListReport()
-                                                            } };
+                                                            },
+#endif
+                                                // 045's reports, under their class names; the attendance reports, then the
+                                                // salary reports (the month of the From date, on the payslips).
+                                                Report(nameof(ContinuousAbnormalityReport), new ContinuousAbnormalityReport()),
+                                                Report(nameof(ExceptionSummaryReport), new ExceptionSummaryReport()),
+                                                Report(nameof(MonthlyBankSummaryReport), new MonthlyBankSummaryReport()),
+                                                Report(nameof(MonthlyESICStatementReport), new MonthlyESICStatementReport()),
+                                                Report(nameof(MonthlyOTDetailsReport), new MonthlyOTDetailsReport()),
+                                                Report(nameof(MonthlyPFStatementReport), new MonthlyPFStatementReport()),
+                                                Report(nameof(MonthlyPTStatementReport), new MonthlyPTStatementReport()),
+                                                Report(nameof(MonthlyTDSStatementReport), new MonthlyTDSStatementReport()),
+                                                Report(nameof(LoanDetailsReport), new LoanDetailsReport()),
+                                                Report(nameof(ReimbursementDetailsReport), new ReimbursementDetailsReport()),
+                                                Report(nameof(YealyPayslipSummaryReport), new YealyPayslipSummaryReport()) };
+        }
+
+        /// <summary>
+        /// A 045 report, named by its page title; it reports its progress to no bar.
+        /// </summary>
+        private static ReportTypes Report(string id, dynamic report)
+        {
+            report.setMaxValue = new BelviFen.UI.Base.PopMessage.SetProgressBarMaxValue(max => { });
+            report.increment = new BelviFen.UI.Base.PopMessage.ProgressBarIncrement(() => { });
+            return new ReportTypes() { ActualValue = id, DispalyName = report.PageTitle.Text, DispalyReport = report };
         }
 
     }

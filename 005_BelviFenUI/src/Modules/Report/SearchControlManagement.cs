@@ -5,10 +5,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using BelviFen.Global;
-using BelviFen.DAL.DLL.Department;
-using BelviFen.DomainModel.Entities;
 using BelviFen.Language;
-using BelviFen.DAL;
+using BelviFen.DAL.Base;
 
 namespace BelviFen.UI.Modules.Report
 {
@@ -63,8 +61,7 @@ namespace BelviFen.UI.Modules.Report
         /// </summary>
         public static void InitEmployeeComboBox(ComboBoxEdit[] cbbs)
         {
-            var hrEmployeeDAL = new DAL.DLL.Employee.Employee();
-            var employees = hrEmployeeDAL.FindAll();
+            var employees = new BelviFen.BLL.HR.EmployeeBLL().GetAllEmployee(false);
 
             foreach (var cbb in cbbs)
             {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BelviFen.DomainModel.Entities;
+using BelviFen.Entities.HR;
 using DevExpress.XtraEditors;
 
 namespace BelviFen.UI.Modules.Report
@@ -11,7 +11,7 @@ namespace BelviFen.UI.Modules.Report
         /// <summary>
         /// Created with the control and docked to fill it in the constructor.
         /// </summary>
-        internal BelviFen.UI.Modules.Tools.TreelistModel treelistModel1 = new BelviFen.UI.Modules.Tools.TreelistModel();
+        internal BelviFen.LorriNo.TreeListModule treelistModel1 = new BelviFen.LorriNo.TreeListModule() { ShowCheckBoxes = true };
 
         public SelectEmployeeModel()
         {
@@ -37,7 +37,7 @@ namespace BelviFen.UI.Modules.Report
         private void SelectEmployeeModel_Load(object sender, EventArgs e)
         {
             // The tree is filled when the control first loads, not in the constructor.
-            treelistModel1.generateTreeView(1);
+            treelistModel1.generateTreeList(true);
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BelviFen.DomainModel.Entities;
+using BelviFen.Entities.HR;
 namespace BelviFen.UI.Modules.Report
 {
     public partial class SelectGroupModel : DevExpress.XtraEditors.XtraUserControl
@@ -25,7 +25,7 @@ namespace BelviFen.UI.Modules.Report
         public List<int> GetSelectedGroupItemID()
         {
             List<int> result = new List<int>();
-            IList<CmpGroupItem> grpItems = treelistModel1.CheckedGroupItems;
+            IList<Group> grpItems = treelistModel1.CheckedGroupItems;
 
             for (int i = 0, count = grpItems.Count; i < count; i++)
             {

@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using BelviFen.DAL.Base;
+using BelviFen.Entities.Attendance;
+using BelviFen.Entities.HR;
+using BelviFen.Entities.Report;
+using BelviFen.Entities.Salary;
+using BelviFen.Global.Utilities;
+using BelviFen.UI.Report.AttendanceReport;
+using BelviFen.UI.Report.SalaryReport;
+using DevExpress.XtraReports.UI;
+using NUnit.Framework;
+
+namespace BelviFen.Tests
+{
+    /// <summary>
+    /// The reports (045) over a fresh database, as the report screen runs them: GetReportData,
+    /// InitReport, then the printed document.
+    /// </summary>
+    [TestFixture]
+    public class ReportTests
+    {
+        private string oldDirectory;
+        private string directory;
+        private Department department;
+
+        [SetUp]
+        public void FreshDatabase()
+        {
+            oldDirectory = Environment.CurrentDirectory;
+            directory = Path.Combine(Path.GetTempPath(), "belvifen-report-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(directory);
+            Environment.CurrentDirectory = directory;
+            NHibernateDaoHelper.ResetSession();
+            Company company = new Company { cmp_name = "Acme" };
+            new BaseDAL<Company>().Create(company);
+            department = new Department { dept_code = 1, dept_name = "Sales", defaultDepartment = 1, company = company };
+            new BaseDAL<Department>().Create(department);
+        }
+
+        [TearDown]
+        public void DropDatabase()
+        {
+            Environment.CurrentDirectory = oldDirectory;
+            NHibernateDaoHelper.ResetSession();
+            Directory.Delete(directory, true);
+        }
+
+        private Employee NewEmployee(string pin, string first, string last)
+        {
+            Employee employee = new Employee { emp_pin = pin, emp_Name = new EmployeeName { emp_firstname = first, emp_lastname = last }, department = department, emp_active = 1 };
+            return new BaseDAL<Employee>().Create(employee);
+        }
+
+        // The period the report screen hands to InitReport (an anonymous type there; this
+        // assembly's anonymous types are internal to it).
+        private static object Period(AttendanceReportTemplateEntity template)
+        {
+            dynamic period = new System.Dynamic.ExpandoObject();
+            period.fromDate = template.FormDate;
+            period.toDate = template.ToDate;
+            return period;
+        }
+
+        private static List<PrintedBand> Details(XtraReport report)
+        {
+            report.CreateDocument();
+            return report.PrintedBands.Where(b => b.Band is DetailBand).ToList();
+        }
+
+        [Test]
+        public void ContinuousAbsenceListsEmployeeAbsentOnScheduledDaysInARow()
+        {
+            Employee absent = NewEmployee("1", "Ann", "Lee");
+            Employee present = NewEmployee("2", "Bob", null);
+            DateTime day1 = new DateTime(2024, 3, 4);
+            List<object> details = new List<object>();
+            for (int i = 0; i < 3; i++)
+            {
+                DateTime day = day1.AddDays(i);
+                // the first employee was scheduled but has no punch; the second punched in and out
+                details.Add(new DayDetails { employee = absent, att_date = day });
+                details.Add(new DayDetails { employee = present, att_date = day, checkin = day.AddHours(9), checkout = day.AddHours(17) });
+            }
+            NHibernateDaoHelper.BatchAddEntity(details);
+
+            ContinuousAbnormalityReport report = new ContinuousAbnormalityReport();
+            AttendanceReportTemplateEntity template = new AttendanceReportTemplateEntity
+            {
+                FormDate = day1.ToString(),
+                ToDate = day1.AddDays(3).AddSeconds(-1).ToString(),
+                AbnormalityID = (int)StatisticItemEnum.Absence,
+                ContinuousDays = 2,
+            };
+            DataTable data = (DataTable)report.GetReportData(template);
+            report.InitReport(data, Period(template));
+            report.DataSource = data;
+
+            PrintedBand row = Details(report).Single();
+            string dates = string.Join(";", Enumerable.Range(0, 3).Select(i => ReportDateTimeFormat.GetReportDateString(day1.AddDays(i).ToString())));
+            Assert.That(row["JobNumber"], Is.EqualTo("1"));
+            Assert.That(row["FullName"], Is.EqualTo("Ann.Lee"));
+            Assert.That(row["Days"], Is.EqualTo("2(" + dates + ")"));
+        }
+
+        [Test]
+        public void MonthlyBankSummaryPrintsTheMonthsPayslipsAndTheirTotals()
+        {
+            NHibernateDaoHelper.BatchAddEntity(new List<object>
+            {
+                new PaylsipRecords { empId = NewEmployee("1", "Ann", "Lee"), month = "03/2024", basic = 10000, DA = 2000, PF = 1440, totalEarnings = 12000, totalDeductions = 1440, netPay = 10560, AbsentDays = 2 },
+                new PaylsipRecords { empId = NewEmployee("2", "Bob", null), month = "03/2024", basic = 5000, totalEarnings = 5000, netPay = 5000, LWOPDays = 1.5m },
+                new PaylsipRecords { empId = NewEmployee("3", "Cy", null), month = "02/2024", basic = 9000, totalEarnings = 9000, netPay = 9000 },
+            });
+
+            MonthlyBankSummaryReport report = new MonthlyBankSummaryReport();
+            report.setMaxValue = max => { };
+            report.increment = () => { };
+            AttendanceReportTemplateEntity template = new AttendanceReportTemplateEntity
+            {
+                FormDate = new DateTime(2024, 3, 1).ToString(),
+                ToDate = new DateTime(2024, 3, 31).ToString(),
+            };
+            DataTable data = (DataTable)report.GetReportData(template);
+            report.InitReport(data, Period(template));
+            report.DataSource = data;
+
+            List<PrintedBand> rows = Details(report);
+            Assert.That(rows.Select(r => r["FullName"]), Is.EqualTo(new[] { "Ann.Lee", "Bob" }));
+            Assert.That(rows.Select(r => decimal.Parse(r["PaidDays"])), Is.EqualTo(new[] { 29m, 29.5m }));
+            Assert.That(rows.Select(r => decimal.Parse(r["netPay"])), Is.EqualTo(new[] { 10560m, 5000m }));
+            PrintedBand totals = report.PrintedBands.Last(b => b.Controls.Any(c => c.Control.Name == "TotalNetPay"));
+            Assert.That(decimal.Parse(totals["TotalBasic"]), Is.EqualTo(15000m));
+            Assert.That(decimal.Parse(totals["TotalNetPay"]), Is.EqualTo(15560m));
+        }
+    }
+}

@@ -9,11 +9,11 @@ namespace BelviFen.Global.Utilities
     /// Every member is static and the class keeps no state, so these helpers can be called from any
     /// screen without an instance.
     /// </summary>
-    public class SerializationHelper
+    public static class SerializationHelper
     {
         //该方法是把对象(DataTable或数据实体)转化成byte[]类型
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static byte[] SerializeToBytes(object entity)
+        public static byte[] SerializeToBytes(this object entity)
         {
             if (entity == null) return null;
             using (MemoryStream ms = new MemoryStream())
@@ -24,7 +24,7 @@ namespace BelviFen.Global.Utilities
         }
         // 该方法是用来把byte[]类型数据转换成DataTable或数据实体
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static object DeserializeFromBytes(byte[] data)
+        public static object DeserializeFromBytes(this byte[] data)
         {
             if (data == null || data.Length == 0) return null;
             using (MemoryStream ms = new MemoryStream(data))

@@ -608,6 +608,8 @@ namespace BelviFen.Global.Core
         T108 = HadAssigned, ServerInvalid = INVALIDDATA, ServerValid = VALIDDATA,
         Exist = RepeatData, OptionExists = RepeatData, paycodeIdxExist = RepeatData, NameExist = REPEATNAME, CODE_REPEAT = RepeatData,
         Need_Delete = INVALIDOPERATION, USERD_UNDEELTE = INVALIDOPERATION,
+        // The name the salary tests compare (same value).
+        DATA_EXIST = RepeatData,
 
         /// <summary>
         ///Invalid input
@@ -702,7 +704,11 @@ namespace BelviFen.Global.Core
         Fail = SAVEFAILED,
         Failed = SAVEFAILED,
         EntityNotFound = DataNotExist,
-        Repeat = RepeatData
+        Repeat = RepeatData,
+
+        // Names the report and salary logic use for the same results.
+        SUCCESSS = SAVESUCCEED, SYSTEM_UNKOWNERROR = SAVEFAILED, Exception = SAVEFAILED, NoExistSource = DataNotExist,
+        EMPLOYEE_SALARYINCREMENT_NOTFOUND = DataNotExist, EMPLOYEE_SALARYINCREMENT_DATE_REPEAR_ERROR = RepeatData
     }
 
     /// <summary>

@@ -245,6 +245,10 @@ namespace BelviFen.Global.Core
         DataBoard = 61,
         McLoanApply = 62,
         menuSalaryAdvance = 63,
+        // The salary screens (CTC flavour) beside the payroll ones.
+        SalaryStructure = 64,
+        LoanDetails = 65,
+        Reimbursement = 66,
 
         // Other names of the same menus (CheckAction compares menus by value).
         Companys = Companies,

@@ -7,6 +7,14 @@ using BelviFen.Global.Core;
 /// </summary>
 public static class DateTimeExtend
 {
+    /// <summary>
+    /// The pay month of a date as the salary records keep it: "MM/yyyy" (month, then year).
+    /// </summary>
+    public static string ToLocaleFormat(this DateTime value)
+    {
+        return value.ToString("MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+    }
+
     //扩展方法
     public static string ToStringInvariantCulture(this DateTime value, string format, IFormatProvider provider = null)
     {

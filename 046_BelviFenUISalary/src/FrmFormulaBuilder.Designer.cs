@@ -3,6 +3,7 @@ using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
 using System;
 using BelviFen.LorriNo;
+using SimpleButton = BelviFen.LorriNo.SimpleButton;
 
 namespace BelviFen.UI.Salary
 {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Linq;
 using BelviFen.UI.Base;
 using BelviFen.LorriNo;
+using SimpleButton = BelviFen.LorriNo.SimpleButton;
 
 namespace BelviFen.UI.Salary
 {

@@ -11,6 +11,7 @@ using BelviFen.UI.Base;
 using BelviFen.UI.Interfaces;
 using BelviFen.Entities;
 using BelviFen.LorriNo;
+using SimpleButton = BelviFen.LorriNo.SimpleButton;
 
 namespace BelviFen.UI.Salary
 {

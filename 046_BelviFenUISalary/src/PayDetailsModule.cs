@@ -295,7 +295,7 @@ namespace BelviFen.UI.Salary
         private void PayDetailsModule_Load(object sender, EventArgs e)
 	    {   
 	        // The bank list lives beside the executable, in Resources\Banks.txt.
-	        this.BankListFileName = Application.StartupPath + "\\Resources\\Banks.txt";
+	        this.BankListFileName = System.IO.Path.Combine(Application.StartupPath, "Resources", "Banks.txt");
 	        this.ALLBanks = TextReader.getAllCountries(this.BankListFileName);
 	        // Labels are set before the list is filled. LoadData calls init again later.
 	        this.ReloadLanguage();

@@ -63,6 +63,15 @@ namespace BelviFen.Entities.HR
             set { empPin = value; }
         }
 
+        /// <summary>
+        /// The pin as a number, stored beside it so that reports sort employees by it (0 where the
+        /// pin is not a number).
+        /// </summary>
+        public virtual long pin
+        {
+            get { long value; return long.TryParse(empPin, out value) ? value : 0; }
+        }
+
         [Reportable(LenFactor = 3, RelationField = "emp_Name.Fullname")]
         public virtual EmployeeName emp_Name { get; set; }
 

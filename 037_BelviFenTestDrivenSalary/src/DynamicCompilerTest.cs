@@ -52,7 +52,7 @@ namespace BelviFen.TestDriven.Salary
             // condition's field name ("1" or "2").
             string strVariable = "PT";
             string strReturnAs = DynamicCompiler.GetCodeSegment(conditionList, strVariable);
-            Assert.IsNullOrEmpty(strReturnAs);
+            Assert.That(strReturnAs, Is.Null.Or.Empty);
 
         }
 

@@ -14,7 +14,7 @@ namespace BelviFen.TestDriven.Salary
     /// Tests run against the database the business layer uses, so results depend on rows left by
     /// earlier tests and runs.
     /// </summary>
-    [TestFixture]
+    [TestFixture, BelviFen.Tests.FreshDatabase]
     public class LoanDetailsTest
     {
         private LoanDetailsBLL loanDetailBll;
@@ -28,9 +28,8 @@ namespace BelviFen.TestDriven.Salary
         {
             loanDetailBll = new LoanDetailsBLL();
             employeeBll = new EmployeeBLL();
-            // A freshly constructed object is never null, so the create branch never runs and
-            // employee_id takes the new object's id.
-            Employee employee = new Employee();
+            // Looks the employee up by pin "1" and creates it only when absent.
+            Employee employee = employeeBll.GetEmployeeByPin("1");
 
             if (employee == null)
             {
@@ -49,7 +48,8 @@ namespace BelviFen.TestDriven.Salary
             else {
                 employee_id = employee.id;
             }
-
+            // the employee's loan that TestUpdateLoanDetails changes and TestBatchDeleteLoanDetails deletes
+            loanDetailBll.AddLoanDetails(new LoanDetails() { empId = new Employee() { id = employee_id }, hireDate = DateTime.Now, loanDate = DateTime.Now, loanAmount = 1000.0M, totalAmount = 1000.0M });
         }
 
 

@@ -12,7 +12,7 @@ namespace BelviFen.TestDriven.Salary
     /// <summary>
     /// Like the loan tests, these read and write the shared database and depend on its rows.
     /// </summary>
-    [TestFixture]
+    [TestFixture, BelviFen.Tests.FreshDatabase]
     public class ReimbursementTest
     {
         private ReimbursementBLL reimbursementBll;
@@ -22,9 +22,8 @@ namespace BelviFen.TestDriven.Salary
         {
             reimbursementBll = new ReimbursementBLL();
             EmployeeBLL employeeBll = new EmployeeBLL();
-            // Never null, so employee_id becomes the new object's id and the create branch is
-            // skipped.
-            Employee employee = new Employee();
+            // Looks the employee up by pin "1" and creates it only when absent.
+            Employee employee = employeeBll.GetEmployeeByPin("1");
 
             if (employee == null)
             {
@@ -43,7 +42,11 @@ namespace BelviFen.TestDriven.Salary
             else {
                 employee_id = employee.id;
             }
-
+            // the reimbursements 1 and 2 that TestBatchDeleteRbsDetails deletes, and the one of id 0
+            // (a new record's id) that TestUpdataRbsDetails saves over
+            reimbursementBll.AddRbsDetails(new ReimbursementDetails() { empId = new Employee() { id = employee_id }, date = DateTime.Now, amount = 100.0M });
+            reimbursementBll.AddRbsDetails(new ReimbursementDetails() { empId = new Employee() { id = employee_id }, date = DateTime.Now, amount = 200.0M });
+            new BelviFen.DAL.Base.BaseDAL<ReimbursementDetails>().ExecuteDataSet("insert into salary_reimbursement (id, investType, isApproved, RDate, spendingReason, approvedBy, amount) values (0, 0, 0, @date, 0, 0, 0)", new System.Collections.Hashtable() { { "@date", DateTime.Now } });
         }
 
         [Test]

@@ -16,7 +16,7 @@ namespace BelviFen.TestDriven.Salary
     /// Numbered names set the order the tests are meant to run in: add, read, update, then delete.
     /// Later tests rely on rows left by earlier ones.
     /// </summary>
-    [TestFixture]
+    [TestFixture, BelviFen.Tests.FreshDatabase]
     public class SalaryStructureTest
     {
         private SalaryStructureBLL salaryStructureBll;
@@ -49,7 +49,11 @@ namespace BelviFen.TestDriven.Salary
             else {
                 employee_id = employee.id;
             }
-   
+            // the increment effective today that the tests read, change and delete; Test2 adds it itself
+            if (TestContext.CurrentContext.Test.MethodName != "Test2addSalaryIncrement")
+            {
+                salaryStructureBll.addSalaryIncrement(new SalaryIncrement() { AnnualCTC = 120000.00M, effectiveDate = DateTime.Now.Date, employee = new Employee() { id = employee_id } });
+            }
         }
 
         [Test]

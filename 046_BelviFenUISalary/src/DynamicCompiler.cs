@@ -79,12 +79,25 @@ namespace BelviFen.UI.Salary
             string ConditionCode = string.Empty;
             foreach (ItemCondition item in conditions)
             {
+                // a field that is no variable (not an identifier) gives no condition
+                if (!IsIdentifier(item.colFieldName))
+                {
+                    continue;
+                }
                 ConditionCode += string.Format("if ({2} >= {0} && {2} <= {1}) \r\n", item.colMin, item.colMax, item.colFieldName) + "{\r\n"
                    + string.Format(" {0} = {1};\r\n", ItemName, item.colReturnValue) + "};\r\n";
             }
             return ConditionCode;
         }
 
+
+        /// <summary>
+        /// Whether the name can stand as a variable in the generated C# code.
+        /// </summary>
+        public static bool IsIdentifier(string name)
+        {
+            return !string.IsNullOrEmpty(name) && new CSharpCodeProvider().IsValidIdentifier(name);
+        }
 
         /// <summary>
         /// 将if转换为list
@@ -511,15 +524,24 @@ namespace BelviFen.UI.Salary
             {
                 if (item.defaultValue.IndexOf("if") >= 0)
                 {
-                    codeStr += string.Format("{0} {1} = {2};\r\n", item.type, item.name, "0;");
+                    codeStr += string.Format("{0} {1} = {2};\r\n", item.type, LocalName(item), "0;");
                     codeStr += item.defaultValue;
                 }
                 else
                 {
-                    codeStr += string.Format("{0} {1} = {2};\r\n", item.type, item.name, item.defaultValue);
+                    codeStr += string.Format("{0} {1} = {2};\r\n", item.type, LocalName(item), item.defaultValue);
                 }
             }
             return codeStr;
+        }
+
+        /// <summary>
+        /// The local that holds the variable: its name, or one made from its place where the name
+        /// is no identifier (an item described as "100.0"); the result keeps the name.
+        /// </summary>
+        private string LocalName(Variable item)
+        {
+            return DynamicCompiler.IsIdentifier(item.name) ? item.name : "_var" + List.IndexOf(item);
         }
 
         /// <summary>
@@ -549,7 +571,7 @@ namespace BelviFen.UI.Salary
             string codeRet = string.Empty;
             foreach (Variable item in List)
             {
-                codeRet += string.Format("ret.Add(\"{0}\",{1});\r\n", item.name, item.name);
+                codeRet += string.Format("ret.Add(\"{0}\",{1});\r\n", item.name, LocalName(item));
             }
             return codeRet;
         }

@@ -101,6 +101,7 @@ namespace BelviFen.Global
         Companies=41,
         Department=42,
         Employees=43,
+        Employee = Employees,
         /// <summary>
         /// 终端模块
         /// </summary>

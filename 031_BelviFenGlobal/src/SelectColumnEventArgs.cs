@@ -34,6 +34,6 @@ namespace BelviFen.Global
             
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public SelectColumnEventArgs(Type t, object reporTemplate) { }
+        public SelectColumnEventArgs(Type t, object reporTemplate) { _entityType = t; _template = reporTemplate; }
     }
 }

@@ -1,4 +1,4 @@
-namespace BelviFen.UI.Modules
+namespace BelviFen.LorriNo
 {
     partial class ExportWizard
     {

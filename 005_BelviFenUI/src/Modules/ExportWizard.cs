@@ -1,4 +1,4 @@
-namespace BelviFen.UI.Modules
+namespace BelviFen.LorriNo
 {
     using System;
     using System.Data;
@@ -12,7 +12,11 @@ namespace BelviFen.UI.Modules
     using BelviFen.Global;
     using BelviFen.UI.Utility;
     using DevExpress.XtraPrinting;
-    using BelviFen.DomainModel.Entities;
+    using BelviFen.Entities.HR;
+    using BelviFen.Entities.Terminals;
+    using BelviFen.UI.Modules;
+    using BelviFen.Global.Utilities;
+    using BelviFen.DAL.Base;
     using BelviFen.Global.ReportBase;
 
     /// <summary>
@@ -220,9 +224,9 @@ namespace BelviFen.UI.Modules
 				}
 			}
 
-			sql = sql + " from hr_employee a left outer join hr_department d on a.emp_dept=d.id where a.emp_active=1 and a.id in(" + GetSafeIdList(selectedEmployeees) + ")";
+			sql = sql + " from hr_employee a left outer join hr_department d on a.department_id=d.id where a.emp_active=1 and a.id in(" + GetSafeIdList(selectedEmployeees) + ")";
 			
-			rds = NHibernateDaoHelper.ExecuteDataSet(sql, null);
+			rds = NHibernateDaoHelper.ExcuteSQLQueryDataSet(sql, null);
 
 			if (rds.Tables[0].Rows.Count > 0)
 			{

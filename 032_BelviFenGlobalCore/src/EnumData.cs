@@ -815,6 +815,24 @@ namespace BelviFen.Global.Core
     }
 
     /// <summary>
+    /// Message.message_type: to every employee of the zones, or to chosen employees.
+    /// </summary>
+    public enum MessageType
+    {
+        PublicType = 0,
+        PersonalType = 1
+    }
+
+    /// <summary>
+    /// Message2Entity.readed
+    /// </summary>
+    public enum ReadType
+    {
+        UnRead = 0,
+        Read = 1
+    }
+
+    /// <summary>
     /// BioTemplate.data_format: how a template's data is stored.
     /// </summary>
     public enum DataFormat

@@ -612,6 +612,8 @@ namespace BelviFen.Global.Core
         T108 = HadAssigned, ServerInvalid = INVALIDDATA, ServerValid = VALIDDATA,
         Exist = RepeatData, OptionExists = RepeatData, paycodeIdxExist = RepeatData, NameExist = REPEATNAME, CODE_REPEAT = RepeatData,
         Need_Delete = INVALIDOPERATION, USERD_UNDEELTE = INVALIDOPERATION,
+        // The name the salary tests compare (same value).
+        DATA_EXIST = RepeatData,
 
         /// <summary>
         ///Invalid input

@@ -20,5 +20,13 @@ namespace BelviFen.Global.Utilities
         {
             return Convert.ToUInt32(str);
         }
+
+        /// <summary>
+        /// A terminal's time stamp "yyyyMMddHHmmss" (its attendance photos' names); throws on other text.
+        /// </summary>
+        public static DateTime ToDateTimeParse(this string str)
+        {
+            return DateTime.ParseExact(str, "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 }

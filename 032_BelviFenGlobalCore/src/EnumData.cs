@@ -311,6 +311,7 @@ namespace BelviFen.Global.Core
 
         // The names the terminal logic uses for the same types.
         FP = Fingerprint, Finger = Fingerprint, PALM = Palm, Palmprint = Palm, FINGERVEIN = FingerVein,
+        BIOMETRIC_TYPE_FINGERPRINT = Fingerprint, BIOMETRIC_TYPE_FACE = Face, BIOMETRIC_TYPE_PALM = Palm, BIOMETRIC_TYPE_FINGER_VEIN = FingerVein,
     }
 
     /// <summary>
@@ -531,7 +532,10 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// A new employee from a terminal (attendance by punches, the default mode)
         /// </summary>
-        Punch = Salary
+        Punch = Salary,
+
+        // The mode new employees get (the first of the employee screen's modes).
+        Fingerprint = Salary
     }
 
     /// <summary>
@@ -608,6 +612,8 @@ namespace BelviFen.Global.Core
         T108 = HadAssigned, ServerInvalid = INVALIDDATA, ServerValid = VALIDDATA,
         Exist = RepeatData, OptionExists = RepeatData, paycodeIdxExist = RepeatData, NameExist = REPEATNAME, CODE_REPEAT = RepeatData,
         Need_Delete = INVALIDOPERATION, USERD_UNDEELTE = INVALIDOPERATION,
+        // The name the salary tests compare (same value).
+        DATA_EXIST = RepeatData,
 
         /// <summary>
         ///Invalid input
@@ -702,7 +708,11 @@ namespace BelviFen.Global.Core
         Fail = SAVEFAILED,
         Failed = SAVEFAILED,
         EntityNotFound = DataNotExist,
-        Repeat = RepeatData
+        Repeat = RepeatData,
+
+        // Names the report and salary logic use for the same results.
+        SUCCESSS = SAVESUCCEED, SYSTEM_UNKOWNERROR = SAVEFAILED, Exception = SAVEFAILED, NoExistSource = DataNotExist,
+        EMPLOYEE_SALARYINCREMENT_NOTFOUND = DataNotExist, EMPLOYEE_SALARYINCREMENT_DATE_REPEAR_ERROR = RepeatData
     }
 
     /// <summary>
@@ -802,6 +812,24 @@ namespace BelviFen.Global.Core
 
         // The names the terminal searches return (same meanings).
         OK = Correct, SUCCESS = Correct, ERR_LISTEN = NotOpenZenlaLor, ERR_TCP_NO = ConnectZenlaLorFailed
+    }
+
+    /// <summary>
+    /// Message.message_type: to every employee of the zones, or to chosen employees.
+    /// </summary>
+    public enum MessageType
+    {
+        PublicType = 0,
+        PersonalType = 1
+    }
+
+    /// <summary>
+    /// Message2Entity.readed
+    /// </summary>
+    public enum ReadType
+    {
+        UnRead = 0,
+        Read = 1
     }
 
     /// <summary>

@@ -58,6 +58,11 @@ namespace BelviFen.UI.Terminal
 		StandaloneSDK mSdk;
 		Dictionary<string, string> systemOptions;
 
+		/// <summary>
+		/// The terminals' date formats; a format's index is the value SetDeviceDateFormat sends.
+		/// </summary>
+		static readonly string[] DateFormat = new string[] { "YY-MM-DD", "YY/MM/DD", "YY.MM.DD", "MM-DD-YY", "MM/DD/YY", "MM.DD.YY", "DD-MM-YY", "DD/MM/YY", "DD.MM.YY", "YYYYMMDD" };
+
 		System.ComponentModel.IContainer components;
 		DevExpress.XtraEditors.ComboBoxEdit cmbTerminalCategory;
 		DevExpress.XtraEditors.LabelControl lblTerminalCategory;

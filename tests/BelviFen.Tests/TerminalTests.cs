@@ -8,6 +8,7 @@ using BelviFen.DAL.Base;
 using BelviFen.DAL.Terminal;
 using BelviFen.Entities.HR;
 using BelviFen.Entities.Terminals;
+using BelviFen.Global.Core;
 using BelviFen.SDKFactory;
 using NUnit.Framework;
 
@@ -119,6 +120,43 @@ namespace BelviFen.Tests
 
             Assert.That(new PunchesBLL().GetAllPunches().Select(p => p.employee.emp_pin + " " + p.punch_time.ToString("yyyy-MM-dd HH:mm:ss") + " " + p.terminal.terminal_name).OrderBy(p => p),
                 Is.EqualTo(new[] { "2 2024-03-04 08:01:02 Door", "7 2024-03-04 17:30:00 Door" }));
+        }
+
+        [Test]
+        public void EmployeeSyncedToTheTerminalIsOnItWithItsCard()
+        {
+            TerminalWithEmployees("12");
+            Employee emp = new EmployeeBLL().GetEmployeeByPin("12");
+            emp.emp_cardNumber = "4711";
+            new EmployeeBLL().UpdateEmployee(emp);
+            Directory.CreateDirectory(Path.Combine(folder, "127.0.0.1_4370"));
+            TerminalDataSync sync = new TerminalDataSync(new List<Zone>() { new ZoneBLL().GetDefaultZone() });
+            foreach (var text in typeof(TerminalDataSync).GetProperties().Where(p => p.PropertyType == typeof(string)))
+            {
+                text.SetValue(sync, "{0}");
+            }
+            sync.DBEmployeeList = new EmployeeBLL().GetMainFields();
+
+            sync.SyncBioTemplate();
+
+            Employee onTerminal = Connected(1, "127.0.0.1_4370").GetEmps().Single();
+            Assert.That(new[] { onTerminal.emp_pin, onTerminal.emp_cardNumber }, Is.EqualTo(new[] { "12", "4711" }));
+        }
+
+        [Test]
+        public void ZonesTerminalsAndEmployeesAreSavedAndReloaded()
+        {
+            Terminal terminal = TerminalWithEmployees("3", "4");
+            ZoneBLL zoneBll = new ZoneBLL();
+            Zone gate = new Zone() { zone_code = 2, zoneName = "Gate" };
+            zoneBll.CreateZone(gate);
+            gate = zoneBll.GetZoneAndTerminaByID(gate.id);
+            gate.terminalList.Add(terminal);
+            Assert.That(zoneBll.UpdateZone(gate), Is.EqualTo(ErrorCode.SUCCESS));
+            new EmployeeBLL().BatchAddEmployeeZone(new List<EmployeeZone>() { new EmployeeZone() { employee = new EmployeeBLL().GetEmployeeByPin("4"), zone = gate } });
+
+            Assert.That(zoneBll.GetZoneAndTerminaByID(gate.id).terminalList.Select(t => t.terminal_name), Is.EqualTo(new[] { "Door" }));
+            Assert.That(new EmployeeBLL().GetEmpMainFieldByZone(gate.id).Select(e => e.emp_pin), Is.EqualTo(new[] { "4" }));
         }
 
         [Test]

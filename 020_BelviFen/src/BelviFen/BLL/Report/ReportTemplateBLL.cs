@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using BelviFen.DAL.Report;
@@ -7,7 +9,7 @@ using BelviFen.Global.Core;
 namespace BelviFen.BLL.Report
 {
     /// <summary>
-    /// The stored report templates (one row per report the program offers; ReportID names it).
+    /// The saved report templates (title, report id and the serialized query conditions).
     /// </summary>
     public class ReportTemplateBLL
     {
@@ -17,6 +19,21 @@ namespace BelviFen.BLL.Report
         private static readonly ReportTypeEnum[] PayrollReports = { ReportTypeEnum.PayFormula, ReportTypeEnum.Payreport };
 
         private ReportTemplateDAL dal = new ReportTemplateDAL();
+
+        public List<ReportTemplate> GetAll()
+        {
+            return dal.FindAll().ToList();
+        }
+
+        /// <summary>
+        /// The templates of the reports whose ids begin with the prefix (ReportID.AttendanceReportPrefix ...).
+        /// </summary>
+        public List<ReportTemplate> GetReportTemplates(string prefix)
+        {
+            Hashtable ht = new Hashtable();
+            ht.Add("prefix", prefix + "%");
+            return dal.GetEntities(" from ReportTemplate t where t.ReportID like :prefix order by t.ID ", ht).ToList();
+        }
 
         /// <summary>
         /// The payroll report templates, in ReportTypeEnum order; the first call stores the missing
@@ -32,6 +49,21 @@ namespace BelviFen.BLL.Report
                 stored.Add(dal.Create(new ReportTemplate() { ReportID = id, Name = id, Title = title }));
             }
             return stored.OrderBy(t => ids.IndexOf(t.ReportID)).ToList();
+        }
+
+        public ReportTemplate Create(ReportTemplate template)
+        {
+            return dal.Create(template);
+        }
+
+        public bool Update(ReportTemplate template)
+        {
+            return dal.Update(template);
+        }
+
+        public bool Delete(ReportTemplate template)
+        {
+            return dal.Delete(template);
         }
     }
 }

@@ -142,7 +142,7 @@ namespace BelviFen.UI.Report.SalaryReport
             BelviFen.BLL.Salary.EmployeeSalaryInfoBLL empsalinfobll = new BelviFen.BLL.Salary.EmployeeSalaryInfoBLL();
             reportTableRow["SalaryComponents"] = getFieldCaption(fieldname);
             reportTableRow["emp_pin"] = employee.emp_pin;
-            reportTableRow["AadhaarNumber"] = empsalinfobll.getEmpAadNumber(employee.id).AadhaarNumber;
+            reportTableRow["AadhaarNumber"] = (empsalinfobll.getEmpAadNumber(employee.id) ?? new BelviFen.Entities.Salary.EmpSalaryInfo()).AadhaarNumber;
             reportTableRow["pin"] = employee.pin;
             if(employee.department!=null)
                 reportTableRow["dept_name"] = employee.department.dept_name;

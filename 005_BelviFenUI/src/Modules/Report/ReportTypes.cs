@@ -135,29 +135,29 @@ namespace BelviFen.UI.Modules.Report
                                                             dispalyReport= new TimeCardListReport()
                                                             },
 #endif
-                                                // 045's reports, under their class names; the attendance reports, then the
+                                                // 045's reports, their ids the class names; the attendance reports, then the
                                                 // salary reports (the month of the From date, on the payslips).
-                                                Report(nameof(ContinuousAbnormalityReport), new ContinuousAbnormalityReport()),
-                                                Report(nameof(ExceptionSummaryReport), new ExceptionSummaryReport()),
-                                                Report(nameof(MonthlyBankSummaryReport), new MonthlyBankSummaryReport()),
-                                                Report(nameof(MonthlyESICStatementReport), new MonthlyESICStatementReport()),
-                                                Report(nameof(MonthlyOTDetailsReport), new MonthlyOTDetailsReport()),
-                                                Report(nameof(MonthlyPFStatementReport), new MonthlyPFStatementReport()),
-                                                Report(nameof(MonthlyPTStatementReport), new MonthlyPTStatementReport()),
-                                                Report(nameof(MonthlyTDSStatementReport), new MonthlyTDSStatementReport()),
-                                                Report(nameof(LoanDetailsReport), new LoanDetailsReport()),
-                                                Report(nameof(ReimbursementDetailsReport), new ReimbursementDetailsReport()),
-                                                Report(nameof(YealyPayslipSummaryReport), new YealyPayslipSummaryReport()) };
+                                                Report(crm, nameof(ContinuousAbnormalityReport), new ContinuousAbnormalityReport()),
+                                                Report(crm, nameof(ExceptionSummaryReport), new ExceptionSummaryReport()),
+                                                Report(crm, nameof(MonthlyBankSummaryReport), new MonthlyBankSummaryReport()),
+                                                Report(crm, nameof(MonthlyESICStatementReport), new MonthlyESICStatementReport()),
+                                                Report(crm, nameof(MonthlyOTDetailsReport), new MonthlyOTDetailsReport()),
+                                                Report(crm, nameof(MonthlyPFStatementReport), new MonthlyPFStatementReport()),
+                                                Report(crm, nameof(MonthlyPTStatementReport), new MonthlyPTStatementReport()),
+                                                Report(crm, nameof(MonthlyTDSStatementReport), new MonthlyTDSStatementReport()),
+                                                Report(crm, nameof(LoanDetailsReport), new LoanDetailsReport()),
+                                                Report(crm, nameof(ReimbursementDetailsReport), new ReimbursementDetailsReport()),
+                                                Report(crm, nameof(YealyPayslipSummaryReport), new YealyPayslipSummaryReport()) };
         }
 
         /// <summary>
-        /// A 045 report, named by its page title; it reports its progress to no bar.
+        /// A 045 report, named by its "...PageTitle" text; it reports its progress to no bar.
         /// </summary>
-        private static ReportTypes Report(string id, dynamic report)
+        private static ReportTypes Report(ResourcesManagement crm, string id, dynamic report)
         {
             report.setMaxValue = new BelviFen.UI.Base.PopMessage.SetProgressBarMaxValue(max => { });
             report.increment = new BelviFen.UI.Base.PopMessage.ProgressBarIncrement(() => { });
-            return new ReportTypes() { ActualValue = id, DispalyName = report.PageTitle.Text, DispalyReport = report };
+            return new ReportTypes() { ActualValue = id, DispalyName = crm.GetString(id + "PageTitle", id), DispalyReport = report };
         }
 
     }

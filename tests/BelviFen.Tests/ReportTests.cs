@@ -12,6 +12,9 @@ using BelviFen.Global.Utilities;
 using BelviFen.UI.Report.AttendanceReport;
 using BelviFen.UI.Report.SalaryReport;
 using DevExpress.XtraReports.UI;
+using BelviFen.UI.Modules.Report;
+using System.Reflection;
+using System.Windows.Forms;
 using NUnit.Framework;
 
 namespace BelviFen.Tests
@@ -135,6 +138,40 @@ namespace BelviFen.Tests
             PrintedBand totals = report.PrintedBands.Last(b => b.Controls.Any(c => c.Control.Name == "TotalNetPay"));
             Assert.That(decimal.Parse(totals["TotalBasic"]), Is.EqualTo(15000m));
             Assert.That(decimal.Parse(totals["TotalNetPay"]), Is.EqualTo(15560m));
+        }
+
+        private static T Field<T>(object screen, Type type, string name)
+        {
+            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
+        }
+
+        [Test]
+        public void ReportScreenSavesATemplateUnderTheReportAndListsItAgain()
+        {
+            // no menu: the screen's rights are not checked
+            BelviFen.Entities.System.Menu.CurrentMenu = null;
+            using (Form form = new Form())
+            {
+                AttendanceReportModel screen = new AttendanceReportModel();
+                form.Controls.Add(screen);
+                form.Show();
+                ReportTemplateTreeListModel tree = Field<ReportTemplateTreeListModel>(screen, typeof(AttendanceReportModel), "treeListModel");
+                tree.treeList1.SetFocusedNode(tree.treeList1.Nodes.First(n => ((ReportTypes)n.Tag).ActualValue == "MonthlyPFStatementReport"));
+                Field<DevExpress.XtraEditors.SimpleButton>(screen, typeof(ReportBaseModel), "btnAddReport").PerformClick();
+                Field<DevExpress.XtraEditors.TextEdit>(screen, typeof(AttendanceReportModel), "txtTitle").Text = "March PF";
+                Field<DevExpress.XtraEditors.DateEdit>(screen, typeof(AttendanceReportModel), "deFromDate").DateTime = new DateTime(2024, 3, 1);
+                Field<DevExpress.XtraEditors.DateEdit>(screen, typeof(AttendanceReportModel), "deToDate").DateTime = new DateTime(2024, 3, 31);
+                Field<DevExpress.XtraEditors.SimpleButton>(screen, typeof(ReportBaseModel), "btnUpdateReport").PerformClick();
+            }
+
+            ReportTemplate saved = new BelviFen.BLL.Report.ReportTemplateBLL().GetAll().Single();
+            Assert.That(saved.ReportID, Is.EqualTo("MonthlyPFStatementReport"));
+            AttendanceReportTemplateEntity conditions = (AttendanceReportTemplateEntity)SerializationHelper.DeserializeFromBytes(saved.Template);
+            Assert.That(Convert.ToDateTime(conditions.FormDate), Is.EqualTo(new DateTime(2024, 3, 1)));
+            Assert.That(conditions.SelectAllEmployeeChecked, Is.True);
+            // a new report tree lists it under its report
+            var report = new ReportTemplateTreeListModel(ReportCategory.AttReport).treeList1.Nodes.First(n => ((ReportTypes)n.Tag).ActualValue == "MonthlyPFStatementReport");
+            Assert.That(report.Nodes.Select(n => n.GetValue(0)), Is.EqualTo(new[] { "March PF" }));
         }
     }
 }

@@ -612,6 +612,8 @@ namespace BelviFen.Global.Core
         T108 = HadAssigned, ServerInvalid = INVALIDDATA, ServerValid = VALIDDATA,
         Exist = RepeatData, OptionExists = RepeatData, paycodeIdxExist = RepeatData, NameExist = REPEATNAME, CODE_REPEAT = RepeatData,
         Need_Delete = INVALIDOPERATION, USERD_UNDEELTE = INVALIDOPERATION,
+        // The name the salary tests compare (same value).
+        DATA_EXIST = RepeatData,
 
         /// <summary>
         ///Invalid input
@@ -813,6 +815,24 @@ namespace BelviFen.Global.Core
     }
 
     /// <summary>
+    /// Message.message_type: to every employee of the zones, or to chosen employees.
+    /// </summary>
+    public enum MessageType
+    {
+        PublicType = 0,
+        PersonalType = 1
+    }
+
+    /// <summary>
+    /// Message2Entity.readed
+    /// </summary>
+    public enum ReadType
+    {
+        UnRead = 0,
+        Read = 1
+    }
+
+    /// <summary>
     /// BioTemplate.data_format: how a template's data is stored.
     /// </summary>
     public enum DataFormat
@@ -920,6 +940,16 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Payroll table
         /// </summary>
-        PayrollReport_04 = 3
+        PayrollReport_04 = 3,
+
+        /// <summary>
+        /// Pay formulas (044 FormulaReport)
+        /// </summary>
+        PayFormula = 4,
+
+        /// <summary>
+        /// Pay report (044 PayReport)
+        /// </summary>
+        Payreport = 5
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using BelviFen.DAL.Report;
@@ -13,6 +12,11 @@ namespace BelviFen.BLL.Report
     /// </summary>
     public class ReportTemplateBLL
     {
+        /// <summary>
+        /// The payroll reports the program offers, by ReportID.
+        /// </summary>
+        private static readonly ReportTypeEnum[] PayrollReports = { ReportTypeEnum.PayFormula, ReportTypeEnum.Payreport };
+
         private ReportTemplateDAL dal = new ReportTemplateDAL();
 
         public List<ReportTemplate> GetAll()
@@ -21,32 +25,19 @@ namespace BelviFen.BLL.Report
         }
 
         /// <summary>
-        /// The templates of the reports whose ids begin with the prefix (ReportID.AttendanceReportPrefix ...).
-        /// </summary>
-        public List<ReportTemplate> GetReportTemplates(string prefix)
-        {
-            Hashtable ht = new Hashtable();
-            ht.Add("prefix", prefix + "%");
-            return dal.GetEntities(" from ReportTemplate t where t.ReportID like :prefix order by t.ID ", ht).ToList();
-        }
-
-        /// <summary>
-        /// One template per payroll report (ReportTypeEnum); the ones not stored yet are written.
+        /// The payroll report templates, in ReportTypeEnum order; the first call stores the missing
+        /// ones, titled in the current language.
         /// </summary>
         public List<ReportTemplate> GetPayrollReports()
         {
-            List<ReportTemplate> stored = GetAll();
-            List<ReportTemplate> result = new List<ReportTemplate>();
-            foreach (ReportTypeEnum type in Enum.GetValues(typeof(ReportTypeEnum)))
+            List<string> ids = PayrollReports.Select(r => r.ToString()).ToList();
+            List<ReportTemplate> stored = dal.FindAll().Where(t => ids.Contains(t.ReportID)).ToList();
+            foreach (string id in ids.Where(i => !stored.Any(t => t.ReportID == i)))
             {
-                ReportTemplate template = stored.FirstOrDefault(t => string.Equals(t.ReportID, type.ToString(), StringComparison.OrdinalIgnoreCase));
-                if (template == null)
-                {
-                    template = Create(new ReportTemplate() { ReportID = type.ToString(), Title = type.ToString(), Name = type.ToString() });
-                }
-                result.Add(template);
+                string title = Language.Language.GetLanguageRes().GetString(id, id);
+                stored.Add(dal.Create(new ReportTemplate() { ReportID = id, Name = id, Title = title }));
             }
-            return result;
+            return stored.OrderBy(t => ids.IndexOf(t.ReportID)).ToList();
         }
 
         public ReportTemplate Create(ReportTemplate template)

@@ -18,7 +18,7 @@ namespace BelviFen.PushServer.HttpServerLib
     /// the next command batch) and /iclock/devicecmd (the results of commands). SN names the
     /// terminal; only terminals saved in the program get past their registration.
     /// </summary>
-    public class HttpRequest
+    public partial class HttpRequest
     {
         private HttpListenerRequest Request;
 
@@ -147,8 +147,10 @@ namespace BelviFen.PushServer.HttpServerLib
                     if (!string.IsNullOrWhiteSpace(stamp)) dev.AttLogStamp = stamp;
                     return logs.Count;
                 case "OPERLOG":
-                    count = SaveOperLog(dev, content);
-                    if (!string.IsNullOrWhiteSpace(stamp)) dev.OperLogStamp = stamp;
+                    // Unknown (-1) while the build holds no SaveOperLog (HttpRequest.OperLog.cs).
+                    count = -1;
+                    SaveOperLog(dev, content, ref count);
+                    if (count >= 0 && !string.IsNullOrWhiteSpace(stamp)) dev.OperLogStamp = stamp;
                     return count;
                 case "ATTPHOTO":
                     // PIN=<file>\nSN=..\nsize=..\nCMD=uploadphoto, a zero byte, then the picture.
@@ -204,71 +206,7 @@ namespace BelviFen.PushServer.HttpServerLib
             }
         }
 
-        /// <summary>
-        /// Users (USER), their templates (FP, BIODATA) and photos (USERPIC), one record a line of
-        /// tab-separated KEY=value; other records (OPLOG) are skipped.
-        /// </summary>
-        private static int SaveOperLog(PushDevice dev, string content)
-        {
-            int count = 0;
-            PersonnelBLL bll = new PersonnelBLL();
-            foreach (string item in UtitlyHelpers.GetListByKeysFromSplitStr(content, "USER", "FP", "BIODATA", "USERPIC", "OPLOG") ?? new List<string>())
-            {
-                int index = item.IndexOf(' ');
-                Dictionary<string, string> d = UtitlyHelpers.GetDictionaryFromSplitSign(item.Substring(index + 1), '\t');
-                switch (item.Substring(0, index))
-                {
-                    case "USER":
-                        bll.AddOrUpdateModel(dev, new Personnel
-                        {
-                            Pin = UtitlyHelpers.GetPinFromDictionary(d),
-                            PerName = Value(d, "Name"),
-                            Privilege = EntitieHelper.TransformateInt_ZeroByStr(Value(d, "Pri")),
-                            Password = Value(d, "Passwd"),
-                            CardNumber = Value(d, "Card"),
-                            Group = EntitieHelper.TransformateInt_ZeroByStr(Value(d, "Grp")),
-                            TimeZone = Value(d, "TZ"),
-                            Verify = Value(d, "Verify"),
-                            ViceCard = Value(d, "ViceCard")
-                        });
-                        break;
-                    case "FP":
-                        DBUtilityHelpers.UpdateBiometricTemplate(new BiometricTemplate
-                        {
-                            Pin = UtitlyHelpers.GetPinFromDictionary(d),
-                            BioType = BiometricTemplateEnum.Fp,
-                            TemplateNo = EntitieHelper.TransformateInt_ZeroByStr(Value(d, "FID")),
-                            ValidFlag = EntitieHelper.TransformateInt_ZeroByStr(Value(d, "Valid")),
-                            MajorVer = "10",
-                            MinorVer = "0",
-                            TemplateData = Value(d, "TMP")
-                        }, true);
-                        break;
-                    case "BIODATA":
-                        DBUtilityHelpers.UpdateBiometricTemplate(new BiometricTemplate
-                        {
-                            Pin = UtitlyHelpers.GetPinFromDictionary(d, false),
-                            BioType = EnumHelpers.GetBiometricType(EntitieHelper.TransformateInt_ZeroByStr(Value(d, "Type"))),
-                            TemplateNo = EntitieHelper.TransformateInt_ZeroByStr(Value(d, "No")),
-                            TemplateNoIndex = EntitieHelper.TransformateInt_ZeroByStr(Value(d, "Index")),
-                            ValidFlag = EntitieHelper.TransformateInt_ZeroByStr(Value(d, "Valid")),
-                            IsDuress = EntitieHelper.TransformateInt_ZeroByStr(Value(d, "Duress")),
-                            MajorVer = Value(d, "MajorVer"),
-                            MinorVer = Value(d, "MinorVer"),
-                            DataFormat = EntitieHelper.TransformateInt_ZeroByStr(Value(d, "Format")),
-                            TemplateData = Value(d, "Tmp")
-                        }, true);
-                        break;
-                    case "USERPIC":
-                        bll.AddOrUpdateModelPicture(UtitlyHelpers.GetPinFromDictionary(d), Value(d, "FileName"), Convert.FromBase64String(Value(d, "Content")));
-                        break;
-                    default:
-                        continue;
-                }
-                count++;
-            }
-            return count;
-        }
+        partial void SaveOperLog(PushDevice dev, string content, ref int count);
 
         private static string Value(Dictionary<string, string> d, string key)
         {

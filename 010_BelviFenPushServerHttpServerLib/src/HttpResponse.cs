@@ -29,6 +29,8 @@ namespace BelviFen.PushServer.HttpServerLib
 
         private IPEndPoint RemoteEndPoint;
 
+        private bool answered = false;
+
         public HttpResponse(HttpListenerResponse _response, IPEndPoint _remoteEndPoint)
         {
             this.Response = _response;
@@ -39,11 +41,11 @@ namespace BelviFen.PushServer.HttpServerLib
         {
             try
             {
-                // Once a reply has set an encoding or a body length, the response counts as
-                // answered, so a second call for the same request returns without writing
-                // anything.
-                if (Response == null || Response.ContentEncoding != null || Response.ContentLength64 > 0)
+                // Once a reply has been written (Mono presets an encoding, so that is not the
+                // sign), a second call for the same request returns without writing anything.
+                if (Response == null || answered || Response.ContentLength64 > 0)
                     return;
+                answered = true;
 
                 if (ecd == null)
                 {

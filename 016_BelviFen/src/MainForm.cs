@@ -1285,6 +1285,7 @@ namespace BelviFen
                 if (!GlobaVaribles.IsAndroid)
                 {
                     this.StartWDMS();
+                    BelviFen.PushServer.HttpServerLib.PushService.Start(AppSettingHelper.GetPushServiceSetting());
                 }
                 
                 //添加task 定时设置
@@ -1971,6 +1972,7 @@ namespace BelviFen
 
         private void checkifWDMSClosed()
         {
+            BelviFen.PushServer.HttpServerLib.PushService.Stop();
             if (BelviFen.WDMSControler.WDMSMain.WDMSFunInstance == null)
             {
                 return;

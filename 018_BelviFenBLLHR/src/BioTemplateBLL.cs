@@ -39,6 +39,18 @@ namespace BelviFen.BLL.HR
         }
 
         /// <summary>
+        /// The templates of the employee with this pin that also meet an HQL condition on t (the
+        /// push command task's "t.bio_type='1' and ...").
+        /// </summary>
+        public List<BioTemplate> GetEmployeeTemplate(string where, string pin)
+        {
+            string hql = " from BioTemplate t where t.employee.emp_pin=:pin and " + where;
+            Hashtable condition = new Hashtable();
+            condition.Add("pin", pin);
+            return new List<BioTemplate>(templateDAL.GetEntities(hql, condition));
+        }
+
+        /// <summary>
         /// 创建一个员工的指纹信息
         /// </summary>
         /// <param name="template">包含有之前员工指纹信息的对象</param>
@@ -200,6 +212,20 @@ namespace BelviFen.BLL.HR
         public bool IsTempateExist(int employee_id, int bio_type, string version, int template_no, int template_no_index)
         {
             return GetTemplateByIndex(employee_id, bio_type, version, template_no, template_no_index) != null;
+        }
+
+        /// <summary>
+        /// Whether the employee already has this template; a stored one lends its id, so the caller
+        /// can update it.
+        /// </summary>
+        public bool IsTempateExist(BioTemplate template)
+        {
+            BioTemplate stored = GetTemplateByIndex(template.employee.id, template.bio_type, template.version, template.template_no, template.template_no_index);
+            if (stored != null)
+            {
+                template.id = stored.id;
+            }
+            return stored != null;
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace BelviFen.BLL.Push
                 }
                 // pinList is reused here to hold the distinct device serial numbers.
                 pinList = attLogList.AsQueryable().Select(T => T.SN).Distinct().ToList();
-                Dictionary<string, BelviFen.Entities.Terminals.Terminal> terDic = terBll.GetTerminalBySNs(pinList);
+                Dictionary<string, BelviFen.Entities.Terminals.Terminal> terDic = terBll.GetTerminalDictionaryBySNs(string.Join("','", pinList));
                 if (terDic == null || terDic.Count < 1)
                 {
                     LogHelper.Log("not find terminanl from GetPunchesPageList = " + attLogList.Count + "SN =  " + string.Join(",", pinList));

@@ -30,6 +30,28 @@ namespace BelviFen.BLL.Terminal
         }
 
         /// <summary>
+        /// The events of a terminal with this action, time and verify mode.
+        /// </summary>
+        public List<TerminalEvent> GetEvents(int terminal_id, string actionname, DateTime occurtime, string verifymode)
+        {
+            string sql = " from TerminalEvent tv where tv.terminal.id=:terminal_id and tv.actionname=:actionname and tv.occurtime=:occurtime and tv.verifymode=:verifymode";
+            Hashtable hs = new Hashtable();
+            hs.Add("terminal_id", terminal_id);
+            hs.Add("actionname", actionname);
+            hs.Add("occurtime", occurtime);
+            hs.Add("verifymode", verifymode);
+            return new List<TerminalEvent>(terminalEventDAL.GetEntities(sql, hs));
+        }
+
+        /// <summary>
+        /// The event record of a push terminal's operation log.
+        /// </summary>
+        public TerminalEvent CovertPushOPLogToEvent(MonitorDetail detail)
+        {
+            return new TerminalEvent { terminal = detail.terminal, actionname = detail.actionname.ToString(), occurtime = detail.occurtime, verifymode = detail.verifycode.ToString(), contentdata = detail.pin };
+        }
+
+        /// <summary>
         /// 通过日期获取修改记录,查看明细。
         /// </summary>
         /// <param name="startDate">起始日期</param>

@@ -108,6 +108,11 @@ namespace BelviFen.Global.Core
         /// Attendance log (a punch)
         /// </summary>
         AttLog,
+
+        /// <summary>
+        /// A push terminal's operation log (DBUtilityHelpers.UpdateDeviceOperateLog)
+        /// </summary>
+        EnterInitState,
     }
 
     /// <summary>
@@ -531,7 +536,8 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// A new employee from a terminal (attendance by punches, the default mode)
         /// </summary>
-        Punch = Salary
+        Punch = Salary,
+        OPERATE_MODE_RT_ACTIVE_PUSH = Punch
     }
 
     /// <summary>

@@ -46,11 +46,11 @@ namespace BelviFen.Global.Utils
         /// </summary>
         Abnormal = 70,
 
-        // Names the push command queue uses. Own values: the command task fills a dictionary from
-        // Enum.GetValues, and a queued (NotSend) command must differ from a handed-out one.
+        // Names the push command queue uses: a queued command (NotSend) waits to be handed out,
+        // a handed-out one (Committed_CmdState) is no longer among the waiting ones.
         None = 2,
         NotSend = 21,
-        Waiting_CmdState = 22,
+        Waiting_CmdState = NotSend,
         BeCommitted_CmdState = 23,
         Sending_CmdState = 24,
         Sended_CmdState = 25,

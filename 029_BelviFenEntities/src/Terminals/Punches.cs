@@ -63,5 +63,10 @@ namespace BelviFen.Entities.Terminals
         public virtual string cuser2 { get; set; }
 
         public virtual string cuser3 { get; set; }
+
+        /// <summary>
+        /// A live punch of a push terminal (no column)
+        /// </summary>
+        public virtual bool IsFirstPunch { get; set; }
     }
 }

@@ -445,7 +445,7 @@ namespace BelviFen.BLL.Push
             Dictionary<int, CmdState> cmdStateList = new Dictionary<int, CmdState>();
             foreach (CmdState cs in Enum.GetValues(typeof(CmdState)))
             {
-                cmdStateList.Add((int)cs, cs);
+                cmdStateList[(int)cs] = cs;
             }
 
             foreach (var cmdResultKeyValue in devCmdResultTmpList)

@@ -199,7 +199,11 @@ namespace BelviFen.DAL.Base
                         {
                             foreach (DictionaryEntry de in parameter)
                             {
-                                q.SetParameter(de.Key.ToString(), de.Value);
+                                // A collection (not a string) fills an IN (:name) list.
+                                if (de.Value is IEnumerable && !(de.Value is string))
+                                    q.SetParameterList(de.Key.ToString(), de.Value as IEnumerable);
+                                else
+                                    q.SetParameter(de.Key.ToString(), de.Value);
                             }
                         }
 

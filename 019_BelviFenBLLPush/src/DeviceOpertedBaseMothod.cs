@@ -1740,7 +1740,7 @@ namespace BelviFen.BLL.Push
             }
 
             // Only the file named <pin>_9.jpg is looked up, and it is sent as type 9.
-            var files = global::System.IO.Directory.GetFiles(GlobaVaribles.BioPhotoDirectory, emp.emp_pin + "_9.jpg");
+            var files = global::System.IO.Directory.GetFiles(CommonConstString.BioPhotoDirectory, emp.emp_pin + "_9.jpg");
             if (files == null || files.Length < 1)
             {
                 return null;

@@ -189,6 +189,17 @@ namespace BelviFen.BLL.Terminal
             return new List<Message2Entity>(message2EntityDAL.GetEntities(strSQL, htPars));
         }
 
+        /// <summary>
+        /// The recipients of a comma-separated message id list.
+        /// </summary>
+        public List<Message2Entity> GetMessage2EntityByMessageIds(string messageIds)
+        {
+            string strSQL = "from Message2Entity m left join fetch m.message e where e.id in (:message_ids)";
+            Hashtable htPars = new Hashtable();
+            htPars.Add("message_ids", ("-1," + messageIds).Split(',').Where(s => s.Trim().Length > 0).Select(s => int.Parse(s)).ToList());
+            return new List<Message2Entity>(message2EntityDAL.GetEntities(strSQL, htPars));
+        }
+
         public List<Message2Entity> GetMessage2EntityByEmp(int emp_id)
         {
             string strSQL = "from Message2Entity m left join fetch m.employee e where e.id=:emp_id";

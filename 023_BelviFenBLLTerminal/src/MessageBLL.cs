@@ -247,6 +247,17 @@ namespace BelviFen.BLL.Terminal
             return new List<Zone>();
         }
 
+        /// <summary>
+        /// Messages of any zone of a comma-separated zone id list.
+        /// </summary>
+        public List<Message> GetMessageByZoneIds(string zoneIds)
+        {
+            string strSQL = "Select distinct a from Message a left join fetch a.zoneList b where b.id in (:zone_ids)";
+            Hashtable htPars = new Hashtable();
+            htPars.Add("zone_ids", ("-1," + zoneIds).Split(',').Where(s => s.Trim().Length > 0).Select(s => int.Parse(s)).ToList());
+            return new List<Message>(messageDAL.GetEntities(strSQL, htPars));
+        }
+
         public List<Message> GetMessagelistByZone(int zone_id)
         {
             string strSQL = "Select distinct a from Message a left join fetch a.zoneList b where b.id=:zone_id";

@@ -410,6 +410,17 @@ namespace BelviFen.BLL.Terminal
         }
 
         /// <summary>
+        /// Terminals in any zone of a comma-separated zone id list.
+        /// </summary>
+        public List<BelviFen.Entities.Terminals.Terminal> GetTerminalByZoneIds(string zoneIds)
+        {
+            string where = " select distinct a from Terminal a left join fetch a.zoneList b where b.id in (:zone_ids)";
+            Hashtable ht = new Hashtable();
+            ht.Add("zone_ids", ("-1," + zoneIds).Split(',').Where(s => s.Trim().Length > 0).Select(s => int.Parse(s)).ToList());
+            return new List<BelviFen.Entities.Terminals.Terminal>(terminalDAL.GetEntities(where, ht));
+        }
+
+        /// <summary>
         /// 获取区域外的设备
         /// </summary>
         /// <returns></returns>

@@ -150,6 +150,16 @@ namespace BelviFen.BLL.Terminal
             htParameter.Add("id", id);
             return this.zoneDAL.GetEntities(strHQLWhere, htParameter).FirstOrDefault<Zone>();
         }
+        /// <summary>
+        /// Zones of a comma-separated id list, with their terminals.
+        /// </summary>
+        public List<Zone> GetZoneAndTerminaByIDs(string ids)
+        {
+            string strHQLWhere = " select distinct z from Zone z left join fetch z.terminalList b where z.id in (:ids) ";
+            Hashtable htParameter = new Hashtable();
+            htParameter.Add("ids", ("-1," + ids).Split(',').Where(s => s.Trim().Length > 0).Select(s => int.Parse(s)).ToList());
+            return new List<Zone>(this.zoneDAL.GetEntities(strHQLWhere, htParameter));
+        }
         public List<Zone> GetZoneByEmp(int emp_id)
         {
             string strHQLWhere = " select distinct z from Zone z left join z.employeeList e where e.id=:emp_id ";

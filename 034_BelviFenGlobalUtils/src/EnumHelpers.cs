@@ -7,7 +7,7 @@ namespace BelviFen.Global.Utils
     /// Each lookup walks the enum values and returns the first whose integer matches; unmatched
     /// keys fall back to a fixed default instead of casting an undefined value.
     /// </summary>
-    public class EnumHelpers
+    public static class EnumHelpers
     {
         /// <summary>
         /// 根据value值获取CmdState枚举
@@ -81,7 +81,7 @@ namespace BelviFen.Global.Utils
         /// </summary>
         /// <param name="key"></param>
         /// <returns></returns>
-        public static DeviceOperate_OperateDevice GetDeviceOperate_OperateDevice(int key)
+        public static DeviceOperate_OperateDevice GetDeviceOperate_OperateDevice(this int key)
         {
             foreach (DeviceOperate_OperateDevice state in Enum.GetValues(typeof(DeviceOperate_OperateDevice)))
             {
@@ -98,7 +98,7 @@ namespace BelviFen.Global.Utils
         /// </summary>
         /// <param name="key"></param>
         /// <returns></returns>
-        public static DeviceOperate_SyncTime GetDeviceOperate_SyncTime(int key)
+        public static DeviceOperate_SyncTime GetDeviceOperate_SyncTime(this int key)
         {
             foreach (DeviceOperate_SyncTime state in Enum.GetValues(typeof(DeviceOperate_SyncTime)))
             {

@@ -316,6 +316,7 @@ namespace BelviFen.Global.Core
 
         // The names the terminal logic uses for the same types.
         FP = Fingerprint, Finger = Fingerprint, PALM = Palm, Palmprint = Palm, FINGERVEIN = FingerVein,
+        BIOMETRIC_TYPE_FINGERPRINT = Fingerprint, BIOMETRIC_TYPE_FACE = Face, BIOMETRIC_TYPE_PALM = Palm, BIOMETRIC_TYPE_FINGER_VEIN = FingerVein,
     }
 
     /// <summary>
@@ -537,6 +538,9 @@ namespace BelviFen.Global.Core
         /// A new employee from a terminal (attendance by punches, the default mode)
         /// </summary>
         Punch = Salary,
+
+        // The mode new employees get (the first of the employee screen's modes).
+        Fingerprint = Salary,
         OPERATE_MODE_RT_ACTIVE_PUSH = Punch
     }
 
@@ -811,6 +815,24 @@ namespace BelviFen.Global.Core
     }
 
     /// <summary>
+    /// Message.message_type: to every employee of the zones, or to chosen employees.
+    /// </summary>
+    public enum MessageType
+    {
+        PublicType = 0,
+        PersonalType = 1
+    }
+
+    /// <summary>
+    /// Message2Entity.readed
+    /// </summary>
+    public enum ReadType
+    {
+        UnRead = 0,
+        Read = 1
+    }
+
+    /// <summary>
     /// BioTemplate.data_format: how a template's data is stored.
     /// </summary>
     public enum DataFormat
@@ -918,6 +940,16 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Payroll table
         /// </summary>
-        PayrollReport_04 = 3
+        PayrollReport_04 = 3,
+
+        /// <summary>
+        /// Pay formulas (044 FormulaReport)
+        /// </summary>
+        PayFormula = 4,
+
+        /// <summary>
+        /// Pay report (044 PayReport)
+        /// </summary>
+        Payreport = 5
     }
 }

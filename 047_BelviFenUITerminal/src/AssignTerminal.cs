@@ -2,19 +2,24 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using BelviFen.Entities.System;
+using BelviFen.BLL.Terminal;
 using BelviFen.Entities.Terminals;
 using BelviFen.UI.Base;
-using BelviFen.ZKSDK.SDK.Listeners;
-using BelviFen.ZKSDK.SDK.Services;
 
 namespace BelviFen.UI.Terminal
 {
+    /// <summary>
+    /// Moves terminals into and out of a zone: the left list holds the terminals outside the zone,
+    /// the right one the zone's. ZoneModule adds and removes the moved ones when OK is pressed.
+    /// </summary>
     public partial class AssignTerminal : FrmBase
     { 
+        private Zone Zone;
+        private List<Entities.Terminals.Terminal> lstAdded = new List<Entities.Terminals.Terminal>();
+        private List<Entities.Terminals.Terminal> lstRemoveed = new List<Entities.Terminals.Terminal>();
+
         /// <summary>
-        /// This returns the live list. It starts out holding the devices already in the zone, so it
-        /// is the whole intended set and not only the new ones.
+        /// The terminals moved into the zone (not those it held already).
         /// </summary>
         public List<Entities.Terminals.Terminal> GetAddedDevice()
         {
@@ -33,100 +38,52 @@ namespace BelviFen.UI.Terminal
         }
 
         /// <summary>
-        /// Sn is the identity used by both lists. A device moved to the added list is taken out of
-        /// the removed list.
+        /// A terminal moved back before OK is taken out of the other list, so it counts once or not at all.
         /// </summary>
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            var temp = this.lstDevice.SelectedValues;
-
-
-            foreach (var zonevalue in temp)
-            {
-                Entities.Terminals.Terminal zval = (Entities.Terminals.Terminal)zonevalue;
-                if (zval != null)
-                {
-                    if (this.lstAdded.Where(z => z.Sn == zval.Sn).Count() == 0)
-                    {
-                        this.lstAdded.Add(zval);
-                    }
-
-                    for (int i = 0; i < this.lstRemoveed.Count; i++)
-                    {
-                        if (this.lstRemoveed[i].Sn == zval.Sn)
-                        {
-                            this.lstRemoveed.RemoveAt(i);
-                        }
-                    }
-                }
-            }
-
-            // The zone list is rebound so that it shows the current added set.
-            this.lstZone.SetDataSource(this.lstAdded);
-
+            Move(this.lstDevice, this.lstZone, this.lstAdded, this.lstRemoveed);
         }
 
         private void btnRemove_Click(object sender, EventArgs e)
         {
-            var temp = this.lstZone.SelectedValues;
-            foreach (var zonevalue in temp)
+            Move(this.lstZone, this.lstDevice, this.lstRemoveed, this.lstAdded);
+        }
+
+        private static void Move(CheckedListBox from, CheckedListBox to, List<Entities.Terminals.Terminal> moved, List<Entities.Terminals.Terminal> back)
+        {
+            foreach (Entities.Terminals.Terminal ter in from.CheckedItems.Cast<Entities.Terminals.Terminal>().ToList())
             {
-                Entities.Terminals.Terminal zval = (Entities.Terminals.Terminal)zonevalue; 
-
-                if (zval != null)
+                from.Items.Remove(ter);
+                to.Items.Add(ter);
+                if (back.RemoveAll(t => t.id == ter.id) == 0)
                 {
-                    if (this.lstRemoveed.Where(z => z.Sn == zval.Sn).Count() == 0)
-                    {
-                        this.lstRemoveed.Add(zval);
-                    }
-
-                    for (int i = 0; i < this.lstAdded.Count; i++)
-                    {
-                        if (this.lstAdded[i].Sn == (zval.Sn))
-                        {
-                            this.lstAdded.RemoveAt(i);
-                        }
-                    }
+                    moved.Add(ter);
                 }
             }
-            this.lstZone.SetDataSource(this.lstAdded);
         }
 
         private void AssignTerminal_Load(object sender, EventArgs e)
         {
-            // This seeds lstAdded with the zone's current devices, and later adds and removes
-            // change this set.
-            this.lstAdded = this.terminalManager.GetTerminalsByZoneId(this.Zone.AccZoneID);
-            this.lstZone.SetDataSource(this.lstAdded);
+            this.FormCaption = crm.GetString("AssignTerminal", "Assign Terminals");
+            this.lblDevice.Text = crm.GetString("UnassignedTerminal", "Other terminals");
+            this.lblZone.Text = crm.GetString("AssignedTerminal", "Terminals of the zone");
+            this.btnOK.Text = crm.GetString("btnOK.Text", "OK");
+            this.btnCancel.Text = crm.GetString("btnCancel.Text", "Cancel");
+            Zone zone = new ZoneBLL().GetZoneAndTerminaByID(this.Zone.id);
+            List<Entities.Terminals.Terminal> inZone = zone == null ? new List<Entities.Terminals.Terminal>() : new List<Entities.Terminals.Terminal>(zone.terminalList);
+            this.lstZone.Items.AddRange(inZone.ToArray());
+            this.lstDevice.Items.AddRange(new TerminalBLL().GetAllTerminal().Where(t => !inZone.Any(z => z.id == t.id)).ToArray());
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            #region no conflict system need to logout device
-            MultiDeviceManager multiDeviceManager = DeviceSDKService.GetServer();
-            // A failure on one device is logged and the loop goes on to the others. IsLogged holds
-            // whatever Disconnect returned.
-            for (int i = 0; i < lstRemoveed.Count; i++)
-            {
-                try
-                {
-                    lstRemoveed[i].IsLogged = multiDeviceManager.Disconnect(lstRemoveed[i]);
-                }
-                catch (Exception ecp)
-                {
-                    log.Error(ecp);
-                }
-            }
-            DeviceSDKService.RemoveServer(multiDeviceManager);
-            #endregion
-
-
-            this.Close();
+            this.DialogResult = DialogResult.OK;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            this.Close();
+            this.DialogResult = DialogResult.Cancel;
         }
     }
 }

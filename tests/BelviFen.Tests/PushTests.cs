@@ -94,6 +94,15 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void ATerminalNotSavedInTheProgramIsRefused()
+        {
+            WebException refused = Assert.Throws<WebException>(() => Post("cdata?SN=XX9&table=ATTLOG&Stamp=1", "7\t2024-03-04 08:59:00\t0\t1\t0\n"));
+
+            Assert.That(((HttpWebResponse)refused.Response).StatusCode, Is.EqualTo(HttpStatusCode.Unauthorized));
+            Assert.That(new PunchesDAL().GetEmployeesPunche(new List<Employee> { employee }, new DateTime(2024, 3, 4), new DateTime(2024, 3, 5)), Is.Empty);
+        }
+
+        [Test]
         public void AQueuedCommandIsHandedOutOnceAndItsResultWrittenBack()
         {
             Get("getrequest?SN=PT1");

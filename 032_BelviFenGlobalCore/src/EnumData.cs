@@ -108,6 +108,11 @@ namespace BelviFen.Global.Core
         /// Attendance log (a punch)
         /// </summary>
         AttLog,
+
+        /// <summary>
+        /// A push terminal's operation log (DBUtilityHelpers.UpdateDeviceOperateLog)
+        /// </summary>
+        EnterInitState,
     }
 
     /// <summary>
@@ -535,7 +540,8 @@ namespace BelviFen.Global.Core
         Punch = Salary,
 
         // The mode new employees get (the first of the employee screen's modes).
-        Fingerprint = Salary
+        Fingerprint = Salary,
+        OPERATE_MODE_RT_ACTIVE_PUSH = Punch
     }
 
     /// <summary>

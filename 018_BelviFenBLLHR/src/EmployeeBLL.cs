@@ -293,30 +293,6 @@ namespace BelviFen.BLL.HR
             }
         }
 
-        /// <summary>
-        /// Deletes employees with their zone links; each is then marked for deletion on the
-        /// terminals of its zones.
-        /// </summary>
-        public int BatchDeleteEmployee(List<object> employeeList, bool needpush = true)
-        {
-            List<Employee> emps = employeeList.OfType<Employee>().ToList();
-            List<NeedDeletedZoneEmployee> onTerminals = new List<NeedDeletedZoneEmployee>();
-            foreach (Employee e in emps)
-            {
-                GetEmployeeZone(e.id).ForEach(z => onTerminals.Add(new NeedDeletedZoneEmployee { emp_pin = e.emp_pin, zone_id = z.id }));
-                Hashtable ht = new Hashtable();
-                ht.Add("employee_id", e.id);
-                employeeDAL.CreateSQLQuery("delete from att_employee_zone where employee_id=:employee_id", ht);
-            }
-            int count = employeeDAL.BatchDeleteEntity(employeeList);
-            if (count > 0)
-            {
-                new DeletedEmployeeBLL().BatchCreateNeedDeletedEmployee(onTerminals);
-            }
-            new EmpPushqueue().SaveData(employeeList, EnumCRUD.delete, needpush, count > 0);
-            return count;
-        }
-
         #endregion
 
         #region 区域

@@ -113,6 +113,11 @@ namespace BelviFen.Tests
             Assert.That(bll.GetMainFields("where e.department.id=" + sales.id).Single().emp_pin, Is.EqualTo("7"));
             Assert.That(bll.GetEmpMainFieldByZone(zone.id).Single().emp_pin, Is.EqualTo("7"));
             Assert.That(bll.CountEmpByDepartID(sales.id), Is.EqualTo(1));
+
+            // The left list deletes the row it holds (from GetMainFields) with its zone links.
+            Assert.That(NHibernateDaoHelper.DeleteEntity(bll.GetMainFields().Single()), Is.True);
+            Assert.That(bll.GetEmployeeByPin("7"), Is.Null);
+            Assert.That(bll.GetEmpNumberByZone(zone.id), Is.EqualTo(0));
         }
 
         [Test]

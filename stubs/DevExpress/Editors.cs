@@ -73,6 +73,9 @@ namespace DevExpress.XtraEditors
     public class XtraScrollableControl : XtraUserControl
     {
         public XtraScrollableControl() { AutoScroll = true; }
+        public bool FireScrollEventOnMouseWheel { get; set; }
+        public int ScrollBarSmallChange { get { return VerticalScroll.SmallChange; } set { VerticalScroll.SmallChange = value; } }
+        public ScrollBarDrawMode ScrollBehavior { get; set; }
         public new event XtraScrollEventHandler Scroll;
         protected override void OnScroll(ScrollEventArgs se)
         {

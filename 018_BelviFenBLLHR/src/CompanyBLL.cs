@@ -143,6 +143,11 @@ namespace BelviFen.BLL.HR
             }
         }
 
+        public int GetMaxCode()
+        {
+            return companyDAL.CreateQuery(" select max(cast(c.cmp_code as int)) from Company c ", 1);
+        }
+
         public Company GetCompanyByCode(string code)
         {
             string hql = " from Company c where c.cmp_code=:code ";

@@ -82,7 +82,7 @@ namespace BelviFen.Global
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static byte[] ImageToByte(System.Drawing.Image Picture)
         {
-            if (Picture == null) return null;
+            if (Picture == null) return new byte[0];
             using (MemoryStream ms = new MemoryStream())
             using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(Picture))
             {

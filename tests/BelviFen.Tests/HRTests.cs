@@ -239,5 +239,30 @@ namespace BelviFen.Tests
             Assert.That(bll.GetEmployeeByPin("12").department.dept_name, Is.EqualTo("Main"));
             Assert.That(bll.GetEmployeeByPin("12").zoneList.Single().zoneName, Is.EqualTo("Main"));
         }
+        [Test]
+        public void CompanyEditedOnTheCompanyScreenIsSaved()
+        {
+            Company company = new Company { cmp_code = "1", cmp_name = "Company", cmp_city = "Lyon" };
+            new CompanyDAL().Create(company);
+
+            using (Form form = new Form())
+            using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+            {
+                BelviFen.UI.Modules.Employees.CompanyModel screen = new BelviFen.UI.Modules.Employees.CompanyModel();
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                // The left list holds the company as GetMainFields gives it (id, code and name).
+                Assert.That(screen.LoadData(new CompanyBLL().GetMainFields().Single()), Is.True);
+                Field<DevExpress.XtraEditors.TextEdit>(screen, "edtCompanyName").Text = "Acme";
+                bool isNew;
+                Assert.That(screen.SaveData(out isNew), Is.Not.Null, string.Join(" | ", answerer.Texts));
+                Assert.That(isNew, Is.False);
+            }
+
+            Company saved = new CompanyBLL().GetCompanyByID(company.id);
+            Assert.That(saved.cmp_name, Is.EqualTo("Acme"));
+            Assert.That(saved.cmp_city, Is.EqualTo("Lyon"));
+        }
     }
 }

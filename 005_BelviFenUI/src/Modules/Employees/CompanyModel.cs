@@ -2,9 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using BelviFen.DAL.DLL.Employee;
-using BelviFen.DomainModel.Entities;
+using BelviFen.BLL.HR;
+using BelviFen.Entities.HR;
 using BelviFen.Global;
+using BelviFen.Global.Core;
+using BelviFen.Global.Utilities;
+using BelviFen.UI.Interfaces;
 
 namespace BelviFen.UI.Modules.Employees
 {
@@ -24,8 +27,7 @@ namespace BelviFen.UI.Modules.Employees
         /// 记录当前单位的对象
         /// </summary>
         private Company currentCompany;
-        private Companies companies = new Companies();
-        private Setups.HolidayCalendar holidayAssign = new BelviFen.UI.Modules.Setups.HolidayCalendar();
+        private CompanyBLL companies = new CompanyBLL();
 
         private String OldCode = String.Empty; //编辑前的单位编码
         private string shouldInput = string.Empty;
@@ -46,9 +48,8 @@ namespace BelviFen.UI.Modules.Employees
             this.Load += new EventHandler(CompanyModel_Load);
             this.FrmCmpBtnLoad.Click += new EventHandler(FrmCmpBtnLoad_Click);
             this.FrmCmpBtnClear.Click += new EventHandler(FrmCmpBtnClear_Click);
-            // The holiday calendar fills the Holiday tab.
-            holidayAssign.Dock = System.Windows.Forms.DockStyle.Fill;
-            holidayAssign.Parent = FrmCmpTabsheetHoliday;
+            // The company's holidays are kept by the attendance holiday screens.
+            FrmCmpTabsheetHoliday.PageVisible = false;
         }
 
         #endregion Constructors
@@ -77,21 +78,6 @@ namespace BelviFen.UI.Modules.Employees
             for (int i = 0; i < c.Length; i++)
             {
                 cmbCountry.Properties.Items.Add(c[i]);
-            }
-        }
-
-        void LoadPayClass()
-        {
-            BelviFen.DAL.DLL.Setups.PayClass pc = new BelviFen.DAL.DLL.Setups.PayClass();
-            BindingList<BelviFen.DomainModel.Entities.Payclass> payClassList = new BindingList<BelviFen.DomainModel.Entities.Payclass>(pc.FindAll());
-            cmbPayClass.Properties.Items.Clear();
-            for (int i = 0; i < payClassList.Count; i++)
-            {
-                cmbPayClass.Properties.Items.Add(new BelviFen.Global.ComboxDataExtension()
-                {
-                    Text = payClassList[i].PayClassName,
-                    Value = payClassList[i]
-                });
             }
         }
 
@@ -160,48 +146,10 @@ namespace BelviFen.UI.Modules.Employees
             return true;
         }
 
-        private void SaveCompanyHoliday(bool needDelete = true)
-        {
-            List<HolidayDetails> assignedHolidayList = holidayAssign.HolidayDetailList;
-
-            // Stored links are deleted only once holiday2companyList has been set, by
-            // LoadAssignedHolidays or an earlier save.
-            if (this.currentCompany.holiday2companyList != null)
-            {
-                if (needDelete)
-                {
-                    Companies cmps = new Companies();
-                    cmps.DeleteCmpHoliday(currentCompany.id);
-                }
-            }
-            DAL.DLL.Setups.HolidayDetails hds = new BelviFen.DAL.DLL.Setups.HolidayDetails();
-            List<Holiday2Company> h2cList = new List<Holiday2Company>();
-            for (int i = 0; i < assignedHolidayList.Count; i++)
-            {
-                HolidayDetails hd = assignedHolidayList[i];
-                bool result = true;
-                // Id 0 marks a holiday detail not yet in the database. It is created first so the
-                // link points to a stored row. If creation fails, that holiday is left out rather
-                // than stopping the save.
-                if (hd.id.Equals(0))
-                { result = hds.Create(hd); }
-                if (result)
-                {
-                    h2cList.Add(new Holiday2Company()
-                    {
-                        company = currentCompany,
-                        holiday_details = hd,
-                        disable = false
-                    });
-                }
-            }
-
-            this.currentCompany.holiday2companyList = h2cList;
-        }
-
-        public bool SaveData(out string currentCode)
+        public object SaveData(out bool isNew)
         {
             bool result = false;
+            isNew = currentCompany == null || currentCompany.id.Equals(0);
             //首先赋值给currentCode
             if (edtCompanyCode.Text == string.Empty)
             {
@@ -211,35 +159,30 @@ namespace BelviFen.UI.Modules.Employees
                 edtCompanyCode.Text = companies.GetMaxCode().ToString();
             }
 
-            currentCode = edtCompanyCode.Text.Trim();
-
             if (this.SaveCompanyBaseinfo())
             {
-                // Holidays are rebuilt before Create or Update so the company is written together
-                // with its new holiday2companyList. With true, the stored links are deleted first.
-                this.SaveCompanyHoliday(true);
                 if (currentCompany.id.Equals(0))
                 {
-                    result = companies.Create(currentCompany);
+                    result = companies.CreateCompany(currentCompany) == ErrorCode.NoError;
                 }
                 else
                 {
-                    result = companies.Update(currentCompany);
+                    result = companies.UpdateCompany(currentCompany) == ErrorCode.NoError;
                 }
 
                 if (result)
                 {
-                    Utility.CompanyLogo.UpdateCompany = currentCompany;
+                    CompanyLogo.UpdateCompany = currentCompany;
                     // The baseline is refreshed only after a successful write, so ChangedData
                     // reports no changes until the next edit. A failed save keeps the old
                     // baseline.
                     this.cloneCompany = SerializationHelper.CloneObject(currentCompany) as Company;
                 }//if result
             }
-            return result;
+            return result ? currentCompany : null;
         }
 
-        public bool DeleteData()
+        public bool DeleteData(bool cancel = false)
         {
             bool result = false;
             if (currentCompany != null)
@@ -261,8 +204,7 @@ namespace BelviFen.UI.Modules.Employees
                 }
                 else
                 {
-                    Companies cmps = new Companies();
-                    if (cmps.Delete(currentCompany))
+                    if (new BelviFen.DAL.HR.CompanyDAL().Delete(currentCompany))
                     {
                         currentCompany = null;
                         result = true;
@@ -282,7 +224,6 @@ namespace BelviFen.UI.Modules.Employees
         {
             if (currentCompany != null)
             {
-                Payclass payClassInstance = currentCompany.payclass;
                 this.edtCompanyCode.Text = currentCompany.cmp_code.ToString();
                 this.edtCompanyName.Text = currentCompany.cmp_name;
                 this.OldCode = currentCompany.cmp_code;
@@ -305,31 +246,6 @@ namespace BelviFen.UI.Modules.Employees
             this.edtCompanyCode.Focus();
         }
 
-        /// <summary>
-        /// 加载节假日相关
-        /// </summary>
-        private void LoadAssignedHolidays()
-        {
-            holiday2company hd2c = new holiday2company();
-            // The links are always read from the database again, replacing any list held in
-            // memory.
-            currentCompany.holiday2companyList = new List<Holiday2Company>(hd2c.GetHolidaysByCompany(currentCompany.id));
-
-            List<HolidayDetails> assignedHolidayList = new List<HolidayDetails>();
-            if (currentCompany.holiday2companyList.Count > 0)
-            {
-                for (int i = 0; i < currentCompany.holiday2companyList.Count; i++)
-                {
-                    { assignedHolidayList.Add(currentCompany.holiday2companyList[i].holiday_details); }
-                }
-            }
-
-            // The calendar needs the list and the company set before LoadHolidayDetails is called.
-            holidayAssign.HolidayDetailList = assignedHolidayList;
-            holidayAssign.CurrentCompany = currentCompany;
-            holidayAssign.LoadHolidayDetails();
-        }
-
         public bool LoadData(object model)
         {
             // A null model empties the form and leaves no current company.
@@ -340,12 +256,9 @@ namespace BelviFen.UI.Modules.Employees
                 return false;
             }
             this.errorProvider1.Clear();
-            this.currentCompany = model as Company;
+            this.currentCompany = companies.GetCompanyByID((model as Company).id);
             this.LoadCompanyBaseinfo(model);
-            this.LoadAssignedHolidays();
 
-            // The clone is taken after the holidays are loaded, so the baseline includes
-            // holiday2companyList.
             this.cloneCompany = SerializationHelper.CloneObject(this.currentCompany) as Company;
             return true;
         }
@@ -367,7 +280,7 @@ namespace BelviFen.UI.Modules.Employees
             }
 
             // The code must be numeric. The designer limits its length to 5 characters.
-            if (!UValidationHelper.IsNumber(edtCompanyCode.Text.Trim()))
+            if (!RegexMatch.IsCardnumber(edtCompanyCode.Text.Trim()))
             {
                 errorProvider1.SetError(edtCompanyCode, invalidValue);
                 return false;
@@ -405,8 +318,7 @@ namespace BelviFen.UI.Modules.Employees
             // is empty, so any entered code is looked up.
             if (OldCode != edtCompanyCode.Text) //有更改编码
             {
-                Companies cmps = new Companies();
-                if (cmps.GetModelByCode(edtCompanyCode.Text.Trim()).Count > 0)
+                if (companies.GetCompanyByCode(edtCompanyCode.Text.Trim()) != null)
                 {
                     errorProvider1.SetError(edtCompanyCode, CodeRepeat);
                     this.FrmCmpTabControl.SelectedTabPageIndex = 0;
@@ -439,10 +351,6 @@ namespace BelviFen.UI.Modules.Employees
             edtFax.Text = string.Empty;
             edtWebsite.Text = string.Empty;
             edtEmail.Text = string.Empty;
-
-            // Clearing the form also empties the holiday calendar.
-            holidayAssign.HolidayDetailList = new List<HolidayDetails>();
-            holidayAssign.LoadHolidayDetails();
         }
 
         #endregion
@@ -487,7 +395,7 @@ namespace BelviFen.UI.Modules.Employees
                 // shows a message and keeps the current picture.
                 if (fi.Length > 4096000)
                 {
-                    Utility.XtraMessageBoxHelper.Information(crm.GetString("MsgLargePhoto", ""));
+                    XtraMessageBoxHelper.Information(crm.GetString("MsgLargePhoto", ""));
                     return;
                 }
                 System.Drawing.Image img = System.Drawing.Image.FromFile(filepath);
@@ -520,9 +428,6 @@ namespace BelviFen.UI.Modules.Employees
         {
             if (this.SaveCompanyBaseinfo())//取出界面值
             {
-                // False keeps the stored holiday links in the database; the list is only rebuilt
-                // in memory so it takes part in the comparison.
-                this.SaveCompanyHoliday(false);
                 // The clone is taken whenever a company is loaded, created or saved, so equality
                 // here means the editors hold nothing new since then. This check first copies the
                 // editor values into currentCompany.
@@ -534,7 +439,7 @@ namespace BelviFen.UI.Modules.Employees
             else
             {
                 // Invalid input shows a message and is reported as unchanged.
-                Utility.XtraMessageBoxHelper.Information(crm.GetString("IllegalValue", ""));
+                XtraMessageBoxHelper.Information(crm.GetString("IllegalValue", ""));
                 return false;
             }
             return true;

@@ -264,5 +264,48 @@ namespace BelviFen.Tests
             Assert.That(saved.cmp_name, Is.EqualTo("Acme"));
             Assert.That(saved.cmp_city, Is.EqualTo("Lyon"));
         }
+        [Test]
+        public void FingerprintsClearedOnTheScreenLeaveTheDatabaseAndTheTerminal()
+        {
+            string terminals = Path.Combine(directory, "Terminals");
+            Directory.CreateDirectory(Path.Combine(terminals, "127.0.0.1_4370"));
+            File.WriteAllText(Path.Combine(terminals, "127.0.0.1_4370", "user.txt"), "7\tAnn\t\t0\t\t1\n");
+            File.WriteAllText(Path.Combine(terminals, "127.0.0.1_4370", "biodata.txt"), "7\t1\t0\t0\t1\t0\t10.0\t0\tTMP7\n");
+            Environment.SetEnvironmentVariable("TerminalSimulatorFolder", terminals);
+            try
+            {
+                Zone zone = new Zone { zoneName = "Main" };
+                new ZoneDAL().Create(zone);
+#pragma warning disable CS0618
+                new BelviFen.BLL.Terminal.TerminalBLL().CreateTerminal(new BelviFen.Entities.Terminals.Terminal { terminal_name = "Door", terminal_status = 1, terminal_category = 1, terminal_tcpip = "127.0.0.1", terminal_port = 4370, terminal_connectpwd = "", zoneList = new List<Zone> { zone } });
+#pragma warning restore CS0618
+                Employee employee = new Employee { emp_pin = "7", emp_Name = new EmployeeName { emp_firstname = "Ann" }, zoneList = new List<Zone> { zone } };
+                new EmployeeBLL().CreateEmployee(employee);
+                new BioTemplateBLL().CreateNewTemplate(new BioTemplate { employee = employee, bio_type = 1, template_no = 0, version = "10.0", template_data = "TMP7" });
+
+                using (Form form = new Form())
+                using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+                {
+                    EmployeeModule screen = new EmployeeModule { Dock = DockStyle.Fill };
+                    form.Controls.Add(screen);
+                    form.Show();
+                    Application.DoEvents();
+                    screen.LoadData(employee);
+                    screen.DeleteEmpExtendInfo(new List<object> { employee }, 1);
+                    // The terminals are cleared in the background.
+                    for (int i = 0; i < 100 && File.ReadAllText(Path.Combine(terminals, "127.0.0.1_4370", "biodata.txt")).Contains("TMP7"); i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                }
+                Assert.That(File.ReadAllText(Path.Combine(terminals, "127.0.0.1_4370", "biodata.txt")), Does.Not.Contain("TMP7"));
+                Assert.That(new BioTemplateBLL().GetEmployeeTemplate(employee.id), Is.Empty);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TerminalSimulatorFolder", null);
+            }
+        }
     }
 }

@@ -307,5 +307,49 @@ namespace BelviFen.Tests
                 Environment.SetEnvironmentVariable("TerminalSimulatorFolder", null);
             }
         }
+        [Test]
+        public void FingerEnrolledOnATerminalIsSavedAsTheEmployeesTemplate()
+        {
+            string terminals = Path.Combine(directory, "Terminals");
+            string device = Path.Combine(terminals, "127.0.0.1_4370");
+            Directory.CreateDirectory(device);
+            File.WriteAllText(Path.Combine(device, "user.txt"), "7\tAnn\t\t0\t\t1\n");
+            Environment.SetEnvironmentVariable("TerminalSimulatorFolder", terminals);
+            try
+            {
+#pragma warning disable CS0618
+                new BelviFen.BLL.Terminal.TerminalBLL().CreateTerminal(new BelviFen.Entities.Terminals.Terminal { terminal_name = "Door", terminal_status = 1, terminal_category = 1, terminal_tcpip = "127.0.0.1", terminal_port = 4370, terminal_connectpwd = "" });
+#pragma warning restore CS0618
+                Employee employee = new Employee { emp_pin = "7", emp_Name = new EmployeeName { emp_firstname = "Ann" } };
+                new EmployeeBLL().CreateEmployee(employee);
+
+                using (Form form = new Form())
+                using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+                {
+                    FPEnroll enroll = new FPEnroll { emp = employee };
+                    form.Controls.Add(enroll);
+                    form.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(enroll, "cmbMachines").SelectedIndex = 0;
+                    Call(enroll, "btnConnect1_Click", enroll, EventArgs.Empty);
+                    Call(enroll, "picEdtFinger0_Click", Field<DevExpress.XtraEditors.LabelControl>(enroll, "picEdtFinger3"), EventArgs.Empty);
+                    // The finger pressed on the terminal.
+                    File.WriteAllText(Path.Combine(device, "finger.txt"), "TMP73");
+                    for (int i = 0; i < 100 && new BioTemplateBLL().GetEmployeeTemplate(employee.id).Count == 0; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                    Assert.That(answerer.Texts, Is.Empty);
+                }
+                BioTemplate template = new BioTemplateBLL().GetEmployeeTemplate(employee.id).Single();
+                Assert.That(template.template_no, Is.EqualTo(3));
+                Assert.That(template.template_data, Is.EqualTo("TMP73"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TerminalSimulatorFolder", null);
+            }
+        }
     }
 }

@@ -113,6 +113,11 @@ namespace BelviFen.Tests
             Assert.That(bll.GetMainFields("where e.department.id=" + sales.id).Single().emp_pin, Is.EqualTo("7"));
             Assert.That(bll.GetEmpMainFieldByZone(zone.id).Single().emp_pin, Is.EqualTo("7"));
             Assert.That(bll.CountEmpByDepartID(sales.id), Is.EqualTo(1));
+
+            // The left list deletes the row it holds (from GetMainFields) with its zone links.
+            Assert.That(NHibernateDaoHelper.DeleteEntity(bll.GetMainFields().Single()), Is.True);
+            Assert.That(bll.GetEmployeeByPin("7"), Is.Null);
+            Assert.That(bll.GetEmpNumberByZone(zone.id), Is.EqualTo(0));
         }
 
         [Test]
@@ -233,6 +238,118 @@ namespace BelviFen.Tests
             Assert.That(bll.GetEmployeeByPin("11").department.dept_name, Is.EqualTo("Sales"));
             Assert.That(bll.GetEmployeeByPin("12").department.dept_name, Is.EqualTo("Main"));
             Assert.That(bll.GetEmployeeByPin("12").zoneList.Single().zoneName, Is.EqualTo("Main"));
+        }
+        [Test]
+        public void CompanyEditedOnTheCompanyScreenIsSaved()
+        {
+            Company company = new Company { cmp_code = "1", cmp_name = "Company", cmp_city = "Lyon" };
+            new CompanyDAL().Create(company);
+
+            using (Form form = new Form())
+            using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+            {
+                BelviFen.UI.Modules.Employees.CompanyModel screen = new BelviFen.UI.Modules.Employees.CompanyModel();
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                // The left list holds the company as GetMainFields gives it (id, code and name).
+                Assert.That(screen.LoadData(new CompanyBLL().GetMainFields().Single()), Is.True);
+                Field<DevExpress.XtraEditors.TextEdit>(screen, "edtCompanyName").Text = "Acme";
+                bool isNew;
+                Assert.That(screen.SaveData(out isNew), Is.Not.Null, string.Join(" | ", answerer.Texts));
+                Assert.That(isNew, Is.False);
+            }
+
+            Company saved = new CompanyBLL().GetCompanyByID(company.id);
+            Assert.That(saved.cmp_name, Is.EqualTo("Acme"));
+            Assert.That(saved.cmp_city, Is.EqualTo("Lyon"));
+        }
+        [Test]
+        public void FingerprintsClearedOnTheScreenLeaveTheDatabaseAndTheTerminal()
+        {
+            string terminals = Path.Combine(directory, "Terminals");
+            Directory.CreateDirectory(Path.Combine(terminals, "127.0.0.1_4370"));
+            File.WriteAllText(Path.Combine(terminals, "127.0.0.1_4370", "user.txt"), "7\tAnn\t\t0\t\t1\n");
+            File.WriteAllText(Path.Combine(terminals, "127.0.0.1_4370", "biodata.txt"), "7\t1\t0\t0\t1\t0\t10.0\t0\tTMP7\n");
+            Environment.SetEnvironmentVariable("TerminalSimulatorFolder", terminals);
+            try
+            {
+                Zone zone = new Zone { zoneName = "Main" };
+                new ZoneDAL().Create(zone);
+#pragma warning disable CS0618
+                new BelviFen.BLL.Terminal.TerminalBLL().CreateTerminal(new BelviFen.Entities.Terminals.Terminal { terminal_name = "Door", terminal_status = 1, terminal_category = 1, terminal_tcpip = "127.0.0.1", terminal_port = 4370, terminal_connectpwd = "", zoneList = new List<Zone> { zone } });
+#pragma warning restore CS0618
+                Employee employee = new Employee { emp_pin = "7", emp_Name = new EmployeeName { emp_firstname = "Ann" }, zoneList = new List<Zone> { zone } };
+                new EmployeeBLL().CreateEmployee(employee);
+                new BioTemplateBLL().CreateNewTemplate(new BioTemplate { employee = employee, bio_type = 1, template_no = 0, version = "10.0", template_data = "TMP7" });
+
+                using (Form form = new Form())
+                using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+                {
+                    EmployeeModule screen = new EmployeeModule { Dock = DockStyle.Fill };
+                    form.Controls.Add(screen);
+                    form.Show();
+                    Application.DoEvents();
+                    screen.LoadData(employee);
+                    screen.DeleteEmpExtendInfo(new List<object> { employee }, 1);
+                    // The terminals are cleared in the background.
+                    for (int i = 0; i < 100 && File.ReadAllText(Path.Combine(terminals, "127.0.0.1_4370", "biodata.txt")).Contains("TMP7"); i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                }
+                Assert.That(File.ReadAllText(Path.Combine(terminals, "127.0.0.1_4370", "biodata.txt")), Does.Not.Contain("TMP7"));
+                Assert.That(new BioTemplateBLL().GetEmployeeTemplate(employee.id), Is.Empty);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TerminalSimulatorFolder", null);
+            }
+        }
+        [Test]
+        public void FingerEnrolledOnATerminalIsSavedAsTheEmployeesTemplate()
+        {
+            string terminals = Path.Combine(directory, "Terminals");
+            string device = Path.Combine(terminals, "127.0.0.1_4370");
+            Directory.CreateDirectory(device);
+            File.WriteAllText(Path.Combine(device, "user.txt"), "7\tAnn\t\t0\t\t1\n");
+            Environment.SetEnvironmentVariable("TerminalSimulatorFolder", terminals);
+            try
+            {
+#pragma warning disable CS0618
+                new BelviFen.BLL.Terminal.TerminalBLL().CreateTerminal(new BelviFen.Entities.Terminals.Terminal { terminal_name = "Door", terminal_status = 1, terminal_category = 1, terminal_tcpip = "127.0.0.1", terminal_port = 4370, terminal_connectpwd = "" });
+#pragma warning restore CS0618
+                Employee employee = new Employee { emp_pin = "7", emp_Name = new EmployeeName { emp_firstname = "Ann" } };
+                new EmployeeBLL().CreateEmployee(employee);
+
+                using (Form form = new Form())
+                using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+                {
+                    FPEnroll enroll = new FPEnroll { emp = employee };
+                    form.Controls.Add(enroll);
+                    form.Show();
+                    Application.DoEvents();
+                    Field<DevExpress.XtraEditors.ComboBoxEdit>(enroll, "cmbMachines").SelectedIndex = 0;
+                    Call(enroll, "btnConnect1_Click", enroll, EventArgs.Empty);
+                    Call(enroll, "picEdtFinger0_Click", Field<DevExpress.XtraEditors.LabelControl>(enroll, "picEdtFinger3"), EventArgs.Empty);
+                    // The finger pressed on the terminal.
+                    File.WriteAllText(Path.Combine(device, "finger.txt"), "TMP73");
+                    for (int i = 0; i < 100 && new BioTemplateBLL().GetEmployeeTemplate(employee.id).Count == 0; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                    Assert.That(answerer.Texts, Is.Empty);
+                }
+                BioTemplate template = new BioTemplateBLL().GetEmployeeTemplate(employee.id).Single();
+                Assert.That(template.template_no, Is.EqualTo(3));
+                Assert.That(template.template_data, Is.EqualTo("TMP73"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TerminalSimulatorFolder", null);
+            }
         }
     }
 }

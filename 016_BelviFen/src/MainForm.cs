@@ -29,6 +29,9 @@ using BelviFen.UI.Interfaces;
 using BelviFen.UI.Terminal;
 using BelviFen.UI.Base;
 using BelviFen.UI.Systems;
+using BelviFen.UI.Modules;
+using BelviFen.UI.Modules.Tools;
+using BelviFen.UI.Utility;
 using BelviFen.UI.Base.PopMessage;
 using BelviFen.Entities.Attendance;
 using BelviFen.LorriNo.Interfaces;
@@ -81,6 +84,7 @@ namespace BelviFen
         private string unSupportedPlatform = string.Empty;
 
         private taskbarmenu tbm = new taskbarmenu(); // 添加Task皮肤设定
+        private Splash Splash = new Splash(); // the window shown while the main window loads
         private AndroidTerminalCardList androidTerminalCardList;
         private TerminalCardList terminalCardList;
 
@@ -1089,7 +1093,7 @@ namespace BelviFen
             string sdkVersion = "6.3.0.7";
             try
             {
-                zkemkeeper.CZKEM sdk = (zkemkeeper.CZKEM)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00853A19-BD51-419B-9269-2DABE57EB61F")));
+                zkemkeeper.CZKEM sdk = new zkemkeeper.CZKEM();
 
                 if (sdk.GetSDKVersion(ref sdkVer))
                 {
@@ -1519,7 +1523,7 @@ namespace BelviFen
         private void ReadMenuFile()
         {
             //读取菜单文件
-            MenuBLL.LoadMenuFile(Application.StartupPath + @"\Menus.xml");
+            MenuBLL.LoadMenuFile(Path.Combine(Application.StartupPath, "Menus.xml"));
             //读取一级菜单文件
             if (MenuBLL.LoadMenuFileOK)
             {

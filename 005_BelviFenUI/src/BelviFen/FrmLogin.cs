@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 using BelviFen.BLL.System;
 using BelviFen.Language;
 using BelviFen.Global.Utilities;
+using MD5 = VelleRo.MD5;
 
 namespace BelviFen
 {

@@ -23,6 +23,7 @@ using BelviFen.Entities.Report.Dynamic;
 namespace BelviFen.BLL.System
 {
     using Terminal = BelviFen.Entities.Terminals.Terminal;
+    using User = BelviFen.Entities.System.User;
 
     public class TransferData
     {

@@ -29,17 +29,16 @@ using BelviFen.UI.Interfaces;
 using BelviFen.UI.Terminal;
 using BelviFen.UI.Base;
 using BelviFen.UI.Systems;
-using BelviFen.UI.Modules;
-using BelviFen.UI.Modules.Tools;
-using BelviFen.UI.Utility;
+using FrmAbout = BelviFen.UI.Modules.FrmAbout;
+using FrmCloseAlert = BelviFen.UI.Modules.FrmCloseAlert;
+using DataListModel = BelviFen.UI.Modules.Tools.DataListModel;
+using HelperManagement = BelviFen.UI.Utility.HelperManagement;
 using BelviFen.UI.Base.PopMessage;
 using BelviFen.Entities.Attendance;
-using BelviFen.LorriNo.Interfaces;
 using BelviFen.BLL.Payroll;
 using BelviFen.UI.HR;
 using BelviFen.UI.Access;
 using BelviFen.DAL.Base;
-using UI.Reports;
 using BelviFen.DBUpgrade;
 using ServiceHelper;
 
@@ -2575,7 +2574,7 @@ namespace BelviFen
         {
             if (ConfigurationManager.AppSettings.AllKeys.Contains("CheckTime"))
             {
-                DateTime checkTime = ConfigurationManager.AppSettings["CheckTime"].ToDateTime();
+                DateTime checkTime = VelleRo.ObjectExtend.ToDateTime(ConfigurationManager.AppSettings["CheckTime"]);
                 if ((DateTime.Now - checkTime).TotalDays < 0)
                 {
                     return;

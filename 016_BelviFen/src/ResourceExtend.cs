@@ -24,5 +24,22 @@ namespace BelviFen
             return pi.GetValue(ResourceExtend, null) as Bitmap;
 
         }
+
+        /// <summary>
+        /// The names of the report templates built into the program (resources under
+        /// BelviFen.ReportTemplates.); one report quick card each.
+        /// </summary>
+        public static System.Collections.Generic.List<string> GetReportTemplates()
+        {
+            System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+            foreach (string name in typeof(ResourceExtend).Assembly.GetManifestResourceNames())
+            {
+                if (name.StartsWith("BelviFen.ReportTemplates."))
+                {
+                    names.Add(name.Substring("BelviFen.ReportTemplates.".Length));
+                }
+            }
+            return names;
+        }
     }
 }

@@ -46,7 +46,22 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Card表格
         /// </summary>
-        Card
+        Card,
+
+        /// <summary>
+        /// Neither: the main window's screen with its list (the main window's names)
+        /// </summary>
+        UNKNOW,
+        CARD = Card
+    }
+
+    /// <summary>
+    /// Statistic item modes (StatisticItem.item_Mode): days limited per employee, which the
+    /// statistic item screen assigns (the plain item is 1).
+    /// </summary>
+    public enum EnumAvdancedMode
+    {
+        EmployeeColExt = 2
     }
 
     /// <summary>

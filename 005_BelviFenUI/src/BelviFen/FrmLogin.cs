@@ -98,7 +98,7 @@ namespace BelviFen
         {
             ReLanguage();
             msgMustInput = crm.GetString("MsgShouldInput", "");
-            SetForegroundWindow(this.Handle);
+            this.Activate();
             if (kindtype == 1)
             {
                 txtPassword2.Visible = false;

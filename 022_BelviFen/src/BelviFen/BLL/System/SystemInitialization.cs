@@ -271,13 +271,23 @@ namespace BelviFen.BLL.System
         }
 
         /// <summary>
-        /// The default position (defaultPosition = 1) when there is none.
+        /// The default position (defaultPosition = 1, "Staff") when there is none; in an empty
+        /// table under a first position "Manager" (the employee screen lists positions only when
+        /// there are two, and preselects the second).
         /// </summary>
         public static void CheckPosition()
         {
             if (Dal<Position>().GetEntities(" from Position p where p.defaultPosition = 1 ").Count == 0)
             {
-                Dal<Position>().Create(new Position() { posi_code = 1, posi_name = "Staff", defaultPosition = 1, company = FirstCompany() });
+                int code = Dal<Position>().CreateQuery(" select max(p.posi_code) from Position p ");
+                Company company = FirstCompany();
+                int parent = 0;
+                if (code == 0)
+                {
+                    Dal<Position>().Create(new Position() { posi_code = ++code, posi_name = "Manager", company = company });
+                    parent = code;
+                }
+                Dal<Position>().Create(new Position() { posi_code = code + 1, posi_name = "Staff", posi_parentcode = parent, defaultPosition = 1, company = company });
             }
         }
 

@@ -193,6 +193,7 @@ namespace BelviFen.UI.Modules.Tools
         {
             gridView1.SelectionChanged -= new DevExpress.Data.SelectionChangedEventHandler(gridView1_SelectionChanged);
             loaded = new List<object>();
+            bool employees = false;
             Menupara para = CurrentPara();
             if (para != null)
             {
@@ -208,13 +209,13 @@ namespace BelviFen.UI.Modules.Tools
                 MethodInfo method = bll == null ? null : bll.GetMethods().FirstOrDefault(m => m.Name == "GetMainFields" && m.GetParameters().All(p => p.IsOptional));
                 if (method != null)
                 {
+                    employees = method.ReturnType.GetGenericArguments().FirstOrDefault() == typeof(Employee);
                     IEnumerable list = method.Invoke(Activator.CreateInstance(bll), method.GetParameters().Select(p => p.DefaultValue).ToArray()) as IEnumerable;
                     loaded = list == null ? loaded : list.Cast<object>().ToList();
                 }
             }
             ChangeLanguage();
             // The search panel and the Active box belong only to the employee list.
-            bool employees = loaded.Count > 0 && loaded[0] is Employee;
             pnlSearch.Visible = employees;
             labelControl1.Visible = !employees;
             FrmDataListchkActive.Visible = employees;

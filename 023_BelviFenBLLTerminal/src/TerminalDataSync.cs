@@ -11,6 +11,7 @@ using BelviFen.Log;
 
 namespace BelviFen.BLL.Terminal
 {
+    using System = global::System; // BelviFen.BLL.System, a namespace, would hide it
     public class TerminalDataSync
     {
         public delegate void MessageEvent(string message);
@@ -585,7 +586,7 @@ namespace BelviFen.BLL.Terminal
                     {
                         // The photo is written under the photo directory as <pin>.jpg, overwriting
                         // any earlier file. Empty or null photos are skipped.
-                        global::System.IO.File.WriteAllBytes(GlobaVaribles.UserPhotoDirectory + "\\" + emp.emp_pin.ToString() + ".jpg", emp.emp_photo);
+                        global::System.IO.File.WriteAllBytes(global::System.IO.Path.Combine(GlobaVaribles.UserPhotoDirectory, emp.emp_pin.ToString() + ".jpg"), emp.emp_photo);
                     }
                 }
             }

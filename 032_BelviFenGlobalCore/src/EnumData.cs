@@ -627,6 +627,8 @@ namespace BelviFen.Global.Core
         T108 = HadAssigned, ServerInvalid = INVALIDDATA, ServerValid = VALIDDATA,
         Exist = RepeatData, OptionExists = RepeatData, paycodeIdxExist = RepeatData, NameExist = REPEATNAME, CODE_REPEAT = RepeatData,
         Need_Delete = INVALIDOPERATION, USERD_UNDEELTE = INVALIDOPERATION,
+        // The name the salary tests compare (same value).
+        DATA_EXIST = RepeatData,
 
         /// <summary>
         ///Invalid input
@@ -721,7 +723,11 @@ namespace BelviFen.Global.Core
         Fail = SAVEFAILED,
         Failed = SAVEFAILED,
         EntityNotFound = DataNotExist,
-        Repeat = RepeatData
+        Repeat = RepeatData,
+
+        // Names the report and salary logic use for the same results.
+        SUCCESSS = SAVESUCCEED, SYSTEM_UNKOWNERROR = SAVEFAILED, Exception = SAVEFAILED, NoExistSource = DataNotExist,
+        EMPLOYEE_SALARYINCREMENT_NOTFOUND = DataNotExist, EMPLOYEE_SALARYINCREMENT_DATE_REPEAR_ERROR = RepeatData
     }
 
     /// <summary>
@@ -821,6 +827,24 @@ namespace BelviFen.Global.Core
 
         // The names the terminal searches return (same meanings).
         OK = Correct, SUCCESS = Correct, ERR_LISTEN = NotOpenZenlaLor, ERR_TCP_NO = ConnectZenlaLorFailed
+    }
+
+    /// <summary>
+    /// Message.message_type: to every employee of the zones, or to chosen employees.
+    /// </summary>
+    public enum MessageType
+    {
+        PublicType = 0,
+        PersonalType = 1
+    }
+
+    /// <summary>
+    /// Message2Entity.readed
+    /// </summary>
+    public enum ReadType
+    {
+        UnRead = 0,
+        Read = 1
     }
 
     /// <summary>
@@ -931,6 +955,16 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Payroll table
         /// </summary>
-        PayrollReport_04 = 3
+        PayrollReport_04 = 3,
+
+        /// <summary>
+        /// Pay formulas (044 FormulaReport)
+        /// </summary>
+        PayFormula = 4,
+
+        /// <summary>
+        /// Pay report (044 PayReport)
+        /// </summary>
+        Payreport = 5
     }
 }

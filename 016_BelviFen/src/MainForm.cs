@@ -17,7 +17,6 @@ using BelviFen.Language;
 using BelviFen.Entities.System;
 using BelviFen.BLL.System;
 using BelviFen.LorriNo;
-using BelviFen.Entities.RealTime;
 using BelviFen.BLL.HR;
 using BelviFen.UI.AttAlgorithm;
 using BelviFen.Log;

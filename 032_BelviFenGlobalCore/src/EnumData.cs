@@ -30,7 +30,14 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Other Interfaces has been initialized
         /// </summary>
-        OtherInit
+        OtherInit,
+
+        // the attendance overview's steps (AttCalculation)
+        Init = Normal,
+        Loading,
+        Loaded,
+        LoadAttData,
+        Closed
     }
 
     /// <summary>
@@ -174,6 +181,10 @@ namespace BelviFen.Global.Core
         /// Door closed
         /// </summary>
         DoorClose = 8,
+
+        // the terminal card's states while it connects
+        Connecting = 9,
+        ConnectionAttempt = 10,
     }
 
     /// <summary>
@@ -254,7 +265,9 @@ namespace BelviFen.Global.Core
         /// <summary>
         ///Issue personal policy
         /// </summary>
-        MergePolicy = 14
+        MergePolicy = 14,
+        DownloadLog = DownloadLogs,
+        DownloadPhoto = DownloadAttPhoto
     }
 
 
@@ -296,7 +309,13 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Employee photo
         /// </summary>
-        EmployeePhoto=6
+        EmployeePhoto=6,
+
+        // the dashboard's cards (one per value) and their names there
+        FaceAndContact = 7,
+        BioPhoto = 8,
+        Pwd = Password, FingerPrinter = FingerPrintTemplate, Fp = FingerPrintTemplate, Face = FaceTemplate, Fvein = FingerVeinTemplate, FV = FingerVeinTemplate,
+        Palm = PalmTemplate, FacialTemplate = FaceAndContact, FacialPhoto = BioPhoto, Photo = EmployeePhoto, UserPhoto = EmployeePhoto
     }
 
     /// <summary>
@@ -332,6 +351,7 @@ namespace BelviFen.Global.Core
         // The names the terminal logic uses for the same types.
         FP = Fingerprint, Finger = Fingerprint, PALM = Palm, Palmprint = Palm, FINGERVEIN = FingerVein,
         BIOMETRIC_TYPE_FINGERPRINT = Fingerprint, BIOMETRIC_TYPE_FACE = Face, BIOMETRIC_TYPE_PALM = Palm, BIOMETRIC_TYPE_FINGER_VEIN = FingerVein,
+        FacialTemplate = Face, VisibleLightFacialTemplate = Facial,
     }
 
     /// <summary>
@@ -441,7 +461,12 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// OFF day
         /// </summary>
-        OFFday=3
+        OFFday=3,
+
+        // the flexible roster's kinds (EmployeeCalendar)
+        CommonShift = Schedule,
+        Temporary = TempSchedule,
+        Cycle = 4
     }
 
     /// <summary>

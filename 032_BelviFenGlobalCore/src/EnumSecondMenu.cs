@@ -254,6 +254,7 @@ namespace BelviFen.Global.Core
         Companys = Companies,
         EmployeeManagement = Employees,
         TerminalMgr = DeviceManagement,
+        TerminalSetting = DeviceManagement,
         Exception = ExceptionAssign,
         OperatatisticReport = AttReport,
         AccessGroup = ACGroup,

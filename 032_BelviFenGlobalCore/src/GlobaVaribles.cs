@@ -206,6 +206,7 @@ namespace BelviFen.Global.Core
         /// afterwards does not move them.
         /// </summary>
         public static string UserPhotoDirectory = System.IO.Path.Combine(Environment.CurrentDirectory, "UserPhoto");
+        public static string BioPhotoDirectory = System.IO.Path.Combine(Environment.CurrentDirectory, "BioPhoto");
         public static string AttPhotoDirectory = System.IO.Path.Combine(Environment.CurrentDirectory, "AttPhoto");
         public static string FontDirectory = Environment.CurrentDirectory + "\\Fonts";
         /// <summary>

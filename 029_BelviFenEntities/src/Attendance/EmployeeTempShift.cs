@@ -31,6 +31,10 @@ namespace BelviFen.Entities.Attendance
         }
         public virtual Paycode paycode { get; set; }
         /// <summary>
+        /// Whether the day has a pay code (false leaves it without one).
+        /// </summary>
+        public virtual bool paycodeAvailable { get { return paycode != null; } set { if (!value) paycode = null; } }
+        /// <summary>
         /// True only for temporary settings.
         /// </summary>
         public virtual bool isTemp { get; set; }//是否临时设置的

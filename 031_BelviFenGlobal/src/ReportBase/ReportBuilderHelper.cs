@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BelviFen.Global.Core;
+using DevExpress.XtraReports.UI;
 using BelviFen.Language;
 
 namespace BelviFen.Global.ReportBase
@@ -27,6 +28,41 @@ namespace BelviFen.Global.ReportBase
                 }
             }
             return fields;
+        }
+
+        /// <summary>
+        /// A header row with the columns' captions (the language key of each column name) and a
+        /// detail row bound to the columns; a column named in aliasMap prints through its handler.
+        /// </summary>
+        public void GenerateReportDetail(XtraReport report, List<Core.SelectedColumnInfo> columns, ResourcesManagement crm, Dictionary<string, BindingEventHandler> aliasMap)
+        {
+            XRTableRow headerRow = new XRTableRow();
+            XRTableRow detailRow = new XRTableRow();
+            foreach (Core.SelectedColumnInfo column in columns)
+            {
+                headerRow.Cells.Add(new XRTableCell { Name = "header" + column.ColumnName, Text = column.Caption ?? crm.GetString(column.ColumnName, column.ColumnName) });
+                XRTableCell cell = new XRTableCell { Name = column.ColumnName };
+                cell.DataBindings.Add(new XRBinding("Text", null, column.ColumnName));
+                if (aliasMap != null && aliasMap.ContainsKey(column.ColumnName))
+                {
+                    cell.EvaluateBinding += aliasMap[column.ColumnName];
+                }
+                detailRow.Cells.Add(cell);
+            }
+            XRTable headerTable = new XRTable { Name = "headerTable" };
+            headerTable.Rows.Add(headerRow);
+            XRTable detailTable = new XRTable { Name = "detailTable" };
+            detailTable.Rows.Add(detailRow);
+            PageHeaderBand pageHeader = new PageHeaderBand { Name = "PageHeader" };
+            pageHeader.Controls.Add(headerTable);
+            report.Bands.Add(pageHeader);
+            foreach (Band band in report.Bands)
+            {
+                if (band is DetailBand)
+                {
+                    band.Controls.Add(detailTable);
+                }
+            }
         }
     }
 }

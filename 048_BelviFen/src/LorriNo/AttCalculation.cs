@@ -18,6 +18,7 @@ using BelviFen.Entities.Terminals;
 using BelviFen.BLL.Terminal;
 using BelviFen.UI.Base;
 using BelviFen.BLL.Report;
+using ReportBuilderHelper = BelviFen.Global.ReportBase.ReportBuilderHelper;
 
 namespace BelviFen.LorriNo
 {

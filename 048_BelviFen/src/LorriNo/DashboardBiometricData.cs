@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using BelviFen.BLL.HR;
 using BelviFen.Global.Core;
 using BelviFen.UI.Base;
+using SoftwareSupportType = BelviFen.Global.Core.BiometricTypes;
 
 namespace BelviFen.LorriNo
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -160,10 +161,8 @@ namespace BelviFen.LorriNo
                 panBioData.Controls.Add(BioDataScrollMenu);
                 int tabIndex = 0;
                 dashboardBioTypeList = new Dictionary<SoftwareSupportVerifyTypes, DashboardBiometricData>();
-                // One card per enum value, keyed by type. If two enum names share a value,
-                // Dictionary.Add throws and the remaining cards are not created (the error is only
-                // logged).
-                foreach (SoftwareSupportVerifyTypes item in Enum.GetValues(typeof(SoftwareSupportVerifyTypes)))
+                // One card per enum value (names that share a value make one card), keyed by type.
+                foreach (SoftwareSupportVerifyTypes item in Enum.GetValues(typeof(SoftwareSupportVerifyTypes)).Cast<SoftwareSupportVerifyTypes>().Distinct())
                 {
                     DashboardBiometricData tempBioData = new DashboardBiometricData();
                     BioDataScrollMenu.MenuPanel.Controls.Add(tempBioData);

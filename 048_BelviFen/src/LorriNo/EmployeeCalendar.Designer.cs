@@ -40,7 +40,7 @@ namespace BelviFen.LorriNo
         private Employee currentEmployee;
 
         private Company currentCompany;
-        private BLL.HR.ScheduleBLL scheduleBLL;
+        private BLL.Attendance.ScheduleBLL scheduleBLL;
         
         List<Employee> FocusedEmployee = new List<Employee>();
         private List<Timetable> allTimetables;
@@ -131,7 +131,7 @@ namespace BelviFen.LorriNo
             if (employees.Count <= 0)
                 return;
             Employee employee = employees.First();
-            scheduleBLL = new BLL.HR.ScheduleBLL(currentCompany);
+            scheduleBLL = new BLL.Attendance.ScheduleBLL(currentCompany);
             List<ScheduleDetail> details = scheduleBLL.GetEmployeeCycleSchedule(employee, start, end);
             ShowSheduleDetailsOnScheduler(details, start, end);
         }

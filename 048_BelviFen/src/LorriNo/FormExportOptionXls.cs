@@ -74,7 +74,7 @@ namespace BelviFen.LorriNo
         {
             get
             {
-                XlsExportMode? exportModeType = ExportMode;
+                XlsExportMode? exportModeType = (XlsExportMode?)ExportMode;
                 // A null mode yields false, so page ranges apply only to page-by-page mode.
                 return exportModeType.GetValueOrDefault() == XlsExportMode.SingleFilePageByPage && exportModeType != null;
             }

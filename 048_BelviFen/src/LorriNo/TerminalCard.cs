@@ -6,10 +6,8 @@ using System.Drawing;
 using BelviFen.Global.Core;
 using BelviFen.Log;
 using DevExpress.XtraBars;
-using BelviFen.UI.Base.AttributeCommon;
 using BelviFen.BLL.System;
 using BelviFen.LorriNo.Properties;
-using BelviFen.UI.Base.Language;
 
 namespace BelviFen.LorriNo
 {

@@ -955,5 +955,53 @@ namespace BelviFen.LorriNo.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        public static System.Drawing.Bitmap print {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("print", resourceCulture)));
+            }
+        }
+        
+        public static System.Drawing.Bitmap barbtnExport_1 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("barbtnExport_1", resourceCulture)));
+            }
+        }
+        
+        public static System.Drawing.Bitmap loading {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("loading", resourceCulture)));
+            }
+        }
+        
+        public static System.Drawing.Bitmap ButtonLeft {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ButtonLeft", resourceCulture)));
+            }
+        }
+        
+        public static System.Drawing.Bitmap ButtonRight {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ButtonRight", resourceCulture)));
+            }
+        }
+        
+        public static System.Drawing.Bitmap ButtonBack {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ButtonBack", resourceCulture)));
+            }
+        }
+        
+        public static System.Drawing.Bitmap refresh {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("refresh", resourceCulture)));
+            }
+        }
+        
+        public static System.Drawing.Bitmap download {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("download", resourceCulture)));
+            }
+        }
     }
 }

@@ -6,6 +6,7 @@ using BelviFen.DataSync.SyncServer;
 using BelviFen.Entities.Terminals;
 using BelviFen.Log;
 using BelviFen.Global.Utils;
+using LogHelper = BelviFen.Log.LogHelper;
 
 namespace BelviFen.UI.Base
 {

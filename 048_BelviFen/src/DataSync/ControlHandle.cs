@@ -1,0 +1,217 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Sockets;
+using System.Threading;
+using BelviFen.BLL.Terminal;
+using BelviFen.Entities.Terminals;
+using BelviFen.Global.Utilities;
+using BelviFen.Log;
+using Newtonsoft.Json;
+
+namespace BelviFen.DataSync
+{
+    /// <summary>
+    /// 通知 (messages of the Android middleware connections for the main window).
+    /// </summary>
+    public class Notify
+    {
+        public delegate void PopupNotifyEvent(string notify);
+        public event PopupNotifyEvent PopupNotify;
+
+        public void Show(string notify)
+        {
+            if (PopupNotify != null)
+            {
+                PopupNotify(notify);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A connection to the Android middleware (appSettings ZenlaLorServerIP, and the port named by the
+    /// caller); requests and answers are JSON, one a line.
+    /// </summary>
+    public class MiddlewareConnection
+    {
+        public Notify notify = new Notify();
+        protected TcpClient client;
+        protected StreamReader reader;
+        protected StreamWriter writer;
+        private readonly string portKey;
+
+        public MiddlewareConnection(string portKey)
+        {
+            this.portKey = portKey;
+        }
+
+        public bool IsConnect
+        {
+            get { return client != null && client.Connected; }
+        }
+
+        protected bool Connect()
+        {
+            try
+            {
+                client = new TcpClient(AppSettingHelper.GetAppSetElement("ZenlaLorServerIP") ?? "127.0.0.1", AppSettingHelper.GetAppSetElement(portKey, 0));
+                NetworkStream stream = client.GetStream();
+                reader = new StreamReader(stream);
+                writer = new StreamWriter(stream) { AutoFlush = true, NewLine = "\n" };
+                return true;
+            }
+            catch (Exception ex)
+            {
+                LogHelper.Error("ZenlaLor " + portKey + ": " + ex.Message);
+                CloseSocket();
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Sends one request and reads its answer; null when the connection is lost.
+        /// </summary>
+        protected string Request(object request)
+        {
+            lock (this)
+            {
+                try
+                {
+                    writer.WriteLine(JsonConvert.SerializeObject(request));
+                    string answer = reader.ReadLine();
+                    if (answer == null)
+                    {
+                        CloseSocket();
+                    }
+                    return answer;
+                }
+                catch (Exception)
+                {
+                    CloseSocket();
+                    return null;
+                }
+            }
+        }
+
+        public void CloseSocket()
+        {
+            if (client != null)
+            {
+                client.Close();
+            }
+            client = null;
+        }
+    }
+}
+
+namespace BelviFen.DataSync.ControlServer
+{
+    /// <summary>
+    /// 控制端 (the control connection to the middleware, port ZenlaLorControlPort).
+    /// </summary>
+    public class ControlServer : MiddlewareConnection
+    {
+        public ControlServer() : base("ZenlaLorControlPort")
+        {
+        }
+
+        /// <summary>
+        /// The middleware's terminals; null when it can't be asked.
+        /// </summary>
+        public List<AndroidTerminal> GetAndroidClient()
+        {
+            string answer = IsConnect ? Request(new { cmd = "GetAllDevices" }) : null;
+            return answer == null ? null : JsonConvert.DeserializeObject<List<AndroidTerminal>>(answer);
+        }
+
+        public List<object> GetAllDevices()
+        {
+            List<AndroidTerminal> terminals = GetAndroidClient();
+            return terminals == null ? null : terminals.ConvertAll<object>(t => t);
+        }
+    }
+
+    /// <summary>
+    /// 处理控制端: keeps the control connection, reports its state and starts a sync thread for each
+    /// zone of the middleware's terminals.
+    /// </summary>
+    public class ControlHandle : ControlServer
+    {
+        public delegate void RemoveThreadEvent();
+        public event RemoveThreadEvent RemoveThread;
+        public delegate void newThreadEvent(Zone zone);
+        public event newThreadEvent NewThread;
+        public delegate void ConnectedEvent(int status);
+        public event ConnectedEvent OnConnected;
+
+        public void Run()
+        {
+            int status = -1;
+            while (true)
+            {
+                if (!IsConnect)
+                {
+                    Connect();
+                }
+                if (status != (IsConnect ? 1 : 0))
+                {
+                    status = IsConnect ? 1 : 0;
+                    if (status == 0 && RemoveThread != null)
+                    {
+                        RemoveThread();
+                    }
+                    if (OnConnected != null)
+                    {
+                        OnConnected(status);
+                    }
+                }
+                List<AndroidTerminal> terminals = GetAndroidClient();
+                if (terminals != null && NewThread != null)
+                {
+                    ZoneBLL zoneBLL = new ZoneBLL();
+                    foreach (AndroidTerminal terminal in terminals)
+                    {
+                        Zone zone = terminal.ZoneID == 0 ? null : zoneBLL.GetZoneByZoneID(terminal.ZoneID);
+                        NewThread(zone);
+                    }
+                }
+                Thread.Sleep(5000);
+            }
+        }
+    }
+}
+
+namespace BelviFen.DataSync.SyncServer
+{
+    /// <summary>
+    /// 推送端 of one zone (port ZenlaLorSyncPort): hands the zone's queued changes
+    /// (zenlalor_sync_queue) to the middleware and drops those it takes.
+    /// </summary>
+    public class SyncHandle : MiddlewareConnection
+    {
+        private readonly Zone zone;
+
+        public SyncHandle(Zone zone) : base("ZenlaLorSyncPort")
+        {
+            this.zone = zone;
+        }
+
+        public void Run()
+        {
+            ZenlaLorSyncQueueBLL queueBLL = new ZenlaLorSyncQueueBLL();
+            while (true)
+            {
+                if (IsConnect || Connect() && Request(new { cmd = "open", clientID = zone.clientID }) == "OK")
+                {
+                    List<ZenlaLorSyncQueue> queues = queueBLL.GetSyncQueuesByZone(zone.clientID);
+                    if (queues.Count > 0 && Request(new { cmd = "push", operations = queues.ConvertAll(q => new { q.op_id, q.action, q.info }) }) == "OK")
+                    {
+                        queueBLL.BatchDeleteSyncQueue(queues.ConvertAll<object>(q => q));
+                        notify.Show(zone.zoneName + ": " + queues.Count);
+                    }
+                }
+                Thread.Sleep(5000);
+            }
+        }
+    }
+}

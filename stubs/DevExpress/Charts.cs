@@ -331,7 +331,7 @@ namespace DevExpress.XtraCharts
             Legend = new Legend();
             CrosshairOptions = new CrosshairOptions();
             SeriesTemplate = new SeriesTemplate();
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public List<Series> Series { get { return series; } }

@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using BelviFen.DAL.Base;
+using BelviFen.Entities.HR;
+using BelviFen.Entities.Terminals;
+using BelviFen.Global.Core;
+using BelviFen.LorriNo;
+using NUnit.Framework;
+
+namespace BelviFen.Tests
+{
+    /// <summary>
+    /// The dashboard that the main window opens at login (048's DashboardCardList) over a fresh
+    /// database: its cards load on their own threads.
+    /// </summary>
+    [TestFixture]
+    public class DashboardTests
+    {
+        private string oldDirectory;
+        private string directory;
+
+        [SetUp]
+        public void FreshDatabase()
+        {
+            oldDirectory = Environment.CurrentDirectory;
+            directory = Path.Combine(Path.GetTempPath(), "belvifen-dash-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(directory);
+            Environment.CurrentDirectory = directory;
+            NHibernateDaoHelper.ResetSession();
+        }
+
+        [TearDown]
+        public void DropDatabase()
+        {
+            Environment.CurrentDirectory = oldDirectory;
+            NHibernateDaoHelper.ResetSession();
+            Directory.Delete(directory, true);
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        [Test]
+        public void DashboardShowsTheDatabasesEmployeesTerminalsPresentAndAbsent()
+        {
+            Department department = new BaseDAL<Department>().Create(new Department { dept_code = 1, dept_name = "Sales", defaultDepartment = 1 });
+            List<Employee> employees = new List<Employee>();
+            for (int i = 1; i <= 3; i++)
+            {
+                employees.Add(new BaseDAL<Employee>().Create(new Employee { emp_pin = i.ToString(), emp_Name = new EmployeeName { emp_firstname = "E" + i }, department = department, emp_active = 1, emp_cardNumber = i == 1 ? "1234" : null }));
+            }
+            Terminal terminal = new BaseDAL<Terminal>().Create(new Terminal { terminal_no = 1, terminal_name = "Door", terminal_status = 1 });
+            new BaseDAL<Terminal>().Create(new Terminal { terminal_no = 2, terminal_name = "Gate", terminal_status = 1 });
+            // two punches today of the first employee, one yesterday of the second
+            new BaseDAL<Punches>().Create(new Punches { employee = employees[0], terminal = terminal, punch_time = DateTime.Today.AddHours(8) });
+            new BaseDAL<Punches>().Create(new Punches { employee = employees[0], terminal = terminal, punch_time = DateTime.Today.AddHours(17) });
+            new BaseDAL<Punches>().Create(new Punches { employee = employees[1], terminal = terminal, punch_time = DateTime.Today.AddHours(-3) });
+
+            using (Form form = new Form())
+            {
+                DashboardCardList dashboard = new DashboardCardList { Dock = DockStyle.Fill };
+                form.Controls.Add(dashboard);
+                form.Show();
+                DashboardDevice devices = Field<DashboardDevice>(dashboard, "dashDevData");
+                DashboardPresent present = Field<DashboardPresent>(dashboard, "dashPersent");
+                DashboardBiometricData cards = Field<Dictionary<SoftwareSupportVerifyTypes, DashboardBiometricData>>(dashboard, "dashboardBioTypeList")[SoftwareSupportVerifyTypes.Card];
+                DateTime deadline = DateTime.Now.AddSeconds(20);
+                while (DateTime.Now < deadline && (devices.Total == 0 || Field<Label>(cards, "labWithoutValue").Text != "2"
+                    || Field<DataTable>(present, "presentDT") == null))
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+
+                Assert.That(devices.Online, Is.EqualTo(2));
+                Assert.That(Field<Label>(cards, "labWithValue").Text, Is.EqualTo("1"));
+                Assert.That(Field<Label>(cards, "labWithoutValue").Text, Is.EqualTo("2"));
+                DataTable counts = Field<DataTable>(present, "dt");
+                Assert.That(counts.Rows[0][2], Is.EqualTo(1), "present today");
+                Assert.That(counts.Rows[1][2], Is.EqualTo(2), "absent today");
+            }
+        }
+    }
+}

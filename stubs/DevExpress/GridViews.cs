@@ -284,6 +284,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var typed = ListHelper.GetList(GridControl == null ? null : GridControl.DataSource) as ITypedList;
             if (typed != null) props = typed.GetItemProperties(null);
             else if (Rows.Count > 0) props = TypeDescriptor.GetProperties(Rows[0]);
+            else if (GridControl != null && GridControl.DataSource != null) props = System.Windows.Forms.ListBindingHelper.GetListItemProperties(GridControl.DataSource);
             if (props == null) return;
             int i = 0;
             foreach (PropertyDescriptor p in props)

@@ -588,10 +588,14 @@ namespace BelviFen.SDKFactory.SDKS
                 "Start", m.start_time.ToString("yyyy-MM-dd HH:mm:ss"), "Content", m.content))) ? messages.Count : -1;
         }
 
+        /// <summary>
+        /// The messages' receivers; a public message (no employee) goes to no one in particular.
+        /// </summary>
         public override int SetUserSMS(List<Message2Entity> msg2Entity, out string message)
         {
             message = string.Empty;
-            return Set("usersms", msg2Entity.Select(m => Row("Pin", m.employee.emp_pin, "Id", m.message.code))) ? msg2Entity.Count : -1;
+            List<Message2Entity> personal = msg2Entity.Where(m => m.employee != null).ToList();
+            return Set("usersms", personal.Select(m => Row("Pin", m.employee.emp_pin, "Id", m.message.code))) ? personal.Count : -1;
         }
 
         #endregion

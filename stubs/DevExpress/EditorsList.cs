@@ -452,6 +452,7 @@ namespace DevExpress.XtraEditors
 
         public SplitContainerControl()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             panel1.Host = split.Panel1;
             panel2.Host = split.Panel2;
             split.Panel1.Controls.Add(panel1);

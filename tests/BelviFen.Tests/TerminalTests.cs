@@ -160,6 +160,20 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void UDiskUsersAreSavedOnceByPinAndUpdated()
+        {
+            TerminalWithEmployees();
+            List<UserInfo> users = new List<UserInfo>() { new UserInfo() { pin = 1, userNo = "31", Name = "Bob", cardNo = 555 } };
+            bool isOver;
+            TerminalData.SaveEmployees(TerminalData.ConvertToEmployee(users), true, out isOver);
+            users[0].cardNo = 556;
+
+            Assert.That(TerminalData.SaveEmployees(TerminalData.ConvertToEmployee(users), true, out isOver), Is.True);
+
+            Assert.That(new EmployeeBLL().GetMainFields().Select(e => e.emp_pin + " " + e.emp_cardNumber), Is.EqualTo(new[] { "31 556" }));
+        }
+
+        [Test]
         public void DownloadFromTheUsbTerminalGivesItsLog()
         {
             BaseSDK sdk = Connected(2, "USB", "routelog.txt", "3\t2024-03-04 08:01:02\t0\t1\t0\n");

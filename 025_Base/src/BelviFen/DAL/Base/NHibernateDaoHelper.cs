@@ -199,7 +199,9 @@ namespace BelviFen.DAL.Base
                         {
                             foreach (DictionaryEntry de in parameter)
                             {
-                                q.SetParameter(de.Key.ToString(), de.Value);
+                                // A collection (other than a string) is a list parameter: IN (:name) expands.
+                                if (de.Value is IEnumerable && !(de.Value is string)) q.SetParameterList(de.Key.ToString(), de.Value as IEnumerable);
+                                else q.SetParameter(de.Key.ToString(), de.Value);
                             }
                         }
 

@@ -311,6 +311,7 @@ namespace BelviFen.Global.Core
 
         // The names the terminal logic uses for the same types.
         FP = Fingerprint, Finger = Fingerprint, PALM = Palm, Palmprint = Palm, FINGERVEIN = FingerVein,
+        BIOMETRIC_TYPE_FINGERPRINT = Fingerprint, BIOMETRIC_TYPE_FACE = Face, BIOMETRIC_TYPE_PALM = Palm, BIOMETRIC_TYPE_FINGER_VEIN = FingerVein,
     }
 
     /// <summary>
@@ -531,7 +532,10 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// A new employee from a terminal (attendance by punches, the default mode)
         /// </summary>
-        Punch = Salary
+        Punch = Salary,
+
+        // The mode new employees get (the first of the employee screen's modes).
+        Fingerprint = Salary
     }
 
     /// <summary>
@@ -608,6 +612,8 @@ namespace BelviFen.Global.Core
         T108 = HadAssigned, ServerInvalid = INVALIDDATA, ServerValid = VALIDDATA,
         Exist = RepeatData, OptionExists = RepeatData, paycodeIdxExist = RepeatData, NameExist = REPEATNAME, CODE_REPEAT = RepeatData,
         Need_Delete = INVALIDOPERATION, USERD_UNDEELTE = INVALIDOPERATION,
+        // The name the salary tests compare (same value).
+        DATA_EXIST = RepeatData,
 
         /// <summary>
         ///Invalid input
@@ -679,6 +685,10 @@ namespace BelviFen.Global.Core
         /// </summary>
         DataNotExist=404,
 
+        // Names the push device and command logic returns (same values).
+        OK = SAVESUCCEED, PARAM_DENIED = INVALIDDATA, SYSTEM_BUSY = SAVEFAILED,
+        DB_Operate_Error = SAVEFAILED, EntityToUpdateNotExist = DataNotExist,
+
         /// <summary>
         /// Save failed
         /// </summary>
@@ -698,7 +708,11 @@ namespace BelviFen.Global.Core
         Fail = SAVEFAILED,
         Failed = SAVEFAILED,
         EntityNotFound = DataNotExist,
-        Repeat = RepeatData
+        Repeat = RepeatData,
+
+        // Names the report and salary logic use for the same results.
+        SUCCESSS = SAVESUCCEED, SYSTEM_UNKOWNERROR = SAVEFAILED, Exception = SAVEFAILED, NoExistSource = DataNotExist,
+        EMPLOYEE_SALARYINCREMENT_NOTFOUND = DataNotExist, EMPLOYEE_SALARYINCREMENT_DATE_REPEAR_ERROR = RepeatData
     }
 
     /// <summary>
@@ -926,6 +940,16 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Payroll table
         /// </summary>
-        PayrollReport_04 = 3
+        PayrollReport_04 = 3,
+
+        /// <summary>
+        /// Pay formulas (044 FormulaReport)
+        /// </summary>
+        PayFormula = 4,
+
+        /// <summary>
+        /// Pay report (044 PayReport)
+        /// </summary>
+        Payreport = 5
     }
 }

@@ -44,11 +44,25 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>An index outside the items clears the selection instead of throwing.</summary>
+        public override int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set { base.SelectedIndex = value >= -1 && value < Items.Count ? value : -1; }
+        }
+
         protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); OnEditValueChanged(); }
         protected override void OnTextUpdate(EventArgs e) { base.OnTextUpdate(e); OnEditValueChanged(); }
         protected void OnEditValueChanged() { if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); }
     }
 
+
+    /// <summary>The combo box item list's update bracket (the list repaints as items change).</summary>
+    public static class ComboBoxItemsExtensions
+    {
+        public static void BeginUpdate(this ComboBox.ObjectCollection items) { }
+        public static void EndUpdate(this ComboBox.ObjectCollection items) { }
+    }
 
     /// <summary>A drop-down of check boxes; the text lists the checked items.</summary>
     public class CheckedComboBoxEdit : ComboBox

@@ -142,7 +142,7 @@ namespace BelviFen.UI.Report.SalaryReport
             BelviFen.BLL.Salary.EmployeeSalaryInfoBLL empsalinfobll = new BelviFen.BLL.Salary.EmployeeSalaryInfoBLL();
             reportTableRow["SalaryComponents"] = getFieldCaption(fieldname);
             reportTableRow["emp_pin"] = employee.emp_pin;
-            reportTableRow["AadhaarNumber"] = empsalinfobll.getEmpAadNumber(employee.id).AadhaarNumber;
+            reportTableRow["AadhaarNumber"] = (empsalinfobll.getEmpAadNumber(employee.id) ?? new BelviFen.Entities.Salary.EmpSalaryInfo()).AadhaarNumber;
             reportTableRow["pin"] = employee.pin;
             if(employee.department!=null)
                 reportTableRow["dept_name"] = employee.department.dept_name;
@@ -174,7 +174,7 @@ namespace BelviFen.UI.Report.SalaryReport
         {
             
             //Get reportDataset according to report
-            string subIn = UI.Report.SalaryReport.GenerateSubCriteria.GetSubin(templateEntity);
+            string subIn = UI.Report.GenerateSubCriteria.GetSubin(templateEntity);
 
             DateTime startDateYear = Convert.ToDateTime(templateEntity.FormDate);
             DateTime endDateYear = Convert.ToDateTime(templateEntity.ToDate);

@@ -203,7 +203,7 @@ namespace BelviFen.UI.Terminal
             TreeNode departNode =null;
             foreach (TreeNode tn in checkedNodes)
             {
-                this.UnAssignEmpTreeList.TreeView.Nodes.Remove(tn);
+                tn.Remove(); // a child node: Mono removes only a collection's own nodes
                 BelviFen.Entities.HR.Employee emp = tn.Tag as BelviFen.Entities.HR.Employee;
                 UpdateEmpList("add", emp);
                 // The department node is looked up once for each run of employees from the same
@@ -242,7 +242,7 @@ namespace BelviFen.UI.Terminal
             TreeNode departNode = null;
             foreach (TreeNode tn in checkedNodes)
             {
-                this.AssignEmpTreeList.TreeView.Nodes.Remove(tn);
+                tn.Remove();
                 BelviFen.Entities.HR.Employee emp = tn.Tag as BelviFen.Entities.HR.Employee;
                 UpdateEmpList("delete", emp);
                 if (departID != emp.department.id)

@@ -174,6 +174,18 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void DeletedTerminalLeavesItsPunchesWithoutTerminal()
+        {
+            Terminal terminal = TerminalWithEmployees("2");
+            new PunchesBLL().CreatePunch(new Punches() { employee = new EmployeeBLL().GetEmployeeByPin("2"), terminal = terminal, punch_time = new DateTime(2024, 3, 4, 8, 0, 0), punch_type = "0" });
+
+            Assert.That(new TerminalBLL().BatchDeleteTerminal(new List<object>() { terminal }), Is.EqualTo(1));
+
+            Assert.That(new TerminalBLL().GetAllTerminal(), Is.Empty);
+            Assert.That(new PunchesBLL().GetAllPunches().Single().terminal, Is.Null);
+        }
+
+        [Test]
         public void DownloadFromTheUsbTerminalGivesItsLog()
         {
             BaseSDK sdk = Connected(2, "USB", "routelog.txt", "3\t2024-03-04 08:01:02\t0\t1\t0\n");

@@ -199,9 +199,11 @@ namespace BelviFen.DAL.Base
                         {
                             foreach (DictionaryEntry de in parameter)
                             {
-                                // A collection (other than a string) is a list parameter: IN (:name) expands.
-                                if (de.Value is IEnumerable && !(de.Value is string)) q.SetParameterList(de.Key.ToString(), de.Value as IEnumerable);
-                                else q.SetParameter(de.Key.ToString(), de.Value);
+                                // A collection (not a string) fills an IN (:name) list.
+                                if (de.Value is IEnumerable && !(de.Value is string))
+                                    q.SetParameterList(de.Key.ToString(), de.Value as IEnumerable);
+                                else
+                                    q.SetParameter(de.Key.ToString(), de.Value);
                             }
                         }
 

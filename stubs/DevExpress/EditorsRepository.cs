@@ -361,6 +361,9 @@ namespace DevExpress.XtraEditors.Repository
             var dr = row as System.Data.DataRow;
             if (dr != null) return dr.Table.Columns.Contains(field) ? dr[field] : null;
             var p = TypeDescriptor.GetProperties(row).Find(field, true);
+            int dot = field.IndexOf('.');
+            // A dotted field name ("shift.shift_name") reads a property of a property.
+            if (p == null && dot > 0) return GetValue(GetValue(row, field.Substring(0, dot)), field.Substring(dot + 1));
             return p != null ? p.GetValue(row) : null;
         }
 

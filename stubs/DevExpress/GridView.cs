@@ -222,6 +222,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool sel = (e.State & DataGridViewElementStates.Selected) != 0;
             var cell = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, app, e.RowIndex, col, GetRowCellValue(e.RowIndex, col), Convert.ToString(e.FormattedValue));
             e.PaintBackground(e.CellBounds, sel);
+            // Mono paints no selection background here, so the selected cell is filled with its colour.
+            if (sel) using (var b = new SolidBrush(e.CellStyle.SelectionBackColor)) e.Graphics.FillRectangle(b, e.CellBounds);
             CustomDrawCell(this, cell);
             if (!cell.Handled)
             {

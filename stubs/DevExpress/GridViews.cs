@@ -219,7 +219,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (string.IsNullOrEmpty(column.FieldName)) return true;
             var drv = row as DataRowView;
             if (drv != null) return !drv.Row.Table.Columns.Contains(column.FieldName);
-            return row != null && !(row is DataRow) && TypeDescriptor.GetProperties(row).Find(column.FieldName, true) == null;
+            return row != null && !(row is DataRow) && TypeDescriptor.GetProperties(row).Find(column.FieldName.Split('.')[0], true) == null;
         }
 
         public object GetRowCellValue(int rowHandle, GridColumn column)

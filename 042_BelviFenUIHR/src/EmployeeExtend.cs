@@ -10,6 +10,7 @@ using System.Windows.Forms;
 
 namespace BelviFen.UI.HR
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal;
     /// <summary>
     /// Holds the inputs and message texts as static properties. Every one must be set before any
     /// method runs, and all four methods read the same zones and emps.

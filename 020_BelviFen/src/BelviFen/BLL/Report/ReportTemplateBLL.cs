@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using BelviFen.DAL.Report;
@@ -23,16 +22,6 @@ namespace BelviFen.BLL.Report
         public List<ReportTemplate> GetAll()
         {
             return dal.FindAll().ToList();
-        }
-
-        /// <summary>
-        /// The templates of the reports whose ids begin with the prefix (ReportID.AttendanceReportPrefix ...).
-        /// </summary>
-        public List<ReportTemplate> GetReportTemplates(string prefix)
-        {
-            Hashtable ht = new Hashtable();
-            ht.Add("prefix", prefix + "%");
-            return dal.GetEntities(" from ReportTemplate t where t.ReportID like :prefix order by t.ID ", ht).ToList();
         }
 
         /// <summary>

@@ -17,7 +17,6 @@ using BelviFen.Language;
 using BelviFen.Entities.System;
 using BelviFen.BLL.System;
 using BelviFen.LorriNo;
-using BelviFen.Entities.RealTime;
 using BelviFen.BLL.HR;
 using BelviFen.UI.AttAlgorithm;
 using BelviFen.Log;
@@ -29,14 +28,16 @@ using BelviFen.UI.Interfaces;
 using BelviFen.UI.Terminal;
 using BelviFen.UI.Base;
 using BelviFen.UI.Systems;
+using FrmAbout = BelviFen.UI.Modules.FrmAbout;
+using FrmCloseAlert = BelviFen.UI.Modules.FrmCloseAlert;
+using DataListModel = BelviFen.UI.Modules.Tools.DataListModel;
+using HelperManagement = BelviFen.UI.Utility.HelperManagement;
 using BelviFen.UI.Base.PopMessage;
 using BelviFen.Entities.Attendance;
-using BelviFen.LorriNo.Interfaces;
 using BelviFen.BLL.Payroll;
 using BelviFen.UI.HR;
 using BelviFen.UI.Access;
 using BelviFen.DAL.Base;
-using UI.Reports;
 using BelviFen.DBUpgrade;
 using ServiceHelper;
 
@@ -81,6 +82,7 @@ namespace BelviFen
         private string unSupportedPlatform = string.Empty;
 
         private taskbarmenu tbm = new taskbarmenu(); // 添加Task皮肤设定
+        private Splash Splash = new Splash(); // the window shown while the main window loads
         private AndroidTerminalCardList androidTerminalCardList;
         private TerminalCardList terminalCardList;
 
@@ -1089,7 +1091,7 @@ namespace BelviFen
             string sdkVersion = "6.3.0.7";
             try
             {
-                zkemkeeper.CZKEM sdk = (zkemkeeper.CZKEM)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00853A19-BD51-419B-9269-2DABE57EB61F")));
+                zkemkeeper.CZKEM sdk = new zkemkeeper.CZKEM();
 
                 if (sdk.GetSDKVersion(ref sdkVer))
                 {
@@ -1520,7 +1522,7 @@ namespace BelviFen
         private void ReadMenuFile()
         {
             //读取菜单文件
-            MenuBLL.LoadMenuFile(Application.StartupPath + @"\Menus.xml");
+            MenuBLL.LoadMenuFile(Path.Combine(Application.StartupPath, "Menus.xml"));
             //读取一级菜单文件
             if (MenuBLL.LoadMenuFileOK)
             {
@@ -2573,7 +2575,7 @@ namespace BelviFen
         {
             if (ConfigurationManager.AppSettings.AllKeys.Contains("CheckTime"))
             {
-                DateTime checkTime = ConfigurationManager.AppSettings["CheckTime"].ToDateTime();
+                DateTime checkTime = VelleRo.ObjectExtend.ToDateTime(ConfigurationManager.AppSettings["CheckTime"]);
                 if ((DateTime.Now - checkTime).TotalDays < 0)
                 {
                     return;

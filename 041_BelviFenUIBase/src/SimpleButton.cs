@@ -35,6 +35,18 @@ namespace BelviFen.UI.Base
             set { btn.Text = value; }
         }
 
+        /// <summary>
+        /// A button given no caption shows the text its name has in the language strings.
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (string.IsNullOrEmpty(Text))
+            {
+                Text = BelviFen.Language.Language.GetLanguageRes().GetString(Name, "");
+            }
+        }
+
         protected override void OnClick(EventArgs e)
         {
             Form form = FindForm();

@@ -1,5 +1,7 @@
 using BelviFen.Global;
 
+using BelviFen.Global.Utilities;
+
 namespace BelviFen.DomainModel.Entities
 {
     /// <summary>

@@ -443,6 +443,7 @@ namespace BelviFen.DomainModel.Entities
         public virtual IList<DaySummary> daySummaryList { get; set; }
         public virtual IList<Punches> punchesList { get; set; }
         public virtual IList<Template> templateList { get; set; }
+        public virtual IList<Columndefined> empColumnValueList { get; set; }
         #endregion
         #region Instance Reference
 

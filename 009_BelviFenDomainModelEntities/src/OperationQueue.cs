@@ -1,6 +1,8 @@
 using System;
 using BelviFen.Global.Utilities;
 
+using BelviFen.Global.Core;
+
 namespace BelviFen.DomainModel.Entities
 {
     /// <summary>

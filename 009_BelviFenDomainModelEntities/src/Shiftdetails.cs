@@ -1,6 +1,8 @@
 using System;
 using BelviFen.Global;
 
+using BelviFen.Global.Utilities;
+
 namespace BelviFen.DomainModel.Entities
 {
     /// <summary>

@@ -29,6 +29,8 @@ namespace BelviFen.DomainModel.Entities
 
         public virtual IList<Punches> punchesList { get; set; }
 
+        public virtual string terminal_photostamp { get; set; }
+
         public virtual IList<Zone> zoneList { get; set; }
 
         public virtual string terminal_connectpwd { get; set; }

@@ -6,7 +6,7 @@ using NHibernate;
 using NHibernate.Criterion;
 using BelviFen.Log;
 
-namespace BelviFen.DAL
+namespace BelviFen.DAL.DLL
 {
     /// <summary>
     /// NHibernateDaoHelper会话及增删改查方法

@@ -55,7 +55,7 @@ namespace BelviFen.DAL
             return null;
         }
 
-        public object Instantiate(string entityName, NHibernate.EntityMode entityMode, object id)
+        public object Instantiate(string entityName, object id)
         {
             return null;
         }

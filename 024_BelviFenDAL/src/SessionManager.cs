@@ -4,7 +4,7 @@ using NHibernate;
 using NHibernate.Cfg;
 using NHibernate.Engine;
 
-namespace BelviFen.DAL
+namespace BelviFen.DAL.DLL
 {
     ///<summary>    
     ///NHibernate sessionManager helper class    
@@ -28,43 +28,23 @@ namespace BelviFen.DAL
         /// <returns></returns>
         public static ISessionFactory GetInstance()
         {
-            // The check is not locked, so two threads starting at once can each build a factory.
-            // The last one assigned wins.
-            if (_sessionFactory == null)
+            // The older model (009) has its own mappings over the program's database: the
+            // factory takes the current factory's settings and is made again whenever that one
+            // is (another database, a reset).
+            ISessionFactory current = BelviFen.DAL.Base.SessionManager.GetInstance();
+            if (_sessionFactory == null || _current != current)
             {
-                Configuration config = new Configuration();
-                if (_sessionFactory == null)
-                {
-                    config.Configure();
-                    //检测是否为SQLite及配置的文件是否存在
-                    if (config.Properties.ContainsKey("connection.driver_class")
-                        && config.Properties["connection.driver_class"] == "NHibernate.Driver.SQLite20Driver"
-                        && config.Properties.ContainsKey("connection.connection_string"))
-                    {
-                        var strCmdLine = config.Properties["connection.connection_string"];
-                        var defName = "BelviFen.db";
-                        // Takes everything after the first "=" as the file name. "Data
-                        // Source=x.db" gives "x.db".
-                        var iDefName = strCmdLine.IndexOf("=");
-                        if (iDefName > 0)
-                        {
-                            defName = strCmdLine.Substring(iDefName + 1);
-                        }
-                        // A connection string with no backslash is treated as a relative file and
-                        // anchored to the current directory. This depends on the process working
-                        // directory at first use.
-                        if (strCmdLine.IndexOf("\\") < 0)
-                        {
-                            // Any other keys in the original string after the file name are kept
-                            // as part of defName.
-                            config.Properties["connection.connection_string"] = @"Data Source=" + Environment.CurrentDirectory + @"\" + defName;
-                        }
-                    }
-                    _sessionFactory = config.BuildSessionFactory();
-                }
+                Configuration currentConfig = new Configuration().Configure();
+                Configuration config = new Configuration().SetProperties(currentConfig.Properties);
+                config.Properties["connection.connection_string"] = BelviFen.Global.Utilities.DBConfig.ConnectionStringWithDecryptedPassword(BelviFen.Global.Utilities.DBConfig.ConnectionString(currentConfig));
+                config.AddResource("BelviFen.DomainModel.Entities.xml", typeof(SessionManager).Assembly);
+                _sessionFactory = config.BuildSessionFactory();
+                _current = current;
             }
             return _sessionFactory;
         }
+
+        private static ISessionFactory _current;
 
         /// <summary>
         /// 获取ISessionFactoryImplementor实例

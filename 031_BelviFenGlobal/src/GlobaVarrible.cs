@@ -22,6 +22,19 @@ namespace BelviFen.Global
         /// Public field read by Company_ID; writing it directly skips that property's setter.
         /// </summary>
         public static int cmp_id = 0;    //初始化公共变量
+
+        /// <summary>
+        /// The logged-in user's id and role ids (the older data layer's role filter and log).
+        /// </summary>
+        public static int LoginedUserID
+        {
+            get { return BelviFen.BLL.System.LoginManagement.loginUser.Select(u => u.id).FirstOrDefault(); }
+        }
+
+        public static System.Collections.Generic.List<int> LoginedRoleID
+        {
+            get { return BelviFen.BLL.System.LoginManagement.loginUser.SelectMany(u => u.roleList).Select(r => r.id).ToList(); }
+        }
         public static string _MaskStr = "0000-00-00";   //初始化日期格式
         private static string _dateFormatStr = "MM/dd/yyyy";     //初始化日期显示格式
         private static string _timeFormatStr = "HH:mm";         //初始化时间格式

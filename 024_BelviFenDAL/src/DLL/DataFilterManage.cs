@@ -4,6 +4,7 @@ using System.Linq;
 using BelviFen.DomainModel.Entities;
 using BelviFen.DAL.DLL.Security;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 
 namespace BelviFen.DAL.DLL
 {
@@ -14,13 +15,13 @@ namespace BelviFen.DAL.DLL
         /// </summary>
         /// <param name="emps"></param>
         /// <returns></returns>
-        public static IList<Employee> EmployeePermission(IList<Employee> emps)
+        public static IList<DomainModel.Entities.Employee> EmployeePermission(IList<DomainModel.Entities.Employee> emps)
         {
-            IList<Employee> empList = new List<Employee>();
-            Role _userRoleDAL = new Role();
+            IList<DomainModel.Entities.Employee> empList = new List<DomainModel.Entities.Employee>();
+            Security.Role _userRoleDAL = new Security.Role();
             List<int> info = new List<int>();
-            IList<Role> userROles = _userRoleDAL.GetDatafilterByRole(GlobaVarrible.LoginedRoleID.First());
-            IList<Datafilter> datafilter = userROles.First().role_datafilterList;
+            IList<DomainModel.Entities.Role> userROles = _userRoleDAL.GetDatafilterByRole(GlobaVarrible.LoginedRoleID.First());
+            IList<Datafilter> datafilter = userROles.First().role_datafilterList.Select(r => r.datafilter).ToList();
 
             if (datafilter.Count > 0)
             {
@@ -39,7 +40,7 @@ namespace BelviFen.DAL.DLL
 
             if (info.Count > 0)
             {
-                foreach (Employee emp in emps)
+                foreach (DomainModel.Entities.Employee emp in emps)
                 {
                     if (emp.department != null)
                     {
@@ -60,10 +61,10 @@ namespace BelviFen.DAL.DLL
         public static IList<Department> DepartmentPermission(IList<Department> dpts)
         {
             IList<Department> result = new List<Department>();
-            Role _userRoleDAL = new Role();
+            Security.Role _userRoleDAL = new Security.Role();
             List<int> info = new List<int>();
-            IList<Role> userROles = _userRoleDAL.GetDatafilterByRole(GlobaVarrible.LoginedRoleID.First());
-            IList<Datafilter> datafilter = userROles.First().role_datafilterList;
+            IList<DomainModel.Entities.Role> userROles = _userRoleDAL.GetDatafilterByRole(GlobaVarrible.LoginedRoleID.First());
+            IList<Datafilter> datafilter = userROles.First().role_datafilterList.Select(r => r.datafilter).ToList();
 
             if (datafilter.Count > 0)
             {

@@ -17,7 +17,7 @@ namespace BelviFen.DAL.DLL.Attendance
     public class DailyDetail : DalManager<DayDetails>
     {
         #region 泛型接口基类实现
-        public IList<DayDetails> GetEmployeesDailyDetail(List<Employee> emplst, DateTime start, DateTime end)
+        public IList<DayDetails> GetEmployeesDailyDetail(List<DomainModel.Entities.Employee> emplst, DateTime start, DateTime end)
         {
             ISession session = SessionManager.GetSession();
             try
@@ -25,7 +25,7 @@ namespace BelviFen.DAL.DLL.Attendance
                 // List() runs the query at once, so the returned list is filled before the finally
                 // block disposes the session.
                 var query = session.QueryOver<DayDetails>()
-                    .WhereRestrictionOn(p => p.employee).IsInG<Employee>(emplst)
+                    .WhereRestrictionOn(p => p.employee).IsInG<DomainModel.Entities.Employee>(emplst)
                     .Where(p => p.att_date >= start && p.att_date <= end)
                     .OrderBy(p => p.employee).Asc.List();
                 return query;
@@ -80,11 +80,11 @@ namespace BelviFen.DAL.DLL.Attendance
                 long id;
                 // A part that is not a whole number throws ArgumentException, so nothing is
                 // deleted or queried.
-                if (!long.TryParse(part.Trim(), System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out id))
+                if (!long.TryParse(part.Trim(), global::System.Globalization.NumberStyles.Integer, global::System.Globalization.CultureInfo.InvariantCulture, out id))
                 {
                     throw new ArgumentException("Invalid employee id list.", "ids");
                 }
-                values.Add(id.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                values.Add(id.ToString(global::System.Globalization.CultureInfo.InvariantCulture));
             }
             return string.Join(",", values);
         }
@@ -92,13 +92,13 @@ namespace BelviFen.DAL.DLL.Attendance
 
 
         #region 泛型接口基类实现
-        public IList<DaySummary> GetEmployeesDailySummary(List<Employee> emplst, DateTime start, DateTime end)
+        public IList<DaySummary> GetEmployeesDailySummary(List<DomainModel.Entities.Employee> emplst, DateTime start, DateTime end)
         {
             ISession session = SessionManager.GetSession();
             try
             {
                 var query = session.QueryOver<DaySummary>()
-                    .WhereRestrictionOn(p => p.employee).IsInG<Employee>(emplst)
+                    .WhereRestrictionOn(p => p.employee).IsInG<DomainModel.Entities.Employee>(emplst)
                     .Where(p => p.att_date >= start && p.att_date <= end)
                     .OrderBy(p => p.employee).Asc.List();
                 return query;
@@ -146,7 +146,7 @@ namespace BelviFen.DAL.DLL.Attendance
                 sql = sql + " and de.employee_id in(" + ToIdList(subin) + ")";
             }
             sql += " order by de.att_date";
-            System.Collections.Hashtable ht = new System.Collections.Hashtable();
+            global::System.Collections.Hashtable ht = new global::System.Collections.Hashtable();
             // The dates are read from the FormDate and ToDate members of the dynamic argument and
             // bound with the @ prefix.
             ht.Add("@FromDate", Convert.ToDateTime(templateEntity.FormDate));

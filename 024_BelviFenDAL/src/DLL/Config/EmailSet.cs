@@ -17,7 +17,7 @@ namespace BelviFen.DAL.DLL.Config
             // only by ConfigType.
             string hql = "from  Config a where a.ConfigType=:ConfigType ";
             Hashtable condition = new Hashtable();
-            condition.Add("ConfigType", Global.ConfigType.EmailSet);
+            condition.Add("ConfigType", Global.Core.ConfigType.EmailSet);
             return NHibernateDaoHelper.GetEntities<Domain.Config>(hql, condition);
         }
 

@@ -28,7 +28,7 @@ namespace BelviFen.DAL.DLL.Config
         #endregion
 
         #region 判断一个人会接受到几个消息
-        public bool IsExist(Employee emp, int messageID)
+        public bool IsExist(DomainModel.Entities.Employee emp, int messageID)
         {
             if (emp != null)
             {

@@ -16,7 +16,7 @@ namespace BelviFen.DAL.DLL.Config
             // Scheduled punch collection settings live in Config under the CollectionData type.
             string hql = "from  Config a where a.ConfigType=:ConfigType1 ";
             Hashtable condition = new Hashtable();
-            condition.Add("ConfigType1", Global.ConfigType.CollectionData);
+            condition.Add("ConfigType1", Global.Core.ConfigType.CollectionData);
             return NHibernateDaoHelper.GetEntities<Domain.Config>(hql, condition);
         }
     }

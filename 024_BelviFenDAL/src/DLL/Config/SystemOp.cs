@@ -19,7 +19,7 @@ namespace BelviFen.DAL.DLL.Config
             // uses the same SystemOption type as SystemOption.FindAll.
             string hql = "from  Config a where a.ConfigType=:ConfigType1 ";
             Hashtable condition = new Hashtable();
-            condition.Add("ConfigType1", Global.ConfigType.SystemOption);
+            condition.Add("ConfigType1", Global.Core.ConfigType.SystemOption);
             return NHibernateDaoHelper.GetEntities<Domain.Config>(hql, condition);
         }
 

@@ -16,7 +16,7 @@ namespace BelviFen.DAL.DLL.Config
             // General options are the Config rows of type SystemOption.
             string hql = "from  Config a where a.ConfigType=:ConfigType1 ";
             Hashtable condition = new Hashtable();
-            condition.Add("ConfigType1", Global.ConfigType.SystemOption);
+            condition.Add("ConfigType1", Global.Core.ConfigType.SystemOption);
             return NHibernateDaoHelper.GetEntities<Domain.Config>(hql, condition);
         }
     }

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using NHibernate.Expression;
-using BelviFen.DLL;
-using BelviFen.DomainModel.Base;
 using BelviFen.DomainModel.Entities;
 using NHibernate;
-using Common;
 using BelviFen.Language;
 using System.Collections;
 namespace BelviFen.DAL.DLL.Employee

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Collections;
-using NHibernate.Expression;
-using BelviFen.DLL;
-using BelviFen.DomainModel.Base;
 using BelviFen.DomainModel.Entities;
 using NHibernate;
-using Common;
 
 namespace BelviFen.DAL.DLL.Employee
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NHibernate.Expression;
-using BelviFen.DLL;
-using BelviFen.DomainModel.Base;
 using BelviFen.DomainModel.Entities;
 using NHibernate;
 using System.Collections;

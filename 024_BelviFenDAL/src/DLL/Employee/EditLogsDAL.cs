@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BelviFen.DLL;
 using System.Collections;
 using NHibernate;
 using BelviFen.DomainModel.Entities;

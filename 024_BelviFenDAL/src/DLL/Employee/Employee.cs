@@ -6,7 +6,6 @@ using NHibernate;
 using BelviFen.DAL;
 using BelviFen.DomainModel.Entities;
 using BelviFen.Utils;
-using BelviFen.Global.Log;
 using BelviFen.DAL.DLL.system;
 
 namespace BelviFen.DAL.DLL.Employee

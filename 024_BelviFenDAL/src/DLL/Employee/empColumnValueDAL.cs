@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using BelviFen.DLL;
 using NHibernate;
 using BelviFen.DomainModel.Entities;
 

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using BelviFen.DomainModel.Entities;
 using System.Collections;
-using BelviFen.Global.Common;
-using BelviFen.DomainModel.ModelInfo;
 
 namespace BelviFen.DAL.DLL.Setups
 {
@@ -59,7 +57,7 @@ namespace BelviFen.DAL.DLL.Setups
         public int DeleteScheduleBreak(int schedule_id)
         {
             string sql = "delete from att_break_schedule where schedule_id=:schedule_id ";
-            System.Collections.Hashtable ht = new Hashtable();
+            global::System.Collections.Hashtable ht = new Hashtable();
             ht.Add("schedule_id", schedule_id);
             return NHibernateDaoHelper.CreateSQLQuery(sql, ht);
         }
@@ -70,7 +68,7 @@ namespace BelviFen.DAL.DLL.Setups
         public int DeleteScheduleRoundRule(int scheduleid)
         {
             string sql = "delete from att_schedule_roundrule where scheduleid=:scheduleid ";
-            System.Collections.Hashtable ht = new Hashtable();
+            global::System.Collections.Hashtable ht = new Hashtable();
             ht.Add("scheduleid", scheduleid);
             return NHibernateDaoHelper.CreateSQLQuery(sql, ht);
         }
@@ -82,13 +80,13 @@ namespace BelviFen.DAL.DLL.Setups
         public bool CheckHadbeenUsed(int schedule_id)
         {
             bool hadUsed = false;
-            string strsql = " select  distinct a from Schedule as a  left join fetch a.shift_detailsList where a.id=:schedule_id";
+            string strsql = " select  distinct a from Schedule as a  left join fetch a.employeeList where a.id=:schedule_id";
             Hashtable ht = new Hashtable();
             ht.Add("schedule_id", schedule_id);
             IList<DomainModel.Entities.Schedule> scs = NHibernateDaoHelper.GetEntities<DomainModel.Entities.Schedule>(strsql, ht);
             // Both checks are needed, because an unknown id gives an empty list and indexing it
             // would throw.
-            if (scs.Count > 0 && scs[0].shift_detailsList.Count > 0)
+            if (scs.Count > 0 && scs[0].employeeList.Count > 0)
             {
                 hadUsed = true;
             }

@@ -105,7 +105,7 @@ namespace BelviFen.DAL.DLL.Setups
 
         public IList<BelviFen.DomainModel.Entities.Shift> GetShiftEmps(int id)
         {
-            string hql = "from Shift a left join fetch a.employeeList b where a.id=:id";
+            string hql = "from Shift a left join fetch a.schedule_detailsList b where a.id=:id";
             Hashtable filter = new Hashtable();
             filter.Add("id", id);
             return NHibernateDaoHelper.GetEntities<BelviFen.DomainModel.Entities.Shift>(hql, filter);
@@ -113,7 +113,7 @@ namespace BelviFen.DAL.DLL.Setups
 
         public IList<BelviFen.DomainModel.Entities.Shift> GetShiftDepts(int id)
         {
-            string hql = "from Shift a left join fetch a.departmentList b where a.id=:id";
+            string hql = "from Shift a left join fetch a.day_detailsList b where a.id=:id";
             Hashtable filter = new Hashtable();
             filter.Add("id", id);
             return NHibernateDaoHelper.GetEntities<BelviFen.DomainModel.Entities.Shift>(hql, filter);
@@ -262,7 +262,7 @@ namespace BelviFen.DAL.DLL.Setups
                 }
             }
   
-            System.Collections.Hashtable filter = new System.Collections.Hashtable();
+            global::System.Collections.Hashtable filter = new global::System.Collections.Hashtable();
             filter.Add("@FromDate", templateEntity.FormDate);
             filter.Add("@ToDate", templateEntity.ToDate);
             return NHibernateDaoHelper.ExecuteDataSet(sql, filter);
@@ -290,13 +290,13 @@ namespace BelviFen.DAL.DLL.Setups
         public bool CheckHadbeenUsed(int id)
         {
             bool usedresult = false;
-            // A shift counts as used when at least one employee or department references it.
-            // Departments are only queried when no employee is found, and an unknown id gives
+            // A shift counts as used when a schedule's days or a day's result refer to it. The
+            // results are only queried when no schedule day is found, and an unknown id gives
             // false.
             IList<BelviFen.DomainModel.Entities.Shift> Schlist = GetShiftEmps(id);
             if (Schlist.Count > 0)
             {
-                usedresult = Schlist[0].employeeList.Count > 0;
+                usedresult = Schlist[0].schedule_detailsList.Count > 0;
             }
             if (!usedresult)
             {
@@ -304,7 +304,7 @@ namespace BelviFen.DAL.DLL.Setups
                 Schlist = GetShiftDepts(id);
                 if (Schlist.Count > 0)
                 {
-                    usedresult = Schlist[0].departmentList.Count > 0;
+                    usedresult = Schlist[0].day_detailsList.Count > 0;
                 }
 
             }

@@ -1,7 +1,5 @@
 using BelviFen.DomainModel.Entities;
 using System.Collections;
-using BelviFen.Global.Common;
-using BelviFen.DomainModel.ModelInfo;
 
 namespace BelviFen.DAL.DLL.Setups
 {

@@ -12,7 +12,7 @@ namespace BelviFen.DAL.DLL.Setups
         public IList<Workcode> GetModelByCode(string code)
         {
             string strsql = "from Workcode a where a.wc_code=:code";
-            System.Collections.Hashtable ht = new System.Collections.Hashtable();
+            global::System.Collections.Hashtable ht = new global::System.Collections.Hashtable();
             ht.Add("code", int.Parse(code));
             return NHibernateDaoHelper.GetEntities<Workcode>(strsql, ht);
         }
@@ -31,7 +31,7 @@ namespace BelviFen.DAL.DLL.Setups
         public Workcode GetWorkcodeByMiddlewareID(long middlewareID)
         {
             string strsql = "from Workcode e where e.middleware_id=:middlewareID";
-            System.Collections.Hashtable ht = new Hashtable();
+            global::System.Collections.Hashtable ht = new Hashtable();
             ht.Add("middlewareID", middlewareID);
             IList<Workcode> workcodes = NHibernateDaoHelper.GetEntities<Workcode>(strsql, ht);
             if (workcodes.Count > 0)
@@ -47,7 +47,7 @@ namespace BelviFen.DAL.DLL.Setups
         public bool IsExist(long middlewareID)
         {
             string strsql = "from Workcode e where e.middleware_id=:middlewareID";
-            System.Collections.Hashtable ht = new Hashtable();
+            global::System.Collections.Hashtable ht = new Hashtable();
             ht.Add("middlewareID", middlewareID);
             IList<Workcode> workcodes = NHibernateDaoHelper.GetEntities<Workcode>(strsql, ht);
             if (workcodes.Count > 0)

@@ -30,7 +30,7 @@ namespace BelviFen.DAL.DLL.Setups
         public IList<Workstate> GetModelByCode(string code)
         {
             string strsql = "from Workstate a where a.ws_code=:code";
-            System.Collections.Hashtable ht = new System.Collections.Hashtable();
+            global::System.Collections.Hashtable ht = new global::System.Collections.Hashtable();
             // int.Parse throws on a null or non-numeric code.
             ht.Add("code", int.Parse(code));
             return NHibernateDaoHelper.GetEntities<Workstate>(strsql, ht);

@@ -12,7 +12,7 @@ namespace BelviFen.DAL.DLL.system
             // The fetch join loads each message's queue in the same query. The filter on b.id
             // means only maps that belong to this queue are returned.
             string strsql = " from Msgmap a left join fetch a.msg_queue b where b.id =:ID";
-            System.Collections.Hashtable ht = new Hashtable();
+            global::System.Collections.Hashtable ht = new Hashtable();
             ht.Add("ID", msgqueue_id);
             return NHibernateDaoHelper.GetEntities<Msgmap>(strsql, ht);
         }

@@ -13,7 +13,7 @@ namespace BelviFen.DAL.DLL.system
             // distinct removes the duplicates produced by fetching the content list. Ordering by
             // id returns queued messages oldest-first by id.
             string strsql = " select distinct a from Msgqueue a left join fetch a.msg_contentList b  where a.msg_status=:Msg_status order by a.id";
-            System.Collections.Hashtable ht = new Hashtable();
+            global::System.Collections.Hashtable ht = new Hashtable();
             ht.Add("Msg_status", status);
             return NHibernateDaoHelper.GetEntities<Msgqueue>(strsql, ht);
         }

@@ -3,12 +3,13 @@ using System.Collections.Generic;
 using BelviFen.DomainModel.Entities;
 using System.Linq;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 namespace BelviFen.DAL.DLL.system
 {
     public class PushqueueDAL : DalManager<BelviFen.DomainModel.Entities.Pushqueue>
     {
-        public int pushcontentsize = GlobaVarrible.GetPushContentsize();
-        private readonly bool bWDMSyncData = System.Configuration.ConfigurationSettings.AppSettings.Get("WDMSAutoSync").ToInt() > 0;
+        public int pushcontentsize = BelviFen.Global.Core.GlobaVaribles.GetPushContentsize();
+        private readonly bool bWDMSyncData = global::System.Configuration.ConfigurationSettings.AppSettings.Get("WDMSAutoSync").ToInt() > 0;
 
         #region 原始记录主要对应的命令
         private const string Command_INFO = "INFO";
@@ -222,7 +223,7 @@ namespace BelviFen.DAL.DLL.system
 
         public bool PushcommandSyncTime(string sn)
         {
-            return pushcommand(sn, Command_SetOption + " TIME=" + System.DateTime.Now.ToString());
+            return pushcommand(sn, Command_SetOption + " TIME=" + global::System.DateTime.Now.ToString());
         }
 
         public bool pushcommanddateformat(string SN, int datetype)

@@ -11,7 +11,12 @@ namespace BelviFen.Global
         /// </summary>
         PublicSch,
         DepartmentSch,
-        EmployeeSch
+        EmployeeSch,
+
+        // the older screens' names
+        schedule_0 = PublicSch,
+        schedule_2 = EmployeeSch,
+        Employee = EmployeeSch
     }
 
     /// <summary>
@@ -156,7 +161,29 @@ namespace BelviFen.Global
         /// <summary>
         /// 按月
         /// </summary>
-        Month
+        Month,
+
+        // the older schedule screens' cycle kinds, as they store cycle_type (their list's order)
+        Weekly = 0,
+        NoFixedWeek = 1
+    }
+
+    /// <summary>
+    /// schedule_type of the older schedules.
+    /// </summary>
+    public enum ScheduleType
+    {
+        Public = 0,
+        Personnel = 1
+    }
+
+    /// <summary>
+    /// detailtype of an older schedule's day: a day of its cycle, or a shift set on a date.
+    /// </summary>
+    public enum ScheduleDetailsType
+    {
+        CycleShiftByDate = 0,
+        is_shift = 1
     }
     /// <summary>
     /// 许可证类型

@@ -5,6 +5,14 @@ namespace BelviFen.Global.Utilities
     public static class StringExtendMethod
     {
         /// <summary>
+        /// The length of a text (0 for none).
+        /// </summary>
+        public static double Length(string str)
+        {
+            return string.IsNullOrEmpty(str) ? 0 : str.Length;
+        }
+
+        /// <summary>
         /// Throws on text that is not numeric or out of range. A null string gives 0, not an
         /// exception.
         /// </summary>

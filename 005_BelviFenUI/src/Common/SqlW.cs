@@ -1,4 +1,5 @@
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 
 namespace BelviFen.UI.Common
 {

@@ -11,6 +11,7 @@ using BelviFen.Global;
 using BelviFen.DomainModel.Entities;
 using DevExpress.XtraGrid.Views.Base;
 using BelviFen.UI.Properties;
+using TerminalList = BelviFen.DomainModel.Entities.EmpTerminal;
 namespace BelviFen.UI.Modules
 {
     /// <summary>

@@ -4,6 +4,7 @@ using System.Net.Mail;
 using System.Text;
 using BelviFen.DAL.DLL.Config;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 
 namespace BelviFen.UI.Utility
 {

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using BelviFen.DAL.DLL.PersonModule;
 using BelviFen.DomainModel.Entities;
 using BelviFen.DAL.DLL.Config;
 using System.Windows.Forms;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 using BelviFen.Log;
 
 namespace BelviFen.UI.Utility

@@ -9,11 +9,9 @@ using Shift = BelviFen.DAL.DLL.Setups.Shift;
 using HolidayDetails = BelviFen.DomainModel.Entities.HolidayDetails;
 using BelviFen.DAL.DLL.Attendance;
 using BelviFen.DAL.DLL.Employee;
-using Department = BelviFen.DAL.DLL.Setups.Department;
 using Break = BelviFen.DomainModel.Entities.Break;
 using ExceptionAssign = BelviFen.DAL.DLL.Attendance.ExceptionAssign;
 using ShiftRoundRule = BelviFen.DomainModel.Entities.ShiftRoundRule;
-using DateInfo = BelviFen.DomainModel.Entities.DateInfo;
 namespace BelviFen.UI.attAlgorithm
 {
     public class AttSchedule : IAttSchedule

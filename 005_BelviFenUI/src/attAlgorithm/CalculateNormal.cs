@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using BelviFen.DomainModel.Entities;
 using BelviFen.DAL;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 using BelviFen.UI.Utility;
 
 namespace BelviFen.UI.attAlgorithm

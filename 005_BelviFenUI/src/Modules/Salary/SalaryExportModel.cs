@@ -1,3 +1,4 @@
+using BelviFen.UI.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -13,9 +14,11 @@ using System.Linq;
 using BelviFen.Language;
 
 using BelviFen.DAL;
+using BelviFen.DAL.DLL;
 using BelviFen.DAL.DLL.Salary;
 using BelviFen.DomainModel.Entities;
 using BelviFen.UI.Modules.Salary;
+using SalarySoftware = BelviFen.DomainModel.Entities.SalarySoftware;
 
 namespace BelviFen.UI.Modules.Salary
 {
@@ -31,6 +34,7 @@ namespace BelviFen.UI.Modules.Salary
 
         public SalaryExportModel()
         {
+            DeleteByActionMethod = true;
             InitializeComponent();
         }
 
@@ -75,7 +79,7 @@ namespace BelviFen.UI.Modules.Salary
             // Clears the ticked items in both pickers, so a later group or list export needs a
             // fresh choice.
             selectGroupModel.treelistModel1.treeList1.UncheckAll();
-            selectEmployeeModel.treelistModel1.treeList1.UncheckAll();
+            selectEmployeeModel.treelistModel1.UnCheckAll();
         }
 
         public bool AppendNewData()
@@ -90,6 +94,19 @@ namespace BelviFen.UI.Modules.Salary
         public bool SaveNewData()
         {
             return true;
+        }
+
+        object IActionBase.SaveData(out bool isNew)
+        {
+            isNew = false;
+            string code;
+            SaveData(out code);
+            return null;
+        }
+
+        bool IActionBase.DeleteData(bool cancel)
+        {
+            return DeleteData();
         }
 
         public bool SaveData(out string TemplateName)

@@ -10,6 +10,7 @@ using BelviFen.DAL.DLL.Setups;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 using BelviFen.UI.Utility;
 using BelviFen.DAL.DLL;
 using Break = BelviFen.DomainModel.Entities.Break;

@@ -18,7 +18,7 @@ namespace BelviFen.UI.Modules.Setups
     /// Editor for one public repeating schedule. The grid holds one Scheduledetails row per cycle
     /// day.
     /// </summary>
-    public class CycleSchudelForm : BelviFen.Utility.FrmBase
+    public class CycleSchudelForm : FrmBase
     {
         private BelviFen.DomainModel.Entities.Schedule sch;
         private int currentScheduleID;

@@ -533,7 +533,7 @@ namespace BelviFen.UI.Modules.Setups
 
         void FrmHodbtnEdit_Click(object sender, EventArgs e)
         {
-            HolidayTypeEdit Fhe = new HolidayTypeEdit();
+            BelviFen.UI.Attendance.HolidayTypeEdit Fhe = new BelviFen.UI.Attendance.HolidayTypeEdit();
             Fhe.ShowInTaskbar = false;
             Fhe.ShowDialog();
 

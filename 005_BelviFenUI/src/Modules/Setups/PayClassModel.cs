@@ -1,3 +1,4 @@
+using BelviFen.UI.Interfaces;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -23,6 +24,7 @@ namespace BelviFen.UI.Modules.Setups
 ;
         public PayClassModel()
         {
+            DeleteByActionMethod = true;
             InitializeComponent();
         }
         BelviFen.DAL.DLL.Setups.PayClass payclass = new BelviFen.DAL.DLL.Setups.PayClass();
@@ -106,6 +108,18 @@ namespace BelviFen.UI.Modules.Setups
             FrmPeriodEdtPayClassName.Focus();
             return true;
         }
+        object IActionBase.SaveData(out bool isNew)
+        {
+            isNew = currentPayclass == null || currentPayclass.id == 0;
+            string code;
+            return SaveData(out code) ? currentPayclass : null;
+        }
+
+        bool IActionBase.DeleteData(bool cancel)
+        {
+            return DeleteData();
+        }
+
         public bool SaveData(out string currentCode)
         {
             bool ret = false;

@@ -1,7 +1,9 @@
+using BelviFen.UI.Interfaces;
 using System;
 using System.Data;
 using System.Windows.Forms;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 using BelviFen.UI.Utility;
 using DevExpress.XtraEditors;
 using BelviFen.DAL.DLL.Setups;
@@ -34,6 +36,7 @@ namespace BelviFen.UI.Modules.Setups
 
         public PayCodeModel()
         {
+            DeleteByActionMethod = true;
             this.InitializeComponent();
         }
         #endregion
@@ -166,18 +169,18 @@ namespace BelviFen.UI.Modules.Setups
             }
             return true;
         }
-        /// <summary>
-        /// Walks up the parents to the enclosing Form and expects it to be a MainForm.
-        /// </summary>
-        private MainForm FindMainForm()
+        object IActionBase.SaveData(out bool isNew)
         {
-            Control control = this.Parent;
-            while (!(control is Form))
-                control = control.Parent;
-            MainForm mainForm = (MainForm)control;
-
-            return mainForm;
+            isNew = currentPaycode == null || currentPaycode.id == 0;
+            string code;
+            return SaveData(out code) ? currentPaycode : null;
         }
+
+        bool IActionBase.DeleteData(bool cancel)
+        {
+            return DeleteData();
+        }
+
         public bool SaveData(out string currentCode)
         {
             bool result = false;
@@ -252,7 +255,8 @@ namespace BelviFen.UI.Modules.Setups
             {
                 if (XtraMessageBoxHelper.ConfirmYesNo(crm.GetString("ConfirmIfChange")) == DialogResult.Yes)
                 {
-                    FindMainForm().SaveDataByTablename();
+                    string savedCode;
+                    SaveData(out savedCode);
                     return true;
                 }
                 else

@@ -1,3 +1,4 @@
+using BelviFen.UI.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -6,9 +7,9 @@ using System.Windows.Forms;
 using BelviFen.DAL.DLL.Setups;
 using BelviFen.DAL;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 using BelviFen.Language;
 using BelviFen.Log;
-using BelviFen.Terminal;
 using BelviFen.UI.attAlgorithm;
 using BelviFen.UI.Utility;
 using Employee = BelviFen.DomainModel.Entities.Employee;
@@ -91,6 +92,7 @@ namespace BelviFen.UI.Modules.Setups
 
         public ScheduleModel()
         {
+            DeleteByActionMethod = true;
             InitializeComponent();
 
             //define event for the calendar control
@@ -404,14 +406,14 @@ namespace BelviFen.UI.Modules.Setups
                         //delete it direct if the schedule.id = 0,so it dont save to sqlserver
                         if (currentSchedule.id.Equals(0))
                         {
-                            if (currentSchedule.schedule_detailsList[j].detailtype == (int)SchDetailType.is_shift)
+                            if (currentSchedule.schedule_detailsList[j].detailtype == (int)ScheduleDetailsType.is_shift)
                             {
                                 sdel = currentSchedule.schedule_detailsList[j];
                             }
                         }
                         else
                         {
-                            if (currentSchedule.schedule_detailsList[j].detailtype == (int)SchDetailType.is_shift)
+                            if (currentSchedule.schedule_detailsList[j].detailtype == (int)ScheduleDetailsType.is_shift)
                             {
                                 delTag = true;
                                 sdel = currentSchedule.schedule_detailsList[j];
@@ -438,7 +440,7 @@ namespace BelviFen.UI.Modules.Setups
                         {
                             shift = null,
                             schedule_date = dtSchDate,
-                            detailtype = (int)SchDetailType.is_shift,
+                            detailtype = (int)ScheduleDetailsType.is_shift,
                             schedule = currentSchedule
                         }
                     );
@@ -467,7 +469,7 @@ namespace BelviFen.UI.Modules.Setups
                     shift_paycode = ((Paycode)(FrmScheducmbPaycode.SelectedItem as ComboxDataExtension).Value).id,
                     paycode_available = FrmScheduchkPaycode.Checked,
                     schedule_date = ld[i].Date,
-                    detailtype = (int)SchDetailType.is_shift, /*if no shift ,display as it */
+                    detailtype = (int)ScheduleDetailsType.is_shift, /*if no shift ,display as it */
                     schedule = currentSchedule
                 };
 
@@ -747,10 +749,10 @@ namespace BelviFen.UI.Modules.Setups
             {
                 is_public = true,
                 cycle_available = true,
-                cycle_type = (int)CycleType.Weekly,
+                cycle_type = (int)ScheduleCycleType.Weekly,
                 cycle_parameter = 7,
                 start_date = DateTime.Now,
-                schedule_type = (int)SchType.Personnel
+                schedule_type = (int)ScheduleType.Personnel
             };
 
             #region "Keep a copy of the new schedule to detect changes"
@@ -839,6 +841,18 @@ namespace BelviFen.UI.Modules.Setups
             }
 
             return false;
+        }
+
+        object IActionBase.SaveData(out bool isNew)
+        {
+            isNew = currentSchedule == null || currentSchedule.id == 0;
+            string code;
+            return SaveData(out code) ? currentSchedule : null;
+        }
+
+        bool IActionBase.DeleteData(bool cancel)
+        {
+            return DeleteData();
         }
 
         /// <summary>
@@ -975,22 +989,6 @@ namespace BelviFen.UI.Modules.Setups
             }
         }
 
-        /// <summary>
-        /// Finds the main form that hosts this module
-        /// </summary>
-        private MainForm FindMainForm()
-        {
-            // Walks up to the first Form. The module must sit inside a MainForm, or the cast below
-            // fails.
-            Control ctr = this.Parent;
-            while (!(ctr is Form))
-            {
-                ctr = ctr.Parent;
-            }
-
-            MainForm parentForm = (MainForm)ctr;
-            return parentForm;
-        }
 
         /// <summary>
         /// if the new data need to be save, then ask the user if do it
@@ -998,13 +996,14 @@ namespace BelviFen.UI.Modules.Setups
         /// <returns></returns>
         public bool SaveNewData()
         {
-            // Returns true only when the user agreed and the save went through the main form. On
-            // No, the edits are discarded by restoring the snapshot.
+            // Returns true only when the user agreed and the save was made. On No, the edits are
+            // discarded by restoring the snapshot.
             if (cloneSchedule != null && ChangedData() == true)
             {
                 if (XtraMessageBoxHelper.ConfirmYesNo(crm.GetString("ConfirmIfChange")) == DialogResult.Yes)
                 {
-                    FindMainForm().SaveDataByTablename();
+                    string savedCode;
+                    SaveData(out savedCode);
                     return true;
                 }
                 else
@@ -1146,7 +1145,7 @@ namespace BelviFen.UI.Modules.Setups
                     for (int j = 0; j < currentSchedule.schedule_detailsList.Count; j++)
                     {
                         if ((currentSchedule.schedule_detailsList[j].schedule_date == schdetailList[i].schedule_date) &&
-                            (currentSchedule.schedule_detailsList[j].detailtype == (int)SchDetailType.is_shift))
+                            (currentSchedule.schedule_detailsList[j].detailtype == (int)ScheduleDetailsType.is_shift))
                         {
                             temptag = false;
                             currentSchedule.schedule_detailsList[j].shift = schdetailList[i].shift;
@@ -1229,7 +1228,7 @@ namespace BelviFen.UI.Modules.Setups
                     {
                         is_public = false,
                         schedule_name = empName,
-                        schedule_type = (int)SchType.Personnel
+                        schedule_type = (int)ScheduleType.Personnel
                     };
                     return;
 

@@ -1,3 +1,4 @@
+using BelviFen.UI.Interfaces;
 using System;
 using System.Drawing;
 using System.ComponentModel;
@@ -8,6 +9,7 @@ using DevExpress.Utils;
 using BelviFen.UI.Utility;
 using BelviFen.DomainModel.Entities;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 
 
 
@@ -52,24 +54,10 @@ namespace BelviFen.UI.Modules.Setups
 
 
 
-        /// <summary>
-        /// Walks up the parent chain to the first Form, which must be a MainForm, or the cast
-        /// throws.
-        /// </summary>
-        private MainForm FindMainForm()
-        {
-            Control parent = this.Parent;
-            while (!(parent is Form))
-            {
-                parent = parent.Parent;
-            }
-
-            MainForm form = (MainForm)parent;
-            return form;
-        }
 
         public ShiftModel()
         {
+            DeleteByActionMethod = true;
             InitializeComponent();
         }
 
@@ -395,6 +383,18 @@ namespace BelviFen.UI.Modules.Setups
             return true;
         }
 
+        object IActionBase.SaveData(out bool isNew)
+        {
+            isNew = currentShift == null || currentShift.id == 0;
+            string code;
+            return SaveData(out code) ? currentShift : null;
+        }
+
+        bool IActionBase.DeleteData(bool cancel)
+        {
+            return DeleteData();
+        }
+
         /// <summary>
         /// 保存添加或更改的数据.当前用户调用
         /// </summary>
@@ -530,11 +530,11 @@ namespace BelviFen.UI.Modules.Setups
             {
                 if (ChangedData())
                 {
-                    // True means only that the user agreed. The save itself runs through the main
-                    // form, and its outcome is not returned here.
+                    // True means only that the user agreed; the save's outcome is not returned here.
                     if (XtraMessageBoxHelper.ConfirmYesNo(crm.GetString("ConfirmIfChange")) == DialogResult.Yes)
                     {
-                        FindMainForm().SaveDataByTablename();
+                        string savedCode;
+                        SaveData(out savedCode);
                         return true;
                     }
                 }

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 
 namespace BelviFen.UI.Modules.Tools
 {

@@ -9,7 +9,6 @@ using BelviFen.DomainModel.Entities;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Columns;
-using BelviFen.Global.Constant;
 using BelviFen.UI.Properties;
 namespace BelviFen.UI.Modules.Tools
 {

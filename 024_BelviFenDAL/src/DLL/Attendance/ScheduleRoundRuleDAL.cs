@@ -23,4 +23,15 @@ namespace BelviFen.DAL.DLL.Attendance
             return NHibernateDaoHelper.GetEntities<Domain.ScheduleRoundRule>(hql, condition);
         }
     }
+
+    /// <summary>
+    /// 班次的考勤舍入规则
+    /// </summary>
+    public class ShiftRoundRuleDAL : DalManager<Domain.ShiftRoundRule>
+    {
+        public IList<Domain.ShiftRoundRule> GetShiftRoundRuleByShift(int shift_id)
+        {
+            return new DLL.Setups.Shift().GetShiftRoundRule(shift_id);
+        }
+    }
 }

@@ -92,5 +92,39 @@ namespace BelviFen.DAL.DLL.Setups
             }
             return hadUsed;
         }
+    
+        /// <summary>
+        /// 公共排班及其明细 (null when there is no public schedule of this id)
+        /// </summary>
+        public DomainModel.Entities.Schedule GetPublicScheduleByID(int id)
+        {
+            Hashtable ht = new Hashtable();
+            ht.Add("id", id);
+            IList<DomainModel.Entities.Schedule> list = NHibernateDaoHelper.GetEntities<DomainModel.Entities.Schedule>(
+                " select distinct a from Schedule a left join fetch a.schedule_detailsList where a.is_public = true and a.id=:id", ht);
+            return list.Count > 0 ? list[0] : null;
+        }
+
+        public bool DeleteDetailByDate(Scheduledetails model)
+        {
+            return NHibernateDaoHelper.DeleteEntity(model);
+        }
+
+        /// <summary>
+        /// 删除排班的全部明细
+        /// </summary>
+        public int DeleteSchDetailBySchecule(int schedule_id)
+        {
+            Hashtable ht = new Hashtable();
+            ht.Add("schedule_id", schedule_id);
+            return NHibernateDaoHelper.DeleteEntities(NHibernateDaoHelper.GetEntities<Scheduledetails>(" from Scheduledetails a where a.schedule.id=:schedule_id", ht));
+        }
+    }
+
+    /// <summary>
+    /// 排班明细
+    /// </summary>
+    public class ScheduleDetail : DalManager<Scheduledetails>
+    {
     }
 }

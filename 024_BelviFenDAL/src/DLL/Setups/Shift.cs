@@ -310,5 +310,20 @@ namespace BelviFen.DAL.DLL.Setups
             }
             return usedresult;
         }
+    
+        /// <summary>
+        /// 班次的考勤舍入规则
+        /// </summary>
+        public IList<ShiftRoundRule> GetShiftRoundRule(int shiftid)
+        {
+            Hashtable ht = new Hashtable();
+            ht.Add("shiftid", shiftid);
+            return NHibernateDaoHelper.GetEntities<ShiftRoundRule>(" from ShiftRoundRule a where a.shift.id=:shiftid", ht);
+        }
+
+        public int DeleteShiftRoundRule(int shiftid)
+        {
+            return NHibernateDaoHelper.DeleteEntities(GetShiftRoundRule(shiftid));
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Data;
 using System.Text;
 using DevExpress.XtraReports.UI;
 using BelviFen.Global;
+using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
 
 namespace BelviFen.UI.Modules.Report.AttendanceReport
 {

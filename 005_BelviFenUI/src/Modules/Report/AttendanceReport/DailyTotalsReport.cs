@@ -8,9 +8,11 @@ using BelviFen.DAL.DLL.Setups;
 using System.Collections;
 using DevExpress.Data.Filtering;
 using BelviFen.DAL;
+using BelviFen.DAL.DLL;
 using System.Data;
 using BelviFen.Global;
 using BelviFen.UI.Modules.Report.EmployeeReport;
+using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
 
 namespace BelviFen.UI.Modules.Report.AttendanceReport
 {

@@ -9,6 +9,7 @@ using BelviFen.UI.Modules.Report.EmployeeReport;
 using NHibernate.Criterion;
 using BelviFen.DomainModel.Entities;
 using BelviFen.Global;
+using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
 
 
 namespace BelviFen.UI.Modules.Report.AttendanceReport
@@ -239,7 +240,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             if (templateEntity.SelectGroupChecked && templateEntity.SelectedGroupList.Count > 0)
             {
                 string sql = string.Format("select distinct employee_id from att_employee_group where groupitem_id in ({0})", string.Join<int>(",", templateEntity.SelectedGroupList));
-                DataSet dsgrp = BelviFen.DAL.NHibernateDaoHelper.ExecuteDataSet(sql, null);
+                DataSet dsgrp = BelviFen.DAL.DLL.NHibernateDaoHelper.ExecuteDataSet(sql, null);
                 if (dsgrp.Tables[0].Rows.Count > 0)
                 {
                     int[] emidlst = new int[dsgrp.Tables[0].Rows.Count];

@@ -12,6 +12,8 @@ using BelviFen.DAL.DLL.Employee;
 using BelviFen.DomainModel.Entities;
 using BelviFen.UI.attAlgorithm;
 using BelviFen.DAL.DLL.Setups;
+using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
+using Schedule = BelviFen.DomainModel.Entities.Schedule;
 
 namespace BelviFen.UI.Modules.Report.AttendanceReport
 {

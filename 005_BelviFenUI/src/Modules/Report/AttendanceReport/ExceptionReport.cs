@@ -5,15 +5,15 @@ using System.ComponentModel;
 using DevExpress.XtraReports.UI;
 using BelviFen.Global;
 using BelviFen.DAL;
+using BelviFen.DAL.DLL;
 using System.Collections.Generic;
 using BelviFen.UI.Modules.Report.EmployeeReport;
 using NHibernate;
 using NHibernate.Criterion;
 using BelviFen.DomainModel.Entities;
 using BelviFen.Language;
-using BelviFen.Terminal;
-using BelviFen.Login;
 using BelviFen.Log;
+using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
 
 namespace  BelviFen.UI.Modules.Report.AttendanceReport
 {

@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using BelviFen.DAL;
+using BelviFen.DAL.DLL;
 using BelviFen.DAL.DLL.Employee;
 using BelviFen.DAL.DLL.Setups;
 using BelviFen.DomainModel.Entities;
@@ -12,6 +13,7 @@ using BelviFen.Global;
 using BelviFen.Language;
 using BelviFen.UI.Modules.Report.EmployeeReport;
 using DevExpress.XtraReports.UI;
+using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
 
 namespace BelviFen.UI.Modules.Report.AttendanceReport
 {

@@ -14,11 +14,13 @@ using System.Collections;
 using BelviFen.DAL.DLL.Employee;
 using BelviFen.DomainModel.Entities;
 using BelviFen.DAL;
+using BelviFen.DAL.DLL;
 using System.Diagnostics;
 using BelviFen.DomainModel;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.Native;
 using BelviFen.Global;
+using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
 
 namespace BelviFen.UI.Modules.Report.AttendanceReport
 {

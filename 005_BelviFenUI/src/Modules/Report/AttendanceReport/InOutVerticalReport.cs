@@ -11,6 +11,7 @@ using BelviFen.DomainModel.Entities;
 using BelviFen.DAL.DLL.Employee;
 using System.Drawing.Printing;
 using BelviFen.Language;
+using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
 
 namespace BelviFen.UI.Modules.Report.AttendanceReport
 {
@@ -254,7 +255,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             if (templateEntity.SelectGroupChecked && templateEntity.SelectedGroupList.Count > 0)
             {
                 string groupCommand = string.Format("select distinct employee_id from att_employee_group where groupitem_id in ({0})", string.Join(",", templateEntity.SelectedGroupList));
-                DataSet groupEmployees = BelviFen.DAL.NHibernateDaoHelper.ExecuteDataSet(groupCommand, null);
+                DataSet groupEmployees = BelviFen.DAL.DLL.NHibernateDaoHelper.ExecuteDataSet(groupCommand, null);
                 if (groupEmployees.Tables[0].Rows.Count > 0)
                 {
                     int[] groupEmpIds = new int[groupEmployees.Tables[0].Rows.Count];
@@ -284,7 +285,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
 
             sbCommand.Append(" order by employee.emp_pin asc, punches.punch_time asc ");
 
-            DataSet data = BelviFen.DAL.NHibernateDaoHelper.ExecuteDataSet(sbCommand.ToString(), parameters);
+            DataSet data = BelviFen.DAL.DLL.NHibernateDaoHelper.ExecuteDataSet(sbCommand.ToString(), parameters);
             if (data.Tables[0].Rows.Count <= 0)
             {
                 return null;

@@ -10,11 +10,13 @@ using NHibernate;
 using NHibernate.Criterion;
 using NHibernate.SqlCommand;
 using BelviFen.DAL;
+using BelviFen.DAL.DLL;
 using BelviFen.DAL.DLL.Attendance;
 using BelviFen.DomainModel.Entities;
 using BelviFen.Global;
 using BelviFen.Language;
 using BelviFen.UI.Modules.Report.EmployeeReport;
+using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
 
 namespace BelviFen.UI.Modules.Report.AttendanceReport
 {

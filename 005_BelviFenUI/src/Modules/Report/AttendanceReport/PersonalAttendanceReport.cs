@@ -9,6 +9,7 @@ using BelviFen.Global;
 using BelviFen.DAL;
 using BelviFen.DomainModel.Entities;
 using System.Text;
+using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
 
 namespace BelviFen.UI.Modules.Report.AttendanceReport
 {
@@ -54,7 +55,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             Hashtable ht = new Hashtable();
             ht.Add("@FromDate", Convert.ToDateTime(templateEntity.FormDate));
             ht.Add("@ToDate", Convert.ToDateTime(templateEntity.ToDate));
-            DataSet Context = DAL.NHibernateDaoHelper.ExecuteDataSet(querySql, ht);
+            DataSet Context = DAL.DLL.NHibernateDaoHelper.ExecuteDataSet(querySql, ht);
 
             //if sql query is none,then return
             if (Context.Tables[0].Rows.Count <= 0)

@@ -19,9 +19,11 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
     using DAL.DLL.Attendance;
     using DAL.DLL.Report;
     using DAL.DLL.Setups;
-    using DomainModel.Domain;
     using attAlgorithm;
     using System.Drawing.Printing;
+    using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
+    using Schedule = BelviFen.DomainModel.Entities.Schedule;
+    using BelviFen.DAL.DLL;
 
     /// <summary>
     /// 考勤结果统计表(考勤机版)

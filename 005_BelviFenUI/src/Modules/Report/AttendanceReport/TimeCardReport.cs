@@ -9,8 +9,11 @@ using System.Collections.Generic;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using BelviFen.DAL;
+using BelviFen.DAL.DLL;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 using BelviFen.Language;
+using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
 
 
 namespace BelviFen.UI.Modules.Report.AttendanceReport

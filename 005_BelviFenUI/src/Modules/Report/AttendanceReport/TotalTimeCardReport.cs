@@ -12,7 +12,9 @@ using BelviFen.DAL.DLL.Attendance;
 using NHibernate;
 using NHibernate.Criterion;
 using BelviFen.DAL;
+using BelviFen.DAL.DLL;
 using BelviFen.DomainModel.Entities;
+using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
 
 namespace BelviFen.UI.Modules.Report.AttendanceReport
 {

@@ -2,8 +2,8 @@ using DevExpress.XtraReports.UI;
 using System.Collections;
 using BelviFen.DAL.DLL.Setups;
 using System.Collections.Generic;
-using AttendanceReport_Project;
 using BelviFen.DAL;
+using BelviFen.DAL.DLL;
 using BelviFen.DAL.DLL.Employee;
 using System.Linq;
 using System.Text;
@@ -13,6 +13,7 @@ using BelviFen.DomainModel.Entities;
 using System.Diagnostics;
 using System.Data;
 using System;
+using AttendanceReportTemplateEntity = BelviFen.Entities.Report.AttendanceReportTemplateEntity;
 
 
 namespace BelviFen.UI.Modules.Report.AttendanceReport

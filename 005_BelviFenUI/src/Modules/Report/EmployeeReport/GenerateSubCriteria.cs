@@ -4,6 +4,7 @@ using System.Linq;
 using NHibernate.Criterion;
 using BelviFen.DomainModel.Entities;
 using BelviFen.DAL;
+using BelviFen.DAL.DLL;
 using System.Data;
 using System.Data.SqlClient;
 

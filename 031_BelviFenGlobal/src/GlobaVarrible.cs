@@ -31,6 +31,14 @@ namespace BelviFen.Global
             get { return BelviFen.BLL.System.LoginManagement.loginUser.Select(u => u.id).FirstOrDefault(); }
         }
 
+        /// <summary>
+        /// How many employees the licence allows.
+        /// </summary>
+        public static int limitUsers
+        {
+            get { return VelleRo.GalneLix.limitUsers; }
+        }
+
         public static System.Collections.Generic.List<int> LoginedRoleID
         {
             get { return BelviFen.BLL.System.LoginManagement.loginUser.SelectMany(u => u.roleList).Select(r => r.id).ToList(); }

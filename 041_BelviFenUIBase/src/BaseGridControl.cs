@@ -42,9 +42,17 @@ namespace BelviFen.UI.Base
 
         private void Show(object data)
         {
-            ResourcesManagement crm = BelviFen.Language.Language.GetLanguageRes();
             gridView1.Columns.Clear();
             gridControl1.DataSource = data;
+            ChangeGridViewLanuage();
+        }
+
+        /// <summary>
+        /// Puts the column captions of the current language.
+        /// </summary>
+        public void ChangeGridViewLanuage()
+        {
+            ResourcesManagement crm = BelviFen.Language.Language.GetLanguageRes();
             foreach (GridColumn column in gridView1.Columns)
             {
                 column.Caption = crm.GetString(ResourceName + "." + column.FieldName, column.Caption);

@@ -1,3 +1,4 @@
+using BelviFen.UI.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,6 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using BelviFen.DAL.DLL;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 using DevExpress.XtraEditors;
 using BelviFen.UI.Utility;
 using BelviFen.UI.Modules.Setups;
@@ -25,20 +27,6 @@ namespace BelviFen.UI.Modules.Employees
     /// </summary>
     public class DepartmentModel : BaseModule, IActionBase
     {
-        /// <summary>
-        /// Walks up the parent chain to the hosting form, which must be a MainForm for the cast to
-        /// succeed.
-        /// </summary>
-        private MainForm FindMainForm()
-        {
-            Control c = this.Parent;
-            while (!(c is Form))
-            {
-                c = c.Parent;
-            }
-            MainForm frmMain = (MainForm)c;
-            return frmMain;
-        }
         #region Varible
 
         string shouldInput = string.Empty;
@@ -55,6 +43,7 @@ namespace BelviFen.UI.Modules.Employees
 
         public DepartmentModel()
         {
+            DeleteByActionMethod = true;
             InitializeComponent();
         }
 
@@ -148,7 +137,8 @@ namespace BelviFen.UI.Modules.Employees
             {
                 if (XtraMessageBoxHelper.ConfirmYesNo(crm.GetString("ConfirmIfChange", "")) == DialogResult.Yes)
                 {
-                    this.FindMainForm().SaveDataByTablename();
+                    string savedCode;
+                    SaveData(out savedCode);
                     return true;
                 }
                 else
@@ -187,6 +177,18 @@ namespace BelviFen.UI.Modules.Employees
                 tempDepartment.company = ((this.cmbCompanies.SelectedItem as ComboxDataExtension).Value as Company);
             }
             return true;
+        }
+
+        object IActionBase.SaveData(out bool isNew)
+        {
+            isNew = currentDepartment == null || currentDepartment.id == 0;
+            string code;
+            return SaveData(out code) ? currentDepartment : null;
+        }
+
+        bool IActionBase.DeleteData(bool cancel)
+        {
+            return DeleteData();
         }
 
         public bool SaveData(out string currentCode)

@@ -19,6 +19,7 @@ namespace BelviFen.UI.Modules.attendance
     using BelviFen.DAL.DLL.Attendance;
     using BelviFen.DomainModel.Entities;
     using BelviFen.Global;
+    using BelviFen.Global.Utilities;
     using BelviFen.UI.Utility;
 
     public class CalculateModel : BaseModule

@@ -96,6 +96,11 @@ namespace BelviFen.DAL.DLL.Setups
         /// <summary>
         /// 公共排班及其明细 (null when there is no public schedule of this id)
         /// </summary>
+        public IList<DomainModel.Entities.Schedule> GetPublicSchedule()
+        {
+            return NHibernateDaoHelper.GetEntities<DomainModel.Entities.Schedule>(" from Schedule a where a.is_public = true order by a.schedule_name", null);
+        }
+
         public DomainModel.Entities.Schedule GetPublicScheduleByID(int id)
         {
             Hashtable ht = new Hashtable();

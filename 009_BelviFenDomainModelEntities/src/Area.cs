@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 区域
     /// </summary>
+    [System.Serializable]
     public class Area
     {
 

@@ -3,6 +3,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 人员区域管理
     /// </summary>
+    [System.Serializable]
     public class AreaMgmt
     {
         /// <summary>

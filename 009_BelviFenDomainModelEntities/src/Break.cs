@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     /// Entity for one break rule. break_start and break_end bound the window in which break punches
     /// are accepted, per the existing summaries.
     /// </summary>
+    [System.Serializable]
     public  class Break
     {
         public virtual int id { get; set; }

@@ -3,6 +3,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// breaktable
     /// </summary>
+    [System.Serializable]
     public class Breakschedule
     { 
         /// <summary>

@@ -4,6 +4,7 @@ namespace BelviFen.DomainModel.Entities
     /// Link row between one Break and one Shift, carrying only the reserved user fields besides the
     /// two references.
     /// </summary>
+    [System.Serializable]
     public class Breakshift
     {
         public virtual int id { get; set; }

@@ -7,6 +7,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 系统许可信息
     /// </summary>
+    [System.Serializable]
     public class Content
     {
         /// <summary>

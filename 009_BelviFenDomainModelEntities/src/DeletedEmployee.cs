@@ -4,6 +4,7 @@ namespace BelviFen.DomainModel.Entities
     /// Record of an employee removed from a zone or terminal, kept by pin and plain ids rather than
     /// entity references, so it stays usable after the Employee row is gone.
     /// </summary>
+    [System.Serializable]
     public  class DeletedEmployee
     {
         public virtual int id { get; set; }

@@ -3,6 +3,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 区域人员
     /// </summary>
+    [System.Serializable]
     public class EmpArea
     {
         /// <summary>

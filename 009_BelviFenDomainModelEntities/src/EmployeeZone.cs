@@ -5,6 +5,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// Time-bounded assignment of an employee to a zone, from StartTime to EndTime.
     /// </summary>
+    [System.Serializable]
     public class EmployeeZone
     {
         public virtual int id { get; set; }

@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 事件, 已弃用
     /// </summary>
+    [System.Serializable]
     public class Event
     {
         /// <summary>

@@ -5,6 +5,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 事件触发器, 已弃用
     /// </summary>
+    [System.Serializable]
     public class Eventtrigger
     {
 

@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
 	/// <summary> 
 	/// Model object class
 	/// </summary>
+	[System.Serializable]
 	public class ExceptionAssign
 	{
 		///<summary>

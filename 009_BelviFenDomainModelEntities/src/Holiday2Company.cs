@@ -3,6 +3,7 @@ namespace BelviFen.DomainModel.Entities
 	/// <summary>
 	/// cls
 	/// </summary>	
+	[System.Serializable]
 	public class Holiday2Company
 	{
 		/// <summary>

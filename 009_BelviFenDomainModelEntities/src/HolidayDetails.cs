@@ -7,6 +7,7 @@ namespace BelviFen.DomainModel.Entities
 	/// <summary> 
 	/// Model object class
 	/// </summary>
+	[System.Serializable]
 	public class HolidayDetails
     {
 		///<summary>

@@ -5,6 +5,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary> 
     /// Model object class
     /// </summary>
+    [System.Serializable]
     public class HolidayType
     {
         ///<summary>

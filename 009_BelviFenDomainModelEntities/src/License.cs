@@ -4,6 +4,7 @@ namespace BelviFen.DomainModel.Entities
     /// 用于储存系统许可信息得类
     /// 理论上用户无法通过其他方式访问此类属性
     /// </summary>
+    [System.Serializable]
     public class License
     {
         /// <summary>

@@ -4,6 +4,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary> 
     /// Model object class
     /// </summary>
+    [System.Serializable]
     public class Log
     {
         ///<summary>

@@ -8,6 +8,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     ///菜单信息
     /// </summary>
+    [System.Serializable]
     public class Menu
     {
         ///<summary>

@@ -4,6 +4,7 @@ namespace BelviFen.DomainModel.Entities
     /// Per-menu display settings for up to two fields: the data-access and entity names to bind,
     /// and each field's caption, visibility and width.
     /// </summary>
+    [System.Serializable]
     public  class Menupara
     {
         public virtual  int id { get; set; }

@@ -3,6 +3,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 消息内容
     /// </summary>
+    [System.Serializable]
     public class Msgcontent
     {
         /// <summary>

@@ -5,6 +5,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 消息映射
     /// </summary>
+    [System.Serializable]
     public class Msgmap
     {
         /// <summary>

@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 消息队列，已弃用
     /// </summary>
+    [System.Serializable]
     public class Msgqueue
     {
         /// <summary>

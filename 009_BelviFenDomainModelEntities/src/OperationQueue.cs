@@ -9,6 +9,7 @@ namespace BelviFen.DomainModel.Entities
     /// Queued command for a clock terminal. Each new instance gets its job id and press time at
     /// construction, so the values exist before the row is saved.
     /// </summary>
+    [System.Serializable]
     public class OperationQueue
     {
         public OperationQueue()

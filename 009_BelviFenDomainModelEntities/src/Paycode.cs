@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
 	/// <summary>
 	/// cls
 	/// </summary>	
+	[System.Serializable]
 	public class Paycode
 	{
 		/// <summary>

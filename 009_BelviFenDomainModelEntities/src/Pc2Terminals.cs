@@ -5,6 +5,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 机器通讯队列
     /// </summary>
+    [System.Serializable]
     public class Pc2Terminals
     {
         /// <summary>

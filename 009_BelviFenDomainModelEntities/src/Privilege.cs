@@ -5,6 +5,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     ///权限
     /// </summary>
+    [System.Serializable]
     public class Privilege
     {
         ///<summary>

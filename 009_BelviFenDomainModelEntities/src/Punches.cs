@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     /// A punch (attendance log) of the older model: its employee and terminal, its time, and the
     /// work code and state as the terminal gave them (text).
     /// </summary>
+    [System.Serializable]
     public class Punches
     {
         public virtual int id { get; set; }

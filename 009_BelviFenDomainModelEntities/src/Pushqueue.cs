@@ -1,5 +1,6 @@
 namespace BelviFen.DomainModel.Entities
 {
+    [System.Serializable]
     public class Pushqueue
     {
         public virtual int id { get; set; }

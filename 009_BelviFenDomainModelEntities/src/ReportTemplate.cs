@@ -5,6 +5,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// Holds one report layout as raw bytes in Template, looked up by ReportID.
     /// </summary>
+    [System.Serializable]
     public class ReportTemplate
     {
         public virtual int ID { get; set; }

@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     /// Links a schedule to a whole department. Both dates are nullable, so either end of the range
     /// may be open; nothing here checks that start precedes end.
     /// </summary>
+    [System.Serializable]
     public class ScheduleAssign2Dept
     {
         public virtual int id { get; set; }

@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     /// Links a schedule to one employee. Nullable dates let the range stay open at either end;
     /// ordering of start and end is not enforced here.
     /// </summary>
+    [System.Serializable]
     public class ScheduleAssign2Emp
     {
         public virtual int id { get; set; }

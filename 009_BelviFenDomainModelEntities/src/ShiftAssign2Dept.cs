@@ -5,6 +5,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// Shift to Department mapping.
     /// </summary>
+    [System.Serializable]
     public class ShiftAssign2Dept
     {
         /// <summary>

@@ -5,6 +5,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// Employee Shift Setting
     /// </summary>
+    [System.Serializable]
     public class ShiftAssign2Emp
     {
         /// <summary>

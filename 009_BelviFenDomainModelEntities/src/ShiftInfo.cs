@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     using System.Runtime.CompilerServices;
     using BelviFen.Global.Core;
 
+    [System.Serializable]
     public class ShiftInfo
     {
         public virtual string shift_name { get; set; }

@@ -3,6 +3,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 区域设备
     /// </summary>
+    [System.Serializable]
     public class TermArea
     {
         /// <summary>

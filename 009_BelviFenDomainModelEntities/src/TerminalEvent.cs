@@ -5,6 +5,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 设备事件
     /// </summary>
+    [System.Serializable]
     public class TerminalEvent
     {
         /// <summary>

@@ -5,6 +5,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 设备操作日志
     /// </summary>
+    [System.Serializable]
     public class TerminalOpLog
     {
         /// <summary>

@@ -3,6 +3,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// 设备参数
     /// </summary>
+    [System.Serializable]
     public class Terminalpara
     {
         /// <summary>

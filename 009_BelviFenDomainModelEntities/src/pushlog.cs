@@ -2,6 +2,7 @@ using System;
 
 namespace BelviFen.DomainModel.Entities
 {
+    [System.Serializable]
     public class pushlog
     {
         /// <summary>

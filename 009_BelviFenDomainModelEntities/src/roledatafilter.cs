@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     /// Links one Role to one Datafilter; role_df_available is an int flag for this single link, not
     /// for the whole role.
     /// </summary>
+    [System.Serializable]
     public class Roledatafilter
     {
         public virtual string cuser1 { get; set; }
@@ -29,5 +30,19 @@ namespace BelviFen.DomainModel.Entities
         public virtual Datafilter datafilter { get; set; }
 
         public virtual Role role { get; set; }
+
+        /// <summary>
+        /// A role's data filter is the pair of role and filter (the program's sys_role_datafilter).
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            Roledatafilter other = obj as Roledatafilter;
+            return other != null && Equals(role, other.role) && Equals(datafilter, other.datafilter);
+        }
+
+        public override int GetHashCode()
+        {
+            return (role == null ? 0 : role.id) * 397 ^ (datafilter == null ? 0 : datafilter.id);
+        }
     }
 }

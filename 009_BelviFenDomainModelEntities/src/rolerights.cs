@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     /// Links one Role to one Privilege; role_pri_available is an int flag for this single link, not
     /// for the whole role.
     /// </summary>
+    [System.Serializable]
     public class Rolerights
     {
         public virtual string cuser1 { get; set; }

@@ -8,6 +8,7 @@ namespace BelviFen.DomainModel.Entities
     /// A schedule can be assigned to employees and to departments, and its dated rows live in
     /// schedule_detailsList.
     /// </summary>
+    [System.Serializable]
     public class Schedule
     {
         public virtual string cuser1 { get; set; }

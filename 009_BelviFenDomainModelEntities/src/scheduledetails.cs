@@ -3,6 +3,7 @@ namespace BelviFen.DomainModel.Entities
     using System;
     using System.Runtime.CompilerServices;
 
+    [System.Serializable]
     public class Scheduledetails
     {
         /// <summary>

@@ -7,6 +7,7 @@ namespace BelviFen.DomainModel.Entities
     /// The shift's name and times live in shift_info; this class holds its punch, late, early and
     /// rounding settings and the lists that reference it.
     /// </summary>
+    [System.Serializable]
     public class Shift
     {
         public virtual string cuser1 { get; set; }

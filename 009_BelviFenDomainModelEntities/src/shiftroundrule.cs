@@ -7,6 +7,7 @@ namespace BelviFen.DomainModel.Entities
     /// One rounding rule of a Shift: a timefrom to timeto interval paired with a roundtime, all
     /// stored as full DateTime values.
     /// </summary>
+    [System.Serializable]
     public class ShiftRoundRule
     {
         public virtual string cuser1 { get; set; }

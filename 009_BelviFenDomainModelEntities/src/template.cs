@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     /// One stored fingerprint template of an Employee, held both as template_obj bytes and as
     /// template_str text; template_len is its own field and is not computed from either.
     /// </summary>
+    [System.Serializable]
     public class Template
     {
         public virtual int action_group { get; set; }

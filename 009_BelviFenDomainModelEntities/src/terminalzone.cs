@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// Pairs one Terminal with one Zone for the window from StartTime to EndTime.
     /// </summary>
+    [System.Serializable]
     public class TerminalZone
     {
         public virtual string cuser1 { get; set; }

@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     /// <summary>
     /// Login account; each Userrole row also pairs one User with one Role alongside roleList.
     /// </summary>
+    [System.Serializable]
     public class User
     {
         public virtual string cuser1 { get; set; }

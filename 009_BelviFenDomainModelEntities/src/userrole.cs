@@ -2,6 +2,7 @@ namespace BelviFen.DomainModel.Entities
 {
     using System.Runtime.CompilerServices;
 
+    [System.Serializable]
     public class Userrole
     {
         /// <summary>

@@ -4,6 +4,7 @@ namespace BelviFen.DomainModel.Entities
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
 
+    [System.Serializable]
     public class Workcode : IEquatable<Workcode>
     {
         public virtual string cuser1 { get; set; }

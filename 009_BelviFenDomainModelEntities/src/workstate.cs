@@ -6,6 +6,7 @@ namespace BelviFen.DomainModel.Entities
     /// Maps a numeric ws_code to its display text ws_alias; nothing here stops two rows from
     /// sharing a code.
     /// </summary>
+    [System.Serializable]
     public class Workstate
     {
         public virtual string cuser1 { get; set; }

@@ -7,6 +7,7 @@ namespace BelviFen.DomainModel.Entities
     /// One queued device command; create_time, sendout_time and return_time are non-nullable, so
     /// steps not yet reached hold DateTime.MinValue.
     /// </summary>
+    [System.Serializable]
     public class ZenlaLorControlQueue
     {
         public virtual int action { get; set; }

@@ -3,6 +3,7 @@ namespace BelviFen.DomainModel.Entities
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
 
+    [System.Serializable]
     public class Zone
     {
         public virtual string cuser1 { get; set; }

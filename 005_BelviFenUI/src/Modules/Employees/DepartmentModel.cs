@@ -369,7 +369,7 @@ namespace BelviFen.UI.Modules.Employees
                 return false;
             }
 
-            if (!UValidationHelper.IsNumber(this.edtDepartmentCode.Text.Trim()))
+            if (!BelviFen.Global.Utilities.RegexMatch.IsCardnumber(this.edtDepartmentCode.Text.Trim()))
             {
                 errorProvider1.SetError(this.edtDepartmentCode, invalidValue);
                 return false;

@@ -349,7 +349,7 @@ namespace BelviFen.UI.Modules.Setups
                 errorProvider1.SetError(FrmPeriodEdtPayClassCode, shouldInput);
                 return false;
             }
-            else if( !BelviFen.Global.UValidationHelper.IsNumber(FrmPeriodEdtPayClassCode.Text.Trim()))
+            else if( !BelviFen.Global.Utilities.RegexMatch.IsCardnumber(FrmPeriodEdtPayClassCode.Text.Trim()))
             {
                 errorProvider1.SetError(FrmPeriodEdtPayClassCode, invalidValue);
                 return false;

@@ -83,7 +83,7 @@ namespace BelviFen.UI.Modules.Setups
                 this.errorProvider1.SetError(this.FrmPaycodeEdtCode, shouldInput);
                 return false;
             }
-            if (!UValidationHelper.IsNumber(this.FrmPaycodeEdtCode.Text.Trim()))
+            if (!BelviFen.Global.Utilities.RegexMatch.IsCardnumber(this.FrmPaycodeEdtCode.Text.Trim()))
             {
                 this.errorProvider1.SetError(this.FrmPaycodeEdtCode, invalidValue);
                 return false;

@@ -52,6 +52,15 @@ namespace BelviFen.BLL.Attendance
         /// <param name="start"></param>
         /// <param name="end"></param>
         /// <returns></returns>
+        /// <summary>
+        /// The days of the period on which the employee has an exception of a paid pay code (not
+        /// deducted); each day counts once.
+        /// </summary>
+        public decimal GetpaidExceptionDaysByEmp(int emp_id, DateTime start, DateTime end)
+        {
+            return GetExceptionsByEmp(emp_id, start, end).Where(e => e.paycode != null && !e.paycode.deduct).Select(e => e.exception_date.Date).Distinct().Count();
+        }
+
         public List<ExceptionAssign> GetExceptionsByEmp(int emp_id, DateTime start, DateTime end)
         {
             string hql = " from ExceptionAssign a where a.employee.id = :emp_id and a.exception_date >= :start and a.exception_date <= :end";

@@ -85,6 +85,16 @@ namespace BelviFen.BLL.HR
         }
 
         /// <summary>
+        /// The pay period of a month given as "MM/yyyy": its first day to its last second (the
+        /// company keeps no pay cycle of its own).
+        /// </summary>
+        public void GetPayPeriod(string month, out global::System.DateTime start, out global::System.DateTime end)
+        {
+            start = global::System.DateTime.ParseExact(month, "MM/yyyy", global::System.Globalization.CultureInfo.InvariantCulture);
+            end = start.AddMonths(1).AddSeconds(-1);
+        }
+
+        /// <summary>
         /// 获取默认公司
         /// </summary>
         public Company GetDefaultCompany()

@@ -240,7 +240,7 @@ namespace BelviFen.UI.Salary
             retValue.Add(item);
 
             item = new PayrollItems();
-            // Code 6 is produced only here. SaveData neither creates nor changes a code 6 row.
+            // Code 6 is fixed: SaveData stores it once, with the first save, and never changes it.
             item.itemCode = 6;
             item.calculateType = 0;
             item.cmpFormula = "Basic + HRA + DA + Conveyance";
@@ -397,6 +397,16 @@ namespace BelviFen.UI.Salary
             singleControlsdEntity.calculateType =  FrmSSCBESIC.SelectedIndex;
             singleControlsdEntity.cmpFormula = FrmSSCBESIC.SelectedIndex == 0 ? FrmSSTECmpESIC.Text : string.Empty;
             singleControlsdEntity.empFormula =  FrmSSCBESIC.SelectedIndex == 0 ? FrmSSTEEmpESIC.Text : string.Empty;
+
+            // The formulas name each item by its description (SalaryItemDefs); the first save also
+            // stores the fixed TotalGross (code 6) that the PT conditions compare.
+            if (this.PayItems.Count == 0)
+            {
+                savedData.Add(GetControlsEntity().Find(a => a.itemCode == ItemCode.TotalGross));
+            }
+            string[] descs = { null, ItemDesc.BasicDesc, ItemDesc.HRADesc, ItemDesc.ConveyanceDesc, ItemDesc.DADesc, ItemDesc.OTDesc,
+                ItemDesc.TotalGross, ItemDesc.PTDesc, ItemDesc.TDSDesc, ItemDesc.PFDesc, ItemDesc.ESICDesc };
+            savedData.ForEach(i => i.itemDesc = descs[i.itemCode]);
 
             // The BLL batch calls take a List<object>, so the typed items are copied into one.
             List<object> list_obj = new List<object>();

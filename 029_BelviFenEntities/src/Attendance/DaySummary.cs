@@ -34,6 +34,25 @@ namespace BelviFen.Entities.Attendance
 
         public virtual decimal item_results { get; set; }
 
+        /// <summary>
+        /// The older layout's names that the salary side reads: the day's item under the pay-code
+        /// numbers the older calculation filed it by (work 2, overtime 3-5, late 6, early 7,
+        /// absence 8, break 9, leaves 11-16; 0 for the others) and its result.
+        /// </summary>
+        public virtual HR.Paycode paycode
+        {
+            get
+            {
+                int c = statisticItem == null ? 0 : statisticItem.item_code;
+                int code = c == (int)StatisticItemEnum.ActualWork ? 2
+                    : c >= (int)StatisticItemEnum.OverTime1 && c <= (int)StatisticItemEnum.Break ? c - 1
+                    : c >= (int)StatisticItemEnum.Sick && c <= (int)StatisticItemEnum.MissingTime ? c : 0;
+                return new HR.Paycode() { pc_code = code };
+            }
+        }
+
+        public virtual decimal pc_results { get { return item_results; } }
+
         public virtual int iuser1 { get; set; }
 
         public virtual int iuser2 { get; set; }

@@ -287,7 +287,7 @@ namespace BelviFen.UI.Salary
                         {
                             name = p.itemDesc + "_Emp",
                             paraName = p.itemDesc.ToLower(),
-                            defaultValue = p.itemCode == 9 ? p.empFormula.Replace("Basic+DA", string.Format("Basic+DA-{0}", absentDaysPF.ToString())) : p.empFormula,
+                            defaultValue = string.IsNullOrEmpty(p.empFormula) ? "0.0" : p.itemCode == 9 ? p.empFormula.Replace("Basic+DA", string.Format("Basic+DA-{0}", absentDaysPF.ToString())) : p.empFormula,
                             type = "double"
                         });
                     }

@@ -399,10 +399,12 @@ namespace BelviFen.UI.Salary
             singleControlsdEntity.empFormula =  FrmSSCBESIC.SelectedIndex == 0 ? FrmSSTEEmpESIC.Text : string.Empty;
 
             // The formulas name each item by its description (SalaryItemDefs); the first save also
-            // stores the fixed TotalGross (code 6) that the PT conditions compare.
+            // stores the fixed TotalGross (code 6) that the PT conditions compare, in code order
+            // (an item's formula names the ones before it).
             if (this.PayItems.Count == 0)
             {
                 savedData.Add(GetControlsEntity().Find(a => a.itemCode == ItemCode.TotalGross));
+                savedData.Sort((a, b) => a.itemCode.CompareTo(b.itemCode));
             }
             string[] descs = { null, ItemDesc.BasicDesc, ItemDesc.HRADesc, ItemDesc.ConveyanceDesc, ItemDesc.DADesc, ItemDesc.OTDesc,
                 ItemDesc.TotalGross, ItemDesc.PTDesc, ItemDesc.TDSDesc, ItemDesc.PFDesc, ItemDesc.ESICDesc };

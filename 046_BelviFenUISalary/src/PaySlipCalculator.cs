@@ -52,7 +52,8 @@ namespace BelviFen.UI.Salary
             cmpBLL.GetPayPeriod(_month, out start, out end);
             List<DaySummary> lstDaysummary;
             lstDaysummary = dsbll.GetEmployeesDailySummary(employeeList, start, end);
-            List<LoanRepayment> repayments = RepaymentBLL.getRepaymentByMonth(d[0], d[1]);
+            // the loan screen stores the month without a leading zero ("3")
+            List<LoanRepayment> repayments = RepaymentBLL.getRepaymentByMonth(int.Parse(d[0]).ToString(), d[1]);
             List<ReimbursementDetails> reimburses = ReimburseBLL.GetReimbursesByPeriod(start, end);
             int NumDays = DateTime.DaysInMonth(int.Parse(d[1]), int.Parse(d[0]));
             foreach (Employee employee in employeeList)

@@ -150,6 +150,12 @@ namespace BelviFen
 
         private void ObserverMidModule_EventSend(object sender, object args)
         {
+            // The salary structures ask for the employees selected in the list (add, batch update, export).
+            if (sender as string == "SelectedEmployeeForSalary")
+            {
+                ObserverMidModule.SendMessage("SelectedEmployeeForSalaryResult", dataListModule.GetSelectedEmployeeList());
+                return;
+            }
             if (args.GetType().Name == "Terminal")
             {
                 Terminal terminal = args as Terminal;

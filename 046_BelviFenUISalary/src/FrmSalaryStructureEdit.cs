@@ -457,6 +457,25 @@ namespace BelviFen.UI.Salary
                 {
                     annualCTC = Convert.ToDouble(edtAnnualCTC.Properties.MaxValue);
                 }
+                // The components of the CTC by the pay items' formulas, shown as the payslip takes them.
+                foreach (KeyValuePair<string, double> value in DynamicCompiler.GetValuesViaPayrollItems(items, annualCTC))
+                {
+                    decimal amount = Convert.ToDecimal(Math.Round(value.Value, 2));
+                    switch (value.Key)
+                    {
+                        case ItemDesc.BasicDesc: edtBasic.Value = amount; break;
+                        case ItemDesc.HRADesc: edtHRA.Value = amount; break;
+                        case ItemDesc.ConveyanceDesc: edtConveyance.Value = amount; break;
+                        case ItemDesc.DADesc: edtDA.Value = amount; break;
+                        case ItemDesc.OTDesc: edtOTPerHour.Value = amount; break;
+                        case ItemDesc.TDSDesc: edtTDS.Value = amount; break;
+                        case ItemDesc.PTDesc: edtPT.Value = amount; break;
+                        case ItemDesc.PFDesc: edtPF.Value = amount; break;
+                        case ItemDesc.PFEmpDesc: edtEmpPF.Value = amount; break;
+                        case ItemDesc.ESICDesc: edtESIC.Value = amount; break;
+                        case ItemDesc.ESICEmpDesc: edtEmpESIC.Value = amount; break;
+                    }
+                }
             }
             catch (Exception ex)
             {

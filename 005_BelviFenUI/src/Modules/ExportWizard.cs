@@ -226,7 +226,7 @@ namespace BelviFen.LorriNo
 
 			sql = sql + " from hr_employee a left outer join hr_department d on a.department_id=d.id where a.emp_active=1 and a.id in(" + GetSafeIdList(selectedEmployeees) + ")";
 			
-			rds = NHibernateDaoHelper.ExcuteSQLQueryDataSet(sql, null);
+			rds = NHibernateDaoHelper.ExecuteDataSet(sql, null);
 
 			if (rds.Tables[0].Rows.Count > 0)
 			{

@@ -811,6 +811,75 @@ namespace BelviFen.DAL.Base
         }
 
         /// <summary>
+        /// 查询sql语句返回一个DataSet实体对象
+        /// </summary>
+        /// <param name="sql"></param>
+        /// <returns></returns>
+        public static DataSet ExecuteDataSet(string sql, Hashtable parameter = null)
+        {
+            using (ISession session = Base.SessionManager.GetSession())
+            {
+                DataSet ds = new DataSet();
+                try
+                {
+                    // Uses the session's raw connection outside any NHibernate transaction, so
+                    // this reads committed data through plain ADO.NET.
+                    var cmd = session.Connection.CreateCommand();
+                    // The timeout is in seconds, so this allows over two hours for long report
+                    // queries.
+                    cmd.CommandTimeout = 8000;
+                    cmd.CommandText = sql;
+                    if (parameter != null)
+                    {
+                        //查询条件
+                        foreach (DictionaryEntry de in parameter)
+                        {
+                            IDataParameter param = cmd.CreateParameter();
+                            param.ParameterName = de.Key.ToString();
+                            param.Value = de.Value;
+                            cmd.Parameters.Add(param);
+                        }
+                    }
+
+                    //建立DataSet
+                    IDataReader reader = cmd.ExecuteReader();
+                    DataTable dt = new DataTable();
+                    DataTable schemaTable = reader.GetSchemaTable();
+                    foreach (DataRow dataRow in schemaTable.Rows)
+                    {
+                        // Column 0 of a schema table is ColumnName. Columns are added untyped as
+                        // strings, so values in the table keep their original types only as
+                        // objects.
+                        string columnName = dataRow[0].ToString();
+                        dt.Columns.Add(columnName);
+                    }
+                    while (reader.Read())
+                    {
+                        int fieldCount = reader.FieldCount;
+                        object[] value = new object[fieldCount];
+                        for (int i = 0; i < fieldCount; i++)
+                        {
+                            value[i] = reader.GetValue(i);
+                        }
+                        // Row values are placed by position, matching the column order from the
+                        // schema table.
+                        dt.Rows.Add(value);
+                    }
+                    // Not reached if reading throws. The reader is then released only when the
+                    // session and its connection are disposed.
+                    reader.Close();
+                    ds.Tables.Add(dt);
+                }
+                catch (Exception ex)
+                {
+                    LogHelper.Error(ex.Message, ex);
+                    throw;
+                }
+                return ds;
+            }
+        }
+
+        /// <summary>
         /// SQL 普通查询返回dataset
         /// </summary>
         /// <param name="sql"></param>

@@ -148,8 +148,9 @@ namespace BelviFen.UI.Salary
         }
 
         /// <summary>
-        /// Copies the field values onto the employee's first salary record in place. For an unsaved
-        /// employee (id 0), a new record linked to the employee is used.
+        /// Copies the field values onto the employee's first salary record in place, or onto a new
+        /// one added to a saved employee without one. For an unsaved employee (id 0), a new record
+        /// linked to the employee is used.
         /// </summary>
         private void saveEmployeeSalaryInfo()
         {
@@ -163,6 +164,12 @@ namespace BelviFen.UI.Salary
             {
                 if (_employee.empSalaryInfo.Count > 0)
                     empSalaryInfo = _employee.empSalaryInfo.FirstOrDefault();
+                else
+                {
+                    // the employee's first record, saved with the employee
+                    empSalaryInfo.employee = _employee;
+                    _employee.empSalaryInfo.Add(empSalaryInfo);
+                }
             }
 
             empSalaryInfo.paymentType = rgPaymentType.SelectedIndex;
@@ -297,6 +304,8 @@ namespace BelviFen.UI.Salary
 	        // The bank list lives beside the executable, in Resources\Banks.txt.
 	        this.BankListFileName = System.IO.Path.Combine(Application.StartupPath, "Resources", "Banks.txt");
 	        this.ALLBanks = TextReader.getAllCountries(this.BankListFileName);
+	        // the screen keeps a comma after each name ("A,B,"), as GetBankItems adds them
+	        this.ALLBanks += this.ALLBanks.Length > 0 ? "," : string.Empty;
 	        // Labels are set before the list is filled. LoadData calls init again later.
 	        this.ReloadLanguage();
 	        this.init();

@@ -46,7 +46,22 @@ namespace BelviFen.Global.Core
         /// <summary>
         /// Card表格
         /// </summary>
-        Card
+        Card,
+
+        /// <summary>
+        /// Neither: the main window's screen with its list (the main window's names)
+        /// </summary>
+        UNKNOW,
+        CARD = Card
+    }
+
+    /// <summary>
+    /// Statistic item modes (StatisticItem.item_Mode): days limited per employee, which the
+    /// statistic item screen assigns (the plain item is 1).
+    /// </summary>
+    public enum EnumAvdancedMode
+    {
+        EmployeeColExt = 2
     }
 
     /// <summary>
@@ -108,6 +123,11 @@ namespace BelviFen.Global.Core
         /// Attendance log (a punch)
         /// </summary>
         AttLog,
+
+        /// <summary>
+        /// A push terminal's operation log (DBUtilityHelpers.UpdateDeviceOperateLog)
+        /// </summary>
+        EnterInitState,
     }
 
     /// <summary>
@@ -535,7 +555,8 @@ namespace BelviFen.Global.Core
         Punch = Salary,
 
         // The mode new employees get (the first of the employee screen's modes).
-        Fingerprint = Salary
+        Fingerprint = Salary,
+        OPERATE_MODE_RT_ACTIVE_PUSH = Punch
     }
 
     /// <summary>

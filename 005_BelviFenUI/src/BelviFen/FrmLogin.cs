@@ -10,6 +10,7 @@ using System.Runtime.InteropServices;
 using BelviFen.BLL.System;
 using BelviFen.Language;
 using BelviFen.Global.Utilities;
+using MD5 = VelleRo.MD5;
 
 namespace BelviFen
 {
@@ -97,7 +98,7 @@ namespace BelviFen
         {
             ReLanguage();
             msgMustInput = crm.GetString("MsgShouldInput", "");
-            SetForegroundWindow(this.Handle);
+            this.Activate();
             if (kindtype == 1)
             {
                 txtPassword2.Visible = false;

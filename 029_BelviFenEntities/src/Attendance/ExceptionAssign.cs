@@ -46,6 +46,15 @@ namespace BelviFen.Entities.Attendance
         public virtual Paycode paycode { get; set; }
 
         /// <summary>
+        /// The part of the day the exception takes (its minutes over the timetable's required work,
+        /// at most 1; a whole day without a timetable), stored beside it for the salary side.
+        /// </summary>
+        public virtual decimal exceptionDays
+        {
+            get { return timetable == null ? 1 : Math.Min(1, Math.Round((decimal)GetExceptionMinutes() / timetable.RequireWork, 2)); }
+        }
+
+        /// <summary>
         /// Returns a negative value if endtime comes before starttime; nothing here prevents that.
         /// </summary>
         public double GetExceptionMinutes()

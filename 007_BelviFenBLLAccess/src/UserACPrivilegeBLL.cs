@@ -104,6 +104,39 @@ namespace BelviFen.BLL.Access
             return null != GetACPrivilege(employee_id, terminal_id);
         }
 
+        /// <summary>
+        /// The rights on the given terminals (ids comma-separated), by terminal id and then by the
+        /// employee's pin.
+        /// </summary>
+        public Dictionary<int, Dictionary<string, UserACPrivilege>> GetAllUserAccPrivilege(string terminalIds)
+        {
+            var result = new Dictionary<int, Dictionary<string, UserACPrivilege>>();
+            List<int> ids = new List<int>();
+            foreach (string idText in (terminalIds ?? string.Empty).Split(','))
+            {
+                int terminalID;
+                if (int.TryParse(idText.Trim(), out terminalID))
+                {
+                    ids.Add(terminalID);
+                }
+            }
+            if (ids.Count == 0)
+            {
+                return result;
+            }
+            Hashtable hs = new Hashtable();
+            hs.Add("terminal_ids", ids);
+            foreach (UserACPrivilege privilege in userACPrivilegeDAL.GetEntities(" from UserACPrivilege a where a.terminal.id in (:terminal_ids) ", hs))
+            {
+                if (!result.ContainsKey(privilege.terminal.id))
+                {
+                    result.Add(privilege.terminal.id, new Dictionary<string, UserACPrivilege>());
+                }
+                result[privilege.terminal.id][privilege.employee.emp_pin] = privilege;
+            }
+            return result;
+        }
+
         public List<UserACPrivilege> GetUserACPrivileges()
         {
             string strHql = " from UserACPrivilege where 1=1";

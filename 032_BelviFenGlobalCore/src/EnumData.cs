@@ -733,7 +733,10 @@ namespace BelviFen.Global.Core
 
         // Names the report and salary logic use for the same results.
         SUCCESSS = SAVESUCCEED, SYSTEM_UNKOWNERROR = SAVEFAILED, Exception = SAVEFAILED, NoExistSource = DataNotExist,
-        EMPLOYEE_SALARYINCREMENT_NOTFOUND = DataNotExist, EMPLOYEE_SALARYINCREMENT_DATE_REPEAR_ERROR = RepeatData
+        EMPLOYEE_SALARYINCREMENT_NOTFOUND = DataNotExist, EMPLOYEE_SALARYINCREMENT_DATE_REPEAR_ERROR = RepeatData,
+
+        // Names the access logic and screens use for the same results.
+        OperationFailed = SAVEFAILED, UnknownError = SAVEFAILED, DataIsExist = RepeatData, DataHasExist = RepeatData
     }
 
     /// <summary>

@@ -20,6 +20,21 @@ namespace BelviFen.UI.Access {
         public UploadSetting()
         {
             InitializeComponent();
+            LoadText();
+        }
+
+        public override void LoadText()
+        {
+            checkBtnSelectAll.Text = crm.GetString("SelectAll", "Select all");
+            GCUploadUser.Text = crm.GetString("Employee", "Employee");
+            GCUploadAccSettings.Text = crm.GetString("AccessControl", "Access control");
+            cbxUserInfo.Text = crm.GetString("ACCEmployeeInfo", "");
+            cbxFingerprint.Text = crm.GetString("ACCTemplate", "");
+            cbxTimeZone.Text = crm.GetString("ACCTimeZone", "");
+            cbxAccGroup.Text = crm.GetString("ACCGroup", "");
+            cbxUnlockCombination.Text = crm.GetString("ACCUnlockComb", "");
+            cbxUserPrivilege.Text = crm.GetString("ACCUserGroup", "");
+            cbxHolidaySetting.Text = crm.GetString("ACCHolidaySetting", "");
         }
 
         #region UI处理

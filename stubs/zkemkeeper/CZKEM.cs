@@ -29,6 +29,11 @@ namespace zkemkeeper
             { "workcode", "1 Code Name" },
             { "sms", "1 Id Tag Minutes Start Content" },
             { "usersms", "2 Pin Id" },
+            { "timezone", "1 UID TZ" },
+            { "accgroup", "1 ID Verify HolidayValid TZ" },
+            { "unlockcomb", "1 UID Group1 Group2 Group3 Group4 Group5" },
+            { "userauthorize", "1 Pin Grp TZ Verify" },
+            { "holiday", "1 UID HolidayName StartDate EndDate TimeZone" },
         };
 
         public event _IZKEMEvents_OnHIDNumEventHandler OnHIDNum;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using BelviFen.Entities.Access;
 using BelviFen.Entities.HR;
 using BelviFen.Entities.Terminals;
 using BelviFen.Global.Core;
@@ -592,6 +593,52 @@ namespace BelviFen.SDKFactory.SDKS
         {
             message = string.Empty;
             return Set("usersms", msg2Entity.Select(m => Row("Pin", m.employee.emp_pin, "Id", m.message.code))) ? msg2Entity.Count : -1;
+        }
+
+        #endregion
+
+        #region Access control
+
+        /// <summary>
+        /// The access time zones, each week as ACTimezone.ToAccString gives it.
+        /// </summary>
+        public int SetACTimezones(List<ACTimezone> timezones)
+        {
+            return Set("timezone", timezones.Select(t => Row("UID", t.timezone_id, "TZ", t.ToAccString()))) ? timezones.Count : -1;
+        }
+
+        /// <summary>
+        /// The access groups by number, their three time zones as "1:2:0".
+        /// </summary>
+        public int SetACGroups(List<ACGroup> groups)
+        {
+            return Set("accgroup", groups.Select(g => Row("ID", g.acgroup_id, "Verify", g.acgroup_verifystytle, "HolidayValid", g.acgroup_holidayValid ? 1 : 0,
+                "TZ", string.Join(":", new[] { g.acgroup_timezone1, g.acgroup_timezone2, g.acgroup_timezone3 }.Select(t => t == null ? 0 : t.timezone_id))))) ? groups.Count : -1;
+        }
+
+        public int SetACUnlockCombs(List<ACUnlockComb> combs)
+        {
+            return Set("unlockcomb", combs.Select(c => Row("UID", c.unlockComb_id, "Group1", GroupNo(c.unlockComb_group1), "Group2", GroupNo(c.unlockComb_group2),
+                "Group3", GroupNo(c.unlockComb_group3), "Group4", GroupNo(c.unlockComb_group4), "Group5", GroupNo(c.unlockComb_group5)))) ? combs.Count : -1;
+        }
+
+        /// <summary>
+        /// Each user's group, time zones (UserACPrivilege.ToAccString) and verify style.
+        /// </summary>
+        public int SetUserACPrivileges(List<UserACPrivilege> privileges)
+        {
+            return Set("userauthorize", privileges.Select(p => Row("Pin", p.employee.emp_pin, "Grp", GroupNo(p.acGroup), "TZ", p.ToAccString(), "Verify", p.verifystytle))) ? privileges.Count : -1;
+        }
+
+        public int SetACHolidays(List<ACHolidaySetting> holidays)
+        {
+            return Set("holiday", holidays.Select(h => Row("UID", h.holiday_id, "HolidayName", h.holiday_name, "StartDate", h.holidayStart.ToString("yyyy-MM-dd"),
+                "EndDate", h.holidayEnd.ToString("yyyy-MM-dd"), "TimeZone", h.acTimezoneId == null ? 0 : h.acTimezoneId.timezone_id))) ? holidays.Count : -1;
+        }
+
+        private static int GroupNo(ACGroup group)
+        {
+            return group == null ? 0 : group.acgroup_id;
         }
 
         #endregion

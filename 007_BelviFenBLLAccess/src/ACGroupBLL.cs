@@ -153,8 +153,16 @@ namespace BelviFen.BLL.Access
                 return ErrorCode.DataNotExist;
             }
 
-            if (!acGroupDAL.Delete(acGroup))
+            try
             {
+                if (!acGroupDAL.Delete(acGroup))
+                {
+                    return ErrorCode.OperationFailed;
+                }
+            }
+            catch
+            {
+                // The database keeps a group that unlock combinations or user rights still name.
                 return ErrorCode.OperationFailed;
             }
             return ErrorCode.Success;

@@ -15,6 +15,7 @@ using BelviFen.Global.Utilities;
 
 namespace BelviFen.UI.Access
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal;
     /// <summary>
     /// AC group setting module
     /// </summary>

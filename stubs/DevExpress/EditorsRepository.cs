@@ -220,6 +220,12 @@ namespace DevExpress.XtraEditors.Repository
         public HighlightStyle HighlightedItemStyle { get; set; }
     }
 
+    /// <summary>The item list's AddRange of a collection (a list of the values to offer).</summary>
+    public static class ComboBoxItemsExtension
+    {
+        public static void AddRange(this ComboBox.ObjectCollection items, ICollection values) { foreach (object value in values) items.Add(value); }
+    }
+
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
     {
         public RepositoryItemLookUpEdit() { Columns = new LookUpColumnInfoCollection(); ShowHeader = true; }

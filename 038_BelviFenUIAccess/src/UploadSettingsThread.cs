@@ -3,11 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using BelviFen.BLL.Access;
 using BelviFen.BLL.HR;
+using BelviFen.BLL.Push;
 using BelviFen.BLL.Terminal;
+using BelviFen.Entities.Access;
 using BelviFen.Entities.HR;
+using BelviFen.Entities.Push;
 using BelviFen.Entities.Terminals;
 using BelviFen.Global.Core;
 using BelviFen.Log;
+using BelviFen.SDKFactory;
 using BelviFen.SDKFactory.SDKS;
 using BelviFen.UI.Base.PopMessage;
 
@@ -17,7 +21,8 @@ namespace BelviFen.UI.Access
 
     /// <summary>
     /// Uploads what UploadSetting chose to the chosen terminals, one after the other, through the
-    /// terminal driver. UploadSetting sets every field before BeginUpload runs on its thread.
+    /// terminal driver, or as commands queued for a push terminal. UploadSetting sets every field
+    /// before BeginUpload runs on its thread.
     /// </summary>
     public class UploadSettingsThread
     {
@@ -72,14 +77,6 @@ namespace BelviFen.UI.Access
 
         private static void UploadTerminal(Terminal t)
         {
-            ShowMessage(string.Format(connect2Ter, t.terminal_name), t.id, false);
-            StandaloneSDK sdk = new StandaloneSDK(t);
-            if (sdk.Connect(false) <= 0)
-            {
-                ShowMessage(string.Format(connectFailedStr, t.terminal_name), t.id, false);
-                return;
-            }
-            string message;
             List<Employee> emps = new List<Employee>();
             if (bUploadUserInfo || bUploadTemplate)
             {
@@ -90,6 +87,19 @@ namespace BelviFen.UI.Access
                     emps.AddRange(employeeBll.GetEmpMainFieldByZone2(z.id).Where(e => !emps.Any(x => x.id == e.id)));
                 }
             }
+            if (t.IsPushDevice)
+            {
+                UploadPushTerminal(t, emps);
+                return;
+            }
+            ShowMessage(string.Format(connect2Ter, t.terminal_name), t.id, false);
+            StandaloneSDK sdk = new StandaloneSDK(t);
+            if (sdk.Connect(false) <= 0)
+            {
+                ShowMessage(string.Format(connectFailedStr, t.terminal_name), t.id, false);
+                return;
+            }
+            string message;
             if (bUploadUserInfo)
             {
                 Upload(t, empInfo, () => sdk.SetEmps(emps, false, false, out message));
@@ -113,14 +123,56 @@ namespace BelviFen.UI.Access
             }
             if (bUploadUserPriviledge)
             {
-                var privileges = new UserACPrivilegeBLL().GetAllUserAccPrivilege(t.id.ToString());
-                Upload(t, acUserGroup, () => sdk.SetUserACPrivileges(privileges.ContainsKey(t.id) ? privileges[t.id].Values.ToList() : new List<Entities.Access.UserACPrivilege>()));
+                Upload(t, acUserGroup, () => sdk.SetUserACPrivileges(PrivilegesOf(t)));
             }
             if (bUploadHolidaySetting)
             {
                 Upload(t, acHoliday, () => sdk.SetACHolidays(new ACHolidaySettingBLL().GetAllACHoliday()));
             }
             sdk.Disconnect();
+        }
+
+        /// <summary>
+        /// A push terminal is not connected: the data waits as its commands until it asks for them.
+        /// </summary>
+        private static void UploadPushTerminal(Terminal t, List<Employee> emps)
+        {
+            PushDevice dev = t.PushDevice;
+            if (bUploadUserInfo || bUploadTemplate)
+            {
+                DataSyncOption option = new DataSyncOption() { push_uploadUserInformation = bUploadUserInfo, push_uploadFingerprint = bUploadTemplate };
+                Upload(t, bUploadUserInfo ? empInfo : empTemplate, () =>
+                {
+                    DeviceOpertedHelpers.SyncPushDevice(option, new List<PushDevice>() { dev }, emps, bUploadTemplate ? new BioTemplateBLL().GetTempByEmplst(emps) : null);
+                    return emps.Count;
+                });
+            }
+            if (bUploadTimeZone)
+            {
+                Upload(t, acTimezone, () => DeviceOpertedHelpers.SyncPushDevice_Acc_TimeZone(dev, new ACTimezoneBLL().GetAllACTimezone()));
+            }
+            if (bUploadAccGroup)
+            {
+                Upload(t, acGroup, () => DeviceOpertedHelpers.SyncPushDevice_Acc_AccGroup(dev, new ACGroupBLL().GetACGroupByTerminal(t.id)));
+            }
+            if (bUploadUnlockComb)
+            {
+                Upload(t, acUnlockComb, () => DeviceOpertedHelpers.SyncPushDevice_Acc_UnlockComb(dev, new ACUnlockCombBLL().GetACUnlockCombsByTerminal(t.id)));
+            }
+            if (bUploadUserPriviledge)
+            {
+                Upload(t, acUserGroup, () => DeviceOpertedHelpers.SyncPushDevice_Acc_UserPriviledge(dev, PrivilegesOf(t)));
+            }
+            if (bUploadHolidaySetting)
+            {
+                Upload(t, acHoliday, () => DeviceOpertedHelpers.SyncPushDevice_Acc_HolidaySetting(dev, new ACHolidaySettingBLL().GetAllACHoliday()));
+            }
+        }
+
+        private static List<UserACPrivilege> PrivilegesOf(Terminal t)
+        {
+            var privileges = new UserACPrivilegeBLL().GetAllUserAccPrivilege(t.id.ToString());
+            return privileges.ContainsKey(t.id) ? privileges[t.id].Values.ToList() : new List<UserACPrivilege>();
         }
 
         /// <summary>

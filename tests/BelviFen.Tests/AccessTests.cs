@@ -160,5 +160,26 @@ namespace BelviFen.Tests
             Assert.That(File.ReadAllText(Path.Combine(device, "userauthorize.txt")).Trim(), Is.EqualTo("7\t2\t1:0:0:1\t0"));
             Assert.That(File.Exists(Path.Combine(device, "user.txt")), Is.False, "user information was not chosen");
         }
+
+        [Test]
+        public void UploadToAPushTerminalQueuesItsGroupsAsCommands()
+        {
+            Terminal gate = new Terminal { terminal_name = "Gate", terminal_status = 1, terminal_sns = "PT1", connection_model = 3, zoneList = new List<Zone> { zone } };
+            gate.PushDevice = new BelviFen.Entities.Push.PushDevice { Name = "Gate", DeviceSN = "PT1" };
+            new TerminalDAL().Create(gate);
+            new ACGroupBLL().CreateACGroup(new ACGroup { acgroup_id = 2, acgroup_name = "Staff", acgroup_timezone1 = day, terminal = gate });
+
+            bool finished = false;
+            UploadSetting screen = new UploadSetting();
+            screen.AddItem = (message, terminal_id, done) => finished |= done && terminal_id == 0;
+            Field<DevExpress.XtraEditors.CheckEdit>(screen, "cbxAccGroup").Checked = true;
+            screen.UploadData2Terminal(new List<Terminal> { new TerminalBLL().GetTerminalByID(gate.id) });
+            for (int i = 0; i < 100 && !finished; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+
+            Assert.That(new BelviFen.DAL.Push.PushDeviceCmdDAL().FindAll().Select(c => c.CmdContent), Has.Some.Contains("AccGroup ID=2\tVerify=0\tValidHoliday=1\tTZ=1;0;0"));
+        }
     }
 }

@@ -3,7 +3,6 @@ using System.Threading;
 using NHibernate.Cfg;
 using BelviFen.Global.Core;
 using NHibernate;
-using BelviFen.Transfer;
 using System;
 
 namespace BelviFen.DBUpgrade
@@ -24,10 +23,10 @@ namespace BelviFen.DBUpgrade
         public static event DatabaseUpgrade.IncrementEvent onIncrement; 
 
         /// <summary>
-        /// Needs the trailing backslash because file and folder names are appended by plain
+        /// Needs the trailing separator because file and folder names are appended by plain
         /// concatenation.
         /// </summary>
-        private static string BelviFen2InstallPath = @"C:\Temp\";
+        private static string BelviFen2InstallPath = Path.DirectorySeparatorChar == '\\' ? @"C:\Temp\" : "/Temp/";
         private static string DBName = string.Empty;
         private static string DBServer = string.Empty;
         private static string DBUsername = string.Empty;
@@ -312,9 +311,8 @@ namespace BelviFen.DBUpgrade
             // Each message is raised before its table is copied, so a listener sees the table in
             // progress rather than the one just finished.
             RefreshTransferMessage("sys_menu");
-            // Menus.xml is resolved against the process's current directory, which may differ from
-            // the application folder.
-            TransferData.LoadMenuFile(System.Environment.CurrentDirectory + "\\Menus.xml");
+            // Menus.xml ships beside the program.
+            TransferData.LoadMenuFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Menus.xml"));
             // Every transfer takes the destination factory first and the source factory second.
             TransferData.TransferMenu(ToSessionFactory, FromSessionFactory);
             RefreshTransferMessage("sys_role");

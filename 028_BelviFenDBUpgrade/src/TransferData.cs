@@ -7,7 +7,6 @@ using BelviFen.DomainModel.Entities;
 using DBEntity = BelviFen.Entities;
 using CommonEntity = BelviFen.Entities.System;
 using System.Collections;
-using BelviFen.DomainModel.Model;
 using BelviFen.Global.Utilities;
 using BelviFen.Global.Core;
 namespace BelviFen.DBUpgrade

@@ -14,6 +14,17 @@ namespace BelviFen.Global.Utilities
         }
 
         /// <summary>
+        /// "1" or "true" (any case) give true, "0" or "false" give false, other text the default.
+        /// </summary>
+        public static bool ToBool(this string str, bool defaultValue)
+        {
+            bool value;
+            if (str == "1" || str == "0")
+                return str == "1";
+            return bool.TryParse(str, out value) ? value : defaultValue;
+        }
+
+        /// <summary>
         /// Negative text throws an overflow error instead of wrapping around.
         /// </summary>
         public static uint ToUInt(this string str)

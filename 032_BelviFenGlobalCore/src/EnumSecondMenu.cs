@@ -250,6 +250,20 @@ namespace BelviFen.Global.Core
         LoanDetails = 65,
         Reimbursement = 66,
 
+        // The older version's menus, which its database upgrade (028) names.
+        Calendar = 67,
+        Upload = 68,
+        Report = 69,
+        ImportTemplate = 70,
+        ExportTemplate = 71,
+        QuickDB = 72,
+        DataBackup = 73,
+        Holiday = 74,
+        Employee = 75,
+        Department = 76,
+        Template = 77,
+        Terminals = 78,
+
         // Other names of the same menus (CheckAction compares menus by value).
         Companys = Companies,
         EmployeeManagement = Employees,

@@ -49,6 +49,8 @@ namespace BelviFen.RenneTec
             // A fallback text is given only for this key. The other keys take whatever crm returns
             // for a missing entry.
             operationSucceed = crm.GetString("operationSucceed", "Operation succesful");
+            btnTransfer.Text = crm.GetString("btnTransfer", "Transfer");
+            btnCancel.Text = crm.GetString("btnCancel", "Cancel");
         }
         #region Database
         string GetConnectString()
@@ -104,7 +106,7 @@ namespace BelviFen.RenneTec
             xdoc.XmlResolver = null;
             // The path is relative to the process working directory, so the tool must be started
             // from the folder that holds the config file.
-            xdoc.Load(Environment.CurrentDirectory + "\\" + filename);
+            xdoc.Load(System.IO.Path.Combine(Environment.CurrentDirectory, filename));
             XmlNode configNode = xdoc.SelectSingleNode("configuration");
             // This returns null when the file has no <configuration> root or the driver's
             // connection string has too few parts. The caller then does nothing and shows no
@@ -191,7 +193,7 @@ namespace BelviFen.RenneTec
                     {
                         // The password is stored DES-encrypted. If decryption throws, the value is
                         // left as read and used as the password unchanged.
-                        strConnectionString[3] = BelviFen.Global.Utilities.DESEncryption.Decrypt(strConnectionString[3], "DES_KEY_PLACEHOLDER");
+                        strConnectionString[3] = BelviFen.Global.Utilities.DESEncryption.Decrypt(strConnectionString[3], "KEY_HERE");
                     }
                     catch
                     {
@@ -210,7 +212,7 @@ namespace BelviFen.RenneTec
                         return null;
                     try
                     {
-                        strConnectionString[3] = BelviFen.Global.Utilities.DESEncryption.Decrypt(strConnectionString[3], "DES_KEY_PLACEHOLDER");
+                        strConnectionString[3] = BelviFen.Global.Utilities.DESEncryption.Decrypt(strConnectionString[3], "KEY_HERE");
                     }
                     catch
                     {
@@ -230,7 +232,7 @@ namespace BelviFen.RenneTec
                     {
                         // For MySQL the password is the fifth part (index 4), after database,
                         // server, port and user.
-                        strConnectionString[4] = BelviFen.Global.Utilities.DESEncryption.Decrypt(strConnectionString[4], "DES_KEY_PLACEHOLDER");
+                        strConnectionString[4] = BelviFen.Global.Utilities.DESEncryption.Decrypt(strConnectionString[4], "KEY_HERE");
                     }
                     catch
                     {
@@ -245,13 +247,14 @@ namespace BelviFen.RenneTec
                 }
                 else if (nh_config.Properties["connection.driver_class"] == "NHibernate.Driver.SQLite20Driver")
                 {
+                    // A database kept without a password (as installed) has none to decrypt.
                     if (strConnectionString.Length < 2)
-                        return null;
+                        strConnectionString = new string[] { strConnectionString[0], string.Empty };
                     try
                     {
                         // For SQLite only two parts are used, the data source and an encrypted
                         // password at index 1.
-                        strConnectionString[1] = BelviFen.Global.Utilities.DESEncryption.Decrypt(strConnectionString[1], "DES_KEY_PLACEHOLDER");
+                        strConnectionString[1] = BelviFen.Global.Utilities.DESEncryption.Decrypt(strConnectionString[1], "KEY_HERE");
                     }
                     catch
                     {
@@ -406,7 +409,7 @@ namespace BelviFen.RenneTec
                 return;
             // This file holds the target NHibernate settings. The source and the target are
             // configured separately.
-            var destNhConfig = GetDestDBConnection(@"BelviFen.exe.Config");
+            var destNhConfig = GetDestDBConnection(@"BelviFen.exe.config");
 
             if (destNhConfig != null)
             {

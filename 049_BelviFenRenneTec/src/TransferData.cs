@@ -77,10 +77,15 @@ namespace BelviFen.RenneTec
         /// </summary>
         public static void BeginTransfer(string connectString, DBType dbType, NHibernate.ISessionFactory sessionFactory)
         {
+            BeginTransfer(BaseConnection.GetConnection(dbType, connectString), sessionFactory);
+        }
+
+        public static void BeginTransfer(IDBConnection connection, NHibernate.ISessionFactory sessionFactory)
+        {
 
             session = sessionFactory;
 
-            conn = BaseConnection.GetConnection(dbType, connectString);
+            conn = connection;
 
             connected = conn.OpenConnection();
             if (connected)
@@ -947,17 +952,89 @@ namespace BelviFen.RenneTec
 
         #region 转换考勤计划
 
+        /// <summary>
+        /// The employees' shifts (USER_OF_RUN: the shift and its dates), matched by employee, shift
+        /// and start date.
+        /// </summary>
         private static void TransferSchedule()
         {
+            if (connected && !cancel)
+            {
+                List<EmployeeShift> empShiftList = DBHelper.GetEntityAll<EmployeeShift>(session).ToList();
 
+                string sql = " select e.badgenumber as emp_pin,s.name as shift_name,u.startdate,u.enddate from (USER_OF_RUN u left join userinfo e on u.userid=e.userid) left join Num_Run s on u.num_of_run_id=s.num_runid ";
+
+                DataTable dt = conn.ExecuteSQL(sql, null);
+                SetProgressBarMax(dt.Rows.Count);
+
+                List<object> objList = new List<object>();
+                foreach (DataRow dr in dt.Rows)
+                {
+                    BelviFen.Entities.HR.Employee emp = employeeList.Find(e => e.emp_pin == dr["emp_pin"].ToString());
+                    BelviFen.Entities.Attendance.Shift shift = shiftList.Find(s => s.shift_name == dr["shift_name"].ToString());
+                    if (emp == null || shift == null)
+                    {
+                        continue;
+                    }
+                    DateTime startDate = Convert.ToDateTime(dr["startdate"].ToString());
+                    if (empShiftList.Find(es => es.employee.id == emp.id && es.shift.id == shift.id && es.startDate == startDate) != null)
+                    {
+                        continue;
+                    }
+                    objList.Add(new EmployeeShift() { employee = emp, shift = shift, startDate = startDate, endDate = Convert.ToDateTime(dr["enddate"].ToString()), modifyDate = DateTime.Now });
+                    SetProgressBarIncrement();
+                }
+
+                if (objList.Count > 0)
+                {
+                    DBHelper.BatchAddEntity(session, objList);
+                }
+            }
         }
         #endregion
 
         #region 转换临时考勤计划
 
+        /// <summary>
+        /// The employees' temporary timetables (USER_TEMP_SCH: a day's timetable), matched by
+        /// employee and day.
+        /// </summary>
         private static void TransferTempSchedule()
         {
+            if (connected && !cancel)
+            {
+                List<EmployeeTempShift> tempShiftList = DBHelper.GetEntityAll<EmployeeTempShift>(session).ToList();
 
+                string sql = " select e.badgenumber as emp_pin,t.schName as timetable_name,u.cometime from (USER_TEMP_SCH u left join userinfo e on u.userid=e.userid) left join SchClass t on u.schclassid=t.schclassid ";
+
+                DataTable dt = conn.ExecuteSQL(sql, null);
+                SetProgressBarMax(dt.Rows.Count);
+
+                List<object> objList = new List<object>();
+                foreach (DataRow dr in dt.Rows)
+                {
+                    BelviFen.Entities.HR.Employee emp = employeeList.Find(e => e.emp_pin == dr["emp_pin"].ToString());
+                    if (emp == null)
+                    {
+                        continue;
+                    }
+                    DateTime schDate = Convert.ToDateTime(dr["cometime"].ToString()).Date;
+                    if (tempShiftList.Find(t => t.employee.id == emp.id && t.schDate == schDate) != null)
+                    {
+                        continue;
+                    }
+                    EmployeeTempShift tempShift = new EmployeeTempShift() { employee = emp, schDate = schDate, isTemp = true };
+                    tempShift.timetable = timetableList.Find(t => t.timetable_info.timetable_name == dr["timetable_name"].ToString());
+                    tempShiftList.Add(tempShift);
+                    objList.Add(tempShift);
+                    SetProgressBarIncrement();
+                }
+
+                if (objList.Count > 0)
+                {
+                    DBHelper.BatchAddEntity(session, objList);
+                }
+            }
         }
         #endregion
 
@@ -1088,9 +1165,46 @@ namespace BelviFen.RenneTec
 
         #region 转换考勤异常
 
+        /// <summary>
+        /// The employees' leaves (USER_SPEDAY: from, to and the leave class), as exceptions of
+        /// the leave's statistic item, matched by employee and start time.
+        /// </summary>
         private static void TransferException()
         {
+            if (connected && !cancel)
+            {
+                List<ExceptionAssign> exceptionList = DBHelper.GetEntityAll<ExceptionAssign>(session).ToList();
 
+                string sql = " select e.badgenumber as emp_pin,l.leavename,u.startspecday,u.endspecday from (USER_SPEDAY u left join userinfo e on u.userid=e.userid) left join leaveclass l on u.dateid=l.leaveid ";
+
+                DataTable dt = conn.ExecuteSQL(sql, null);
+                SetProgressBarMax(dt.Rows.Count);
+
+                List<object> objList = new List<object>();
+                foreach (DataRow dr in dt.Rows)
+                {
+                    BelviFen.Entities.HR.Employee emp = employeeList.Find(e => e.emp_pin == dr["emp_pin"].ToString());
+                    if (emp == null)
+                    {
+                        continue;
+                    }
+                    DateTime starttime = Convert.ToDateTime(dr["startspecday"].ToString());
+                    if (exceptionList.Find(x => x.employee.id == emp.id && x.starttime == starttime) != null)
+                    {
+                        continue;
+                    }
+                    ExceptionAssign exception = new ExceptionAssign() { employee = emp, exception_date = starttime.Date, starttime = starttime, endtime = Convert.ToDateTime(dr["endspecday"].ToString()) };
+                    exception.statisticItem = statisticItems.Find(p => p.item_desc.ToLowerInvariant() == dr["leavename"].ToString().ToLowerInvariant());
+                    exceptionList.Add(exception);
+                    objList.Add(exception);
+                    SetProgressBarIncrement();
+                }
+
+                if (objList.Count > 0)
+                {
+                    DBHelper.BatchAddEntity(session, objList);
+                }
+            }
         }
         #endregion
 
@@ -1363,7 +1477,7 @@ namespace BelviFen.RenneTec
                         continue;
                     }
                     message = new BelviFen.Entities.Terminals.Message();
-                    message.message_type = (smstype == (int)SMSType.Broadcast) ? (int)MessageTypes.Public : (int)MessageTypes.Private;
+                    message.message_type = (smstype == (int)SMSType.Broadcast) ? (int)MessageType.PublicType : (int)MessageType.PersonalType;
                     // The middle message id is a random long value taken from the full range.
                     message.middle_message_id = ZenlaLorCommon.Getlong(long.MinValue, long.MaxValue);
                     message.start_time = Convert.ToDateTime(dr["smsstarttm"]);
@@ -1390,9 +1504,9 @@ namespace BelviFen.RenneTec
                         // visible to everyone.
                         foreach (BelviFen.Entities.Terminals.Message m in messageListT) 
                         {
-                            if (m.message_type == (int)MessageTypes.Public) 
+                            if (m.message_type == (int)MessageType.PublicType) 
                             {
-                                msg2Entity = new Message2Entity() { employee = null, message = m, readed = (int)SMSStatus.Unreaded };
+                                msg2Entity = new Message2Entity() { employee = null, message = m, readed = (int)ReadType.UnRead };
                                 msg2EntityObjs.Add(msg2Entity);
                             }
                         }
@@ -1448,7 +1562,7 @@ namespace BelviFen.RenneTec
                         continue;
                     }
 
-                    msg2Entity = new Message2Entity() { employee = emp, message = message, readed = (int)SMSStatus.Unreaded };
+                    msg2Entity = new Message2Entity() { employee = emp, message = message, readed = (int)ReadType.UnRead };
 
                     objList.Add(msg2Entity);
                     SetProgressBarIncrement();

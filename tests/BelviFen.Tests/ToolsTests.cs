@@ -1,0 +1,122 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using BelviFen.DAL.Base;
+using BelviFen.DAL.HR;
+using BelviFen.DAL.Terminal;
+using BelviFen.Entities.HR;
+using BelviFen.Entities.Terminals;
+using BelviFen.RenneTec;
+using NUnit.Framework;
+
+namespace BelviFen.Tests
+{
+    /// <summary>
+    /// The data tools, each on a new BelviFen.db in an empty directory (as DatabaseTests).
+    /// </summary>
+    [TestFixture]
+    public class ToolsTests
+    {
+        private string oldDirectory;
+        private string directory;
+
+        [SetUp]
+        public void FreshDatabase()
+        {
+            oldDirectory = Environment.CurrentDirectory;
+            directory = Path.Combine(Path.GetTempPath(), "belvifen-tools-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(directory);
+            Environment.CurrentDirectory = directory;
+            NHibernateDaoHelper.ResetSession();
+        }
+
+        [TearDown]
+        public void DropDatabase()
+        {
+            Environment.CurrentDirectory = oldDirectory;
+            NHibernateDaoHelper.ResetSession();
+            Directory.Delete(directory, true);
+        }
+
+        /// <summary>
+        /// The legacy database read through the import's own reading layer; here a SQLite file
+        /// (its tables as the legacy database names them). A table it lacks reads as no rows.
+        /// </summary>
+        private class SourceDatabase : IDBConnection
+        {
+            private readonly SQLiteConnection connection = new SQLiteConnection("Data Source=source.db");
+
+            public bool OpenConnection()
+            {
+                if (connection.State != ConnectionState.Open)
+                    connection.Open();
+                return true;
+            }
+
+            public void CloseConnection()
+            {
+                connection.Close();
+            }
+
+            public DataTable ExecuteSQL(string sql, params DbParameter[] parameters)
+            {
+                DataTable table = new DataTable();
+                try
+                {
+                    using (DbCommand command = connection.CreateCommand())
+                    {
+                        command.CommandText = sql;
+                        table.Load(command.ExecuteReader());
+                    }
+                }
+                catch (DbException)
+                {
+                }
+                return table;
+            }
+
+            public void Run(string sql)
+            {
+                using (DbCommand command = connection.CreateCommand())
+                {
+                    command.CommandText = sql;
+                    command.ExecuteNonQuery();
+                }
+            }
+        }
+
+        [Test]
+        public void RenneTecImportsTheSourcesEmployeesAndPunches()
+        {
+            new CompanyDAL().Create(new Company { cmp_name = "Main" });
+            new DepartmentDAL().Create(new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 });
+            new ZoneDAL().Create(new Zone { zoneName = "Main", defaultZone = 1 });
+
+            SourceDatabase source = new SourceDatabase();
+            source.OpenConnection();
+            source.Run("create table userinfo (userid int, badgenumber varchar, name varchar, gender varchar, ssn varchar, minzu varchar, pager varchar, title varchar, privilege varchar, birthday datetime, hiredday datetime, cardno varchar, street varchar, photo blob, defaultdeptid int)");
+            source.Run("insert into userinfo (userid, badgenumber, name, gender, defaultdeptid, hiredday) values (1, '11', 'Ann', 'F', 1, '2020-01-06'), (2, '12', 'Bob', 'M', 1, null)");
+            source.Run("create table checkinout (userid int, checktime datetime, checktype varchar, verifycode int, workcode int, sn varchar)");
+            source.Run("insert into checkinout values (1, '2024-03-04 08:59:00', 'I', 1, 0, 'A1'), (1, '2024-03-04 17:01:00', 'O', 1, 0, 'A1'), (2, '2024-03-04 09:10:00', 'I', 1, 0, 'A1')");
+
+            string error = null;
+            bool finished = false;
+            TransferData.progressBarMaxChanged = max => { };
+            TransferData.progressBarIncrement = () => { };
+            TransferData.onFinished = () => finished = true;
+            TransferData.onErrored = message => error = message;
+            TransferData.BeginTransfer(source, SessionManager.GetInstance());
+
+            Assert.That(error, Is.Null);
+            Assert.That(finished);
+            var employees = new EmployeeDAL().FindAll();
+            Assert.That(employees.Select(e => e.emp_pin + " " + e.emp_Name.emp_firstname + " " + e.emp_gender), Is.EquivalentTo(new[] { "11 Ann 0", "12 Bob 1" }));
+            var punches = new PunchesDAL().FindAll();
+            Assert.That(punches.Select(p => p.employee.emp_pin + " " + p.punch_time.ToString("HH:mm") + " " + p.workstate),
+                Is.EquivalentTo(new[] { "11 08:59 0", "11 17:01 1", "12 09:10 0" }));
+        }
+    }
+}

@@ -49,8 +49,6 @@ namespace BelviFen.RenneTec
             // A fallback text is given only for this key. The other keys take whatever crm returns
             // for a missing entry.
             operationSucceed = crm.GetString("operationSucceed", "Operation succesful");
-            btnTransfer.Text = crm.GetString("btnTransfer", "Transfer");
-            btnCancel.Text = crm.GetString("btnCancel", "Cancel");
         }
         #region Database
         string GetConnectString()

@@ -1,6 +1,7 @@
 // Stand-in for System.Data.SQLite.SQLiteConnection: hands every call on to Mono.Data.Sqlite.
 using System.Data;
 using System.Data.Common;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SQLite
@@ -19,10 +20,13 @@ namespace System.Data.SQLite
             ConnectionString = connectionString;
         }
 
+        /// <summary>
+        /// An empty Password means none (Mono.Data.Sqlite refuses one, so it is not handed on).
+        /// </summary>
         public override string ConnectionString
         {
             get { return Inner.ConnectionString; }
-            set { Inner.ConnectionString = value; }
+            set { Inner.ConnectionString = value == null ? null : Regex.Replace(value, @"(^|;)\s*Password\s*=\s*(?=;|$)", "$1", RegexOptions.IgnoreCase); }
         }
 
         public override string Database { get { return Inner.Database; } }

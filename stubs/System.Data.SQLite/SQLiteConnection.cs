@@ -22,7 +22,8 @@ namespace System.Data.SQLite
         public override string ConnectionString
         {
             get { return Inner.ConnectionString; }
-            set { Inner.ConnectionString = value; }
+            // System.Data.SQLite takes an empty "Password=" as no password; Mono.Data.Sqlite refuses it.
+            set { Inner.ConnectionString = value == null ? null : Text.RegularExpressions.Regex.Replace(value, @"(^|;)\s*Password\s*=\s*(?=;|$)", "", Text.RegularExpressions.RegexOptions.IgnoreCase); }
         }
 
         public override string Database { get { return Inner.Database; } }

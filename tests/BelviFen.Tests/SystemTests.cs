@@ -1,0 +1,151 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using BelviFen.BLL.System;
+using BelviFen.DAL.Base;
+using BelviFen.Entities.Attendance;
+using BelviFen.Entities.System;
+using BelviFen.Entities.Terminals;
+using BelviFen.Global.Core;
+using BelviFen.Global.Utilities;
+using BelviFen.UI.Systems;
+using DevExpress.XtraEditors;
+using Configuration = NHibernate.Cfg.Configuration;
+using User = BelviFen.Entities.System.User;
+using NUnit.Framework;
+
+namespace BelviFen.Tests
+{
+    /// <summary>
+    /// The system screens' jobs: the database change, deleting old data, users.
+    /// Each test starts on a new BelviFen.db in an empty directory.
+    /// </summary>
+    [TestFixture]
+    public class SystemTests
+    {
+        private string oldDirectory;
+        private string directory;
+        private string configFile;
+        private string config;
+
+        [SetUp]
+        public void FreshDatabase()
+        {
+            oldDirectory = Environment.CurrentDirectory;
+            directory = Path.Combine(Path.GetTempPath(), "belvifen-sys-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(directory);
+            Environment.CurrentDirectory = directory;
+            configFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).FilePath;
+            config = File.ReadAllText(configFile);
+            NHibernateDaoHelper.ResetSession();
+        }
+
+        [TearDown]
+        public void DropDatabase()
+        {
+            Environment.CurrentDirectory = oldDirectory;
+            File.WriteAllText(configFile, config);
+            NHibernateDaoHelper.ResetSession();
+            Directory.Delete(directory, true);
+        }
+
+        /// <summary>
+        /// What the database form's OK does (the program restarts after it).
+        /// </summary>
+        private static void ChangeDatabase(string connectString, DatabaseKind kind)
+        {
+            string errmsg;
+            Configuration cfg;
+            Assert.That(DBManager.ChangeDatabase(connectString, kind, out errmsg, out cfg), Is.EqualTo(1), errmsg);
+            DBConfig.Save(cfg, null);
+        }
+
+        /// <summary>
+        /// The restarted program (a new application domain, which reads the configuration again)
+        /// adds a user when one is named, and says which of the users exist.
+        /// </summary>
+        private static bool[] AfterRestart(string newUser, params string[] users)
+        {
+            AppDomain domain = AppDomain.CreateDomain("restarted", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.SetData("new", newUser);
+                domain.SetData("users", users);
+                domain.DoCallBack(UsersOfTheDatabase);
+                return (bool[])domain.GetData("exist");
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        private static void UsersOfTheDatabase()
+        {
+            AppDomain domain = AppDomain.CurrentDomain;
+            if (domain.GetData("new") != null)
+            {
+                new UserBLL().CreateUser(new User() { UserName = (string)domain.GetData("new"), Password = "pw" });
+            }
+            domain.SetData("exist", ((string[])domain.GetData("users")).Select(u => new UserBLL().GetUserByName(new User() { UserName = u }.username) != null).ToArray());
+        }
+
+        [Test]
+        public void TheDatabaseChangesToPostgreSQLAndBack()
+        {
+            string postgres = "Server=127.0.0.1;Database=belvifen;User Id=belvifen;Password=belvifen;Port=5432";
+            string errmsg = string.Empty;
+            if (DBManager.TestConnect(postgres, DatabaseKind.PostgreSQL, ref errmsg) < 0)
+            {
+                Assert.Ignore("No PostgreSQL server on this machine (.ci/run starts one): " + errmsg);
+            }
+            string onSQLite = "s" + Guid.NewGuid().ToString("N"), onPostgres = "p" + Guid.NewGuid().ToString("N");
+            new UserBLL().CreateUser(new User() { UserName = onSQLite, Password = "pw" });
+
+            ChangeDatabase(postgres, DatabaseKind.PostgreSQL);
+            Assert.That(File.ReadAllText(configFile), Does.Contain("NpgsqlDriver").And.Not.Contain("Password=belvifen"));
+            Assert.That(AfterRestart(onPostgres, onSQLite, onPostgres), Is.EqualTo(new[] { false, true }));
+
+            ChangeDatabase("Data Source=" + Path.Combine(directory, "BelviFen.db") + ";Password=", DatabaseKind.SQLite);
+            Assert.That(AfterRestart(null, onSQLite, onPostgres), Is.EqualTo(new[] { true, false }));
+        }
+
+        [Test]
+        public void DeletingOldDataRemovesWhatIsBeforeTheDateOnly()
+        {
+            DateTime date = new DateTime(2024, 3, 1), later = date.AddHours(1);
+            string photos = GlobaVaribles.AttPhotoDirectory;
+            GlobaVaribles.AttPhotoDirectory = Directory.CreateDirectory(Path.Combine(directory, "AttPhoto")).FullName;
+            try
+            {
+                foreach (DateTime time in new[] { date.AddDays(-1), later })
+                {
+                    new BaseDAL<BelviFen.Entities.System.Log>().Create(new BelviFen.Entities.System.Log() { log_date = time, message = "m" });
+                    new BaseDAL<Punches>().Create(new Punches() { punch_time = time });
+                    new BaseDAL<DayDetails>().Create(new DayDetails() { att_date = time });
+                    File.WriteAllText(Path.Combine(GlobaVaribles.AttPhotoDirectory, time.ToString("yyyyMMddHHmmss") + "-7.jpg"), "");
+                }
+                using (DeleteLogsDataModule screen = new DeleteLogsDataModule())
+                {
+                    foreach (string box in new[] { "chkOperationLog", "chkPunches", "chkAttendancePhotos", "chkCalculations" })
+                    {
+                        ((CheckEdit)typeof(DeleteLogsDataModule).GetField(box, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).Checked = true;
+                    }
+                    // The search lists the photos; Delete deletes what is checked.
+                    typeof(DeleteLogsDataModule).GetMethod("GetPhotoList", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+                    typeof(DeleteLogsDataModule).GetMethod("DeleteLogs", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, date, false });
+                }
+            }
+            finally
+            {
+                GlobaVaribles.AttPhotoDirectory = photos;
+            }
+            Assert.That(new BaseDAL<BelviFen.Entities.System.Log>().FindAll().Select(l => l.log_date), Is.EqualTo(new[] { later }));
+            Assert.That(new BaseDAL<Punches>().FindAll().Select(p => p.punch_time), Is.EqualTo(new[] { later }));
+            Assert.That(new BaseDAL<DayDetails>().FindAll().Select(d => d.att_date), Is.EqualTo(new[] { later }));
+            Assert.That(Directory.GetFiles(Path.Combine(directory, "AttPhoto")).Select(Path.GetFileName), Is.EqualTo(new[] { "20240301010000-7.jpg" }));
+        }
+    }
+}

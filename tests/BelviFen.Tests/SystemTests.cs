@@ -3,6 +3,7 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using BelviFen.BLL.System;
 using BelviFen.DAL.Base;
 using BelviFen.Entities.Attendance;
@@ -10,6 +11,7 @@ using BelviFen.Entities.System;
 using BelviFen.Entities.Terminals;
 using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
+using BelviFen.UI.Modules.Privilege;
 using BelviFen.UI.Systems;
 using DevExpress.XtraEditors;
 using Configuration = NHibernate.Cfg.Configuration;
@@ -146,6 +148,50 @@ namespace BelviFen.Tests
             Assert.That(new BaseDAL<Punches>().FindAll().Select(p => p.punch_time), Is.EqualTo(new[] { later }));
             Assert.That(new BaseDAL<DayDetails>().FindAll().Select(d => d.att_date), Is.EqualTo(new[] { later }));
             Assert.That(Directory.GetFiles(Path.Combine(directory, "AttPhoto")).Select(Path.GetFileName), Is.EqualTo(new[] { "20240301010000-7.jpg" }));
+        }
+
+        private static T Field<T>(object screen, string name)
+        {
+            return (T)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+        }
+
+        [Test]
+        public void AUserMadeOnTheScreensWithARoleLogsInWithThatRolesRightsOnly()
+        {
+            Assert.That(MenuBLL.LoadMenuFile(Path.Combine(TestContext.CurrentContext.TestDirectory, "Menus.xml")), Is.True);
+            MenuBLL.GetFirstMenu();
+            SystemInitialization.SaveDefaultData();
+            bool isNew;
+            using (Form form = new Form())
+            {
+                RoleModel roles = new RoleModel();
+                form.Controls.Add(roles);
+                form.Show();
+                Application.DoEvents();
+                roles.AppendNewData();
+                Field<TextEdit>(roles, "txt_RoleName").Text = "Clerk";
+                // The menu's box ticks each of its operations.
+                ((CheckBox)Field<XtraScrollableControl>(roles, "Panel_PrivilegeDetails").Controls["ckb_Employees"]).Checked = true;
+                Assert.That(roles.SaveData(out isNew), Is.Not.Null);
+
+                UserModel users = new UserModel();
+                form.Controls.Add(users);
+                users.CreateControl();
+                Application.DoEvents();
+                users.AppendNewData();
+                Field<TextEdit>(users, "txt_UserName").Text = "clerk";
+                Field<TextEdit>(users, "txt_Password").Text = "pw";
+                CheckedListBoxControl roleList = Field<CheckedListBoxControl>(users, "chkList_Role");
+                int clerk = 0;
+                while (((Role)roleList.GetItem(clerk)).role_name != "Clerk") clerk++;
+                roleList.SetItemChecked(clerk, true);
+                Assert.That(users.SaveData(out isNew), Is.Not.Null);
+                Assert.That(isNew, Is.True);
+            }
+
+            Assert.That(new LoginManagement("clerk", "pw").LoginStatus, Is.EqualTo(LoginType.LoginSucceed));
+            Assert.That(CheckAction.GetRightWithActionButton(LoginManagement.loginUser, "Employees", "BatchUpdate"), Is.True);
+            Assert.That(CheckAction.GetRightWithSecondMenu(LoginManagement.loginUser, "DeviceManagement"), Is.False);
         }
     }
 }

@@ -7,14 +7,8 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
-using UCL.UIStyle;
-using BelviFen.DAL.DLL;
-using BelviFen.DAL.DLL.Security;
-using BelviFen.DAL.DLL.Sysset;
-using BelviFen.DomainModel.Entities;
-using BelviFen.UI.Properties;
-using BelviFen.UI.Utility;
-using UCL.Controls;
+using BelviFen.BLL.System;
+using BelviFen.UI.Interfaces;
 using DevExpress.XtraEditors.Controls;
 
 #endregion
@@ -32,13 +26,13 @@ namespace BelviFen.UI.Modules.Privilege
         /// <summary>
         /// 当前操作的对象
         /// </summary>
-        BelviFen.DomainModel.Entities.Role currentRole;
+        BelviFen.Entities.System.Role currentRole;
 
         /// <summary>
         /// Holds the role shown before AppendNewData, so DeleteData can redisplay it if the unsaved
         /// new role is discarded. ResetData clears it.
         /// </summary>
-        private BelviFen.DomainModel.Entities.Role historyRole; //used to saving history record
+        private BelviFen.Entities.System.Role historyRole; //used to saving history record
         #endregion
 
         #region Designer Fields
@@ -123,7 +117,7 @@ namespace BelviFen.UI.Modules.Privilege
                 historyRole = currentRole;
             }
 
-            currentRole = new BelviFen.DomainModel.Entities.Role();
+            currentRole = new BelviFen.Entities.System.Role();
 
             RemoveError();
             txt_RoleName.Focus();
@@ -143,7 +137,7 @@ namespace BelviFen.UI.Modules.Privilege
         /// 保存数据时调用。
         /// </summary>
         /// <returns></returns>
-        public bool SaveData(out string roleName)
+        public object SaveData(out bool isNew)
         {
             // Validation mode is Manual (set in RoleModel_Load), so the not-blank rule on the name
             // is checked only here.
@@ -151,14 +145,15 @@ namespace BelviFen.UI.Modules.Privilege
             bool ret = false;
             // The trimmed name is used for the duplicate lookup and is handed back to the caller
             // even when the save fails.
-            roleName = txt_RoleName.Text.Trim();
+            string roleName = txt_RoleName.Text.Trim();
+            isNew = currentRole == null || currentRole.id.Equals(0);
             if (validationResult)
             {
-                BelviFen.DAL.DLL.Security.Role d = new BelviFen.DAL.DLL.Security.Role();
+                RoleBLL d = new RoleBLL();
 
                 if (currentRole == null)
                 {
-                    currentRole = new BelviFen.DomainModel.Entities.Role();
+                    currentRole = new BelviFen.Entities.System.Role();
                 }
 
                 currentRole.role_name = txt_RoleName.Text;               
@@ -166,13 +161,13 @@ namespace BelviFen.UI.Modules.Privilege
                 // The permission list is rebuilt from the checkboxes on every save. Menu boxes
                 // carry a Menu in Tag, so the cast yields null for them and only privilege boxes
                 // are added.
-                currentRole.role_rightsList = new List<BelviFen.DomainModel.Entities.Privilege>();
+                currentRole.role_rightsList = new List<BelviFen.Entities.System.Privilege>();
                 foreach (Control ctl in Panel_PrivilegeDetails.Controls)
                 {
                     if (ctl.GetType() == typeof(CheckBox))
                     {
                         CheckBox ckb = ctl as CheckBox;
-                        BelviFen.DomainModel.Entities.Privilege privilege = ckb.Tag as BelviFen.DomainModel.Entities.Privilege;
+                        BelviFen.Entities.System.Privilege privilege = ckb.Tag as BelviFen.Entities.System.Privilege;
                         if (ckb.Checked && privilege != null)
                         {
                             currentRole.role_rightsList.Add(privilege);
@@ -186,24 +181,23 @@ namespace BelviFen.UI.Modules.Privilege
                     // it. For a duplicate, the error is shown and false is returned.
                     if (currentRole.id.Equals(0))
                     {
-                        IList<BelviFen.DomainModel.Entities.Role> role = d.GetModelByRolename(roleName);
-                        if (role.Count > 0)
+                        if (d.GetMainFields().Exists(r => r.role_name == roleName))
                         {
                             dxErrorProvider1.SetError(txt_RoleName, crm.GetString("RoleModel_NameRepeat", ""), ErrorType.Critical);
                         }
                         else
                         {
-                            ret = d.Create(currentRole);
+                            ret = d.CreateRole(currentRole) != null;
                         }
                     }
                     else
                     {
-                        ret = d.Update(currentRole);
+                        ret = d.UpdateRole(currentRole);
                     }
                 }
 
             }
-            return ret;
+            return ret ? currentRole : null;
         }
 
 
@@ -211,10 +205,9 @@ namespace BelviFen.UI.Modules.Privilege
         /// 删除数据时调用。
         /// </summary>
         /// <returns></returns>
-        public bool DeleteData()
+        public bool DeleteData(bool cancel = false)
         {
             bool ret = false;
-            BelviFen.DAL.DLL.Security.Role d = new BelviFen.DAL.DLL.Security.Role();
 
             if (currentRole != null)
             {
@@ -238,7 +231,7 @@ namespace BelviFen.UI.Modules.Privilege
                 {
                     // The form is cleared only when the store reports success; otherwise the role
                     // stays on screen.
-                    if (d.Delete(currentRole))
+                    if (BelviFen.DAL.Base.NHibernateDaoHelper.DeleteEntity(currentRole))
                     {
                         ret = true;
                         currentRole = null;
@@ -260,15 +253,14 @@ namespace BelviFen.UI.Modules.Privilege
             ResetData();
             bool allowDelete = true;
             // A null or non-Role model leaves an empty form with deletion allowed.
-            currentRole = model as BelviFen.DomainModel.Entities.Role;
+            currentRole = model as BelviFen.Entities.System.Role;
 
             if (currentRole != null)
             {
                 txt_RoleName.Text = currentRole.role_name;             
                 mEdit_Remark.Text = currentRole.remark;
 
-                BelviFen.DAL.DLL.Security.Role d = new BelviFen.DAL.DLL.Security.Role();
-                IList<BelviFen.DomainModel.Entities.Role> roles = d.GetPrivilegeByRole(currentRole.id);
+                List<BelviFen.Entities.System.Role> roles = new RoleBLL().GetAll().FindAll(r => r.id == currentRole.id);
                 if (roles.Count > 0)
                 {
                     int count = roles[0].role_rightsList.Count;
@@ -279,7 +271,7 @@ namespace BelviFen.UI.Modules.Privilege
                         // boxes are ticked here, and they have no handler, so no cascade runs.
                         // Menu boxes stay unchecked.
                         Control[] ctl = Panel_PrivilegeDetails.Controls.Find(
-                            string.Format("{0}_{1}_{2}", "ckb", roles[0].role_rightsList[i].menu.MenuName, roles[0].role_rightsList[i].privilege_name),
+                            string.Format("{0}_{1}_{2}", "ckb", roles[0].role_rightsList[i].menu.MenuFlag, roles[0].role_rightsList[i].privilege_name),
                             false);
                         if (ctl.Length > 0)
                         {
@@ -323,8 +315,7 @@ namespace BelviFen.UI.Modules.Privilege
             dxValidationProvider1.ValidationMode = ValidationMode.Manual;
             dxValidationProvider1.SetIconAlignment(txt_RoleName, ErrorIconAlignment.MiddleRight);
 
-            BelviFen.DAL.DLL.Security.Menu dMenu = new BelviFen.DAL.DLL.Security.Menu();
-            IList<BelviFen.DomainModel.Entities.Menu> checkboxLists = dMenu.GetMenuPrivilegeDetail();
+            IList<BelviFen.Entities.System.Menu> checkboxLists = MenuBLL.GetMenuPrivilegeDetail();
 
             // k counts only menus that have privileges, so rows stay 40 px apart with no gaps for
             // skipped menus. For k = 2 the menu box sits at (10, 90) and its second privilege (x =
@@ -339,7 +330,7 @@ namespace BelviFen.UI.Modules.Privilege
                     checkbox.Text = crm.GetString(checkboxLists[i].MenuFlag, "");
                     checkbox.Tag = checkboxLists[i];
                     checkbox.Location = new Point(10, 10 + 40 * k);
-                    checkbox.Name = "ckb_" + checkboxLists[i].MenuName;
+                    checkbox.Name = "ckb_" + checkboxLists[i].MenuFlag;
                     checkbox.Width = 180;
                     checkbox.AutoSize = true;
                     Panel_PrivilegeDetails.Controls.Add(checkbox);
@@ -358,7 +349,7 @@ namespace BelviFen.UI.Modules.Privilege
                         // LoadData finds boxes by this name, and ckb_CheckedChanged finds them by
                         // the menu box name plus a privilege suffix. Changing the pattern breaks
                         // both.
-                        item.Name = "ckb_" + checkboxLists[i].MenuName + "_" + checkboxLists[i].privilegeList[x].privilege_name;
+                        item.Name = "ckb_" + checkboxLists[i].MenuFlag + "_" + checkboxLists[i].privilegeList[x].privilege_name;
                         Panel_PrivilegeDetails.Controls.Add(item);
                     }
 
@@ -379,30 +370,14 @@ namespace BelviFen.UI.Modules.Privilege
             int count = ckb.Name.Split(new char[] { '-' }).Length;
             if (count == 1)//如果为一级菜单，则将该菜单相关权限项设为选中
             {
-                //查找各分支权限选项
-                Control[] selects = Panel_PrivilegeDetails.Controls.Find(ckb.Name + "_Select", false);
-                Control[] updates = Panel_PrivilegeDetails.Controls.Find(ckb.Name + "_Update", false);
-                Control[] inserts = Panel_PrivilegeDetails.Controls.Find(ckb.Name + "_Add", false);
-                Control[] deletes = Panel_PrivilegeDetails.Controls.Find(ckb.Name + "_Delete", false);
-                Control[] views = Panel_PrivilegeDetails.Controls.Find(ckb.Name + "_View", false);
-                Control[] assigns = Panel_PrivilegeDetails.Controls.Find(ckb.Name + "_Assign", false);
-                Control[] configs = Panel_PrivilegeDetails.Controls.Find(ckb.Name + "_Config", false);
-                Control[] imports = Panel_PrivilegeDetails.Controls.Find(ckb.Name + "_Import", false);
-                Control[] exports = Panel_PrivilegeDetails.Controls.Find(ckb.Name + "_Export", false);
-                Control[] uploads = Panel_PrivilegeDetails.Controls.Find(ckb.Name + "_Upload", false);
-                Control[] downloads = Panel_PrivilegeDetails.Controls.Find(ckb.Name + "_Download", false);
-                //设置选中状态
-                SetControlCheckedState(selects, ckb.Checked);
-                SetControlCheckedState(updates, ckb.Checked);
-                SetControlCheckedState(inserts, ckb.Checked);
-                SetControlCheckedState(deletes, ckb.Checked);
-                SetControlCheckedState(views, ckb.Checked);
-                SetControlCheckedState(assigns, ckb.Checked);
-                SetControlCheckedState(configs, ckb.Checked);
-                SetControlCheckedState(imports, ckb.Checked);
-                SetControlCheckedState(exports, ckb.Checked);
-                SetControlCheckedState(uploads, ckb.Checked);
-                SetControlCheckedState(downloads, ckb.Checked);
+                //查找各分支权限选项: every operation of the menu
+                foreach (Control item in Panel_PrivilegeDetails.Controls)
+                {
+                    if (item.Name.StartsWith(ckb.Name + "_"))
+                    {
+                        SetControlCheckedState(new[] { item }, ckb.Checked);
+                    }
+                }
             }
 
         }

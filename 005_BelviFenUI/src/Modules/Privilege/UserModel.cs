@@ -1,15 +1,11 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using BelviFen.DomainModel.Entities;
-using BelviFen.Language;
-using BelviFen.UI.Modules._Base;
-using BelviFen.UI.Utility;
-using SysUser = BelviFen.DAL.DLL.Security.User;
-using SysRole = BelviFen.DAL.DLL.Security.Role;
+using BelviFen.BLL.System;
+using BelviFen.Entities.System;
+using BelviFen.Global.Core;
+using BelviFen.UI.Interfaces;
 using DevExpress.XtraEditors.DXErrorProvider;
-using BelviFen.DAL.DLL;
-using System.Collections;
 
 namespace BelviFen.UI.Modules.Privilege
 {
@@ -67,23 +63,23 @@ namespace BelviFen.UI.Modules.Privilege
             return true;
         }
 
-        public bool SaveData(out string userName)
+        public object SaveData(out bool isNew)
         {
             bool retVal = dxValidationProvider1.Validate();
 
             bool success = false;
-            userName = txt_UserName.Text.Trim();
+            isNew = currentUser == null || currentUser.id.Equals(0);
 
             if (retVal)
             {
-                SysUser _dal = new SysUser();
+                UserBLL _dal = new UserBLL();
 
                 if (currentUser == null)
                 {
                     currentUser = new User();
                 }
-                currentUser.username = txt_UserName.Text;
-                currentUser.user_pwd = txt_Password.Text;
+                currentUser.UserName = txt_UserName.Text;
+                currentUser.Password = txt_Password.Text;
                 currentUser.remark = mEdit_Remark.Text;
 
                 if (currentUser.roleList != null)
@@ -105,30 +101,27 @@ namespace BelviFen.UI.Modules.Privilege
 
                 if (currentUser.id.Equals(0))
                 {
-                    IList<User> list = _dal.GetModelByUsername(txt_UserName.Text);
-                    if (list.Count > 0)
+                    if (_dal.GetUserByName(currentUser.username) != null)
                     {
                         dxErrorProvider1.SetError(txt_UserName, crm.GetString("UserModel_NameRepeat"), DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
                     }
                     else
                     {
-                        success = _dal.Create(currentUser);
+                        success = _dal.CreateUser(currentUser) == ErrorCode.Success;
                     }
                 }
                 else
                 {
-                    success = _dal.Update(currentUser);
+                    success = _dal.UpdateUser(currentUser) == ErrorCode.Success;
                 }
             }
 
-            return success;
+            return success ? currentUser : null;
         }
 
-        public bool DeleteData()
+        public bool DeleteData(bool cancel = false)
         {
             bool success = false;
-
-            SysUser _dal = new SysUser();
 
             if (currentUser != null)
             {
@@ -148,7 +141,7 @@ namespace BelviFen.UI.Modules.Privilege
                 }
                 else
                 {
-                    if (_dal.Delete(currentUser))
+                    if (new UserBLL().DeleteUser(currentUser) == ErrorCode.Success)
                     {
                         success = true;
 
@@ -167,8 +160,8 @@ namespace BelviFen.UI.Modules.Privilege
             currentUser = model as User;
             if (currentUser != null)
             {
-                txt_UserName.Text = currentUser.username;
-                txt_Password.Text = currentUser.user_pwd;
+                txt_UserName.Text = currentUser.UserName;
+                txt_Password.Text = currentUser.Password;
                 mEdit_Remark.Text = currentUser.remark;
 
                 SelectedRole();
@@ -225,8 +218,7 @@ namespace BelviFen.UI.Modules.Privilege
             dxValidationProvider1.SetIconAlignment(txt_Password, ErrorIconAlignment.MiddleRight);
 
 
-            SysRole roleDao = new SysRole();
-            roleList = new BindingList<Role>(roleDao.FindAll());
+            roleList = new BindingList<Role>(new RoleBLL().GetMainFields());
 
             chkList_Role.DataSource = roleList;
             chkList_Role.DisplayMember = "role_name";

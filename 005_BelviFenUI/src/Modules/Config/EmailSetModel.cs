@@ -1,18 +1,19 @@
 using System;
 using System.Windows.Forms;
-using BelviFen.UI.Utility;
 using BelviFen.Global;
-using BelviFen.DAL.DLL.Config;
-using BelviFen.DomainModel.Entities;
+using BelviFen.BLL.System;
+using BelviFen.Entities.System;
+using BelviFen.Global.Core;
+using BelviFen.Global.Utilities;
+using BelviFen.UI.Utility;
 using System.Collections.Generic;
 using DevExpress.XtraEditors.DXErrorProvider;
-using BelviFen.DAL.DLL;
 
 namespace BelviFen.UI.Modules.Config
 {
     public partial class EmailSetModel : BaseModule
     {
-        private IList<DomainModel.Entities.Config> currentEmailSet;
+        private IList<BelviFen.Entities.System.Config> currentEmailSet;
 
         public EmailSetModel()
         {
@@ -21,8 +22,7 @@ namespace BelviFen.UI.Modules.Config
 
         private void LoadData()
         {
-            var emailSet = new EmailSet();
-            currentEmailSet = emailSet.FindAll();
+            currentEmailSet = new ConfigBLL().GetAllConfig().FindAll(c => c.ConfigType == (short)ConfigType.EmailSet);
             if (currentEmailSet.Count>0)
             {
                 setControlValue();
@@ -91,7 +91,7 @@ namespace BelviFen.UI.Modules.Config
                 dxErrorProvider1.SetError(txtSendEmail, crm.GetString("MsgInvalidEmail"), ErrorType.Critical);
                 return;
             }
-            var emailSet = new EmailSet();
+            var emailSet = new ConfigBLL();
             var emailSetEntity = readyData();
             byte[] emailByte = SerializationHelper.SerializeToBytes(emailSetEntity);
             try
@@ -99,14 +99,14 @@ namespace BelviFen.UI.Modules.Config
                 if (currentEmailSet.Count > 0)
                 {
                     currentEmailSet[0].Data = emailByte;
-                    emailSet.Update(currentEmailSet[0]);
+                    emailSet.UpdateConfig(currentEmailSet[0]);
                 }
                 else
                 {
-                    var dConfig = new DomainModel.Entities.Config();
-                    dConfig.ConfigType = (short)DomainModel.Enums.ConfigType.EmailSet;
+                    var dConfig = new BelviFen.Entities.System.Config();
+                    dConfig.ConfigType = (short)ConfigType.EmailSet;
                     dConfig.Data = emailByte;
-                    var isSuccess = emailSet.Create(dConfig);
+                    var isSuccess = emailSet.CreateConfig(dConfig) == ErrorCode.Success;
                     if (isSuccess)
                     {
                         LoadData();
@@ -153,10 +153,10 @@ namespace BelviFen.UI.Modules.Config
             }
             dxErrorProvider1.ClearErrors();
             var emailSetEntity = readyData();
-            var emailHelper = new EmailHelper(emailSetEntity);
+            var emailHelper = EmailHelper.GetMailClient(emailSetEntity);
             try
             {
-                emailHelper.SendEmail("Test", "This is a test mail send by 'BelviFen'.Thanks for choose 'BelviFen'.", emailSetEntity.sendEmail);
+                emailHelper.SendMail("Test", "This is a test mail send by 'BelviFen'.Thanks for choose 'BelviFen'.", emailSetEntity.Alias, emailSetEntity.sendEmail);
                 XtraMessageBoxHelper.Information(crm.GetString("SmtpTestingSuccess"));
             }
             catch (Exception ex)

@@ -3,19 +3,17 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using BelviFen.DAL.DLL;
-using BelviFen.DAL.DLL.Config;
-using BelviFen.DomainModel.Entities;
-using BelviFen.Global;
-using BelviFen.Global.Entities;
-using BelviFen.Login;
+using BelviFen.BLL.System;
+using BelviFen.Entities.System;
+using BelviFen.Global.Core;
+using BelviFen.Global.Utilities;
 using BelviFen.UI.Utility;
 
 namespace BelviFen.UI.Modules.Config
 {
     public partial class PlanTaskModel : BaseModule
     {
-        IList<BelviFen.DomainModel.Entities.Config> currentCollectionData;
+        IList<BelviFen.Entities.System.Config> currentCollectionData;
         byte[] previousCollectionData;
 
         public PlanTaskModel()
@@ -25,8 +23,7 @@ namespace BelviFen.UI.Modules.Config
 
         private void LoadData()
         {
-            PlanTask task = new PlanTask();
-            currentCollectionData = task.FindAll();
+            currentCollectionData = new ConfigBLL().GetAllConfig().FindAll(c => c.ConfigType == (short)ConfigType.CollectionData);
             if (currentCollectionData.Count > 0)
             {
                 setControlValue();
@@ -44,11 +41,11 @@ namespace BelviFen.UI.Modules.Config
         {
             // Save stays disabled unless the logged-in user holds the "Update" right on the
             // current menu.
-            bool isAccess = CheckAction.GetRightWithActionButton(LoginManagement.loginUser, UI.Utility.MenuManagement.CurrentMenu.MenuNo, "Update");
+            bool isAccess = CheckAction.GetRightWithActionButton(LoginManagement.loginUser, BelviFen.Entities.System.Menu.CurrentMenu.MenuFlag, "Update");
             this.btnSave.Enabled = isAccess;
             // Replaces the designer's "hh:mm tt" mask with the application-wide time format.
-            this.teStartat.Properties.EditMask = GlobaVarrible.TimeFormatStr;
-            this.teStartat2.Properties.EditMask = GlobaVarrible.TimeFormatStr;
+            this.teStartat.Properties.EditMask = GlobaVaribles.TimeFormatStr;
+            this.teStartat2.Properties.EditMask = GlobaVaribles.TimeFormatStr;
 
             InitLanguage();
             // The 80 spaces leave a gap in each group box's top border, so the check box placed at
@@ -95,7 +92,7 @@ namespace BelviFen.UI.Modules.Config
                     {
                         this.panelEnabledCollectionData.Enabled = false;
                     }
-                    this.chkFirday.Checked = collectionDate.isFirday;
+                    this.chkFirday.Checked = collectionDate.isFriday;
                     this.chkMonday.Checked = collectionDate.isMonday;
                     this.chkSaturday.Checked = collectionDate.isSaturday;
                     this.chkSunday.Checked = collectionDate.isSunday;
@@ -114,7 +111,7 @@ namespace BelviFen.UI.Modules.Config
             CollectionDataEntity collectionDate = new CollectionDataEntity();
             {
                 collectionDate.enabledCollectionData = this.chkEnabledCollectionData.Checked;
-                collectionDate.isFirday = this.chkFirday.Checked;
+                collectionDate.isFriday = this.chkFirday.Checked;
                 collectionDate.isMonday = this.chkMonday.Checked;
                 collectionDate.isSaturday = this.chkSaturday.Checked;
                 collectionDate.isSunday = this.chkSunday.Checked;
@@ -122,6 +119,8 @@ namespace BelviFen.UI.Modules.Config
                 collectionDate.isTuesday = this.chkTuesday.Checked;
                 collectionDate.isWednesday = this.chkWednesday.Checked;
                 collectionDate.startAt = this.teStartat.Time;
+                // Without repeating, the download runs once a day at that time.
+                collectionDate.collectTimes = this.teStartat.Time.ToString("HH:mm");
                 collectionDate.Interval = this.seInterval.Value;
                 collectionDate.isRepeat = this.chkAsmr.Checked;
             }
@@ -135,7 +134,7 @@ namespace BelviFen.UI.Modules.Config
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            PlanTask task = new PlanTask();
+            ConfigBLL task = new ConfigBLL();
 
             CollectionDataEntity sourceData = readyData();
             byte[] source = SerializationHelper.SerializeToBytes(sourceData);
@@ -145,15 +144,15 @@ namespace BelviFen.UI.Modules.Config
                 if (currentCollectionData.Count > 0)
                 {
                     currentCollectionData[0].Data = source;
-                    task.Update(currentCollectionData[0]);
+                    task.UpdateConfig(currentCollectionData[0]);
                 }
                 else
                 {
-                    DomainModel.Entities.Config para = new BelviFen.DomainModel.Entities.Config();
+                    BelviFen.Entities.System.Config para = new BelviFen.Entities.System.Config();
                     para.ConfigType = 2;
                     para.Data = source;
 
-                    if (task.Create(para))
+                    if (task.CreateConfig(para) == ErrorCode.Success)
                     {
                         // Reloading puts the new row into currentCollectionData, so the next save
                         // updates it instead of creating a second row.
@@ -163,7 +162,7 @@ namespace BelviFen.UI.Modules.Config
                 XtraMessageBoxHelper.Information(crm.GetString("MsgSaveSucceed"));
                 // Runs after the row is stored so the background task works from the saved
                 // schedule.
-                TaskProcesser.Task.ProcessEvent();                
+                ObserverMidModule.SendMessage(this, "RefreshTaskPlan");                
             }
             catch (Exception ep)
             {

@@ -6,26 +6,21 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using BelviFen.DAL.DLL.Setups;
-using BelviFen.DomainModel.Entities;
-using BelviFen.DAL.DLL.Security;
-using BelviFen.DAL.DLL.Config;
+using BelviFen.BLL.System;
+using BelviFen.Entities.System;
 using BelviFen.Global;
+using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
-using BelviFen.UI.Properties;
 using BelviFen.UI.Utility;
-using BelviFen.Language;
 
 namespace BelviFen.UI.Modules.Config
 {
     public partial class SysOptionSetModel : BaseModule
     {
-        private IList<BelviFen.DomainModel.Entities.Config> currentOptionSet;
+        private IList<BelviFen.Entities.System.Config> currentOptionSet;
         private SystemOptionEntity cloneOptionSet;
-        private Payclass Payclass;
-        private Payclass clonePayclass;
-        private BelviFen.DomainModel.Entities.User user;
-        private BelviFen.DomainModel.Entities.User cloneUser;
+        private BelviFen.Entities.System.User user;
+        private BelviFen.Entities.System.User cloneUser;
         private string shouldInput = string.Empty;
 
         public SysOptionSetModel()
@@ -61,63 +56,50 @@ namespace BelviFen.UI.Modules.Config
             switch (SystemOptionCalendar.SelectedIndex)
             {
                 case 0:
-                    GlobaVarrible.CalendType = CalendarType.Normal;
+                    GlobaVaribles.CalendType = CalendarType.Normal;
                     break;
                 case 1:
-                    GlobaVarrible.CalendType = CalendarType.Iran;
+                    GlobaVaribles.CalendType = CalendarType.Iran;
                    
                     break;
                 case 2:
-                    GlobaVarrible.CalendType = CalendarType.Arabia;
+                    GlobaVaribles.CalendType = CalendarType.Arabia;
                     break;
                 default:
-                    GlobaVarrible.CalendType = CalendarType.Normal;
+                    GlobaVaribles.CalendType = CalendarType.Normal;
                     break;
             }
-            currentOption.calendartype = GlobaVarrible.CalendType;
+            currentOption.calendartype = GlobaVaribles.CalendType;
             
             currentOption.dateformat = cmbDateFormat.Text;
-            GlobaVarrible.DateFormatStr = cmbDateFormat.Text;
+            GlobaVaribles.DateFormatStr = cmbDateFormat.Text;
 
             currentOption.timeformat = cmbTimeFormat.Text;
-            GlobaVarrible.TimeFormatStr = cmbTimeFormat.Text;
-
-            currentOption.mininumtime = (int)Math.Floor(edtMininumTime.Value);
-            GlobaVarrible.MininumTime = (int)Math.Floor(edtMininumTime.Value);
-            
+            GlobaVaribles.TimeFormatStr = cmbTimeFormat.Text;
 
             currentOption.deletepunches = chkDeletePunches.Checked;
-            GlobaVarrible.DeletePunches = chkDeletePunches.Checked;
-            
-            currentOption.curLanguage = (LanguageType)rgLanguage.SelectedIndex;
+            GlobaVaribles.DeletePunches = chkDeletePunches.Checked;
           
             return currentOption;
         }
         private void setControlValue()
         {
-            BelviFen.DomainModel.Entities.Config model = currentOptionSet[0] as BelviFen.DomainModel.Entities.Config;
+            BelviFen.Entities.System.Config model = currentOptionSet[0] as BelviFen.Entities.System.Config;
             object obj = SerializationHelper.DeserializeFromBytes(model.Data);
             SystemOptionEntity currentOption = obj as SystemOptionEntity;
-            currentOption.curLanguage = GlobaVarrible.CurrentLanguage;
             cloneOptionSet = SerializationHelper.CloneObject(obj) as SystemOptionEntity;
             
             if (currentOption != null)
             {
-                this.edtMininumTime.Value = currentOption.mininumtime;
-                GlobaVarrible.MininumTime = currentOption.mininumtime;
-
                 this.chkDeletePunches.Checked = currentOption.deletepunches;
-                GlobaVarrible.DeletePunches = currentOption.deletepunches;
+                GlobaVaribles.DeletePunches = currentOption.deletepunches;
 
                 this.cmbDateFormat.Text = currentOption.dateformat;
-                GlobaVarrible.DateFormatStr = currentOption.dateformat;
+                GlobaVaribles.DateFormatStr = currentOption.dateformat;
                 this.cmbTimeFormat.Text = currentOption.timeformat;
-                GlobaVarrible.TimeFormatStr = currentOption.timeformat;
+                GlobaVaribles.TimeFormatStr = currentOption.timeformat;
                 this.SystemOptionCalendar.SelectedIndex=(int)currentOption.calendartype;
-                GlobaVarrible.CalendType = currentOption.calendartype;
-
-               
-                rgLanguage.SelectedIndex = (int)currentOption.curLanguage;
+                GlobaVaribles.CalendType = currentOption.calendartype;
             }
             rgLanguage.SelectedIndex = (int)(GlobaVarrible.CurrentLanguage);
         }
@@ -164,122 +146,51 @@ namespace BelviFen.UI.Modules.Config
             myini.WriteValue("Startup Options", "Language", strKey);
         }
      
-        #region --PayClass & User 相关方法
-        private void LoadPayclass()
-        {
-            PayClass payclass = new PayClass();
-            var payclassList = new List<Payclass>(payclass.FindAll());
-            if (payclassList.Count > 0)
-            {
-                this.Payclass = payclassList[0];
-                this.clonePayclass = SerializationHelper.CloneObject(this.Payclass) as Payclass;
-                this.spinEditDaysReg.Value = this.Payclass.DailyOT1Limit;
-                this.spinEditDayOT2.Value = this.Payclass.DailyOT2Limit;
-                this.spinEditDayOT3.Value = this.Payclass.DailyOT3Limit;
-
-                if (this.Payclass.SaturdayWorkAs >= 2)
-                {
-                    this.radioGroupSatOTLevel.SelectedIndex = this.Payclass.SaturdayWorkAs-2;
-                }
-                else
-                {
-                    this.radioGroupSatOTLevel.SelectedIndex = -1;
-                }
-
-                if (this.Payclass.SundayWorkAs >= 2)
-                {
-                    this.radioGroupSunOTLevel.SelectedIndex = this.Payclass.SundayWorkAs-2;
-                }
-                else
-                {
-                    this.radioGroupSunOTLevel.SelectedIndex = -1;
-                }
-            }
-
-        }
-
+        #region --User 相关方法
         private void LoadUser()
         {
-            BelviFen.DAL.DLL.Security.User userDal = new BelviFen.DAL.DLL.Security.User();
-            var userList = new List<BelviFen.DomainModel.Entities.User>(userDal.FindAll(null));
+            var userList = new UserBLL().GetAllUser();
             if (userList.Count > 0)
             {
                 this.user = userList[0];
-                this.cloneUser = SerializationHelper.CloneObject(this.user) as BelviFen.DomainModel.Entities.User;
-                this.edtUserName.Text = this.user.username;
-                this.edtPassword.Text = this.user.user_pwd;
+                this.cloneUser = SerializationHelper.CloneObject(this.user) as BelviFen.Entities.System.User;
+                this.edtUserName.Text = this.user.UserName;
+                this.edtPassword.Text = this.user.Password;
             }
         }
         private void LoadSystemOption()
         {
-            BelviFen.DAL.DLL.Config.SystemOption systemOption = new BelviFen.DAL.DLL.Config.SystemOption();
-            currentOptionSet = systemOption.FindAll();
+            currentOptionSet = new ConfigBLL().GetAllConfig().FindAll(c => c.ConfigType == (short)ConfigType.SystemOption);
             if (currentOptionSet.Count == 1)
             {
                 setControlValue();
             }
         }
         
-        private void GetPayclass()
-        {
-            if (this.Payclass != null)
-            {
-                this.Payclass.DailyOT1Limit = this.spinEditDaysReg.Value;
-                this.Payclass.DailyOT2Limit = this.spinEditDayOT2.Value;
-                this.Payclass.DailyOT3Limit = this.spinEditDayOT3.Value;
-
-                if (this.radioGroupSatOTLevel.SelectedIndex >= 0)
-                {
-                    this.Payclass.SaturdayWorkAs = this.radioGroupSatOTLevel.SelectedIndex + 2;
-                }
-                else
-                {
-                    this.Payclass.SaturdayWorkAs =0;
-                }
-
-                if (this.radioGroupSunOTLevel.SelectedIndex >= 0)
-                {
-                    this.Payclass.SundayWorkAs = this.radioGroupSunOTLevel.SelectedIndex + 2;
-                }
-                else
-                {
-                    this.Payclass.SundayWorkAs = 0;
-                }
-            }
-
-        }
-        private void SavePayclass()
-        {
-            BelviFen.DAL.DLL.Setups.PayClass payclassDal = new PayClass();
-            payclassDal.Update(this.Payclass);
-        }
-
         private void GetUser()
         {
             if (this.user != null)
             {
                 if (!String.IsNullOrEmpty(this.edtUserName.Text))
                 {
-                    this.user.username = this.edtUserName.Text;
+                    this.user.UserName = this.edtUserName.Text;
                 }
 
                 if (!String.IsNullOrEmpty(this.edtPassword.Text))
                 {
-                    this.user.user_pwd = this.edtPassword.Text;
+                    this.user.Password = this.edtPassword.Text;
                 }
             }
 
         }
         private void SaveUser()
         {
-            BelviFen.DAL.DLL.Security.User userDal = new BelviFen.DAL.DLL.Security.User();
-            userDal.Update(this.user);
+            new UserBLL().UpdateUser(this.user);
         }
 
         private void LoadData()
         {
             LoadSystemOption();
-            LoadPayclass();
             LoadUser();
 
         }
@@ -292,6 +203,9 @@ namespace BelviFen.UI.Modules.Config
             dxErrorProvider1.SetIconAlignment(edtPassword, ErrorIconAlignment.MiddleRight);
             bool blView = true;
             this.FrmSysOptionbtnSave.Enabled = blView;
+            // The minimum time between punches and the OT levels are kept by the attendance rules
+            // and the companies' pay classes.
+            FrmSysOptiongrpTransSet.Visible = FrmPeriodGrpOT.Visible = false;
 
             LoadData();
 
@@ -347,15 +261,13 @@ namespace BelviFen.UI.Modules.Config
 
         public bool changedData()
         {
-            SystemOption systemOption = new SystemOption();
             SystemOptionEntity model = readyData();
             byte[] bytes = SerializationHelper.SerializeToBytes(model);
             currentOptionSet[0].Data = bytes;
 
 
-            this.GetPayclass();
             this.GetUser();
-            if (cloneOptionSet.Equals(model) && clonePayclass.Equals(this.Payclass) && cloneUser.Equals(user))
+            if (cloneOptionSet.Equals(model) && cloneUser.Equals(user))
             {
                 return false;
             }
@@ -381,32 +293,29 @@ namespace BelviFen.UI.Modules.Config
 
         public void savaData()
         {
-            SystemOption systemOption = new SystemOption();
+            ConfigBLL systemOption = new ConfigBLL();
             SystemOptionEntity model = readyData();
             byte[] bytes = SerializationHelper.SerializeToBytes(model);
 
-            this.GetPayclass();
             this.GetUser();
             
             try
             {
-                this.SavePayclass();
                 this.SaveUser();
 
                 if (currentOptionSet.Count > 0)
                 {
                     currentOptionSet[0].Data = bytes;
-                    systemOption.Update(currentOptionSet[0]);
+                    systemOption.UpdateConfig(currentOptionSet[0]);
                     
                     cloneOptionSet = (SerializationHelper.CloneObject(model) as SystemOptionEntity);
-                    this.LoadPayclass();
                 }
                 else
                 {
-                    BelviFen.DomainModel.Entities.Config cfg = new BelviFen.DomainModel.Entities.Config();
-                    cfg.ConfigType = (short)SystemOptionType.Sysoption;
+                    BelviFen.Entities.System.Config cfg = new BelviFen.Entities.System.Config();
+                    cfg.ConfigType = (short)ConfigType.SystemOption;
                     cfg.Data = bytes;
-                    if (systemOption.Create(cfg))
+                    if (systemOption.CreateConfig(cfg) == ErrorCode.Success)
                     {
                         this.LoadSystemOption();
                     }

@@ -1,0 +1,17 @@
+using System.Drawing;
+
+namespace BelviFen.UI.Properties
+{
+    /// <summary>
+    /// The images of the older screens (005 holds no .resx of its own): the program's images of
+    /// the same use.
+    /// </summary>
+    internal class Resources
+    {
+        internal static Bitmap help { get { return global::BelviFen.Properties.Resources.Help; } }
+
+        internal static Bitmap add { get { return global::BelviFen.Properties.Resources.barbtnAdd_1; } }
+
+        internal static Bitmap delete { get { return global::BelviFen.Properties.Resources.barbtnDelete_1; } }
+    }
+}

@@ -2,6 +2,10 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
 using BelviFen.BLL.System;
@@ -148,6 +152,50 @@ namespace BelviFen.Tests
             Assert.That(new BaseDAL<Punches>().FindAll().Select(p => p.punch_time), Is.EqualTo(new[] { later }));
             Assert.That(new BaseDAL<DayDetails>().FindAll().Select(d => d.att_date), Is.EqualTo(new[] { later }));
             Assert.That(Directory.GetFiles(Path.Combine(directory, "AttPhoto")).Select(Path.GetFileName), Is.EqualTo(new[] { "20240301010000-7.jpg" }));
+        }
+
+        [TestCase(MailKind.NetMail)]
+        [TestCase(MailKind.MailKit)]
+        public void TheTestMailOfTheEmailSettingsReachesTheirServer(MailKind kind)
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            StringBuilder mail = new StringBuilder();
+            Thread server = new Thread(() =>
+            {
+                // A plain SMTP server on this machine that keeps what it is sent.
+                using (TcpClient client = listener.AcceptTcpClient())
+                using (StreamReader reader = new StreamReader(client.GetStream()))
+                using (StreamWriter writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
+                {
+                    writer.WriteLine("220 localhost");
+                    for (string line = reader.ReadLine(); line != null && !line.StartsWith("QUIT"); line = reader.ReadLine())
+                    {
+                        if (line.StartsWith("DATA"))
+                        {
+                            writer.WriteLine("354 go on");
+                            for (line = reader.ReadLine(); line != "."; line = reader.ReadLine()) mail.AppendLine(line);
+                        }
+                        writer.WriteLine("250 ok");
+                    }
+                    writer.WriteLine("221 bye");
+                }
+            });
+            server.Start();
+            int mailKind = GlobaVaribles.MailKind;
+            GlobaVaribles.MailKind = (int)kind;
+            try
+            {
+                EmailSetEntity settings = new EmailSetEntity() { smtpServer = "127.0.0.1", smtpPort = ((IPEndPoint)listener.LocalEndpoint).Port, sendEmail = "office@example.com", Alias = "Office" };
+                EmailHelper.GetMailClient(settings).SendMail("Test", "A test mail.", settings.Alias, settings.sendEmail);
+            }
+            finally
+            {
+                GlobaVaribles.MailKind = mailKind;
+                server.Join(5000);
+                listener.Stop();
+            }
+            Assert.That(mail.ToString(), Does.Contain("Subject: Test").And.Contain("office@example.com"));
         }
 
         private static T Field<T>(object screen, string name)

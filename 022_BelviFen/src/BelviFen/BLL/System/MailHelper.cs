@@ -53,7 +53,8 @@ namespace BelviFen.BLL.System
         private SmtpClient CreateClient()
         {
             SmtpClient client = new SmtpClient(setting.MailServer, setting.MailServerPort);
-            client.EnableSsl = setting.SSOption != SecureSocketOptions.None;
+            // SmtpClient has no "when the server offers it" (Auto): SSL only when asked for.
+            client.EnableSsl = setting.SSOption == SecureSocketOptions.SslOnConnect || setting.SSOption == SecureSocketOptions.StartTls;
             if (setting.Authenticate)
             {
                 client.Credentials = new NetworkCredential(setting.UserName, setting.Password);

@@ -131,7 +131,7 @@ namespace BelviFen
                         dateSign = ((ElapsedEventArgs)e).SignalTime;
                     }
                     checkTimes++;
-                    string fileName = string.Format("{0}{1}.db", GlobaVaribles.DatabaseBackupDirectory.Trim('\\') + "\\", dateSign.ToString("yyyyMMddHHmmss"));
+                    string fileName = Path.Combine(GlobaVaribles.DatabaseBackupDirectory, dateSign.ToString("yyyyMMddHHmmss") + ".db");
                     // An existing file means that cycle's backup already ran, so nothing is
                     // started again.
                     if (!File.Exists(fileName))

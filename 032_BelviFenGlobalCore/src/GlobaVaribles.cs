@@ -207,6 +207,12 @@ namespace BelviFen.Global.Core
         /// </summary>
         public static string UserPhotoDirectory = System.IO.Path.Combine(Environment.CurrentDirectory, "UserPhoto");
         public static string AttPhotoDirectory = System.IO.Path.Combine(Environment.CurrentDirectory, "AttPhoto");
+        /// <summary>
+        /// The automatic database backup (TaskThread): on or off, every how many days, into which folder.
+        /// </summary>
+        public static bool AutoBackup = false;
+        public static int BackupInterval = 1;
+        public static string DatabaseBackupDirectory = System.IO.Path.Combine(Environment.CurrentDirectory, "Backup");
         public static string FontDirectory = Environment.CurrentDirectory + "\\Fonts";
         /// <summary>
         /// This returns a fixed 50, the same value PushContentsize starts with. Changes to

@@ -22,6 +22,11 @@ namespace BelviFen.Global.Core
         /// 收集间隔（分钟）
         /// </summary>
         public int MinutesInterval { get; set; }
+        /// <summary>
+        /// 是否定时重新计算, 重新计算的时间
+        /// </summary>
+        public bool StartCalculate { get; set; }
+        public DateTime TmCalculate { get; set; }
         #endregion
 
         #region 方法

@@ -198,6 +198,32 @@ namespace BelviFen.Tests
             Assert.That(mail.ToString(), Does.Contain("Subject: Test").And.Contain("office@example.com"));
         }
 
+        [Test]
+        public void TheAutomaticBackupCopiesTheDatabaseIntoTheBackupFolder()
+        {
+            new UserBLL().CreateUser(new User() { UserName = "admin", Password = "pw" });
+            string backups = GlobaVaribles.DatabaseBackupDirectory;
+            GlobaVaribles.DatabaseBackupDirectory = Path.Combine(directory, "Backup");
+            GlobaVaribles.AutoBackup = true;
+            try
+            {
+                TaskThread.Instance.RunTimer();
+                // Until the backup has started and finished.
+                for (int i = 0; i < 100 && (GlobaVaribles.IsManagerDB || !Directory.Exists(GlobaVaribles.DatabaseBackupDirectory)); i++)
+                {
+                    Thread.Sleep(100);
+                }
+            }
+            finally
+            {
+                TaskThread.Instance.StopTimer();
+                GlobaVaribles.AutoBackup = false;
+                GlobaVaribles.DatabaseBackupDirectory = backups;
+            }
+            string copy = Directory.GetFiles(Path.Combine(directory, "Backup"), "*.db").Single();
+            Assert.That(File.ReadAllBytes(copy), Is.EqualTo(File.ReadAllBytes(Path.Combine(directory, "BelviFen.db"))));
+        }
+
         private static T Field<T>(object screen, string name)
         {
             return (T)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);

@@ -1,6 +1,7 @@
 using System;
 using System.Data.Common;
 using BelviFen.Global.Core;
+using BelviFen.Global.Utilities;
 using NHibernate.Cfg;
 using NHibernate.Driver;
 using NHibernate.Tool.hbm2ddl;
@@ -26,6 +27,31 @@ namespace BelviFen.BLL.System
         /// Raised when a long database job ends.
         /// </summary>
         public static event FinishedEvent Finished;
+
+        /// <summary>
+        /// Copies the program's database (its SQLite file) to the file; onIncrement tells why when
+        /// it cannot, Finished follows either way.
+        /// </summary>
+        public static void BackupDatabase(string fileName)
+        {
+            try
+            {
+                Configuration cfg = new Configuration();
+                cfg.Configure();
+                DBConfig.ConnectionString(cfg);
+                if (cfg.Properties["connection.driver_class"] != DriverAndDialect(DatabaseKind.SQLite)[0])
+                {
+                    throw new NotSupportedException(cfg.Properties["dialect"]);
+                }
+                DbConnectionStringBuilder connection = new DbConnectionStringBuilder() { ConnectionString = cfg.Properties["connection.connection_string"] };
+                global::System.IO.File.Copy(connection["Data Source"].ToString(), fileName, true);
+            }
+            catch (Exception ex)
+            {
+                if (onIncrement != null) onIncrement(ex.Message);
+            }
+            if (Finished != null) Finished();
+        }
 
         /// <summary>
         /// The NHibernate driver and dialect of each kind of database.

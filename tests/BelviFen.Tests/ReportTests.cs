@@ -140,6 +140,53 @@ namespace BelviFen.Tests
             Assert.That(decimal.Parse(totals["TotalNetPay"]), Is.EqualTo(15560m));
         }
 
+        private static StatisticItem Item(StatisticItemEnum code)
+        {
+            return new BaseDAL<StatisticItem>().Create(new StatisticItem { item_code = (int)code, item_desc = code.ToString() });
+        }
+
+        [Test]
+        public void VietInOutReportPrintsEachDaysPunchesAndTheEmployeesTotals()
+        {
+            Employee ann = NewEmployee("1", "Ann", "Lee");
+            StatisticItem require = Item(StatisticItemEnum.RequireWork), work = Item(StatisticItemEnum.RoundWork),
+                late = Item(StatisticItemEnum.LateCome), sick = Item(StatisticItemEnum.Sick);
+            DateTime monday = new DateTime(2024, 3, 4), tuesday = monday.AddDays(1);
+            NHibernateDaoHelper.BatchAddEntity(new List<object>
+            {
+                // Monday: in late at 09:15, out at 13:15 on half a day's sick leave; Tuesday a full day
+                new DayDetails { employee = ann, att_date = monday, checkin = monday.AddHours(9.25), checkout = monday.AddHours(13.25) },
+                new DaySummary { employee = ann, att_date = monday, statisticItem = require, item_results = 480 },
+                new DaySummary { employee = ann, att_date = monday, statisticItem = work, item_results = 240 },
+                new DaySummary { employee = ann, att_date = monday, statisticItem = late, item_results = 15 },
+                new DaySummary { employee = ann, att_date = monday, statisticItem = sick, item_results = 240 },
+                new DaySummary { employee = ann, att_date = tuesday, statisticItem = require, item_results = 480 },
+                new DaySummary { employee = ann, att_date = tuesday, statisticItem = work, item_results = 480 },
+            });
+
+            VIET_InOutReport report = new VIET_InOutReport();
+            report.setMaxValue = max => { };
+            report.increment = () => { };
+            AttendanceReportTemplateEntity template = new AttendanceReportTemplateEntity
+            {
+                FormDate = monday.ToString(),
+                ToDate = tuesday.AddDays(1).AddSeconds(-1).ToString(),
+                SelectedEmployeesList = new List<int> { ann.id },
+            };
+            DataTable data = (DataTable)report.GetReportData(template);
+            report.InitReport(data, Period(template));
+            report.DataSource = data;
+            report.CreateDocument();
+
+            PrintedBand header = report.PrintedBands.First(b => b.Controls.Any(c => c.Control.Name == "d1"));
+            Assert.That(new[] { header["d1"], header["d2"], header["d3"] }, Is.EqualTo(new[] { "4 Mon", "5 Tue", "" }));
+            PrintedBand row = report.PrintedBands.Single(b => b.Controls.Any(c => c.Control.Name == "cellPIN_"));
+            Assert.That(new[] { row["cellPIN_"], row["cellName_"], row["v1_0"], row["v1"], row["v2_0"] }, Is.EqualTo(new[] { "1", "Ann.Lee", "09:15\n", "13:15\n", "" }));
+            // worked 1.5 of 2 days, 12 hours; late once, 15 minutes; half a day's sick leave (OM)
+            Assert.That(new[] { row["cellNTDays_"], row["cellNTHours_"], row["cellLateInDays_"], row["cellLateInMinutes_"], row["xrTableCellOM_"] },
+                Is.EqualTo(new[] { "1.5", "12:00", "1", "00:15", "0.5" }));
+        }
+
         private static T Field<T>(object screen, Type type, string name)
         {
             return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);

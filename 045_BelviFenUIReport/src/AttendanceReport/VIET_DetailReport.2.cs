@@ -43,13 +43,13 @@ namespace BelviFen.UI.Report.AttendanceReport
 			dr["workday"] = 0.0;
 			if (ds.EnabledInLocalizedReports)
 			{
-				if (dictionary[StatisticItemEnum.Worktime] > 0.0)
+				if (dictionary[StatisticItemEnum.RequireWork] > 0.0)
 				{
-					dr["hours"] = Convert(StatisticItemEnum.Work, dictionary);
+					dr["hours"] = Convert(StatisticItemEnum.RoundWork, dictionary);
 					// Share of the scheduled day actually worked, capped to the range 0 to 1. For
 					// example, Work 240 with Worktime 480 gives 0.5, and Work 600 gives 1.0. The
 					// enclosing Worktime > 0 check keeps this from dividing by zero.
-					dr["workday"] = ((dictionary[StatisticItemEnum.Work] > 0.0) ? ((dictionary[StatisticItemEnum.Work] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Work] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["workday"] = ((dictionary[StatisticItemEnum.RoundWork] > 0.0) ? ((dictionary[StatisticItemEnum.RoundWork] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.RoundWork] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
 					// Work time goes to either the weekend (CT_) or the weekday (NT_) columns,
 					// never both, so summing both columns does not double count.
 					if (weekends.Contains(date.DayOfWeek))
@@ -63,44 +63,44 @@ namespace BelviFen.UI.Report.AttendanceReport
 						dr["NT_day"] = dr["workday"];
 					}
 					dr["absence"] = Convert(StatisticItemEnum.Absence, dictionary);
-					dr["OM"] = Convert(StatisticItemEnum.BusinessTrip, dictionary);
-					dr["TS"] = Convert(StatisticItemEnum.Maternity, dictionary);
-					dr["R"] = Convert(StatisticItemEnum.Absence, dictionary);
-					dr["Ro"] = Convert(StatisticItemEnum.Bereavement, dictionary);
-					dr["P"] = Convert(StatisticItemEnum.MarriageLeave, dictionary);
-					dr["F"] = Convert(StatisticItemEnum.UnpaidLeave, dictionary);
-					dr["CO"] = Convert(StatisticItemEnum.LostSalarySickLeave, dictionary);
-					dr["CD"] = Convert(StatisticItemEnum.Funeral, dictionary);
-					dr["H"] = Convert(StatisticItemEnum.Holiday, dictionary);
-					dr["CT"] = Convert(StatisticItemEnum.Childcare, dictionary);
-					dr["Le"] = Convert(StatisticItemEnum.Assigments, dictionary);
+					dr["OM"] = Convert(StatisticItemEnum.Sick, dictionary);
+					dr["TS"] = Convert(StatisticItemEnum.VN_MaternityLeave, dictionary);
+					dr["R"] = Convert(StatisticItemEnum.VN_PrivateJobWithSalary, dictionary);
+					dr["Ro"] = Convert(StatisticItemEnum.VN_PrivateJobWithoutSalary, dictionary);
+					dr["P"] = Convert(StatisticItemEnum.Vacation, dictionary);
+					dr["F"] = Convert(StatisticItemEnum.AnnualLeave, dictionary);
+					dr["CO"] = Convert(StatisticItemEnum.VN_BabySickness, dictionary);
+					dr["CD"] = Convert(StatisticItemEnum.VN_PowerOutage, dictionary);
+					dr["H"] = Convert(StatisticItemEnum.VN_MeetingAndTraining, dictionary);
+					dr["CT"] = Convert(StatisticItemEnum.VN_BusinessTrip, dictionary);
+					dr["Le"] = Convert(StatisticItemEnum.VN_Holiday, dictionary);
 				}
-				if (dictionary[StatisticItemEnum.Late] > 0.0)
+				if (dictionary[StatisticItemEnum.LateCome] > 0.0)
 				{
 					// This is a count of late days, not minutes, so each day adds at most 1
 					// whatever the lateness.
 					dr["LateIn_day"] = 1;
-					dr["LateIn_minutes"] = Convert(StatisticItemEnum.Late, dictionary);
+					dr["LateIn_minutes"] = Convert(StatisticItemEnum.LateCome, dictionary);
 				}
-				if (dictionary[StatisticItemEnum.EarlyLeave] > 0.0)
+				if (dictionary[StatisticItemEnum.EarlyOut] > 0.0)
 				{
 					dr["EarlyOut_day"] = 1;
-					dr["EarlyOut_minutes"] = Convert(StatisticItemEnum.EarlyLeave, dictionary);
+					dr["EarlyOut_minutes"] = Convert(StatisticItemEnum.EarlyOut, dictionary);
 				}
 				// Overtime is filled even when Worktime is 0, so overtime on a rest day still
 				// appears.
-				dr["OT1"] = Convert(StatisticItemEnum.NormalOvertime, dictionary);
-				dr["OT2"] = Convert(StatisticItemEnum.RestdayOvertime, dictionary);
-				dr["OT3"] = Convert(StatisticItemEnum.HolidayOvertime, dictionary);
+				dr["OT1"] = Convert(StatisticItemEnum.OverTime1, dictionary);
+				dr["OT2"] = Convert(StatisticItemEnum.OverTime2, dictionary);
+				dr["OT3"] = Convert(StatisticItemEnum.OverTime3, dictionary);
 			}
 			else
 			{
 				// Unlike the localized branch, this branch stores plain rounded minutes, and each
 				// leave type is shown as a share of Worktime capped at 1.
-				if (dictionary[StatisticItemEnum.Worktime] > 0.0)
+				if (dictionary[StatisticItemEnum.RequireWork] > 0.0)
 				{
-					dr["hours"] = dictionary[StatisticItemEnum.Work];
-					dr["workday"] = ((dictionary[StatisticItemEnum.Work] > 0.0) ? ((dictionary[StatisticItemEnum.Work] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Work] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["hours"] = dictionary[StatisticItemEnum.RoundWork];
+					dr["workday"] = ((dictionary[StatisticItemEnum.RoundWork] > 0.0) ? ((dictionary[StatisticItemEnum.RoundWork] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.RoundWork] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
 					if (weekends.Contains(date.DayOfWeek))
 					{
 						dr["CT_minutes"] = dr["hours"];
@@ -111,32 +111,32 @@ namespace BelviFen.UI.Report.AttendanceReport
 						dr["NT_minutes"] = dr["hours"];
 						dr["NT_day"] = dr["workday"];
 					}
-					dr["absence"] = ((dictionary[StatisticItemEnum.Absence] > 0.0) ? ((dictionary[StatisticItemEnum.Absence] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Absence] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
-					dr["OM"] = ((dictionary[StatisticItemEnum.BusinessTrip] > 0.0) ? ((dictionary[StatisticItemEnum.BusinessTrip] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.BusinessTrip] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
-					dr["TS"] = ((dictionary[StatisticItemEnum.Maternity] > 0.0) ? ((dictionary[StatisticItemEnum.Maternity] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Maternity] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
-					dr["R"] = ((dictionary[StatisticItemEnum.Bereavement] > 0.0) ? ((dictionary[StatisticItemEnum.Bereavement] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Bereavement] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
-					dr["Ro"] = ((dictionary[StatisticItemEnum.MarriageLeave] > 0.0) ? ((dictionary[StatisticItemEnum.MarriageLeave] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.MarriageLeave] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
-					dr["P"] = ((dictionary[StatisticItemEnum.PaidSickLeave] > 0.0) ? ((dictionary[StatisticItemEnum.PaidSickLeave] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.PaidSickLeave] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
-					dr["F"] = ((dictionary[StatisticItemEnum.UnpaidLeave] > 0.0) ? ((dictionary[StatisticItemEnum.UnpaidLeave] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.UnpaidLeave] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
-					dr["CO"] = ((dictionary[StatisticItemEnum.LostSalarySickLeave] > 0.0) ? ((dictionary[StatisticItemEnum.LostSalarySickLeave] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.LostSalarySickLeave] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
-					dr["CD"] = ((dictionary[StatisticItemEnum.Funeral] > 0.0) ? ((dictionary[StatisticItemEnum.Funeral] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Funeral] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
-					dr["H"] = ((dictionary[StatisticItemEnum.Holiday] > 0.0) ? ((dictionary[StatisticItemEnum.Holiday] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Holiday] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
-					dr["CT"] = ((dictionary[StatisticItemEnum.Childcare] > 0.0) ? ((dictionary[StatisticItemEnum.Childcare] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Childcare] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
-					dr["Le"] = ((dictionary[StatisticItemEnum.Assigments] > 0.0) ? ((dictionary[StatisticItemEnum.Assigments] <= dictionary[StatisticItemEnum.Worktime]) ? (dictionary[StatisticItemEnum.Assigments] / dictionary[StatisticItemEnum.Worktime]) : 1.0) : 0.0);
+					dr["absence"] = ((dictionary[StatisticItemEnum.Absence] > 0.0) ? ((dictionary[StatisticItemEnum.Absence] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.Absence] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["OM"] = ((dictionary[StatisticItemEnum.Sick] > 0.0) ? ((dictionary[StatisticItemEnum.Sick] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.Sick] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["TS"] = ((dictionary[StatisticItemEnum.VN_MaternityLeave] > 0.0) ? ((dictionary[StatisticItemEnum.VN_MaternityLeave] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_MaternityLeave] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["R"] = ((dictionary[StatisticItemEnum.VN_PrivateJobWithSalary] > 0.0) ? ((dictionary[StatisticItemEnum.VN_PrivateJobWithSalary] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_PrivateJobWithSalary] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["Ro"] = ((dictionary[StatisticItemEnum.VN_PrivateJobWithoutSalary] > 0.0) ? ((dictionary[StatisticItemEnum.VN_PrivateJobWithoutSalary] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_PrivateJobWithoutSalary] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["P"] = ((dictionary[StatisticItemEnum.Vacation] > 0.0) ? ((dictionary[StatisticItemEnum.Vacation] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.Vacation] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["F"] = ((dictionary[StatisticItemEnum.AnnualLeave] > 0.0) ? ((dictionary[StatisticItemEnum.AnnualLeave] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.AnnualLeave] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["CO"] = ((dictionary[StatisticItemEnum.VN_BabySickness] > 0.0) ? ((dictionary[StatisticItemEnum.VN_BabySickness] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_BabySickness] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["CD"] = ((dictionary[StatisticItemEnum.VN_PowerOutage] > 0.0) ? ((dictionary[StatisticItemEnum.VN_PowerOutage] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_PowerOutage] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["H"] = ((dictionary[StatisticItemEnum.VN_MeetingAndTraining] > 0.0) ? ((dictionary[StatisticItemEnum.VN_MeetingAndTraining] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_MeetingAndTraining] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["CT"] = ((dictionary[StatisticItemEnum.VN_BusinessTrip] > 0.0) ? ((dictionary[StatisticItemEnum.VN_BusinessTrip] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_BusinessTrip] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["Le"] = ((dictionary[StatisticItemEnum.VN_Holiday] > 0.0) ? ((dictionary[StatisticItemEnum.VN_Holiday] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_Holiday] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
 				}
-				if (dictionary[StatisticItemEnum.Late] > 0.0)
+				if (dictionary[StatisticItemEnum.LateCome] > 0.0)
 				{
 					dr["LateIn_day"] = 1;
-					dr["LateIn_minutes"] = dictionary[StatisticItemEnum.Late];
+					dr["LateIn_minutes"] = dictionary[StatisticItemEnum.LateCome];
 				}
-				if (dictionary[StatisticItemEnum.EarlyLeave] > 0.0)
+				if (dictionary[StatisticItemEnum.EarlyOut] > 0.0)
 				{
 					dr["EarlyOut_day"] = 1;
-					dr["EarlyOut_minutes"] = dictionary[StatisticItemEnum.EarlyLeave];
+					dr["EarlyOut_minutes"] = dictionary[StatisticItemEnum.EarlyOut];
 				}
-				dr["OT1"] = dictionary[StatisticItemEnum.NormalOvertime];
-				dr["OT2"] = dictionary[StatisticItemEnum.RestdayOvertime];
-				dr["OT3"] = dictionary[StatisticItemEnum.HolidayOvertime];
+				dr["OT1"] = dictionary[StatisticItemEnum.OverTime1];
+				dr["OT2"] = dictionary[StatisticItemEnum.OverTime2];
+				dr["OT3"] = dictionary[StatisticItemEnum.OverTime3];
 			}
 		}
 

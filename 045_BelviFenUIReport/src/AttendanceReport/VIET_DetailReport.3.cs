@@ -190,17 +190,17 @@ namespace BelviFen.UI.Report.AttendanceReport
 
             // A non-blank sign configured for the statistic item wins over the built-in resource
             // text. A null, empty or whitespace-only sign falls back to the localized default.
-            xrTableCellOM.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.officialBusiness].sign) ? crm.GetString("TextOM") : statItemDict[StatisticItemEnum.officialBusiness].sign;
-            xrTableCellTS.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.businessTrip].sign) ? crm.GetString("TextTS") : statItemDict[StatisticItemEnum.businessTrip].sign;
-            xrTableCellR.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.rest].sign) ? crm.GetString("TextR") : statItemDict[StatisticItemEnum.rest].sign;
-            xrTableCellRo.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.roundWorkHours].sign) ? crm.GetString("TextRo") : statItemDict[StatisticItemEnum.roundWorkHours].sign;
-            xrTableCellP.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.presence].sign) ? crm.GetString("TextP") : statItemDict[StatisticItemEnum.presence].sign;
-            xrTableCellF.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.fail].sign) ? crm.GetString("TextF") : statItemDict[StatisticItemEnum.fail].sign;
-            xrTableCellCO.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.timeOff].sign) ? crm.GetString("TextCO") : statItemDict[StatisticItemEnum.timeOff].sign;
-            xrTableCellCD.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.deserted].sign) ? crm.GetString("TextCD") : statItemDict[StatisticItemEnum.deserted].sign;
-            xrTableCellH.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.holiday].sign) ? crm.GetString("TextH") : statItemDict[StatisticItemEnum.holiday].sign;
-            xrTableCellCT.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.ddayOff].sign) ? crm.GetString("TextCT") : statItemDict[StatisticItemEnum.ddayOff].sign;
-            xrTableCellLeDays.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.late].sign) ? crm.GetString("TextLe") : statItemDict[StatisticItemEnum.late].sign;
+            xrTableCellOM.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.Sick].sign) ? crm.GetString("TextOM") : statItemDict[StatisticItemEnum.Sick].sign;
+            xrTableCellTS.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.VN_MaternityLeave].sign) ? crm.GetString("TextTS") : statItemDict[StatisticItemEnum.VN_MaternityLeave].sign;
+            xrTableCellR.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.VN_PrivateJobWithSalary].sign) ? crm.GetString("TextR") : statItemDict[StatisticItemEnum.VN_PrivateJobWithSalary].sign;
+            xrTableCellRo.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.VN_PrivateJobWithoutSalary].sign) ? crm.GetString("TextRo") : statItemDict[StatisticItemEnum.VN_PrivateJobWithoutSalary].sign;
+            xrTableCellP.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.Vacation].sign) ? crm.GetString("TextP") : statItemDict[StatisticItemEnum.Vacation].sign;
+            xrTableCellF.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.AnnualLeave].sign) ? crm.GetString("TextF") : statItemDict[StatisticItemEnum.AnnualLeave].sign;
+            xrTableCellCO.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.VN_BabySickness].sign) ? crm.GetString("TextCO") : statItemDict[StatisticItemEnum.VN_BabySickness].sign;
+            xrTableCellCD.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.VN_PowerOutage].sign) ? crm.GetString("TextCD") : statItemDict[StatisticItemEnum.VN_PowerOutage].sign;
+            xrTableCellH.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.VN_MeetingAndTraining].sign) ? crm.GetString("TextH") : statItemDict[StatisticItemEnum.VN_MeetingAndTraining].sign;
+            xrTableCellCT.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.VN_BusinessTrip].sign) ? crm.GetString("TextCT") : statItemDict[StatisticItemEnum.VN_BusinessTrip].sign;
+            xrTableCellLeDays.Text = string.IsNullOrWhiteSpace(statItemDict[StatisticItemEnum.VN_Holiday].sign) ? crm.GetString("TextLe") : statItemDict[StatisticItemEnum.VN_Holiday].sign;
 
             //Table header
             xrTableCellDetail.Text = crm.GetString("TextDetail");

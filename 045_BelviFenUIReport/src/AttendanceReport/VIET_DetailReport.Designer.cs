@@ -10,6 +10,8 @@ namespace BelviFen.UI.Report.AttendanceReport
         {
             System.Collections.Generic.Dictionary<BelviFen.Entities.Attendance.StatisticItemEnum, BelviFen.Entities.Attendance.StatisticItem> dict = new System.Collections.Generic.Dictionary<BelviFen.Entities.Attendance.StatisticItemEnum, BelviFen.Entities.Attendance.StatisticItem>(list.Count);
             foreach (BelviFen.Entities.Attendance.StatisticItem item in list) dict.Add((BelviFen.Entities.Attendance.StatisticItemEnum)item.item_code, item);
+            // an item the database lacks (the country items are not seeded) has no sign: its header shows the language text
+            foreach (BelviFen.Entities.Attendance.StatisticItemEnum e in System.Enum.GetValues(typeof(BelviFen.Entities.Attendance.StatisticItemEnum))) if (!dict.ContainsKey(e)) dict.Add(e, new BelviFen.Entities.Attendance.StatisticItem());
             return dict;
         }
 

@@ -71,106 +71,106 @@ namespace BelviFen.UI.Report.AttendanceReport
                         // A zero scheduled time skips worked, absence and leave totals for the
                         // day, which also keeps the day-fraction divisions from dividing by zero.
                         // Late, early and overtime below are still counted.
-                        if (datarow[StatisticItemEnum.SchSignOut] > 0)
+                        if (datarow[StatisticItemEnum.RequireWork] > 0)
                         {
                             if (weekends.Contains(d.DayOfWeek))
                             {
-                                ctMinutesValue += Convert(StatisticItemEnum.AttendanceTime, datarow);
+                                ctMinutesValue += Convert(StatisticItemEnum.RoundWork, datarow);
                                 // Worked days are a fraction of the scheduled minutes, capped at 1
                                 // per day. Example: 240 worked of 480 scheduled adds 0.5, while
                                 // 600 of 480 adds 1.
-                                ctDaysValue += datarow[StatisticItemEnum.AttendanceTime] <= 0 ? 0 : (datarow[StatisticItemEnum.AttendanceTime] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.AttendanceTime] / datarow[StatisticItemEnum.SchSignOut]);
+                                ctDaysValue += datarow[StatisticItemEnum.RoundWork] <= 0 ? 0 : (datarow[StatisticItemEnum.RoundWork] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.RoundWork] / datarow[StatisticItemEnum.RequireWork]);
                             }
                             else
                             {
-                                ntMinutesValue += Convert(StatisticItemEnum.AttendanceTime, datarow);
-                                ntDaysValue += datarow[StatisticItemEnum.AttendanceTime] <= 0 ? 0 : (datarow[StatisticItemEnum.AttendanceTime] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.AttendanceTime] / datarow[StatisticItemEnum.SchSignOut]);
+                                ntMinutesValue += Convert(StatisticItemEnum.RoundWork, datarow);
+                                ntDaysValue += datarow[StatisticItemEnum.RoundWork] <= 0 ? 0 : (datarow[StatisticItemEnum.RoundWork] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.RoundWork] / datarow[StatisticItemEnum.RequireWork]);
                             }
 
 
-                            absenceValue += Convert(StatisticItemEnum.AbsentTime, datarow);
-                            OMValue += Convert(StatisticItemEnum.AWOLTime, datarow);
-                            TSValue += Convert(StatisticItemEnum.TravelTime, datarow);
-                            RValue += Convert(StatisticItemEnum.LeaveTime101, datarow);
-                            RoValue += Convert(StatisticItemEnum.LeaveTime102, datarow);
-                            PValue += Convert(StatisticItemEnum.LeaveTime103, datarow);
-                            FValue += Convert(StatisticItemEnum.LeaveTime104, datarow);
-                            COValue += Convert(StatisticItemEnum.LeaveTime105, datarow);
-                            CDValue += Convert(StatisticItemEnum.LeaveTime106, datarow);
-                            HValue += Convert(StatisticItemEnum.LeaveTime107, datarow);
-                            CTValue += Convert(StatisticItemEnum.LeaveTime108, datarow);
-                            LeValue += Convert(StatisticItemEnum.LeaveTime109, datarow);
+                            absenceValue += Convert(StatisticItemEnum.Absence, datarow);
+                            OMValue += Convert(StatisticItemEnum.Sick, datarow);
+                            TSValue += Convert(StatisticItemEnum.VN_MaternityLeave, datarow);
+                            RValue += Convert(StatisticItemEnum.VN_PrivateJobWithSalary, datarow);
+                            RoValue += Convert(StatisticItemEnum.VN_PrivateJobWithoutSalary, datarow);
+                            PValue += Convert(StatisticItemEnum.Vacation, datarow);
+                            FValue += Convert(StatisticItemEnum.AnnualLeave, datarow);
+                            COValue += Convert(StatisticItemEnum.VN_BabySickness, datarow);
+                            CDValue += Convert(StatisticItemEnum.VN_PowerOutage, datarow);
+                            HValue += Convert(StatisticItemEnum.VN_MeetingAndTraining, datarow);
+                            CTValue += Convert(StatisticItemEnum.VN_BusinessTrip, datarow);
+                            LeValue += Convert(StatisticItemEnum.VN_Holiday, datarow);
                         }
 
 
                         // A day counts once as late however many minutes it holds; the minutes add
                         // up separately.
-                        if (datarow[StatisticItemEnum.LateInTime] > 0)
+                        if (datarow[StatisticItemEnum.LateCome] > 0)
                         {
                             lateInDaysValue += 1;
-                            lateInMinutesValue += Convert(StatisticItemEnum.LateInTime, datarow);
+                            lateInMinutesValue += Convert(StatisticItemEnum.LateCome, datarow);
                         }
-                        if (datarow[StatisticItemEnum.EarlyOutTime] > 0)
+                        if (datarow[StatisticItemEnum.EarlyOut] > 0)
                         {
                             earlyOutDaysValue += 1;
-                            earlyOutMinutesValue += Convert(StatisticItemEnum.EarlyOutTime, datarow);
+                            earlyOutMinutesValue += Convert(StatisticItemEnum.EarlyOut, datarow);
                         }
 
 
-                        ot1MinutesValue += Convert(StatisticItemEnum.OT1Time, datarow);
-                        ot2MinutesValue += Convert(StatisticItemEnum.OT2Time, datarow);
-                        ot3MinutesValue += Convert(StatisticItemEnum.OT3Time, datarow);
+                        ot1MinutesValue += Convert(StatisticItemEnum.OverTime1, datarow);
+                        ot2MinutesValue += Convert(StatisticItemEnum.OverTime2, datarow);
+                        ot3MinutesValue += Convert(StatisticItemEnum.OverTime3, datarow);
                     }
                     else
                     {
-                        if (datarow[StatisticItemEnum.SchSignOut] > 0)
+                        if (datarow[StatisticItemEnum.RequireWork] > 0)
                         {
                             if (weekends.Contains(d.DayOfWeek))
                             {
-                                ctMinutesValue += datarow[StatisticItemEnum.AttendanceTime];
+                                ctMinutesValue += datarow[StatisticItemEnum.RoundWork];
 
-                                ctDaysValue += datarow[StatisticItemEnum.AttendanceTime] <= 0 ? 0 : (datarow[StatisticItemEnum.AttendanceTime] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.AttendanceTime] / datarow[StatisticItemEnum.SchSignOut]);
+                                ctDaysValue += datarow[StatisticItemEnum.RoundWork] <= 0 ? 0 : (datarow[StatisticItemEnum.RoundWork] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.RoundWork] / datarow[StatisticItemEnum.RequireWork]);
                             }
                             else
                             {
-                                ntMinutesValue += datarow[StatisticItemEnum.AttendanceTime];
+                                ntMinutesValue += datarow[StatisticItemEnum.RoundWork];
 
-                                ntDaysValue += datarow[StatisticItemEnum.AttendanceTime] <= 0 ? 0 : (datarow[StatisticItemEnum.AttendanceTime] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.AttendanceTime] / datarow[StatisticItemEnum.SchSignOut]);
+                                ntDaysValue += datarow[StatisticItemEnum.RoundWork] <= 0 ? 0 : (datarow[StatisticItemEnum.RoundWork] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.RoundWork] / datarow[StatisticItemEnum.RequireWork]);
                             }
 
 
                             // Same day-fraction rule as worked days: 120 absent of 480 scheduled
                             // adds 0.25, and anything over the schedule adds 1.
-                            absenceValue += datarow[StatisticItemEnum.AbsentTime] <= 0 ? 0 : (datarow[StatisticItemEnum.AbsentTime] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.AbsentTime] / datarow[StatisticItemEnum.SchSignOut]);
-                            OMValue += datarow[StatisticItemEnum.AWOLTime] <= 0 ? 0 : (datarow[StatisticItemEnum.AWOLTime] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.AWOLTime] / datarow[StatisticItemEnum.SchSignOut]);
-                            TSValue += datarow[StatisticItemEnum.TravelTime] <= 0 ? 0 : (datarow[StatisticItemEnum.TravelTime] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.TravelTime] / datarow[StatisticItemEnum.SchSignOut]);
-                            RValue += datarow[StatisticItemEnum.LeaveTime101] <= 0 ? 0 : (datarow[StatisticItemEnum.LeaveTime101] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.LeaveTime101] / datarow[StatisticItemEnum.SchSignOut]);
-                            RoValue += datarow[StatisticItemEnum.LeaveTime102] <= 0 ? 0 : (datarow[StatisticItemEnum.LeaveTime102] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.LeaveTime102] / datarow[StatisticItemEnum.SchSignOut]);
-                            PValue += datarow[StatisticItemEnum.LeaveTime103] <= 0 ? 0 : (datarow[StatisticItemEnum.LeaveTime103] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.LeaveTime103] / datarow[StatisticItemEnum.SchSignOut]);
-                            FValue += datarow[StatisticItemEnum.LeaveTime104] <= 0 ? 0 : (datarow[StatisticItemEnum.LeaveTime104] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.LeaveTime104] / datarow[StatisticItemEnum.SchSignOut]);
-                            COValue += datarow[StatisticItemEnum.LeaveTime105] <= 0 ? 0 : (datarow[StatisticItemEnum.LeaveTime105] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.LeaveTime105] / datarow[StatisticItemEnum.SchSignOut]);
-                            CDValue += datarow[StatisticItemEnum.LeaveTime106] <= 0 ? 0 : (datarow[StatisticItemEnum.LeaveTime106] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.LeaveTime106] / datarow[StatisticItemEnum.SchSignOut]);
-                            HValue += datarow[StatisticItemEnum.LeaveTime107] <= 0 ? 0 : (datarow[StatisticItemEnum.LeaveTime107] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.LeaveTime107] / datarow[StatisticItemEnum.SchSignOut]);
-                            CTValue += datarow[StatisticItemEnum.LeaveTime108] <= 0 ? 0 : (datarow[StatisticItemEnum.LeaveTime108] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.LeaveTime108] / datarow[StatisticItemEnum.SchSignOut]);
-                            LeValue += datarow[StatisticItemEnum.LeaveTime109] <= 0 ? 0 : (datarow[StatisticItemEnum.LeaveTime109] > datarow[StatisticItemEnum.SchSignOut] ? 1 : datarow[StatisticItemEnum.LeaveTime109] / datarow[StatisticItemEnum.SchSignOut]);
+                            absenceValue += datarow[StatisticItemEnum.Absence] <= 0 ? 0 : (datarow[StatisticItemEnum.Absence] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.Absence] / datarow[StatisticItemEnum.RequireWork]);
+                            OMValue += datarow[StatisticItemEnum.Sick] <= 0 ? 0 : (datarow[StatisticItemEnum.Sick] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.Sick] / datarow[StatisticItemEnum.RequireWork]);
+                            TSValue += datarow[StatisticItemEnum.VN_MaternityLeave] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_MaternityLeave] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_MaternityLeave] / datarow[StatisticItemEnum.RequireWork]);
+                            RValue += datarow[StatisticItemEnum.VN_PrivateJobWithSalary] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_PrivateJobWithSalary] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_PrivateJobWithSalary] / datarow[StatisticItemEnum.RequireWork]);
+                            RoValue += datarow[StatisticItemEnum.VN_PrivateJobWithoutSalary] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_PrivateJobWithoutSalary] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_PrivateJobWithoutSalary] / datarow[StatisticItemEnum.RequireWork]);
+                            PValue += datarow[StatisticItemEnum.Vacation] <= 0 ? 0 : (datarow[StatisticItemEnum.Vacation] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.Vacation] / datarow[StatisticItemEnum.RequireWork]);
+                            FValue += datarow[StatisticItemEnum.AnnualLeave] <= 0 ? 0 : (datarow[StatisticItemEnum.AnnualLeave] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.AnnualLeave] / datarow[StatisticItemEnum.RequireWork]);
+                            COValue += datarow[StatisticItemEnum.VN_BabySickness] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_BabySickness] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_BabySickness] / datarow[StatisticItemEnum.RequireWork]);
+                            CDValue += datarow[StatisticItemEnum.VN_PowerOutage] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_PowerOutage] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_PowerOutage] / datarow[StatisticItemEnum.RequireWork]);
+                            HValue += datarow[StatisticItemEnum.VN_MeetingAndTraining] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_MeetingAndTraining] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_MeetingAndTraining] / datarow[StatisticItemEnum.RequireWork]);
+                            CTValue += datarow[StatisticItemEnum.VN_BusinessTrip] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_BusinessTrip] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_BusinessTrip] / datarow[StatisticItemEnum.RequireWork]);
+                            LeValue += datarow[StatisticItemEnum.VN_Holiday] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_Holiday] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_Holiday] / datarow[StatisticItemEnum.RequireWork]);
                         }
 
 
-                        if (datarow[StatisticItemEnum.LateInTime] > 0)
+                        if (datarow[StatisticItemEnum.LateCome] > 0)
                         {
                             lateInDaysValue += 1;
-                            lateInMinutesValue += datarow[StatisticItemEnum.LateInTime];
+                            lateInMinutesValue += datarow[StatisticItemEnum.LateCome];
                         }
-                        if (datarow[StatisticItemEnum.EarlyOutTime] > 0)
+                        if (datarow[StatisticItemEnum.EarlyOut] > 0)
                         {
                             earlyOutDaysValue += 1;
-                            earlyOutMinutesValue += datarow[StatisticItemEnum.EarlyOutTime];
+                            earlyOutMinutesValue += datarow[StatisticItemEnum.EarlyOut];
                         }
 
 
-                        ot1MinutesValue += datarow[StatisticItemEnum.OT1Time];
-                        ot2MinutesValue += datarow[StatisticItemEnum.OT2Time];
-                        ot3MinutesValue += datarow[StatisticItemEnum.OT3Time];
+                        ot1MinutesValue += datarow[StatisticItemEnum.OverTime1];
+                        ot2MinutesValue += datarow[StatisticItemEnum.OverTime2];
+                        ot3MinutesValue += datarow[StatisticItemEnum.OverTime3];
                     }
                 }
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using DevExpress.XtraReports.UI;
 using BelviFen.BLL.Report;
 using BelviFen.Entities.Attendance;
@@ -148,6 +149,89 @@ namespace BelviFen.UI.Report.AttendanceReport
             xrTableCellH_.DataBindings.Add("Text", data, "H");
             xrTableCellCT_.DataBindings.Add("Text", data, "CT");
             xrTableCellLe_.DataBindings.Add("Text", data, "Le");
+        }
+
+        /// <summary>
+        /// Groups the rows by department and employee, binds the day and total columns and writes
+        /// the headers: one day column per day from the From date (31 at most), the leave columns
+        /// under their statistic item's sign, the list of all signs.
+        /// </summary>
+        public void InitReport(DataTable data, dynamic parameter)
+        {
+            GroupHeader1.GroupFields.Add(new GroupField("dept_no", XRColumnSortOrder.Ascending));
+            GroupHeader2.GroupFields.Add(new GroupField("emp_pin", XRColumnSortOrder.Ascending));
+            cellDepartment_.DataBindings.Add("Text", data, "dept_Name");
+            cellPIN_.DataBindings.Add("Text", data, "emp_pin");
+            cellName_.DataBindings.Add("Text", data, "emp_Fullname");
+            BindDateColumn(data);
+            BindPayCodeColumn(data);
+
+            DateTime fromDate = ReportDateTimeFormat.convertToDateTime(parameter.fromDate).Date;
+            DateTime toDate = ReportDateTimeFormat.convertToDateTime(parameter.toDate).Date;
+            TimePeriod.Text = string.Format("{0} {1} {2} {3}", crm.GetString("TipFrom"), ReportDateTimeFormat.GetReportDateString(fromDate),
+                crm.GetString("TipTo"), ReportDateTimeFormat.GetReportDateString(toDate));
+            for (int i = 0; i < 31; i++)
+            {
+                DateTime day = fromDate.AddDays(i);
+                string abbr = strAbbrDays[(int)day.DayOfWeek];
+                xrTableRow1.Cells["d" + (i + 1)].Text = day <= toDate ? day.Day + " " + crm.GetString(abbr, abbr) : string.Empty;
+            }
+
+            cellPIN.Text = crm.GetString("TipJobNumber");
+            cellName.Text = crm.GetString("TipFullName");
+            cellNTDays.Text = crm.GetString("TextNTDays") + " " + crm.GetString("TextWorkdayAbbr");
+            cellCTDays.Text = crm.GetString("TextCTDays") + " " + crm.GetString("TextWorkdayAbbr");
+            cellNTHours.Text = crm.GetString("TextNTHours");
+            cellCTHours.Text = crm.GetString("TextCTHours");
+            cellLateInDays.Text = crm.GetString("TextLateInDays") + " " + crm.GetString("TextTimesAbbr");
+            cellLateInMinutes.Text = crm.GetString("TextLateInMinutes");
+            cellEarlyOutDays.Text = crm.GetString("TextEarlyOutDays") + " " + crm.GetString("TextTimesAbbr");
+            cellEarlyOutMinutes.Text = crm.GetString("TextEarlyOutMinutes");
+            xrTableCellOT1.Text = crm.GetString("TipOvertime1");
+            xrTableCellOT2.Text = crm.GetString("TipOvertime2");
+            xrTableCellOT3.Text = crm.GetString("TipOvertime3");
+            xrTableCellAbsence.Text = crm.GetString("TextAbsence");
+            xrTableCellOM.Text = Sign(StatisticItemEnum.Sick, "TextOM");
+            xrTableCellTS.Text = Sign(StatisticItemEnum.VN_MaternityLeave, "TextTS");
+            xrTableCellR.Text = Sign(StatisticItemEnum.VN_PrivateJobWithSalary, "TextR");
+            xrTableCellRo.Text = Sign(StatisticItemEnum.VN_PrivateJobWithoutSalary, "TextRo");
+            xrTableCellP.Text = Sign(StatisticItemEnum.Vacation, "TextP");
+            xrTableCellF.Text = Sign(StatisticItemEnum.AnnualLeave, "TextF");
+            xrTableCellCO.Text = Sign(StatisticItemEnum.VN_BabySickness, "TextCO");
+            xrTableCellCD.Text = Sign(StatisticItemEnum.VN_PowerOutage, "TextCD");
+            xrTableCellH.Text = Sign(StatisticItemEnum.VN_MeetingAndTraining, "TextH");
+            xrTableCellCT.Text = Sign(StatisticItemEnum.VN_BusinessTrip, "TextCT");
+            xrTableCellLe.Text = Sign(StatisticItemEnum.VN_Holiday, "TextLe");
+            if (!ds.EnabledInLocalizedReports)
+            {
+                foreach (XRTableCell cell in new[] { cellNTHours, cellCTHours, xrTableCellOT1, xrTableCellOT2, xrTableCellOT3 })
+                    cell.Text += " " + crm.GetString("TextHourAbbr");
+                cellLateInMinutes.Text += " " + crm.GetString("TextMinuteAbbr");
+                cellEarlyOutMinutes.Text += " " + crm.GetString("TextMinuteAbbr");
+                foreach (XRTableCell cell in new[] { xrTableCellAbsence, xrTableCellOM, xrTableCellTS, xrTableCellR, xrTableCellRo, xrTableCellP, xrTableCellF, xrTableCellCO, xrTableCellCD, xrTableCellH, xrTableCellCT, xrTableCellLe })
+                    cell.Text += " " + crm.GetString("TextWorkdayAbbr");
+            }
+            AllPayCode.Text = BuildAllPaycodeString();
+
+            PageDateTime.Text = crm.GetString("TipPageDateTime") + ReportDateTimeFormat.GetReportDateTimeString(DateTime.Now);
+            PageInfo.Format = crm.GetString("TipPageInfo");
+            CheckedBy.Text = crm.GetString("CheckedBy", "Checked By");
+            ApprovedBy.Text = crm.GetString("ApprovedBy", "Approved By");
+            string companyName;
+            bool hasLogo;
+            System.Drawing.Image logo;
+            BelviFen.BLL.HR.CompanyLogo.Get(out companyName, out logo, out hasLogo);
+            PictureBoxCompanyLogo.Image = logo;
+            CompanyName.Text = companyName;
+        }
+
+        /// <summary>
+        /// The sign of the statistic item, else the language text under key.
+        /// </summary>
+        private string Sign(StatisticItemEnum item, string key)
+        {
+            StatisticItem statisticItem = paycodeList.FirstOrDefault(p => p.item_code == (int)item);
+            return statisticItem == null || string.IsNullOrWhiteSpace(statisticItem.sign) ? crm.GetString(key) : statisticItem.sign;
         }
 
         /// <summary>

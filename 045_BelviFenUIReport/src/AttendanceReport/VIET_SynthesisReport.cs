@@ -316,10 +316,10 @@ namespace BelviFen.UI.Report.AttendanceReport
 
                     if (ds.EnabledInLocalizedReports)
                     {
-                        // A day counts toward the day, hour and leave columns only when 计薪天数 is
+                        // A day counts toward the day, hour and leave columns only when RequireWork is
                         // positive. This also keeps the division in the share formula from
                         // dividing by zero.
-                        if (data[StatisticItemEnum.计薪天数] > 0)
+                        if (data[StatisticItemEnum.RequireWork] > 0)
                         {
                             if (weekends.Contains(d.DayOfWeek)) 
                             {
@@ -327,104 +327,104 @@ namespace BelviFen.UI.Report.AttendanceReport
                                 // ReportSettings.Convert before they are summed.
                                 // MinutesToHours_EvaluateBinding then prints them with fmt and
                                 // does no further hour conversion.
-                                CT_minutes += Convert(StatisticItemEnum.应出勤天数, data);
+                                CT_minutes += Convert(StatisticItemEnum.RoundWork, data);
                                 // Day share rule: a value of zero or less gives 0, a value above
-                                // 计薪天数 gives 1, and anything else gives value / 计薪天数. For example,
-                                // 应出勤天数 240 with 计薪天数 480 adds 0.5. The share is never above 1 per
+                                // RequireWork gives 1, and anything else gives value / RequireWork. For example,
+                                // RoundWork 240 with RequireWork 480 adds 0.5. The share is never above 1 per
                                 // day.
-                                CT_days += data[StatisticItemEnum.应出勤天数] <= 0 ? 0 : data[StatisticItemEnum.应出勤天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.应出勤天数] / data[StatisticItemEnum.计薪天数];
+                                CT_days += data[StatisticItemEnum.RoundWork] <= 0 ? 0 : data[StatisticItemEnum.RoundWork] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.RoundWork] / data[StatisticItemEnum.RequireWork];
                             }
                             else
                             {
-                                NT_minutes += Convert(StatisticItemEnum.应出勤天数, data);
-                                NT_days += data[StatisticItemEnum.应出勤天数] <= 0 ? 0 : data[StatisticItemEnum.应出勤天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.应出勤天数] / data[StatisticItemEnum.计薪天数];
+                                NT_minutes += Convert(StatisticItemEnum.RoundWork, data);
+                                NT_days += data[StatisticItemEnum.RoundWork] <= 0 ? 0 : data[StatisticItemEnum.RoundWork] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.RoundWork] / data[StatisticItemEnum.RequireWork];
                             }
 
-                            absence += Convert(StatisticItemEnum.旷工天数, data);
-                            OM += Convert(StatisticItemEnum.公出天数, data);
-                            TS += Convert(StatisticItemEnum.出公差天数, data);
-                            R += Convert(StatisticItemEnum.休息天数, data);
-                            Ro += Convert(StatisticItemEnum.法定假天数, data);
-                            P += Convert(StatisticItemEnum.正常出勤天数, data);
-                            F += Convert(StatisticItemEnum.出勤时长, data);
-                            CO += Convert(StatisticItemEnum.事假天数, data);
-                            CD += Convert(StatisticItemEnum.病假天数, data);
-                            H += Convert(StatisticItemEnum.婚假天数, data);
-                            CT += Convert(StatisticItemEnum.丧假天数, data);
-                            Le += Convert(StatisticItemEnum.__Le, data);
+                            absence += Convert(StatisticItemEnum.Absence, data);
+                            OM += Convert(StatisticItemEnum.Sick, data);
+                            TS += Convert(StatisticItemEnum.VN_MaternityLeave, data);
+                            R += Convert(StatisticItemEnum.VN_PrivateJobWithSalary, data);
+                            Ro += Convert(StatisticItemEnum.VN_PrivateJobWithoutSalary, data);
+                            P += Convert(StatisticItemEnum.Vacation, data);
+                            F += Convert(StatisticItemEnum.AnnualLeave, data);
+                            CO += Convert(StatisticItemEnum.VN_BabySickness, data);
+                            CD += Convert(StatisticItemEnum.VN_PowerOutage, data);
+                            H += Convert(StatisticItemEnum.VN_MeetingAndTraining, data);
+                            CT += Convert(StatisticItemEnum.VN_BusinessTrip, data);
+                            Le += Convert(StatisticItemEnum.VN_Holiday, data);
                         }
 
                         // LateIn_days goes up by one for each day with any late value, whatever
                         // its size. The minutes themselves add up separately in LateIn_minutes.
-                        if (data[StatisticItemEnum.迟到次数] > 0)
+                        if (data[StatisticItemEnum.LateCome] > 0)
                         {
                             LateIn_days++;
-                            LateIn_minutes += Convert(StatisticItemEnum.迟到次数, data);
+                            LateIn_minutes += Convert(StatisticItemEnum.LateCome, data);
                         }
 
-                        if (data[StatisticItemEnum.早退次数] > 0)
+                        if (data[StatisticItemEnum.EarlyOut] > 0)
                         {
                             EarlyOut_days++;
-                            EarlyOut_minutes += Convert(StatisticItemEnum.早退次数, data);
+                            EarlyOut_minutes += Convert(StatisticItemEnum.EarlyOut, data);
                         }
 
-                        // Overtime is added for every day that has a summary row, even when 计薪天数
+                        // Overtime is added for every day that has a summary row, even when RequireWork
                         // is 0.
-                        OT1 += Convert(StatisticItemEnum.前加班时长, data);
-                        OT2 += Convert(StatisticItemEnum.中加班时长, data);
-                        OT3 += Convert(StatisticItemEnum.后加班时长, data);
+                        OT1 += Convert(StatisticItemEnum.OverTime1, data);
+                        OT2 += Convert(StatisticItemEnum.OverTime2, data);
+                        OT3 += Convert(StatisticItemEnum.OverTime3, data);
 
                     }
                     else 
                     {  
-                        if (data[StatisticItemEnum.计薪天数] > 0)
+                        if (data[StatisticItemEnum.RequireWork] > 0)
                         {
                             if (weekends.Contains(d.DayOfWeek)) 
                             {
                                 // Without the localized setting the raw rounded minutes are
                                 // summed. MinutesToHours_EvaluateBinding turns them into hours
                                 // only when the cell is printed.
-                                CT_minutes += data[StatisticItemEnum.应出勤天数];
-                                CT_days += data[StatisticItemEnum.应出勤天数] <= 0 ? 0 : data[StatisticItemEnum.应出勤天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.应出勤天数] / data[StatisticItemEnum.计薪天数];
+                                CT_minutes += data[StatisticItemEnum.RoundWork];
+                                CT_days += data[StatisticItemEnum.RoundWork] <= 0 ? 0 : data[StatisticItemEnum.RoundWork] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.RoundWork] / data[StatisticItemEnum.RequireWork];
                             }
                             else
                             {
-                                NT_minutes += data[StatisticItemEnum.应出勤天数];
-                                NT_days += data[StatisticItemEnum.应出勤天数] <= 0 ? 0 : data[StatisticItemEnum.应出勤天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.应出勤天数] / data[StatisticItemEnum.计薪天数];
+                                NT_minutes += data[StatisticItemEnum.RoundWork];
+                                NT_days += data[StatisticItemEnum.RoundWork] <= 0 ? 0 : data[StatisticItemEnum.RoundWork] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.RoundWork] / data[StatisticItemEnum.RequireWork];
                             }
 
                             // Without the localized setting, each absence and leave column holds a
                             // sum of day shares, using the same 0 to 1 rule as NT_days, instead of
                             // converted minutes.
-                            absence += data[StatisticItemEnum.旷工天数] <= 0 ? 0 : data[StatisticItemEnum.旷工天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.旷工天数] / data[StatisticItemEnum.计薪天数];
-                            OM += data[StatisticItemEnum.公出天数] <= 0 ? 0 : data[StatisticItemEnum.公出天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.公出天数] / data[StatisticItemEnum.计薪天数];
-                            TS += data[StatisticItemEnum.出公差天数] <= 0 ? 0 : data[StatisticItemEnum.出公差天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.出公差天数] / data[StatisticItemEnum.计薪天数];
-                            R += data[StatisticItemEnum.休息天数] <= 0 ? 0 : data[StatisticItemEnum.休息天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.休息天数] / data[StatisticItemEnum.计薪天数];
-                            Ro += data[StatisticItemEnum.法定假天数] <= 0 ? 0 : data[StatisticItemEnum.法定假天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.法定假天数] / data[StatisticItemEnum.计薪天数];
-                            P += data[StatisticItemEnum.正常出勤天数] <= 0 ? 0 : data[StatisticItemEnum.正常出勤天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.正常出勤天数] / data[StatisticItemEnum.计薪天数];
-                            F += data[StatisticItemEnum.出勤时长] <= 0 ? 0 : data[StatisticItemEnum.出勤时长] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.出勤时长] / data[StatisticItemEnum.计薪天数];
-                            CO += data[StatisticItemEnum.事假天数] <= 0 ? 0 : data[StatisticItemEnum.事假天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.事假天数] / data[StatisticItemEnum.计薪天数];
-                            CD += data[StatisticItemEnum.病假天数] <= 0 ? 0 : data[StatisticItemEnum.病假天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.病假天数] / data[StatisticItemEnum.计薪天数];
-                            H += data[StatisticItemEnum.婚假天数] <= 0 ? 0 : data[StatisticItemEnum.婚假天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.婚假天数] / data[StatisticItemEnum.计薪天数];
-                            CT += data[StatisticItemEnum.丧假天数] <= 0 ? 0 : data[StatisticItemEnum.丧假天数] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.丧假天数] / data[StatisticItemEnum.计薪天数];
-                            Le += data[StatisticItemEnum.__Le] <= 0 ? 0 : data[StatisticItemEnum.__Le] > data[StatisticItemEnum.计薪天数] ? 1 : data[StatisticItemEnum.__Le] / data[StatisticItemEnum.计薪天数];
+                            absence += data[StatisticItemEnum.Absence] <= 0 ? 0 : data[StatisticItemEnum.Absence] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.Absence] / data[StatisticItemEnum.RequireWork];
+                            OM += data[StatisticItemEnum.Sick] <= 0 ? 0 : data[StatisticItemEnum.Sick] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.Sick] / data[StatisticItemEnum.RequireWork];
+                            TS += data[StatisticItemEnum.VN_MaternityLeave] <= 0 ? 0 : data[StatisticItemEnum.VN_MaternityLeave] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.VN_MaternityLeave] / data[StatisticItemEnum.RequireWork];
+                            R += data[StatisticItemEnum.VN_PrivateJobWithSalary] <= 0 ? 0 : data[StatisticItemEnum.VN_PrivateJobWithSalary] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.VN_PrivateJobWithSalary] / data[StatisticItemEnum.RequireWork];
+                            Ro += data[StatisticItemEnum.VN_PrivateJobWithoutSalary] <= 0 ? 0 : data[StatisticItemEnum.VN_PrivateJobWithoutSalary] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.VN_PrivateJobWithoutSalary] / data[StatisticItemEnum.RequireWork];
+                            P += data[StatisticItemEnum.Vacation] <= 0 ? 0 : data[StatisticItemEnum.Vacation] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.Vacation] / data[StatisticItemEnum.RequireWork];
+                            F += data[StatisticItemEnum.AnnualLeave] <= 0 ? 0 : data[StatisticItemEnum.AnnualLeave] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.AnnualLeave] / data[StatisticItemEnum.RequireWork];
+                            CO += data[StatisticItemEnum.VN_BabySickness] <= 0 ? 0 : data[StatisticItemEnum.VN_BabySickness] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.VN_BabySickness] / data[StatisticItemEnum.RequireWork];
+                            CD += data[StatisticItemEnum.VN_PowerOutage] <= 0 ? 0 : data[StatisticItemEnum.VN_PowerOutage] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.VN_PowerOutage] / data[StatisticItemEnum.RequireWork];
+                            H += data[StatisticItemEnum.VN_MeetingAndTraining] <= 0 ? 0 : data[StatisticItemEnum.VN_MeetingAndTraining] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.VN_MeetingAndTraining] / data[StatisticItemEnum.RequireWork];
+                            CT += data[StatisticItemEnum.VN_BusinessTrip] <= 0 ? 0 : data[StatisticItemEnum.VN_BusinessTrip] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.VN_BusinessTrip] / data[StatisticItemEnum.RequireWork];
+                            Le += data[StatisticItemEnum.VN_Holiday] <= 0 ? 0 : data[StatisticItemEnum.VN_Holiday] > data[StatisticItemEnum.RequireWork] ? 1 : data[StatisticItemEnum.VN_Holiday] / data[StatisticItemEnum.RequireWork];
                         }
 
-                        if (data[StatisticItemEnum.迟到次数] > 0)
+                        if (data[StatisticItemEnum.LateCome] > 0)
                         {
                             LateIn_days++;
-                            LateIn_minutes += data[StatisticItemEnum.迟到次数];
+                            LateIn_minutes += data[StatisticItemEnum.LateCome];
                         }
 
-                        if (data[StatisticItemEnum.早退次数] > 0)
+                        if (data[StatisticItemEnum.EarlyOut] > 0)
                         {
                             EarlyOut_days++;
-                            EarlyOut_minutes += data[StatisticItemEnum.早退次数];
+                            EarlyOut_minutes += data[StatisticItemEnum.EarlyOut];
                         }
 
-                        OT1 += data[StatisticItemEnum.前加班时长];
-                        OT2 += data[StatisticItemEnum.中加班时长];
-                        OT3 += data[StatisticItemEnum.后加班时长];
+                        OT1 += data[StatisticItemEnum.OverTime1];
+                        OT2 += data[StatisticItemEnum.OverTime2];
+                        OT3 += data[StatisticItemEnum.OverTime3];
                     }
                         
                 }
@@ -619,17 +619,17 @@ namespace BelviFen.UI.Report.AttendanceReport
             xrTableCellAbsence.Text = crm.GetString("TextAbsence");
             // The dictionary indexer throws if paycodeList lacks this item. The sign text wins
             // when it is set; otherwise the localized default text is used.
-            xrTableCellOM.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.公出天数].sign) ? crm.GetString("TextOM") : dict[StatisticItemEnum.公出天数].sign;
-            xrTableCellTS.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.出公差天数].sign) ? crm.GetString("TextTS") : dict[StatisticItemEnum.出公差天数].sign;
-            xrTableCellR.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.休息天数].sign) ? crm.GetString("TextR") : dict[StatisticItemEnum.休息天数].sign;
-            xrTableCellRo.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.法定假天数].sign) ? crm.GetString("TextRo") : dict[StatisticItemEnum.法定假天数].sign;
-            xrTableCellP.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.正常出勤天数].sign) ? crm.GetString("TextP") : dict[StatisticItemEnum.正常出勤天数].sign;
-            xrTableCellF.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.出勤时长].sign) ? crm.GetString("TextF") : dict[StatisticItemEnum.出勤时长].sign;
-            xrTableCellCO.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.事假天数].sign) ? crm.GetString("TextCO") : dict[StatisticItemEnum.事假天数].sign;
-            xrTableCellCD.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.病假天数].sign) ? crm.GetString("TextCD") : dict[StatisticItemEnum.病假天数].sign;
-            xrTableCellH.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.婚假天数].sign) ? crm.GetString("TextH") : dict[StatisticItemEnum.婚假天数].sign;
-            xrTableCellCT.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.丧假天数].sign) ? crm.GetString("TextCT") : dict[StatisticItemEnum.丧假天数].sign;
-            xrTableCellLeDays.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.__Le].sign) ? crm.GetString("TextLe") : dict[StatisticItemEnum.__Le].sign;
+            xrTableCellOM.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.Sick].sign) ? crm.GetString("TextOM") : dict[StatisticItemEnum.Sick].sign;
+            xrTableCellTS.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.VN_MaternityLeave].sign) ? crm.GetString("TextTS") : dict[StatisticItemEnum.VN_MaternityLeave].sign;
+            xrTableCellR.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.VN_PrivateJobWithSalary].sign) ? crm.GetString("TextR") : dict[StatisticItemEnum.VN_PrivateJobWithSalary].sign;
+            xrTableCellRo.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.VN_PrivateJobWithoutSalary].sign) ? crm.GetString("TextRo") : dict[StatisticItemEnum.VN_PrivateJobWithoutSalary].sign;
+            xrTableCellP.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.Vacation].sign) ? crm.GetString("TextP") : dict[StatisticItemEnum.Vacation].sign;
+            xrTableCellF.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.AnnualLeave].sign) ? crm.GetString("TextF") : dict[StatisticItemEnum.AnnualLeave].sign;
+            xrTableCellCO.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.VN_BabySickness].sign) ? crm.GetString("TextCO") : dict[StatisticItemEnum.VN_BabySickness].sign;
+            xrTableCellCD.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.VN_PowerOutage].sign) ? crm.GetString("TextCD") : dict[StatisticItemEnum.VN_PowerOutage].sign;
+            xrTableCellH.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.VN_MeetingAndTraining].sign) ? crm.GetString("TextH") : dict[StatisticItemEnum.VN_MeetingAndTraining].sign;
+            xrTableCellCT.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.VN_BusinessTrip].sign) ? crm.GetString("TextCT") : dict[StatisticItemEnum.VN_BusinessTrip].sign;
+            xrTableCellLeDays.Text = string.IsNullOrWhiteSpace(dict[StatisticItemEnum.VN_Holiday].sign) ? crm.GetString("TextLe") : dict[StatisticItemEnum.VN_Holiday].sign;
 
             // 当设置为导出小时数时，重新设置这些解释行字符串
             if (!ds.EnabledInLocalizedReports)
@@ -692,6 +692,8 @@ namespace BelviFen.UI.Report.AttendanceReport
             var dict = new Dictionary<StatisticItemEnum, StatisticItem>(list.Count);
             foreach (var w in list)
                 dict.Add((StatisticItemEnum)w.item_code, w);
+            // an item the database lacks (the country items are not seeded) has no sign: its header shows the language text
+            foreach (StatisticItemEnum e in Enum.GetValues(typeof(StatisticItemEnum))) if (!dict.ContainsKey(e)) dict.Add(e, new StatisticItem());
 
             return dict;
         }

@@ -139,6 +139,9 @@ namespace BelviFen.UI.Modules.Report
                                                 // salary reports (the month of the From date, on the payslips).
                                                 Report(crm, nameof(ContinuousAbnormalityReport), new ContinuousAbnormalityReport()),
                                                 Report(crm, nameof(ExceptionSummaryReport), new ExceptionSummaryReport()),
+                                                Report(crm, nameof(VIET_DetailReport), new VIET_DetailReport()),
+                                                Report(crm, nameof(VIET_InOutReport), new VIET_InOutReport()),
+                                                Report(crm, nameof(VIET_SynthesisReport), new VIET_SynthesisReport()),
                                                 Report(crm, nameof(MonthlyBankSummaryReport), new MonthlyBankSummaryReport()),
                                                 Report(crm, nameof(MonthlyESICStatementReport), new MonthlyESICStatementReport()),
                                                 Report(crm, nameof(MonthlyOTDetailsReport), new MonthlyOTDetailsReport()),

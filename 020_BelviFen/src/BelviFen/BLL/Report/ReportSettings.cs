@@ -341,7 +341,7 @@ namespace BelviFen.BLL.Report
             }
         }
 
-        public static double Convert(StatisticItemEnum item, TimeSpan value, Unit? unit)
+        public static double Convert(StatisticItemEnum item, TimeSpan value, Unit? unit = null)
         {
             double result = 0;
             switch (item)

@@ -16,6 +16,12 @@ namespace BelviFen.UI.Base
         public bool DeleteByActionMethod { get; set; }
 
         /// <summary>
+        /// Whether the screen lays a waiting layer over itself while it loads (the dashboard's cards
+        /// lay their own).
+        /// </summary>
+        public bool ShowWaitingLayer { get; set; }
+
+        /// <summary>
         /// Puts the texts of the current language on the screen.
         /// </summary>
         public virtual void LoadText()

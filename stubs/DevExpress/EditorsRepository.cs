@@ -407,6 +407,7 @@ namespace DevExpress.XtraEditors.Controls
         public void Add(object value, bool isChecked) { Add(new CheckedListBoxItem(value, isChecked)); }
         public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
         public void Add(object value, string description, CheckState state, bool enabled) { Add(new CheckedListBoxItem(value, description, state) { Enabled = enabled }); }
+        public void Add(object value, CheckState state, bool enabled) { Add(new CheckedListBoxItem(value, null, state) { Enabled = enabled }); }
         public new void Add(CheckedListBoxItem item) { base.Add(item); OnChanged(); }
         public void AddRange(CheckedListBoxItem[] items) { base.AddRange(items); OnChanged(); }
         public new void Clear() { base.Clear(); OnChanged(); }

@@ -10,6 +10,7 @@ using BelviFen.Entities.Report;
 using BelviFen.Entities.Salary;
 using BelviFen.Global.Utilities;
 using BelviFen.UI.Report.AttendanceReport;
+using BelviFen.UI.Report.CustomReport;
 using BelviFen.UI.Report.SalaryReport;
 using DevExpress.XtraReports.UI;
 using BelviFen.UI.Modules.Report;
@@ -185,6 +186,74 @@ namespace BelviFen.Tests
             // worked 1.5 of 2 days, 12 hours; late once, 15 minutes; half a day's sick leave (OM)
             Assert.That(new[] { row["cellNTDays_"], row["cellNTHours_"], row["cellLateInDays_"], row["cellLateInMinutes_"], row["xrTableCellOM_"] },
                 Is.EqualTo(new[] { "1.5", "12:00", "1", "00:15", "0.5" }));
+        }
+
+        /// <summary>
+        /// Runs the action on each modal window the screen opens, from its own message loop.
+        /// </summary>
+        private static void OnDialogs(Action<Form> action, Action run)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        action(form);
+                    }
+                };
+                timer.Start();
+                run();
+            }
+        }
+
+        [Test]
+        public void CustomReportBuiltOnItsScreenPrintsTheChosenColumnsAndTheirTotal()
+        {
+            Employee ann = NewEmployee("1", "Ann", "Lee");
+            StatisticItem work = Item(StatisticItemEnum.RoundWork);
+            DateTime monday = new DateTime(2024, 3, 4);
+            NHibernateDaoHelper.BatchAddEntity(new List<object>
+            {
+                new DaySummary { employee = ann, att_date = monday, statisticItem = work, item_results = 480 },
+                new DaySummary { employee = ann, att_date = monday.AddDays(1), statisticItem = work, item_results = 450 },
+            });
+            BelviFen.Entities.System.Menu.CurrentMenu = null;
+            string preview = null;
+            using (Form host = new Form())
+            {
+                UCCustomReport screen = new UCCustomReport();
+                host.Controls.Add(screen);
+                host.Show();
+                // Add: a statistics report over the two days with the PIN (always there), the name and the rounded work
+                OnDialogs(form =>
+                {
+                    FrmModifyReport dialog = (FrmModifyReport)form;
+                    Field<DevExpress.XtraEditors.TextEdit>(dialog, typeof(FrmModifyReport), "txtTemplateName").Text = "Hours";
+                    DevExpress.XtraEditors.ComboBoxEdit dateType = Field<DevExpress.XtraEditors.ComboBoxEdit>(dialog, typeof(FrmModifyReport), "cmbDateType");
+                    dateType.SelectedItem = dateType.Properties.Items.Cast<object>().First(i => i.ToString() == "Custom");
+                    Field<DevExpress.XtraEditors.DateEdit>(dialog, typeof(FrmModifyReport), "dateFrom").DateTime = monday;
+                    Field<DevExpress.XtraEditors.DateEdit>(dialog, typeof(FrmModifyReport), "dateTo").DateTime = monday.AddDays(2);
+                    foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in Field<DevExpress.XtraEditors.CheckedListBoxControl>(dialog, typeof(FrmModifyReport), "chkListBoxFields").Items)
+                    {
+                        string key = ((BelviFen.Entities.Report.Dynamic.CustomAttribute)item.Value.GetType().GetProperty("value").GetValue(item.Value)).FieldKey;
+                        item.CheckState = new[] { "emp_pin", "emp_Name", "SI_RoundWorkSum" }.Contains(key) ? CheckState.Checked : CheckState.Unchecked;
+                    }
+                    Field<Button>(dialog, typeof(FrmModifyReport), "btnSave").PerformClick();
+                }, Field<Button>(screen, typeof(UCCustomReport), "btnAdd").PerformClick);
+                Assert.That(new BelviFen.BLL.Report.ReportEntityBLL().GetAll().Single().reportName, Is.EqualTo("Hours"));
+
+                // View, for the employee: the preview's text
+                typeof(UCCustomReport).GetField("selectedEmps", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(screen, new List<Employee> { ann });
+                OnDialogs(form =>
+                {
+                    preview = form.Controls.OfType<TextBox>().Single().Text;
+                    form.Close();
+                }, Field<Button>(screen, typeof(UCCustomReport), "btnView").PerformClick);
+            }
+            // the header, the employee's row (minutes worked on the two days), the footer (how many PINs and names)
+            string[] lines = preview.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            Assert.That(lines, Is.EqualTo(new[] { "Hours", "ID | Name | Rounded Work", "1 | Ann.Lee | 930", "1 | 1 | " }));
         }
 
         private static T Field<T>(object screen, Type type, string name)

@@ -2,11 +2,12 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using BelviFen.Entities.Report.Custom;
+using BelviFen.Entities.Report.Dynamic;
 using BelviFen.Global.Core;
 using BelviFen.UI.Base;
 using BelviFen.Log;
@@ -17,13 +18,13 @@ namespace BelviFen.UI.Report.CustomReport
     public class FrmModifyReport : FrmBase
     {
 
-        private ReportEntity report = null;
+        private TableReport report = null;
 
         /// <summary>
         /// Holds the template given to ShowDialog, or the one built on save. It stays null if no
         /// template was passed and the dialog is cancelled.
         /// </summary>
-        public ReportEntity Report
+        public TableReport Report
         {
             get { return report; }
         }
@@ -118,7 +119,7 @@ namespace BelviFen.UI.Report.CustomReport
 
         private void LoadDateType()
         {
-            foreach (var item in Enum.GetValues(typeof(DateType)))
+            foreach (var item in Enum.GetValues(typeof(DateType)).Cast<DateType>().Distinct())
             {
                 this.cmbDateType.Properties.Items.Add(new ComboxItem((int)item, crm.GetString("CustomDate_" + ((int)item), ((DateType)item).ToString())));
             }
@@ -126,7 +127,7 @@ namespace BelviFen.UI.Report.CustomReport
 
         private void LoadReportType()
         {
-            foreach (var item in Enum.GetValues(typeof(ReportType)))
+            foreach (var item in Enum.GetValues(typeof(ReportType)).Cast<ReportType>().Distinct())
             {
                 this.cmbReportName.Properties.Items.Add(new ComboxItem((int)item, crm.GetString("CustomReport_" + ((int)item), ((ReportType)item).ToString())));
             }
@@ -317,7 +318,7 @@ namespace BelviFen.UI.Report.CustomReport
         /// The template must be given here, before Load runs, because FrmModifyReport_Load and
         /// LoadReport read the field to choose the initial report type and values.
         /// </summary>
-        public DialogResult ShowDialog(ReportEntity _report)
+        public DialogResult ShowDialog(TableReport _report)
         {
             report = _report;
             return this.ShowDialog();
@@ -396,14 +397,14 @@ namespace BelviFen.UI.Report.CustomReport
         {
             if (report == null)
             {
-                report = new ReportEntity();
+                report = new TableReport();
                 report.reportFieldList = new List<ReportField>();
             }
             report.DateFrom = this.dateFrom.DateTime;
             report.DateTo = this.dateTo.DateTime;
             report.DType = (DateType)(cmbDateType.SelectedItem as ComboxItem).value;
             report.reportName = this.txtTemplateName.Text;
-            report.reportType = (ReportType)(cmbReportName.SelectedItem as ComboxItem).value;
+            report.reportType = (BelviFen.Entities.Report.ReportDataSource)(cmbReportName.SelectedItem as ComboxItem).value;
             report.ColHeaderHeight = (int)numColHeaderHeight.Value;
             report.RowHeight = (int)numRowHeight.Value;
 

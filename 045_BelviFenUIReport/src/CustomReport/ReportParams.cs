@@ -1,4 +1,4 @@
-using BelviFen.Entities.Report.Custom;
+using BelviFen.Entities.Report.Dynamic;
 
 namespace BelviFen.UI.Report.CustomReport
 {
@@ -11,7 +11,7 @@ namespace BelviFen.UI.Report.CustomReport
         private string timeFormat = "HH:mm";
         private string durationFormat = "mm";
 
-        public ReportEntity report { get; set; }
+        public TableReport report { get; set; }
 
         public string DateFormat
         {

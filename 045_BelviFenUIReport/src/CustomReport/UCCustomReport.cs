@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 using BelviFen.UI.Base;
 using BelviFen.Global.Utilities;
-using BelviFen.Entities.Report.Custom;
+using BelviFen.Entities.Report.Dynamic;
 using BelviFen.BLL.Report;
 using DevExpress.XtraReports.UI;
 using BelviFen.LorriNo;
@@ -47,15 +47,15 @@ namespace BelviFen.UI.Report.CustomReport
         private void LoadReports()
         {
             // All reports are loaded, with their field lists fetched one report at a time. Column
-            // field names must match the ReportEntity properties for the grid to bind.
-            List<ReportEntity> reportList = (new ReportEntityBLL()).GetAll();
+            // field names must match the TableReport properties for the grid to bind.
+            List<TableReport> reportList = (new ReportEntityBLL()).GetAll();
             col_id.FieldName = "id";
             col_ReportName.FieldName = "reportName";
             col_DateType.FieldName = "DTypeString";
             col_DateFrom.FieldName = "DFrom";
             col_DateTo.FieldName = "DTo";
 
-            foreach (ReportEntity entity in reportList)
+            foreach (TableReport entity in reportList)
             {
                 // Date and report type captions are looked up by their numeric enum value, falling
                 // back to the enum name.
@@ -93,7 +93,7 @@ namespace BelviFen.UI.Report.CustomReport
             LoadEmployees();
         }
 
-        private void LoadReport(ReportEntity report)
+        private void LoadReport(TableReport report)
         {
             // Null propagation allows a null report. The table is then null and the field grid is
             // emptied.
@@ -121,9 +121,9 @@ namespace BelviFen.UI.Report.CustomReport
         {
             object row = this.gv_customReport.GetFocusedRow();
 
-            if (row is ReportEntity)
+            if (row is TableReport)
             {
-                LoadReport(row as ReportEntity);
+                LoadReport(row as TableReport);
             }
         }
 
@@ -131,10 +131,10 @@ namespace BelviFen.UI.Report.CustomReport
         {
             var row = this.gv_customReport.GetFocusedRow();
 
-            if (row is ReportEntity)
+            if (row is TableReport)
             {
                 FrmModifyReport frmReport = new FrmModifyReport();
-                if (frmReport.ShowDialog(row as ReportEntity) == DialogResult.OK)
+                if (frmReport.ShowDialog(row as TableReport) == DialogResult.OK)
                 {
                     // An id above zero means the report already exists and is updated; otherwise
                     // it is created. The list is then reloaded from storage.
@@ -177,7 +177,7 @@ namespace BelviFen.UI.Report.CustomReport
 
             var row = gv_customReport.GetFocusedRow();
 
-            if (row is ReportEntity)
+            if (row is TableReport)
             {
                 if (XtraMessageBoxHelper.ConfirmYesNo(crm.GetString("TextSureToContinue")) != DialogResult.Yes)
                 {
@@ -186,7 +186,7 @@ namespace BelviFen.UI.Report.CustomReport
 
                 // The grid row is deleted only when the data layer reports SUCCESSS. The list is
                 // not reloaded.
-                if (new ReportEntityBLL().DeleteReport(row as ReportEntity) == ErrorCode.SUCCESSS)
+                if (new ReportEntityBLL().DeleteReport(row as TableReport) == ErrorCode.SUCCESSS)
                 {
                     this.gv_customReport.DeleteRow(rowHandle);
                 }
@@ -207,12 +207,12 @@ namespace BelviFen.UI.Report.CustomReport
 
             var focusedRow = gv_customReport.GetFocusedRow();
 
-            if (!(focusedRow is ReportEntity))
+            if (!(focusedRow is TableReport))
             {
                 XtraMessageBoxHelper.Information(crm.GetString("PromptSelectOneReport"));
                 return;
             }
-            ReportEntity report = focusedRow as ReportEntity;
+            TableReport report = focusedRow as TableReport;
             // A report with no fields would produce an empty table and a zero-division step, so it
             // is rejected before the bar is shown.
             if (report.reportFieldList == null || report.reportFieldList.CountExt() == 0)
@@ -277,7 +277,7 @@ namespace BelviFen.UI.Report.CustomReport
                         // DuplicateNameException.
                         table.Columns.Add(field.fieldKey).Caption = crm.GetString(employeeAttributes[field.fieldKey].TranslationName);
                     }
-                    else if (report.reportType == ReportType.Statistics)
+                    else if ((ReportType)report.reportType == ReportType.Statistics)
                     {
                         if (statisticsSumAttributes.ContainsKey(field.fieldKey))
                         {
@@ -288,7 +288,7 @@ namespace BelviFen.UI.Report.CustomReport
                             table.Columns.Add(field.fieldKey).Caption = crm.GetString(statisticsCountAttributes[field.fieldKey].TranslationName);
                         }
                     }
-                    else if (report.reportType == ReportType.Details)
+                    else if ((ReportType)report.reportType == ReportType.Details)
                     {
                         if (statisticsAttributes.ContainsKey(field.fieldKey))
                         {
@@ -315,7 +315,7 @@ namespace BelviFen.UI.Report.CustomReport
             List<DayDetails> detailsList = new DayDetailsBLL().GetEmployeesDailyDetail(selectedEmps, report.From, report.To);
             SetProgressPosition((int)(progressBarReport.Properties.Maximum * 0.32));
 
-            switch (report.reportType)
+            switch ((ReportType)report.reportType)
             {
                 case ReportType.Statistics:
                     {

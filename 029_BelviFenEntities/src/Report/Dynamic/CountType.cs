@@ -33,5 +33,11 @@ namespace BelviFen.Entities.Report.Dynamic
         /// >0(调休加班产生人数): 调休加班产生的人数（或有正向工时的人数）。
         /// </summary>
         GreaterThanZero = 4,
+
+        // the custom report screen's names
+        Greater0 = GreaterThanZero,
+        NotEmpty = NotNull,
+        Not0 = NotZero,
+        Bool = TrueQuantity,
     }
 }

@@ -11,6 +11,7 @@ namespace BelviFen.Entities.Report.Dynamic
         /// 自定义
         /// </summary>
         Customized = -1,
+        CustomRange = Customized,
         /// <summary>
         /// 固定值
         /// 初始化 (打开报表)：默认的计算时间 到前一天  按照模板属性不同 

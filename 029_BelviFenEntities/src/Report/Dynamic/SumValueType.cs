@@ -14,5 +14,9 @@ namespace BelviFen.Entities.Report.Dynamic
         /// 时间（分钟）
         /// </summary>
         Minutes = 1,
+
+        // the custom report screen's names
+        Object = Normal,
+        Duration = Minutes,
     }
 }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using BelviFen.DAL.Report;
+using BelviFen.Global.Core;
 using BelviFen.Entities.Report.Dynamic;
 
 namespace BelviFen.BLL.Report
@@ -11,9 +12,30 @@ namespace BelviFen.BLL.Report
     {
         private ReportEntityDAL dal = new ReportEntityDAL();
 
-        public IList<TableReport> GetAll()
+        public List<TableReport> GetAll()
         {
-            return dal.FindAll();
+            return new List<TableReport>(dal.FindAll());
+        }
+
+        /// <summary>
+        /// Saves a new report with its fields.
+        /// </summary>
+        public TableReport CreateReport(TableReport report)
+        {
+            return dal.Create(report);
+        }
+
+        public bool UpdateReport(TableReport report)
+        {
+            return dal.Update(report);
+        }
+
+        /// <summary>
+        /// Deletes the report with its fields.
+        /// </summary>
+        public ErrorCode DeleteReport(TableReport report)
+        {
+            return dal.Delete(report) ? ErrorCode.SUCCESSS : ErrorCode.SYSTEM_UNKOWNERROR;
         }
 
         public bool BatchCreateReport(List<object> objList)

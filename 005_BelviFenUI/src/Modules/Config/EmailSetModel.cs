@@ -153,7 +153,7 @@ namespace BelviFen.UI.Modules.Config
             }
             dxErrorProvider1.ClearErrors();
             var emailSetEntity = readyData();
-            var emailHelper = EmailHelper.GetMailClient(emailSetEntity);
+            var emailHelper = BelviFen.BLL.System.EmailHelper.GetMailClient(emailSetEntity);
             try
             {
                 emailHelper.SendMail("Test", "This is a test mail send by 'BelviFen'.Thanks for choose 'BelviFen'.", emailSetEntity.Alias, emailSetEntity.sendEmail);

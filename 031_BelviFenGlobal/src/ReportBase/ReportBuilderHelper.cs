@@ -34,18 +34,19 @@ namespace BelviFen.Global.ReportBase
         /// A header row with the columns' captions (the language key of each column name) and a
         /// detail row bound to the columns; a column named in aliasMap prints through its handler.
         /// </summary>
-        public void GenerateReportDetail(XtraReport report, List<Core.SelectedColumnInfo> columns, ResourcesManagement crm, Dictionary<string, BindingEventHandler> aliasMap)
+        public void GenerateReportDetail(XtraReport report, System.Collections.IEnumerable columns, ResourcesManagement crm, Dictionary<string, BindingEventHandler> aliasMap)
         {
             XRTableRow headerRow = new XRTableRow();
             XRTableRow detailRow = new XRTableRow();
-            foreach (Core.SelectedColumnInfo column in columns)
+            foreach (dynamic column in columns)
             {
-                headerRow.Cells.Add(new XRTableCell { Name = "header" + column.ColumnName, Text = column.Caption ?? crm.GetString(column.ColumnName, column.ColumnName) });
-                XRTableCell cell = new XRTableCell { Name = column.ColumnName };
-                cell.DataBindings.Add(new XRBinding("Text", null, column.ColumnName));
-                if (aliasMap != null && aliasMap.ContainsKey(column.ColumnName))
+                string columnName = column.ColumnName;
+                headerRow.Cells.Add(new XRTableCell { Name = "header" + columnName, Text = crm.GetString(columnName, columnName) });
+                XRTableCell cell = new XRTableCell { Name = columnName };
+                cell.DataBindings.Add(new XRBinding("Text", null, columnName));
+                if (aliasMap != null && aliasMap.ContainsKey(columnName))
                 {
-                    cell.EvaluateBinding += aliasMap[column.ColumnName];
+                    cell.EvaluateBinding += aliasMap[columnName];
                 }
                 detailRow.Cells.Add(cell);
             }

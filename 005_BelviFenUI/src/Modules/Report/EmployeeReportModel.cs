@@ -17,11 +17,11 @@ using BelviFen.DAL.DLL.Report;
 using BelviFen.DomainModel.Entities;
 using BelviFen.UI.Modules.Tools;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 using BelviFen.Global.ReportBase;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils.Localization;
 using DevExpress.XtraPrinting.Localization;
-using BelviFen.UI.Modules.Report.EmployeeAttendance;
 using BelviFen.Language;
 using BelviFen.UI.Utility;
 using BelviFen.UI.Modules.Report.EmployeeReport;
@@ -39,7 +39,7 @@ namespace BelviFen.UI.Modules.Report
 
         #region 变量
 
-        BelviFen.DomainModel.Entities.ReportTemplate currentTemplate;
+        BelviFen.Entities.Report.ReportTemplate currentTemplate;
         ReportTemplateTreeListModel treeListModel;
         List<SelectedColumnInfo> _dispalyField = new List<SelectedColumnInfo>();
         SelectEmployeeModel selectEmployeeModel = new SelectEmployeeModel();
@@ -122,7 +122,7 @@ namespace BelviFen.UI.Modules.Report
         /// </summary>
         protected override void FocusedSencondLevelNodeExtension(DevExpress.XtraTreeList.Nodes.TreeListNode node)
         {
-            BelviFen.DomainModel.Entities.ReportTemplate template = node.Tag as BelviFen.DomainModel.Entities.ReportTemplate;
+            BelviFen.Entities.Report.ReportTemplate template = node.Tag as BelviFen.Entities.Report.ReportTemplate;
             if (template.ReportID.Equals("EmployeeReport_02"))
             {
                 btnSelectColumn.Visible = true;
@@ -133,7 +133,7 @@ namespace BelviFen.UI.Modules.Report
             }
         }
 
-        protected override void LoadData(BelviFen.DomainModel.Entities.ReportTemplate template)
+        protected override void LoadData(BelviFen.Entities.Report.ReportTemplate template)
         {
             currentTemplate = template;
             if (currentTemplate != null)
@@ -181,9 +181,7 @@ namespace BelviFen.UI.Modules.Report
                     {
                         // For IDs [4, 9] the filter becomes "Where id in (4,9)".
                         String subin = string.Join(",", selectGroupIDList.ToArray());
-                        CmpGroupItems gimm = new CmpGroupItems();
-                        IList<CmpGroupItem> gitemlist = gimm.GetGroupItemByFilter("Where id in (" + subin + ")");
-                        selectGroupModel.treelistModel1.CheckedGroupItems = gitemlist;
+                        selectGroupModel.treelistModel1.CheckedGroupItems = new BelviFen.BLL.HR.GroupBLL().GetAllGroup().Where(g => selectGroupIDList.Contains(g.id)).ToList();
                     }
                 }
                 if (entity.SelectEmployeeListChecked)//选中选择人员
@@ -193,9 +191,7 @@ namespace BelviFen.UI.Modules.Report
                     if (selectedEmployeesIDList != null && selectedEmployeesIDList.Count > 0)
                     {
                         String subin = string.Join(",", selectedEmployeesIDList.ToArray());
-                        BelviFen.DAL.DLL.Employee.Employee emp = new BelviFen.DAL.DLL.Employee.Employee();
-                        IList<BelviFen.DomainModel.Entities.Employee> selelist = emp.GetEmpByFilter("Where id in (" + subin + ")");
-                        selectEmployeeModel.treelistModel1.SelectedEmp = selelist;
+                        selectEmployeeModel.treelistModel1.SetCheckedEmployees(new BelviFen.BLL.HR.EmployeeBLL().GetSelectedEmployees(selectedEmployeesIDList));
                     }
                 }
                 // The order-by value is restored even though the combo box and its label are
@@ -261,7 +257,7 @@ namespace BelviFen.UI.Modules.Report
             // selections out of the next saved template.
             rbAllFilter.Checked = true;
             selectGroupModel.treelistModel1.treeList1.UncheckAll();
-            selectEmployeeModel.treelistModel1.treeList1.UncheckAll();
+            selectEmployeeModel.treelistModel1.UnCheckAll();
         }
 
         #endregion
@@ -274,7 +270,7 @@ namespace BelviFen.UI.Modules.Report
             ResetData();
             // A new empty template and an empty column list make the next save a create that
             // starts with no columns.
-            currentTemplate = new BelviFen.DomainModel.Entities.ReportTemplate();
+            currentTemplate = new BelviFen.Entities.Report.ReportTemplate();
             if (_dispalyField != null && _dispalyField.Count>0)
             {
                 _dispalyField.RemoveRange(0, _dispalyField.Count);
@@ -318,7 +314,7 @@ namespace BelviFen.UI.Modules.Report
         {
             EmployeeReportTemplateEntity rte = GetTemplateValue();
             byte[] b = SerializationHelper.SerializeToBytes(rte);
-            BelviFen.DAL.DLL.Report.ReportTemplate rtbll = new BelviFen.DAL.DLL.Report.ReportTemplate();
+            BelviFen.BLL.Report.ReportTemplateBLL rtbll = new BelviFen.BLL.Report.ReportTemplateBLL();
             TreeListNode firstNode = treeListModel.treeList1.FocusedNode;
             ReportTypes rt = firstNode.Tag as ReportTypes;
             // An ID of 0 is treated as not yet saved; ProcessAddReport installs a fresh template
@@ -326,7 +322,7 @@ namespace BelviFen.UI.Modules.Report
             // saves and previews use it.
             if (currentTemplate.ID.Equals(0))
             {
-                BelviFen.DomainModel.Entities.ReportTemplate model = new BelviFen.DomainModel.Entities.ReportTemplate();
+                BelviFen.Entities.Report.ReportTemplate model = new BelviFen.Entities.Report.ReportTemplate();
                 model.Template = b;
                 model.ReportID = rt.ActualValue;
                 model.Title = txtTitle.Text;
@@ -351,7 +347,7 @@ namespace BelviFen.UI.Modules.Report
         protected override void ProcessDeleteReport()
         {
             base.ProcessAddReport();
-            BelviFen.DAL.DLL.Report.ReportTemplate rtbll = new BelviFen.DAL.DLL.Report.ReportTemplate();
+            BelviFen.BLL.Report.ReportTemplateBLL rtbll = new BelviFen.BLL.Report.ReportTemplateBLL();
             if (currentTemplate != null)
             {
                 // The node is removed only when the delete succeeds, so a failed delete keeps the
@@ -394,18 +390,18 @@ namespace BelviFen.UI.Modules.Report
             // before any query runs.
             if (isSelectEmployee || isSelectGroup)
             {
-                BelviFen.UI.Utility.XtraMessageBoxHelper.Information(Language.Language.GetLanguageRes().GetString("PromptNoData", ""));
+                XtraMessageBoxHelper.Information(Language.Language.GetLanguageRes().GetString("PromptNoData", ""));
                 return;
             }
             List<ReportTypes> reportTypesList = ReportTypes.GetEmployeeReportType(crm);//报表下拉列表
 
             TreeListNode firstNode = treeListModel.treeList1.FocusedNode;
 
-            BelviFen.DomainModel.Entities.ReportTemplate currentTemplete = firstNode.Tag as BelviFen.DomainModel.Entities.ReportTemplate;
+            BelviFen.Entities.Report.ReportTemplate currentTemplete = firstNode.Tag as BelviFen.Entities.Report.ReportTemplate;
             // A template whose ReportID is not in the employee report list shows nothing.
             bool isAvailReport = reportTypesList.Any(P => P.ActualValue == currentTemplete.ReportID);
             // Set before the report is built so the preview dialog picks up these strings.
-            XtraLocalizer<PreviewStringId>.Active = new MyReportLocalizer();
+            XtraLocalizer<PreviewStringId>.Active = new BelviFen.UI.Report.MyReportLocalizer();
             if (isAvailReport)
             {
                 ReportTypes rtl = reportTypesList.First(P => P.ActualValue == currentTemplete.ReportID);
@@ -436,7 +432,7 @@ namespace BelviFen.UI.Modules.Report
                     // still costs one query before the prompt.
                     if (_dispalyField == null || _dispalyField.Count == 0)
                     {
-                        BelviFen.UI.Utility.XtraMessageBoxHelper.Information(crm.GetString("PromptNoSelectColumn", ""));
+                        XtraMessageBoxHelper.Information(crm.GetString("PromptNoSelectColumn", ""));
                         return;
                     }
                     emp_report.PageDateTime.Text = crm.GetString("TipPageDateTime", "") + GlobaVarrible.GetReportDateTimeString(DateTime.Now.ToString());

@@ -1,3 +1,4 @@
+using ReportBase = BelviFen.Global.ReportBase;
 using System;
 using System.Text;
 using System.Collections.Generic;
@@ -9,8 +10,8 @@ using DevExpress.XtraGrid.Columns;
 
 using BelviFen.DomainModel.Entities;
 using BelviFen.DAL;
-using BelviFen.Terminal;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 using BelviFen.Language;
 using BelviFen.Log;
 

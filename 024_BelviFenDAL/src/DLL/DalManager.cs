@@ -11,6 +11,14 @@ namespace BelviFen.DAL.DLL
             return NHibernateDaoHelper.GetEntityAll<T>();
         }
 
+        /// <summary>
+        /// The records the main window's list shows (all of them).
+        /// </summary>
+        public IList<T> GetMainFields()
+        {
+            return FindAll();
+        }
+
         public bool Create(T model)
         {
             return NHibernateDaoHelper.AddEntity(model);

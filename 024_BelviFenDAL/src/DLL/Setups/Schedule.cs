@@ -44,7 +44,7 @@ namespace BelviFen.DAL.DLL.Setups
         /// </summary>
         public IList<DomainModel.Entities.Schedule> GetScheduleByName(string name)
         {
-            string strsql = "from Schedule a where a.schedule_info.schedule_name=:name";
+            string strsql = "from Schedule a where a.schedule_name=:name";
             Hashtable ht = new Hashtable();
             ht.Add("name", name);
             return NHibernateDaoHelper.GetEntities<DomainModel.Entities.Schedule>(strsql, ht);

@@ -13,11 +13,8 @@ namespace BelviFen.DAL.DLL.Setups
     {
         public IList<BelviFen.DomainModel.Entities.Shift> FindAll()
         {
-            // The fetch join returns one row per time slot, so distinct collapses them to one
-            // shift each. The left join keeps shifts that have no slots, and the ordering sorts
-            // the slots by date.
-            string hql = " select  distinct a from Shift as a " +
-                " left join fetch a.shift_detailsList sd where a.is_public = true order by sd.shift_date ";
+            // Every shift (with its breaks and rounding rules), by name.
+            string hql = " from Shift as a order by a.shift_info.shift_name ";
             return NHibernateDaoHelper.GetEntities<BelviFen.DomainModel.Entities.Shift>(hql, null);
         }
 
@@ -69,9 +66,7 @@ namespace BelviFen.DAL.DLL.Setups
         public IList<BelviFen.DomainModel.Entities.Shift> GetShiftByID(int id)
         {
             // Unlike GetPublicShiftByID, this also returns non-public shifts.
-            string hql = " select  distinct a from Shift as a " +
-                " left join fetch a.shift_detailsList sd " +
-                " where a.id=:id order by sd.shift_date ";
+            string hql = " from Shift as a where a.id=:id ";
             Hashtable filter = new Hashtable();
             filter.Add("id", id);
             return NHibernateDaoHelper.GetEntities<BelviFen.DomainModel.Entities.Shift>(hql, filter);
@@ -80,7 +75,7 @@ namespace BelviFen.DAL.DLL.Setups
         //通过名称查找一个班次
         public IList<BelviFen.DomainModel.Entities.Shift> GetShiftByName(string name)
         {
-            string hql = "from Shift a where a.shift_name=:name";
+            string hql = "from Shift a where a.shift_info.shift_name=:name";
             Hashtable filter = new Hashtable();
             filter.Add("name", name);
             return NHibernateDaoHelper.GetEntities<BelviFen.DomainModel.Entities.Shift>(hql, filter);

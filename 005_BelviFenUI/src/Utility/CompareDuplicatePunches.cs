@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using BelviFen.DomainModel.Entities;
-using BelviFen.DAL.Abstractions.Filters;
-using BelviFen.DAL.Abstractions.Expressions;
-using BelviFen.DAL.DLL.Employee.TimeClockManagement;
 
 namespace BelviFen.UI.Utility
 {

@@ -16,7 +16,7 @@ namespace BelviFen.BLL.WDMS
             {
                 List<BioTemplate> data = new List<BioTemplate>();
                 dataObj.ForEach(p => { data.Add(p as BioTemplate); });
-                pushqueueDAL.SavePushqueue<BioTemplate>(data, operation.ToString().ToLower());
+                pushqueueDAL.SavePushqueue<BioTemplate>(data, OperationText(operation));
             }
         }
     }

@@ -16,7 +16,7 @@ namespace BelviFen.BLL.WDMS
             {
                 List<Department> data = new List<Department>();
                 dataObj.ForEach(p => { data.Add(p as Department); });
-                pushqueueDAL.SavePushqueue<Department>(data, operation.ToString().ToLower());
+                pushqueueDAL.SavePushqueue<Department>(data, OperationText(operation));
             }
         }
     }

@@ -17,7 +17,7 @@ namespace BelviFen.BLL.WDMS
             {
                 List<Employee> emps = new List<Employee>();
                 data.ForEach(emp => { emps.Add(emp as Employee); });
-                pushqueueDAL.SavePushqueue<Employee>(emps, operation.ToString().ToLower());
+                pushqueueDAL.SavePushqueue<Employee>(emps, OperationText(operation));
             }
         }
     }

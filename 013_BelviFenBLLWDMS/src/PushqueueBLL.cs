@@ -23,8 +23,17 @@ namespace BelviFen.BLL.WDMS
             // ret is false by default, so callers must pass true explicitly or nothing is saved.
             if (bWDMSyncData && needPush && ret)
             {
-                pushqueueDAL.SavePushqueue<T>(data, operation.ToString().ToLower());
+                pushqueueDAL.SavePushqueue<T>(data, OperationText(operation));
             }
+        }
+
+        /// <summary>
+        /// The operation's word in the queue ("add", "update", "delete"): EnumCRUD's other spellings
+        /// share these values, so its ToString may give any of them.
+        /// </summary>
+        public static string OperationText(EnumCRUD operation)
+        {
+            return new[] { "add", "update", "delete", "unknow" }[(int)operation];
         }
 
         public void SaveData(T tEntity, EnumCRUD operation, bool needPush = true, bool ret = false)
@@ -40,9 +49,6 @@ namespace BelviFen.BLL.WDMS
         add,
         update,
         delete,
-        /// <summary>
-        /// The lower-cased member name is the operation text stored with the queue entry.
-        /// </summary>
         unknow,
 
         // The names the callers use for the same operations.

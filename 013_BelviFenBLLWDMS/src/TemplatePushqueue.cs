@@ -16,7 +16,7 @@ namespace BelviFen.BLL.WDMS
             {
                 List<Template> data = new List<Template>();
                 dataObj.ForEach(p => { data.Add(p as Template); });
-                pushqueueDAL.SavePushqueue<Template>(data, operation.ToString().ToLower());
+                pushqueueDAL.SavePushqueue<Template>(data, OperationText(operation));
             }
         }
     }

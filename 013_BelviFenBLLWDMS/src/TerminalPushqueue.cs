@@ -17,7 +17,7 @@ namespace BelviFen.BLL.WDMS
             {
                 List<Terminal> data = new List<Terminal>();
                 dataObj.ForEach(p => { data.Add(p as Terminal); });
-                pushqueueDAL.SavePushqueue<Terminal>(data, operation.ToString().ToLower());
+                pushqueueDAL.SavePushqueue<Terminal>(data, OperationText(operation));
             }
         }
     }

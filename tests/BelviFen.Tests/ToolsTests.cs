@@ -4,9 +4,17 @@ using System.Data.Common;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using BelviFen.BLL.HR;
 using BelviFen.DAL.Base;
 using BelviFen.DAL.HR;
 using BelviFen.DAL.Terminal;
+using BelviFen.DAL.WDMS;
+using BelviFen.Global.Core;
+using BelviFen.Global.Utilities;
+using BelviFen.WDMSControler;
 using BelviFen.Entities.HR;
 using BelviFen.Entities.Terminals;
 using BelviFen.RenneTec;
@@ -117,6 +125,42 @@ namespace BelviFen.Tests
             var punches = new PunchesDAL().FindAll();
             Assert.That(punches.Select(p => p.employee.emp_pin + " " + p.punch_time.ToString("HH:mm") + " " + p.workstate),
                 Is.EquivalentTo(new[] { "11 08:59 0", "11 17:01 1", "12 09:10 0" }));
+        }
+    
+        [Test]
+        public void AnEmployeeSavedWithWDMSSyncOnIsQueuedAndSentToTheWDMSServer()
+        {
+            AppSettingHelper.SetConfigurations("WDMSAutoSync", "1");
+            try
+            {
+                new EmployeeBLL().CreateEmployee(new Employee { emp_pin = "7", emp_Name = new EmployeeName { emp_firstname = "Ann" } });
+                Assert.That(new PushqueueDAL().FindAll().Single().Content, Does.StartWith("userinfo add PIN=7\t"));
+
+                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+                free.Start();
+                int port = ((IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+                HttpListener server = new HttpListener();
+                server.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                server.Start();
+                Task<string> received = global::System.Threading.Tasks.Task.Run(() =>
+                {
+                    HttpListenerContext context = server.GetContext();
+                    string body = new StreamReader(context.Request.InputStream).ReadToEnd();
+                    using (StreamWriter writer = new StreamWriter(context.Response.OutputStream))
+                        writer.Write("OK");
+                    return context.Request.Url.AbsolutePath + " " + body;
+                });
+                new WDMSFunction { WDMSSettings = new WDMSSettings { WDMSIP = "127.0.0.1", WDMSPort = port, ConnectTimeout = 10 } }.PushQueue();
+                server.Stop();
+
+                Assert.That(received.Result, Does.StartWith("/SyncData/ /SyncData/\tuserinfo add PIN=7\t"));
+                Assert.That(new PushqueueDAL().FindAll(), Is.Empty);
+            }
+            finally
+            {
+                AppSettingHelper.SetConfigurations("WDMSAutoSync", "0");
+            }
         }
     }
 }

@@ -78,12 +78,13 @@ namespace BelviFen.DBUpgrade
             cfg.Properties["dialect"] = dialect;
             cfg.Properties["show_sql"] = "true";
             cfg.Properties["adonet.batch_size"] = "20";
-            // The source maps BelviFen.DomainModel and the destination maps the BelviFen.Entities
-            // classes (in the BelviFen assembly), so each side uses its own entity model.
+            // The source maps the older model (BelviFen.DomainModel.Entities, its mappings kept as
+            // one resource) and the destination the BelviFen.Entities classes, so each side uses
+            // its own entity model.
             if (IsSourceDB)
             {
                 cfg.Properties["hbm2ddl.auto"] = "update";
-                cfg.AddAssembly("BelviFen.DomainModel");
+                cfg.AddResource("BelviFen.DomainModel.Entities.xml", typeof(DatabaseUpgrade).Assembly);
             }
             else
             {

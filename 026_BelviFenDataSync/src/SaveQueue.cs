@@ -4,8 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-using BelviFen.DAL;
+using BelviFen.DAL.DLL;
 using BelviFen.Global;
+using BelviFen.Global.Core;
 using BelviFen.DAL.DLL.system;
 using BelviFen.DomainModel.Entities;
 

@@ -25,6 +25,23 @@ namespace BelviFen.Global.Core
         }
 
         /// <summary>
+        /// A random text of that many letters and digits.
+        /// </summary>
+        public static string GetRadomString(int length)
+        {
+            const string chars = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789";
+            char[] text = new char[length];
+            lock (random)
+            {
+                for (int i = 0; i < length; i++)
+                {
+                    text[i] = chars[random.Next(chars.Length)];
+                }
+            }
+            return new string(text);
+        }
+
+        /// <summary>
         /// Now as seconds since 1970-01-01 (UTC).
         /// </summary>
         public static long GetStamp()

@@ -7,17 +7,20 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
+using System.Xml.Linq;
 using BelviFen.BLL.HR;
 using BelviFen.DAL.Base;
 using BelviFen.DAL.HR;
 using BelviFen.DAL.Terminal;
 using BelviFen.DAL.WDMS;
+using BelviFen.Entities.System;
 using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
 using BelviFen.WDMSControler;
 using BelviFen.Entities.HR;
 using BelviFen.Entities.Terminals;
 using BelviFen.RenneTec;
+using Upgrade = BelviFen.DBUpgrade.TransferData;
 using NUnit.Framework;
 
 namespace BelviFen.Tests
@@ -161,6 +164,40 @@ namespace BelviFen.Tests
             {
                 AppSettingHelper.SetConfigurations("WDMSAutoSync", "0");
             }
+        }
+    
+        [Test]
+        public void UpgradeWritesTheMenusOfMenusXmlAndTheOldRolesWithTheDefaultRolesRights()
+        {
+            NHibernate.Cfg.Configuration old = new NHibernate.Cfg.Configuration();
+            old.Properties["connection.driver_class"] = "NHibernate.Driver.SQLite20Driver";
+            old.Properties["connection.connection_string"] = "Data Source=old.db";
+            old.Properties["dialect"] = "NHibernate.Dialect.SQLiteDialect";
+            old.Properties["hbm2ddl.auto"] = "create";
+            old.AddXmlString("<hibernate-mapping xmlns='urn:nhibernate-mapping-2.2' assembly='BelviFen' namespace='BelviFen.DomainModel.Entities'>" +
+                "<class name='Role' table='sys_role'><id name='id'><generator class='assigned' /></id><property name='role_name' /><property name='remark' /></class></hibernate-mapping>");
+            NHibernate.ISessionFactory from = old.BuildSessionFactory();
+            using (NHibernate.ISession session = from.OpenSession())
+            {
+                session.Save(new BelviFen.DomainModel.Entities.Role { id = 1, role_name = "Admin" });
+                session.Save(new BelviFen.DomainModel.Entities.Role { id = 2, role_name = "Clerk" });
+                session.Flush();
+            }
+            NHibernate.ISessionFactory to = SessionManager.GetInstance();
+
+            string menusXml = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Menus.xml");
+            Assert.That(Upgrade.LoadMenuFile(menusXml));
+            Assert.That(Upgrade.TransferMenu(to, from));
+            Assert.That(Upgrade.TransferRole(to, from));
+
+            var fileMenus = XDocument.Load(menusXml).Root.Elements("Menu").Elements("Menu");
+            var menus = NHibernateDaoHelper.GetEntities<Menu>("from Menu");
+            Assert.That(menus.Select(m => m.MenuFlag + ":" + string.Join(",", m.privilegeList.Select(p => p.privilege_name))),
+                Is.EquivalentTo(fileMenus.Select(m => (string)m.Attribute("MenuFlag") + ":" + (string)m.Attribute("AllowOperator"))));
+            var roles = NHibernateDaoHelper.GetEntities<Role>("from Role");
+            Assert.That(roles.Select(r => r.role_name + " " + r.defaultRole), Is.EquivalentTo(new[] { "Admin 1", "Clerk 0" }));
+            Assert.That(roles.Single(r => r.defaultRole == 1).role_rightsList.Select(p => p.menu.MenuFlag + " " + p.privilege_name),
+                Is.EquivalentTo(new[] { "Schedule Select", "Schedule Update", "Schedule Delete" }));
         }
     }
 }

@@ -49,7 +49,7 @@ namespace BelviFen.UI.Payroll
             colHireDate.Caption = crm.GetString("colHireDate.Caption", "Hire Date");
             // The loan-apply menu uses application wording for the same columns; both branches
             // bind the same fields.
-            if (Menu.CurrentMenu.MenuFlag == EnumSecondMenu.McLoanApply.ToString())
+            if (Menu.CurrentMenu.MenuFlag == nameof(EnumSecondMenu.McLoanApply))
             {
                 colLoanDate.Caption = crm.GetString("colLoanDate.Caption_0", "Apply Date");
                 colLoanAmount.Caption = crm.GetString("colLoanAmount.Caption_0", "Apply Amount");
@@ -166,7 +166,7 @@ namespace BelviFen.UI.Payroll
                     // the predicate is always false, so nothing is removed.
                     staffLoanList.RemoveAll(item =>
                     {
-                        return item.LoanType != LoanTypeEnum.PhoneLoan && Menu.CurrentMenu.MenuFlag == EnumSecondMenu.McLoanApply.ToString();
+                        return item.LoanType != LoanTypeEnum.PhoneLoan && Menu.CurrentMenu.MenuFlag == nameof(EnumSecondMenu.McLoanApply);
                     });
 
                     gvLoan.DataSource = staffLoanList;

@@ -781,7 +781,7 @@ namespace BelviFen.LorriNo
             {
                 XtraMessageBoxHelper.Error(crm.GetString("NoData", ""));
             }
-            else if (MenuBLL.CurrentMenu.MenuFlag == EnumSecondMenu.Employees.ToString())
+            else if (MenuBLL.CurrentMenu.MenuFlag == nameof(EnumSecondMenu.Employees))
             {
                 result = ImportEmployeeData();
             }
@@ -829,7 +829,7 @@ namespace BelviFen.LorriNo
         {
           
             // importType must be set before LoadFields, which reads the XML node of that name.
-            if (MenuBLL.CurrentMenu.MenuFlag == EnumSecondMenu.Employees.ToString())
+            if (MenuBLL.CurrentMenu.MenuFlag == nameof(EnumSecondMenu.Employees))
             {
                 importType = "employee";
             }

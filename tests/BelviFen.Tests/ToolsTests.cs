@@ -197,7 +197,7 @@ namespace BelviFen.Tests
             var roles = NHibernateDaoHelper.GetEntities<Role>("from Role");
             Assert.That(roles.Select(r => r.role_name + " " + r.defaultRole), Is.EquivalentTo(new[] { "Admin 1", "Clerk 0" }));
             Assert.That(roles.Single(r => r.defaultRole == 1).role_rightsList.Select(p => p.menu.MenuFlag + " " + p.privilege_name),
-                Is.EquivalentTo(new[] { "Schedule Select", "Schedule Update", "Schedule Delete" }));
+                Is.EquivalentTo(new[] { "Schedule Select", "Schedule Update", "Schedule Delete", "Shifts Select", "Shifts Add", "Shifts Update", "Shifts Delete", "Shifts Assign" }));
         }
     }
 }

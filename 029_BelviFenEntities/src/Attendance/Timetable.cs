@@ -772,6 +772,23 @@ namespace BelviFen.Entities.Attendance
         virtual public HourlyModeInfo hourlyModeInfo { get; set; }
 
         /// <summary>
+        /// The attendance reports' day rules (042's older rule screen edits them): a weekend or
+        /// holiday counts absent when the working day before it (countAbsentPrefix), after it
+        /// (countAbsentSuffix) or both (countAbsentBoth) is absent; with hlfAndsrtCheck a day worked
+        /// under srt minutes is short, under hlf a half day; with countLateTimes more than
+        /// exceedLateTimes late days in the month deduct deductPayDays.
+        /// </summary>
+        virtual public bool countAbsentPrefix { get; set; }
+        virtual public bool countAbsentSuffix { get; set; }
+        virtual public bool countAbsentBoth { get; set; }
+        virtual public bool hlfAndsrtCheck { get; set; }
+        virtual public int hlf { get; set; }
+        virtual public int srt { get; set; }
+        virtual public bool countLateTimes { get; set; }
+        virtual public int exceedLateTimes { get; set; }
+        virtual public decimal deductPayDays { get; set; }
+
+        /// <summary>
         /// 公司对象
         /// </summary>
         public BelviFen.Entities.HR.Company company { get; set; }

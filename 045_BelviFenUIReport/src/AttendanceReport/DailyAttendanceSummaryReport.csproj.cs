@@ -85,9 +85,9 @@ namespace BelviFen.UI.Report.AttendanceReport
         private System.Data.DataTable GetEmployeeSummaryData(string subin, Entities.Report.AttendanceReportTemplateEntity templateEntity,
             System.Collections.Generic.List<Entities.HR.Employee> employeeList)
         {
-            BLL.HR.PaycodeBLL paycodeBLL = new BLL.HR.PaycodeBLL();
+            BLL.Attendance.StatisticItemBLL paycodeBLL = new BLL.Attendance.StatisticItemBLL();
 
-            System.Collections.Generic.List<Entities.HR.Paycode> paycodeList = paycodeBLL.GetAllPaycode();
+            System.Collections.Generic.List<Entities.Attendance.StatisticItem> paycodeList = paycodeBLL.GetAllPaycode();
 
             BLL.Attendance.DaySummaryBLL daySummaryBll = new BLL.Attendance.DaySummaryBLL();
             
@@ -203,26 +203,26 @@ namespace BelviFen.UI.Report.AttendanceReport
                         var t = timetableList.Find(t1 => t1.id == System.Convert.ToInt32(drs[0]["timetable_id"]));
                         if (t != null)
                         {
-                            late0 = t.GetTimetableMins();
+                            late0 = t.RequireWork;
                         }
                     }
 
                     System.Data.DataRow dr = GetEmployeeDaySummary(DaySummaryInfoDt, employee.id.ToString(), beginDate);
                     if (dr != null)
                     {
-                        // Paycode columns map as pc_1 total, pc_2 work, pc_3 to pc_5 overtime,
-                        // pc_6 late, pc_7 early, pc_8 absent and pc_9 break. The status rules and
-                        // day totals below read pc_2, pc_6, pc_7 and pc_8 with the same meanings,
+                        // Paycode columns map as pc_1 total, pc_2 work, pc_4 to pc_6 overtime,
+                        // pc_7 late, pc_8 early, pc_9 absent and pc_10 break. The status rules and
+                        // day totals below read pc_2, pc_7, pc_8 and pc_9 with the same meanings,
                         // so a change here must be mirrored there.
                         dataRow["work"] = dr["pc_2"];
-                        dataRow["ot1"] = dr["pc_3"];
-                        dataRow["ot2"] = dr["pc_4"];
-                        dataRow["ot3"] = dr["pc_5"];
+                        dataRow["ot1"] = dr["pc_4"];
+                        dataRow["ot2"] = dr["pc_5"];
+                        dataRow["ot3"] = dr["pc_6"];
                         dataRow["total"] = dr["pc_1"];
-                        dataRow["breaktime"] = dr["pc_9"];
-                        dataRow["late"] = dr["pc_6"];
-                        dataRow["early"] = dr["pc_7"];
-                        dataRow["absent"] = dr["pc_8"];
+                        dataRow["breaktime"] = dr["pc_10"];
+                        dataRow["late"] = dr["pc_7"];
+                        dataRow["early"] = dr["pc_8"];
+                        dataRow["absent"] = dr["pc_9"];
                     }
 
                     // Status, schedule and punch times are filled only when the employee has
@@ -239,7 +239,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                             var t = timetableList.Find(t1 => t1.id == System.Convert.ToInt32(drs[0]["timetable_id"]));
                             if (t != null)
                             {
-                                late0 = t.GetTimetableMins();
+                                late0 = t.RequireWork;
 
                                 if (t.flexibleTimetableList.Count == 0)
                                 {
@@ -375,14 +375,14 @@ namespace BelviFen.UI.Report.AttendanceReport
                         }
                         else if (todaysException != null && dr != null)
                         {
-                            dataRow["status"] = todaysException.paycode.sign;
-                            dataRow_status["status"] = todaysException.paycode.sign;
+                            dataRow["status"] = todaysException.statisticItem.sign;
+                            dataRow_status["status"] = todaysException.statisticItem.sign;
                         }
                         else if (dr != null)
                         {
-                            // An absent value above zero wins over the worked minutes. pc_8 must
+                            // An absent value above zero wins over the worked minutes. pc_9 must
                             // hold a number, because DBNull makes Convert.ToDecimal throw.
-                            if (System.Convert.ToDecimal(dr["pc_8"]) > 0)
+                            if (System.Convert.ToDecimal(dr["pc_9"]) > 0)
                             {
                                 dataRow["status"] = "A";
                                 dataRow_status["status"] = "A";
@@ -474,10 +474,10 @@ namespace BelviFen.UI.Report.AttendanceReport
                     var presents = repdt.Select("att_date='" + beginDate.ToString() + "' and status='P'").Length;
                     var absents = repdt.Select("att_date='" + beginDate.ToString() + "' and status='A'").Length;
 
-                    // A summary row counts as late or early when its pc_6 or pc_7 text is anything
+                    // A summary row counts as late or early when its pc_7 or pc_8 text is anything
                     // other than '0'.
-                    var lates = DaySummaryInfoDt.Select("att_date='" + beginDate.ToString() + "' and pc_6 <>'0'").Length;
-                    var earlys = DaySummaryInfoDt.Select("att_date='" + beginDate.ToString() + "' and pc_7 <>'0'").Length;
+                    var lates = DaySummaryInfoDt.Select("att_date='" + beginDate.ToString() + "' and pc_7 <>'0'").Length;
+                    var earlys = DaySummaryInfoDt.Select("att_date='" + beginDate.ToString() + "' and pc_8 <>'0'").Length;
                     // Counts exception assignments dated that day, one per assignment.
                     var leaves = exceptionAssignList.FindAll(e => e.exception_date.Date == beginDate.Date).Count;
 
@@ -683,10 +683,10 @@ namespace BelviFen.UI.Report.AttendanceReport
             bool weekend = false;
             try
             {
-                Entities.HR.Payclass payClass = company.payclassList.FirstOrDefault();
+                Entities.Attendance.Payclass payClass = company.payclassList.FirstOrDefault();
                 if (payClass != null)
                 {
-                    weekend = payClass.isWeekend(date);
+                    weekend = GenerateSubCriteria.isWeekend(company, date);
                 }
             }
             catch

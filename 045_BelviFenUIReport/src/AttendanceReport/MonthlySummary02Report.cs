@@ -179,12 +179,12 @@ namespace BelviFen.UI.Report.AttendanceReport
 
         /// <summary>
         /// Per-day summary with one pc_N column per paycode. The rows are looked up by employee_id
-        /// and att_date; pc_2, pc_3, pc_6, pc_7, pc_8 and pc_9 are read below.
+        /// and att_date; pc_2, pc_4, pc_7, pc_8, pc_9 and pc_10 are read below.
         /// </summary>
         private DataTable GetEmployeeSummaryData(string subin, AttendanceReportTemplateEntity templateEntity)
         {
-            PaycodeBLL paycodeBll = new PaycodeBLL();
-            List<Paycode> paycodeList = paycodeBll.GetAllPaycode();
+            StatisticItemBLL paycodeBll = new StatisticItemBLL();
+            List<StatisticItem> paycodeList = paycodeBll.GetAllPaycode();
 
             DaySummaryBLL daySummaryBll = new DaySummaryBLL();
             DataTable dataTable = daySummaryBll.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
@@ -253,6 +253,11 @@ namespace BelviFen.UI.Report.AttendanceReport
 
             DayDetailsBLL dayDetailsBll = new DayDetailsBLL();
             DataTable dt5 = dayDetailsBll.GetEmployeesDailyDetail(subin, fromDate, toDate, false);
+            // a detail is manual when one of its punches was entered by hand (names its operator)
+            List<BelviFen.Entities.Terminals.Punches> manualPunches = new BelviFen.BLL.Terminal.PunchesBLL().GetEmployeesPunches(employeeList, fromDate, toDate.AddDays(1)).FindAll(p => !string.IsNullOrEmpty(p.operators));
+            dt5.Columns.Add("manual", typeof(int));
+            foreach (DataRow row in dt5.Rows)
+                row["manual"] = manualPunches.Any(p => p.employee.id == Convert.ToInt32(row["employee_id"]) && (Equals(p.punch_time, row["checkin"]) || Equals(p.punch_time, row["checkout"]))) ? 1 : 0;
 
             string CheckINtime = string.Empty;
             string CheckOUTtime = string.Empty;
@@ -356,7 +361,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                             Timetable t = timetableList.Find(p => p.id == Convert.ToInt32(drs[0]["timetable_id"]));
                             if (t != null)
                             {
-                                planWorkTimeMins = t.GetTimetableMins();
+                                planWorkTimeMins = t.RequireWork;
                             }
                         }
                     }
@@ -367,22 +372,22 @@ namespace BelviFen.UI.Report.AttendanceReport
                     DataRow dr1 = GetEmployeeDaySummary(dtSummary, employee.id.ToString(), beginDate.Date);
                     if (dr1 != null)
                     {
-                        dr["late"] = dr1["pc_6"];
-                        // pc_6 must hold a number here, because the late minutes decide both the
+                        dr["late"] = dr1["pc_7"];
+                        // pc_7 must hold a number here, because the late minutes decide both the
                         // late-day flag and the late count used for the deduction.
                         if (Convert.ToDecimal(dr["late"]) > 0)
                         {
                             dr["lateDays"] = 1;
                             lateTimesCount++;
                         }
-                        dr["early"] = dr1["pc_7"];
+                        dr["early"] = dr1["pc_8"];
                         dr["work"] = dr1["pc_2"];
-                        dr["ot1"] = dr1["pc_3"];
+                        dr["ot1"] = dr1["pc_4"];
                         if (Convert.ToDecimal(dr["ot1"]) > 0)
                         {
                             dr["otDays"] = 1;
                         }
-                        dr["breaktime"] = dr1["pc_9"];
+                        dr["breaktime"] = dr1["pc_10"];
                     }
 
                     // A day with no detail rows keeps an empty status and adds to none of the day
@@ -404,7 +409,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                             Timetable t = timetableList.Find(p => p.id == Convert.ToInt32(drs[0]["timetable_id"]));
                             if (t != null)
                             {
-                                planWorkTimeMins = t.GetTimetableMins();
+                                planWorkTimeMins = t.RequireWork;
                                 if (t.flexibleTimetableList.Count == 0)
                                 {
                                     dr["ScheduleDesc"] = t.timetable_info.timetable_name;
@@ -526,10 +531,10 @@ namespace BelviFen.UI.Report.AttendanceReport
                         else if (exceptionAssign != null && dr1 != null)
                         {
                             // Leave adds a paid day only when its paycode does not deduct and the
-                            // day has no work and no pc_8 minutes. leaveDays is set either way.
-                            if (!exceptionAssign.paycode.deduct
+                            // day has no work and no pc_9 minutes. leaveDays is set either way.
+                            if (exceptionAssign.paycode != null && !exceptionAssign.paycode.deduct
                                    && Convert.ToDecimal(dr1["pc_2"]) == 0
-                                   && Convert.ToDecimal(dr1["pc_8"]) == 0)
+                                   && Convert.ToDecimal(dr1["pc_9"]) == 0)
                             {
                                 TimeSpan tt = new TimeSpan();
                                 tt = (exceptionAssign.endtime - exceptionAssign.starttime);
@@ -544,12 +549,12 @@ namespace BelviFen.UI.Report.AttendanceReport
                             dr["leaveDays"] = 1;
                             // The status becomes the paycode sign, so leave days fall outside the
                             // A, P, H and WO counts below.
-                            dr["status"] = exceptionAssign.paycode.sign;
+                            dr["status"] = exceptionAssign.statisticItem.sign;
                         }
                         else if (dr1 != null)
                         {
-                            // Any pc_8 minutes make the day absent, however long the work time.
-                            if (Convert.ToDecimal(dr1["pc_8"]) > 0)
+                            // Any pc_9 minutes make the day absent, however long the work time.
+                            if (Convert.ToDecimal(dr1["pc_9"]) > 0)
                             {
                                 dr["status"] = "A";
                             }
@@ -795,7 +800,7 @@ namespace BelviFen.UI.Report.AttendanceReport
 
                 int workMins = (int)Math.Floor(Math.Round(decimal.Parse(e.Value.ToString())));
 
-                e.Value = workMins.TimetoString();
+                e.Value = ReportDateTimeFormat.TimetoString(workMins);
             }
         }
 
@@ -824,7 +829,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                     Status.Font = new Font("Tahoma", 9.75F);
                 }
 
-                e.Value = workMins.TimetoString();
+                e.Value = ReportDateTimeFormat.TimetoString(workMins);
             }
         }
 
@@ -868,7 +873,7 @@ namespace BelviFen.UI.Report.AttendanceReport
 
                 int workMins = (int)Math.Floor(Math.Round(decimal.Parse(e.Value.ToString())));
 
-                e.Text = workMins.TimetoString() + ",";
+                e.Text = ReportDateTimeFormat.TimetoString(workMins) + ",";
             }
         }
 

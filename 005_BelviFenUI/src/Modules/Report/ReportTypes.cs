@@ -139,6 +139,8 @@ namespace BelviFen.UI.Modules.Report
                                                 // salary reports (the month of the From date, on the payslips).
                                                 Report(crm, nameof(ContinuousAbnormalityReport), new ContinuousAbnormalityReport()),
                                                 Report(crm, nameof(ExceptionSummaryReport), new ExceptionSummaryReport()),
+                                                Report(crm, nameof(DailyAttendanceSummaryReport), new DailyAttendanceSummaryReport()),
+                                                Report(crm, nameof(MonthlySummary02Report), new MonthlySummary02Report()),
                                                 Report(crm, nameof(VIET_DetailReport), new VIET_DetailReport()),
                                                 Report(crm, nameof(VIET_InOutReport), new VIET_InOutReport()),
                                                 Report(crm, nameof(VIET_SynthesisReport), new VIET_SynthesisReport()),

@@ -256,6 +256,40 @@ namespace BelviFen.Tests
             Assert.That(lines, Is.EqualTo(new[] { "Hours", "ID | Name | Rounded Work", "1 | Ann.Lee | 930", "1 | 1 | " }));
         }
 
+        [Test]
+        public void EmployeePayslipPrintsTheMonthsPayAndTheDaysWorked()
+        {
+            Employee ann = NewEmployee("1", "Ann", "Lee");
+            StatisticItem work = Item(StatisticItemEnum.ActualWork);
+            DateTime monday = new DateTime(2024, 3, 4);
+            NHibernateDaoHelper.BatchAddEntity(new List<object>
+            {
+                new PaylsipRecords { empId = ann, month = "03/2024", basic = 10000, HRA = 2000, PF = 1200, EmpPF = 1200, totalEarnings = 12000, totalDeductions = 1200, netPay = 10800, AbsentDays = 1 },
+                // worked Monday to Wednesday; nothing on Thursday
+                new DaySummary { employee = ann, att_date = monday, statisticItem = work, item_results = 480 },
+                new DaySummary { employee = ann, att_date = monday.AddDays(1), statisticItem = work, item_results = 300 },
+                new DaySummary { employee = ann, att_date = monday.AddDays(2), statisticItem = work, item_results = 480 },
+                new DaySummary { employee = ann, att_date = monday.AddDays(3), statisticItem = work, item_results = 0 },
+            });
+
+            EmployeePaySlipReport report = new EmployeePaySlipReport();
+            AttendanceReportTemplateEntity template = new AttendanceReportTemplateEntity
+            {
+                FormDate = new DateTime(2024, 3, 1).ToString(),
+                ToDate = new DateTime(2024, 3, 31).ToString(),
+            };
+            DataTable data = (DataTable)report.GetReportData(template);
+            report.InitReport(data, Period(template));
+            report.DataSource = data;
+            report.CreateDocument();
+
+            PrintedBand slip = report.PrintedBands.Single(b => b.Controls.Any(c => c.Control.Name == "txtNetPay"));
+            Assert.That(new[] { slip["txtEmployeeCode"], slip["txtEmployeeName"], slip["txtBasic"], slip["txtHRA"], slip["txtTotalEarnings"], slip["txtPF"], slip["txtNetPay"] },
+                Is.EqualTo(new[] { "1", "Ann.Lee", "10000", "2000", "12000", "1200", "10800" }));
+            // three days present, all of them paid (the days are paid as worked: CalculatePayrollUsing 0)
+            Assert.That(new[] { slip["txtPresents"], slip["txtAbsents"], slip["txtWeekOff"], slip["txtPaidDays"] }, Is.EqualTo(new[] { "3", "1", "0", "3" }));
+        }
+
         private static T Field<T>(object screen, Type type, string name)
         {
             return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);

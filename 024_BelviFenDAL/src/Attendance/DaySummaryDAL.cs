@@ -20,10 +20,13 @@ namespace BelviFen.DAL.Attendance
             NHibernate.ISession session = SessionManager.GetSession();
             try
             {
-                return session.QueryOver<DaySummary>()
-                    .WhereRestrictionOn(p => p.employee).IsInG(emplst)
-                    .Where(p => p.att_date >= start && p.att_date <= end)
-                    .OrderBy(p => p.employee).Asc.ThenBy(p => p.att_date).Asc.List();
+                var query = session.QueryOver<DaySummary>().Where(p => p.att_date >= start && p.att_date <= end);
+                // no employees: every employee's (as DaySummaryBLL promises; the reports' "all employees")
+                if (emplst.Count > 0)
+                {
+                    query = query.WhereRestrictionOn(p => p.employee).IsInG(emplst);
+                }
+                return query.OrderBy(p => p.employee).Asc.ThenBy(p => p.att_date).Asc.List();
             }
             catch (NHibernate.HibernateException e)
             {

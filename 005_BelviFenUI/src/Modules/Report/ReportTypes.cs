@@ -144,6 +144,7 @@ namespace BelviFen.UI.Modules.Report
                                                 Report(crm, nameof(VIET_DetailReport), new VIET_DetailReport()),
                                                 Report(crm, nameof(VIET_InOutReport), new VIET_InOutReport()),
                                                 Report(crm, nameof(VIET_SynthesisReport), new VIET_SynthesisReport()),
+                                                Report(crm, nameof(EmployeePaySlipReport), new EmployeePaySlipReport()),
                                                 Report(crm, nameof(MonthlyBankSummaryReport), new MonthlyBankSummaryReport()),
                                                 Report(crm, nameof(MonthlyESICStatementReport), new MonthlyESICStatementReport()),
                                                 Report(crm, nameof(MonthlyOTDetailsReport), new MonthlyOTDetailsReport()),

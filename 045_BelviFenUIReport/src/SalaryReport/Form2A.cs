@@ -148,21 +148,9 @@ namespace BelviFen.UI.Report.SalaryReport
             string month = DateTimeExtend.ToLocaleFormat(Convert.ToDateTime(templateEntity.FormDate));
 
             BelviFen.Entities.HR.Company setcompany = new BelviFen.BLL.HR.CompanyBLL().GetFirstCompany();
-            DateTime startDate = Convert.ToDateTime(templateEntity.FormDate);
-            // With cmp_paycycle 0 the cycle starts on cmp_startfrom, or on day 1 when that is 0.
-            // For example, start day 26 and a March FormDate give 26 March to 25 April. The start
-            // day must exist in that month, or the DateTime constructor throws.
-            if (setcompany.cmp_paycycle == 0)
-            {
-                startDate = new DateTime(startDate.Year, startDate.Month, (setcompany.cmp_startfrom != 0 ? setcompany.cmp_startfrom : 1));
-            }
-            else
-            {
-                startDate = new DateTime(startDate.Year, startDate.Month, 1);
-            }
-            // The end date is inclusive, one day before the same day next month. For example, 1
-            // March gives 31 March.
-            DateTime endDate = startDate.AddMonths(1).AddDays(-1);
+            // The pay cycle is the month's pay period (the company keeps no cycle of its own).
+            DateTime startDate, endDate;
+            new BelviFen.BLL.HR.CompanyBLL().GetPayPeriod(month, out startDate, out endDate);
 
             List<string> weeklyOffList;
             int countWeeklyOFFDays = getWeeklyOFFDays(setcompany, startDate, endDate, out weeklyOffList);
@@ -170,7 +158,7 @@ namespace BelviFen.UI.Report.SalaryReport
             // paid holidays.
             List<BelviFen.Entities.Attendance.ExceptionAssign> exceHolidayList = new BelviFen.BLL.Attendance.ExceptionAssignBLL().GetAll().FindAll((BelviFen.Entities.Attendance.ExceptionAssign e) =>
                 e.exception_date >= startDate && e.exception_date <= endDate // In pay cycle
-                && !e.paycode.deduct); // Not Deduct
+                && e.paycode != null && !e.paycode.deduct); // Not Deduct
 
             #region EmpDaySummary
             List<BelviFen.Entities.HR.Employee> employees = new List<BelviFen.Entities.HR.Employee>();

@@ -145,6 +145,7 @@ namespace BelviFen.UI.Modules.Report
                                                 Report(crm, nameof(VIET_InOutReport), new VIET_InOutReport()),
                                                 Report(crm, nameof(VIET_SynthesisReport), new VIET_SynthesisReport()),
                                                 Report(crm, nameof(EmployeePaySlipReport), new EmployeePaySlipReport()),
+                                                Report(crm, nameof(Form2A), new Form2A()),
                                                 Report(crm, nameof(MonthlyBankSummaryReport), new MonthlyBankSummaryReport()),
                                                 Report(crm, nameof(MonthlyESICStatementReport), new MonthlyESICStatementReport()),
                                                 Report(crm, nameof(MonthlyOTDetailsReport), new MonthlyOTDetailsReport()),

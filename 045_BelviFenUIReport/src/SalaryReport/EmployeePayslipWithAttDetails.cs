@@ -300,15 +300,11 @@ namespace BelviFen.UI.Report.SalaryReport
                     employeeList.Add(new BelviFen.Entities.HR.Employee { id = id.ToInt() });
                 }
             }
-            // Only days with PRESENT, LEAVE or one of the INCOMPLETE statuses are kept. Because of
-            // this, the absent and inTime/outTime checks below decide which of these days count as
-            // worked.
-            List<BelviFen.Entities.Attendance.DaySummary> daySummaryList = new BelviFen.BLL.Attendance.DaySummaryBLL().GetEmployeesDailySummary(employeeList, startDate, endDate).FindAll(att => att.status == BelviFen.Global.Core.SummaryStatus.PRESENT || att.status == BelviFen.Global.Core.SummaryStatus.LEAVE || att.status == BelviFen.Global.Core.SummaryStatus.INCOMPLETE || att.status == BelviFen.Global.Core.SummaryStatus.INCOMPLETE_CHECKIN || att.status == BelviFen.Global.Core.SummaryStatus.INCOMPLETE_CHECKOUT);
+            // The days worked: the day's work (pay code 2) above zero.
+            List<BelviFen.Entities.Attendance.DaySummary> daySummaryList = new BelviFen.BLL.Attendance.DaySummaryBLL().GetEmployeesDailySummary(employeeList, startDate, endDate).FindAll(att => att.paycode.pc_code == 2 && att.pc_results > 0);
 
-            // Only assignments with id_exception greater than PAID_HOLIDAY are kept. The
-            // paid-holiday count below then filters this list for id_exception equal to
-            // PAID_HOLIDAY, and that filter is applied to this reduced list.
-            List<BelviFen.Entities.Attendance.ExceptionAssign> exceptionAssignList = new BelviFen.BLL.Attendance.ExceptionAssignBLL().GetAll().FindAll(a => a.id_exception > ExceptionID.PAID_HOLIDAY);
+            // The paid holidays: the period's exceptions of a pay code that is not deducted.
+            List<BelviFen.Entities.Attendance.ExceptionAssign> exceptionAssignList = new BelviFen.BLL.Attendance.ExceptionAssignBLL().GetAll().FindAll(a => a.exception_date >= startDate && a.exception_date <= endDate && a.paycode != null && !a.paycode.deduct);
 
             data.Columns.Add("Location");
             data.Columns.Add("emp_type");
@@ -367,26 +363,10 @@ namespace BelviFen.UI.Report.SalaryReport
                 // also a holiday, gives 4. Every row gets the same value because it comes from the
                 // company calendar, not from the employee.
                 data.Rows[i]["empWeeklyOff"] = weeklyOffCount - weekAndHoliday;
-                // The count is recomputed for each row, so parsing int_pin again inside the lambda
-                // repeats for every assignment.
-                data.Rows[i]["empPaidHoliday"] = exceptionAssignList.FindAll(n => n.pin == Int32.Parse(data.Rows[i]["int_pin"].ToString()) && n.id_exception == ExceptionID.PAID_HOLIDAY).Count;
+                data.Rows[i]["empPaidHoliday"] = exceptionAssignList.FindAll(n => n.employee.emp_pin == data.Rows[i]["emp_pin"].ToString()).Count;
                 data.Rows[i]["empOTHours"] = crm.GetString("lblOTHours0", "") + data.Rows[i]["OTHours"];
                 
-                decimal presentDays = 0;
-                // Days are counted only for day-summary rows of this employee whose absent flag is
-                // 0, or whose workday is in the weekend-and-holiday list. Both Convert.ToInt32
-                // calls throw when a pin is not numeric.
-                daySummaryList.FindAll(n => Convert.ToInt32(n.pin) == Convert.ToInt32(data.Rows[i]["pin"].ToString())).FindAll(att => att.absent == 0 || deathWorkingList.Contains(att.workday)).ForEach(s =>
-                {
-                    // A day adds its present value only when both inTime and outTime are set. A
-                    // DateTime.MinValue on either side adds nothing, even if present is non-zero,
-                    // so a day with a missing punch is not counted here.
-                    if (s.inTime != DateTime.MinValue && s.outTime != DateTime.MinValue)
-                    {
-                        presentDays += (decimal)s.present;
-                    }
-                });
-                data.Rows[i]["empDaysWorked"] = presentDays;
+                data.Rows[i]["empDaysWorked"] = daySummaryList.FindAll(n => n.employee.emp_pin == data.Rows[i]["emp_pin"].ToString()).Count;
 
                 // -1 means no row of this leave type has been seen yet. The first matching row
                 // sets the sanctioned yearly limit, and later rows of the same type only add to

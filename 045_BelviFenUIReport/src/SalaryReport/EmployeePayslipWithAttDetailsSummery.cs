@@ -284,12 +284,11 @@ namespace BelviFen.UI.Report.SalaryReport
             }
 
             
-            // Summaries with a sumType of -1 are excluded from the days-worked count.
-            List<DaySummary> summaryList = new DaySummaryBLL().GetEmployeesDailySummary(pins, startdate, enddate).FindAll(item => item.sumType != -1);
+            // The days worked: the day's work (pay code 2) above zero.
+            List<DaySummary> summaryList = new DaySummaryBLL().GetEmployeesDailySummary(pins, startdate, enddate).FindAll(item => item.paycode.pc_code == 2 && item.pc_results > 0);
 
-            // Assignments with exception 4 or 5 are left out. The rest are counted per pin as paid
-            // holidays.
-            List<ExceptionAssign> exceptAssignList = new ExceptionAssignBLL().GetAll().FindAll(item => item.exception != 4 && item.exception != 5);
+            // The paid holidays: the period's exceptions of a pay code that is not deducted.
+            List<ExceptionAssign> exceptAssignList = new ExceptionAssignBLL().GetAll().FindAll(item => item.exception_date >= startdate && item.exception_date <= enddate && item.paycode != null && !item.paycode.deduct);
 
             #region add field for data table
             // add column for data table
@@ -355,65 +354,10 @@ namespace BelviFen.UI.Report.SalaryReport
                 // counted in paidHoliday. With the example above this is 5 - 1 = 4. The value is
                 // the same for every employee.
                 data.Rows[i]["empWeeklyOff"] = weekoff - weekendAndHoliday;
-                // Pins are compared as strings. Every assignment in the list that matches is
-                // counted, with no further date filter applied here.
-                data.Rows[i]["empPaidHoliday"] = exceptAssignList.FindAll(items => items.pin.ToString() == data.Rows[i]["pin"].ToString()).Count;
+                data.Rows[i]["empPaidHoliday"] = exceptAssignList.FindAll(items => items.employee.emp_pin == data.Rows[i]["emp_pin"].ToString()).Count;
                 data.Rows[i]["empOTHours"] = crm.GetString("lblOTHours0") + data.Rows[i]["OTHours"];
 
-                decimal presentDays = 0;
-                // FindAll is used only to walk the summaries and add to presentDays; the list it
-                // returns is discarded. Only summaries whose PIN matches this row's pin are
-                // counted.
-                summaryList.FindAll(item =>
-                {
-                    if (item.PIN != data.Rows[i]["pin"].ToString())
-                        return false;
-
-                    int result = 0;
-
-                    // Each matching day adds half-day steps. A timetable of 4 adds 0.5, and each
-                    // half reporting a result of 10 adds 0.5. For example, a day where both halves
-                    // return 10 and no rule flags anything counts as 1.0.
-                    if (item.timetableID == 4)
-                        presentDays += 0.5m;
-
-                    item.absentBeforeOrOrigin(null, ref result);
-
-                    if (result == 10)
-                        presentDays += 0.5m;
-
-                    item.absentAfterOrFinish(null, ref result);
-
-                    if (result == 10)
-                        presentDays += 0.5m;
-
-                    // Each work-time rule that reports 10 for the start, end or middle check takes
-                    // 0.5 back off. This can lower the day's contribution below what the halves
-                    // added.
-                    item.workTimeRule.ForEach(j =>
-                    {
-                        j.absentBeforeOrOrigin(null, ref result);
-
-                        if (result == 10)
-                            presentDays -= 0.5m;
-
-
-                        j.absentAfterOrFinish(null, ref result);
-
-                        if (result == 10)
-                            presentDays -= 0.5m;
-
-
-
-                        j.absentMiddle(null, ref result);
-
-                        if (result == 10)
-                            presentDays -= 0.5m;
-                    });
-
-                    return true;
-                });
-                data.Rows[i]["empDaysWorked"] = presentDays;
+                data.Rows[i]["empDaysWorked"] = summaryList.Count(item => item.employee.emp_pin == data.Rows[i]["emp_pin"].ToString());
 
                 // A value of -1 means no yearly limit has been read yet for that leave type. Only
                 // the first matching row's yearlyLimit is kept, while exceptionDays are summed

@@ -145,6 +145,8 @@ namespace BelviFen.UI.Modules.Report
                                                 Report(crm, nameof(VIET_InOutReport), new VIET_InOutReport()),
                                                 Report(crm, nameof(VIET_SynthesisReport), new VIET_SynthesisReport()),
                                                 Report(crm, nameof(EmployeePaySlipReport), new EmployeePaySlipReport()),
+                                                Report(crm, nameof(EmployeePayslipWithAttDetails), new EmployeePayslipWithAttDetails()),
+                                                Report(crm, nameof(EmployeePayslipWithAttDetailsSummery), new EmployeePayslipWithAttDetailsSummery()),
                                                 Report(crm, nameof(Form2A), new Form2A()),
                                                 Report(crm, nameof(MonthlyBankSummaryReport), new MonthlyBankSummaryReport()),
                                                 Report(crm, nameof(MonthlyESICStatementReport), new MonthlyESICStatementReport()),

@@ -147,7 +147,7 @@ namespace BelviFen.Tests
         }
 
         [Test]
-        public void VietInOutReportPrintsEachDaysPunchesAndTheEmployeesTotals()
+        public void VietInOutReportOpensFromTheReportScreenWithEachDaysPunchesAndTheTotals()
         {
             Employee ann = NewEmployee("1", "Ann", "Lee");
             StatisticItem require = Item(StatisticItemEnum.RequireWork), work = Item(StatisticItemEnum.RoundWork),
@@ -165,27 +165,36 @@ namespace BelviFen.Tests
                 new DaySummary { employee = ann, att_date = tuesday, statisticItem = work, item_results = 480 },
             });
 
-            VIET_InOutReport report = new VIET_InOutReport();
-            report.setMaxValue = max => { };
-            report.increment = () => { };
-            AttendanceReportTemplateEntity template = new AttendanceReportTemplateEntity
+            // the report screen: a template of the in/out report for all employees, Monday and Tuesday; View
+            BelviFen.Entities.System.Menu.CurrentMenu = null;
+            string preview = null;
+            using (Form form = new Form())
             {
-                FormDate = monday.ToString(),
-                ToDate = tuesday.AddDays(1).AddSeconds(-1).ToString(),
-                SelectedEmployeesList = new List<int> { ann.id },
-            };
-            DataTable data = (DataTable)report.GetReportData(template);
-            report.InitReport(data, Period(template));
-            report.DataSource = data;
-            report.CreateDocument();
-
-            PrintedBand header = report.PrintedBands.First(b => b.Controls.Any(c => c.Control.Name == "d1"));
-            Assert.That(new[] { header["d1"], header["d2"], header["d3"] }, Is.EqualTo(new[] { "4 Mon", "5 Tue", "" }));
-            PrintedBand row = report.PrintedBands.Single(b => b.Controls.Any(c => c.Control.Name == "cellPIN_"));
-            Assert.That(new[] { row["cellPIN_"], row["cellName_"], row["v1_0"], row["v1"], row["v2_0"] }, Is.EqualTo(new[] { "1", "Ann.Lee", "09:15\n", "13:15\n", "" }));
-            // worked 1.5 of 2 days, 12 hours; late once, 15 minutes; half a day's sick leave (OM)
-            Assert.That(new[] { row["cellNTDays_"], row["cellNTHours_"], row["cellLateInDays_"], row["cellLateInMinutes_"], row["xrTableCellOM_"] },
-                Is.EqualTo(new[] { "1.5", "12:00", "1", "00:15", "0.5" }));
+                AttendanceReportModel screen = new AttendanceReportModel();
+                form.Controls.Add(screen);
+                form.Show();
+                ReportTemplateTreeListModel tree = Field<ReportTemplateTreeListModel>(screen, typeof(AttendanceReportModel), "treeListModel");
+                tree.treeList1.SetFocusedNode(tree.treeList1.Nodes.First(n => ((ReportTypes)n.Tag).ActualValue == "VIET_InOutReport"));
+                Field<DevExpress.XtraEditors.SimpleButton>(screen, typeof(ReportBaseModel), "btnAddReport").PerformClick();
+                Field<DevExpress.XtraEditors.TextEdit>(screen, typeof(AttendanceReportModel), "txtTitle").Text = "In and out";
+                Field<DevExpress.XtraEditors.DateEdit>(screen, typeof(AttendanceReportModel), "deFromDate").DateTime = monday;
+                Field<DevExpress.XtraEditors.DateEdit>(screen, typeof(AttendanceReportModel), "deToDate").DateTime = tuesday;
+                Field<DevExpress.XtraEditors.SimpleButton>(screen, typeof(ReportBaseModel), "btnUpdateReport").PerformClick();
+                OnDialogs(dialog =>
+                {
+                    preview = dialog.Controls.OfType<TextBox>().Single().Text;
+                    dialog.Close();
+                }, Field<DevExpress.XtraEditors.SimpleButton>(screen, typeof(ReportBaseModel), "btnViewReport").PerformClick);
+            }
+            // a column a day of the period; the employee's row: PIN, name, Monday in and out, Tuesday
+            // without punches ..., at its end the totals from the normal days (worked 1.5 of 2 days,
+            // 12 hours) to the leave columns (half a day's sick leave, OM)
+            Assert.That(preview, Does.Contain("Employee ID | Name | 4 Mon | 5 Tue |  |"));
+            string row = preview.Substring(preview.IndexOf("1 | Ann.Lee"));
+            string[] cells = row.Substring(0, row.IndexOf(Environment.NewLine + "Required Work")).Split(new[] { " | " }, StringSplitOptions.None).Select(c => c.Trim()).ToArray();
+            Assert.That(cells.Take(6), Is.EqualTo(new[] { "1", "Ann.Lee", "09:15", "13:15", "", "" }));
+            Assert.That(cells.Skip(cells.Length - 23).Take(12), Is.EqualTo(new[] { "1.5", "12:00", "0", "00:00", "1", "00:15", "0", "00:00", "00:00", "00:00", "00:00", "0" }));
+            Assert.That(cells[cells.Length - 11], Is.EqualTo("0.5"));
         }
 
         /// <summary>

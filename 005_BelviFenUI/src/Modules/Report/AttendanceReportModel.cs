@@ -333,6 +333,13 @@ namespace BelviFen.UI.Modules.Report
                     return;
                 }
             }
+            // The reports that take the employees as a list (the Vietnamese ones) get the list for
+            // all employees and for groups too.
+            if (entity.SelectedEmployeesList == null)
+            {
+                string subin = GenerateSubCriteria.GetSubin(entity);
+                entity.SelectedEmployeesList = subin.Length == 0 ? new EmployeeBLL().GetAllEmployee(false).Select(e => e.id).ToList() : subin.Split(',').Select(int.Parse).ToList();
+            }
             var templates = ReportTypes.GetAttendanceeReportType(crm);
             var node = treeListModel.treeList1.FocusedNode;
             var currentTemplete = node.Tag as ReportTemplate;
@@ -414,6 +421,15 @@ namespace BelviFen.UI.Modules.Report
                         case "LoanDetailsReport":
                         case "ReimbursementDetailsReport":
                         case "YealyPayslipSummaryReport":
+                        case "DailyAttendanceSummaryReport":
+                        case "MonthlySummary02Report":
+                        case "VIET_DetailReport":
+                        case "VIET_InOutReport":
+                        case "VIET_SynthesisReport":
+                        case "EmployeePaySlipReport":
+                        case "EmployeePayslipWithAttDetails":
+                        case "EmployeePayslipWithAttDetailsSummery":
+                        case "Form2A":
                             typ.DispalyReport.InitReport(data, new { fromDate = entity.FormDate, toDate = entity.ToDate });
                             break;
                         default:

@@ -16,6 +16,14 @@ namespace BelviFen.BLL.HR
             return new List<Group>(groupDAL.FindAll());
         }
 
+        /// <summary>
+        /// The groups for the left list.
+        /// </summary>
+        public List<Group> GetMainFields()
+        {
+            return GetAllGroup();
+        }
+
         public bool BatchAddEntity(List<object> groupList)
         {
             return groupDAL.BatchAddEntity(groupList);

@@ -15,6 +15,9 @@ using BelviFen.Entities.System;
 using BelviFen.Entities.Terminals;
 using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
+using BelviFen.BLL.HR;
+using BelviFen.Entities.HR;
+using BelviFen.UI.Modules.Config;
 using BelviFen.UI.Modules.Privilege;
 using BelviFen.UI.Systems;
 using DevExpress.XtraEditors;
@@ -222,6 +225,31 @@ namespace BelviFen.Tests
             }
             string copy = Directory.GetFiles(Path.Combine(directory, "Backup"), "*.db").Single();
             Assert.That(File.ReadAllBytes(copy), Is.EqualTo(File.ReadAllBytes(Path.Combine(directory, "BelviFen.db"))));
+        }
+
+        [Test]
+        public void AGroupSavedOnTheScreenKeepsItsItems()
+        {
+            bool isNew;
+            using (Form form = new Form())
+            {
+                GroupModel screen = new GroupModel();
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                screen.AppendNewData();
+                Field<TextEdit>(screen, "FrmGroupEdtName").Text = "Night shift";
+                Assert.That(screen.SaveData(out isNew), Is.Not.Null);
+                Assert.That(isNew, Is.True);
+
+                // Items are added to a stored group.
+                screen.LoadData(new GroupBLL().GetMainFields().Single());
+                screen.GetType().GetMethod("AddRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+                ((GroupItem)Field<BindingSource>(screen, "bindingSourceGroupItems").Current).grp_item_desc = "Team A";
+                Assert.That(screen.SaveData(out isNew), Is.Not.Null);
+            }
+            GroupItem item = new BaseDAL<GroupItem>().FindAll().Single();
+            Assert.That(new object[] { item.grp_item_id, item.grp_item_desc, item.group.group_name }, Is.EqualTo(new object[] { 1, "Team A", "Night shift" }));
         }
 
         private static T Field<T>(object screen, string name)

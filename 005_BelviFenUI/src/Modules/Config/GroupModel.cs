@@ -2,12 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using BelviFen.DomainModel.Entities;
+using System.Linq;
+using BelviFen.BLL.HR;
+using BelviFen.DAL.Base;
+using BelviFen.DAL.HR;
+using BelviFen.Entities.HR;
 using BelviFen.Global;
-using BelviFen.UI.Properties;
-using DevExpress.XtraEditors.Repository;
+using BelviFen.UI.Interfaces;
 using System.ComponentModel;
-using BelviFen.UI.Utility;
 
 
 namespace BelviFen.UI.Modules.Config
@@ -21,9 +23,9 @@ namespace BelviFen.UI.Modules.Config
         /// Holds the English text until ReloadLangue replaces it with the resource string.
         /// </summary>
         string invalidValue = "Invalid Value";
-        CmpGroup currentGroup = new CmpGroup();
-        BelviFen.DAL.DLL.Employee.CmpGroupItems groupItem = new BelviFen.DAL.DLL.Employee.CmpGroupItems();
-        BelviFen.DAL.DLL.Employee.CmpGroup group = new BelviFen.DAL.DLL.Employee.CmpGroup();
+        Group currentGroup = new Group();
+        GroupItemDAL groupItem = new GroupItemDAL();
+        GroupDAL group = new GroupDAL();
         #region for语言包的全局接口
         /// <summary>
         /// Runs from Load, so the other message strings stay empty until the module is loaded.
@@ -55,7 +57,7 @@ namespace BelviFen.UI.Modules.Config
             if (bindingSourceGroupItems.Count > 0)
             {
                 // An empty list yields 0.
-                CmpGroupItem item = bindingSourceGroupItems.List[bindingSourceGroupItems.Count - 1] as CmpGroupItem;
+                GroupItem item = bindingSourceGroupItems.List[bindingSourceGroupItems.Count - 1] as GroupItem;
                 return item.grp_item_id;
             }
 
@@ -71,8 +73,9 @@ namespace BelviFen.UI.Modules.Config
             if (newcode == 0)
             {
                 // Zero means no code has been taken since LoadData, so the first add asks the
-                // database for the value and uses it as is. Later adds count on from the grid.
-                newcode = groupItem.GetMaxCode(currentGroup.id);
+                // database for the group's largest code and takes the next. Later adds count on
+                // from the grid.
+                newcode = groupItem.FindAll().Where(i => i.group != null && i.group.id == currentGroup.id).Select(i => i.grp_item_id).DefaultIfEmpty(0).Max() + 1;
             }
             else
             {
@@ -82,8 +85,8 @@ namespace BelviFen.UI.Modules.Config
             }
 
             bindingSourceGroupItems.AddNew();
-            (bindingSourceGroupItems.Current as CmpGroupItem).grp_item_id = newcode;
-            (bindingSourceGroupItems.Current as CmpGroupItem).cmp_group = currentGroup;
+            (bindingSourceGroupItems.Current as GroupItem).grp_item_id = newcode;
+            (bindingSourceGroupItems.Current as GroupItem).group = currentGroup;
             // Sorting is switched off in the designer, so the row AddNew appended is the last
             // visible row.
             gridViewGroupItems.FocusedRowHandle = gridViewGroupItems.RowCount - 1;
@@ -104,7 +107,7 @@ namespace BelviFen.UI.Modules.Config
             {
                 if (bindingSourceGroupItems.List.Count > rowIndex)
                 {
-                    CmpGroupItem row = bindingSourceGroupItems.List[rowIndex] as CmpGroupItem;
+                    GroupItem row = bindingSourceGroupItems.List[rowIndex] as GroupItem;
                     if (row != null)
                     {
                         // Only null or empty fails. A name of spaces passes.
@@ -129,7 +132,7 @@ namespace BelviFen.UI.Modules.Config
         private void DeleteRow()
         {
             bool b = true;
-            CmpGroupItem temp = bindingSourceGroupItems.Current as CmpGroupItem;
+            GroupItem temp = bindingSourceGroupItems.Current as GroupItem;
             // An id of 0 is a row never saved, so it is only removed from the list. If Delete
             // returns false, the row stays.
             if (!temp.id.Equals(0))
@@ -163,18 +166,6 @@ namespace BelviFen.UI.Modules.Config
         {
             // Checks run in this order and stop at the first failure: code present, code numeric,
             // name present, focused grid row, code unique.
-            if (FrmGroupEdtCode.Text.Trim() == "")
-            {
-                errorProvider1.SetError(FrmGroupEdtCode, shouldInput);
-                return false;
-            }
-
-            if (!UValidationHelper.IsNumber(FrmGroupEdtCode.Text.Trim()))
-            {
-                errorProvider1.SetError(FrmGroupEdtCode, invalidValue);
-                return false;
-            }
-
             if (FrmGroupEdtName.Text.Trim() == "")
             {
                 errorProvider1.SetError(FrmGroupEdtName, shouldInput);
@@ -189,11 +180,11 @@ namespace BelviFen.UI.Modules.Config
 
             // The duplicate lookup is skipped while the text still equals the code that was
             // loaded. The comparison uses the untrimmed text.
-            if (OldCode != FrmGroupEdtCode.Text)
+            if (OldCode != FrmGroupEdtName.Text)
             {
-                if (group.GetModelByCode(FrmGroupEdtCode.Text.Trim()).Count > 0)
+                if (group.FindAll().Any(g => g.group_name == FrmGroupEdtName.Text.Trim()))
                 {
-                    errorProvider1.SetError(FrmGroupEdtCode, CodeRepeat);
+                    errorProvider1.SetError(FrmGroupEdtName, CodeRepeat);
                     return false;
                 }
                 else
@@ -213,6 +204,8 @@ namespace BelviFen.UI.Modules.Config
         /// <returns>返回操作成功或失敗</returns>
         public bool AppendNewData()
         {
+            LoadData(null);
+            currentGroup = new Group();
             return true;
         }
 
@@ -220,7 +213,7 @@ namespace BelviFen.UI.Modules.Config
         /// 刪除數據
         /// </summary>
         /// <returns>返回操作成功或失敗</returns>
-        public bool DeleteData()
+        public bool DeleteData(bool cancel = false)
         {
             return true;
         }
@@ -233,27 +226,27 @@ namespace BelviFen.UI.Modules.Config
         public bool LoadData(object model)
         {
             // A null or non-CmpGroup model means a new group, and the form is cleared.
-            currentGroup = model as CmpGroup;
+            currentGroup = model as Group;
             newcode = 0;
 
-            BindingList<CmpGroupItem> bindingList=null;
+            BindingList<GroupItem> bindingList=null;
             if (currentGroup != null)//修改
             {
-                FrmGroupEdtCode.Text = currentGroup.group_code.ToString();
                 FrmGroupEdtName.Text = currentGroup.group_name;
-                bindingList = new BindingList<CmpGroupItem>(groupItem.GetItemsByGroup(currentGroup.id));
-                // Remembered so that saving an unchanged code skips the duplicate check.
-                OldCode = currentGroup.group_code.ToString();
+                bindingList = new BindingList<GroupItem>(groupItem.FindAll().Where(i => i.group != null && i.group.id == currentGroup.id).ToList());
+                // Remembered so that saving an unchanged name skips the duplicate check.
+                OldCode = currentGroup.group_name;
             }
             else//添加 清空
             {
                 ResetData();
                 currentGroup = null;
+                OldCode = string.Empty;
             }
             bindingSourceGroupItems.DataSource = bindingList;
 
             gridControlGroupItems.Refresh();
-            FrmGroupEdtCode.Focus();
+            FrmGroupEdtName.Focus();
             CCurrentRecord.AllowDelete = true;
             return true;
         }
@@ -263,35 +256,36 @@ namespace BelviFen.UI.Modules.Config
         /// 儲存數據
         /// </summary>
         /// <returns>返回操作成功或失敗</returns>
-        public bool SaveData(out string currentCode)
+        public object SaveData(out bool isNew)
         {
             bool b = false;
-            // Set before validation, so the caller gets the typed code even when saving fails.
-            currentCode = FrmGroupEdtCode.Text.Trim();
-            FrmGroupEdtCode.Focus();
+            isNew = currentGroup.id.Equals(0);
+            FrmGroupEdtName.Focus();
             if (ValidateInputData())
             {
-                // Validation has passed, so the text is digits only. MaxLength 5 caps it at 99999,
-                // which fits an int.
-                currentGroup.group_code = int.Parse(FrmGroupEdtCode.Text.Trim());
                 currentGroup.group_name = FrmGroupEdtName.Text;
-
-                // This is the same BindingList that LoadData bound, so rows added or removed in
-                // the grid are what gets saved. For a new group it is null.
-                currentGroup.cmp_groupitemList = (BindingList<CmpGroupItem>)bindingSourceGroupItems.DataSource;
 
                 // An id of 0 means the group was never stored.
                 if (currentGroup.id.Equals(0))
                 {
-                    b = group.Create(currentGroup);
+                    b = group.Create(currentGroup) != null;
                 }
                 else
                 {
                     b = group.Update(currentGroup);
                 }
+                // This is the same BindingList that LoadData bound, so rows added in the grid
+                // are what gets saved (removed ones are deleted at once). For a new group it is null.
+                if (b && bindingSourceGroupItems.DataSource != null)
+                {
+                    foreach (GroupItem item in (BindingList<GroupItem>)bindingSourceGroupItems.DataSource)
+                    {
+                        b &= NHibernateDaoHelper.SaveOrUpdateEntity(item);
+                    }
+                }
             }
 
-            return b;
+            return b ? currentGroup : null;
         }
         
         /// <summary>
@@ -435,6 +429,8 @@ namespace BelviFen.UI.Modules.Config
         private void GroupModel_Load(object sender, EventArgs e)
         {
             ReloadLangue();
+            // A group is known by its name.
+            FrmGroupEdtCode.Visible = FrmGrouplblCode.Visible = false;
 
             // Replaces the designer widths. 80 + 250 + 30 + 30 = 390 fits in 410.
             gridControlGroupItems.Width = 410;

@@ -12,6 +12,7 @@ using BelviFen.Global;
 using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
 using BelviFen.UI.Utility;
+using CalendarType = BelviFen.Global.Core.CalendarType;
 
 namespace BelviFen.UI.Modules.Config
 {

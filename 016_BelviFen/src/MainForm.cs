@@ -1299,6 +1299,9 @@ namespace BelviFen
                 //添加task 定时设置
                 Task.Instance.Task3Run += new EventHandler(Instance_Task3Run);
                 Task.Instance.RunTimer();
+                //自动备份与定时重新计算
+                TaskThread.Instance.StarCalculate += new EventHandler(Instance_Task3Run);
+                TaskThread.Instance.RunTimer();
 
                 if (CheckAction.GetRightWithActionButton(LoginManagement.loginUser, EnumSecondMenu.DeviceManagement.ToString(), "DownloadPunches"))
                 {
@@ -1465,6 +1468,11 @@ namespace BelviFen
             GlobaVaribles.IsFirstRunBioTemplate = AppSettingHelper.GetAppSetElement("firstRunBioTemplate", "1");
             //默认的MailKind
             GlobaVaribles.MailKind = AppSettingHelper.GetAppSetElement("MailKind",0);
+            //自动备份数据库 (TaskThread)
+            GlobaVaribles.AutoBackup = AppSettingHelper.GetAppSetElement("AutoBackup", "true");
+            GlobaVaribles.BackupInterval = Math.Max(1, AppSettingHelper.GetAppSetElement("BackupInterval", 1));
+            if (!string.IsNullOrEmpty(AppSettingHelper.GetAppSetElement("DatabaseBackupDirectory")))
+                GlobaVaribles.DatabaseBackupDirectory = AppSettingHelper.GetAppSetElement("DatabaseBackupDirectory");
         }
 
         /// <summary>

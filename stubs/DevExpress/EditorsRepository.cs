@@ -366,11 +366,19 @@ namespace DevExpress.XtraEditors.Repository
             if (drv != null) return drv.Row.Table.Columns.Contains(field) ? drv[field] : null;
             var dr = row as System.Data.DataRow;
             if (dr != null) return dr.Table.Columns.Contains(field) ? dr[field] : null;
-            var p = TypeDescriptor.GetProperties(row).Find(field, true);
+            var p = Property(row, field);
             int dot = field.IndexOf('.');
             // A dotted field name ("shift.shift_name") reads a property of a property.
             if (p == null && dot > 0) return GetValue(GetValue(row, field.Substring(0, dot)), field.Substring(dot + 1));
             return p != null ? p.GetValue(row) : null;
+        }
+
+        // The property of that name; of that name in another case only when none has it exactly
+        // (User has both username and UserName).
+        private static PropertyDescriptor Property(object row, string field)
+        {
+            var properties = TypeDescriptor.GetProperties(row);
+            return properties.Find(field, false) ?? properties.Find(field, true);
         }
 
         public static void SetValue(object row, string field, object value)
@@ -382,7 +390,7 @@ namespace DevExpress.XtraEditors.Repository
                 if (dr.Table.Columns.Contains(field)) dr[field] = value ?? DBNull.Value;
                 return;
             }
-            var p = row == null ? null : TypeDescriptor.GetProperties(row).Find(field, true);
+            var p = row == null ? null : Property(row, field);
             if (p != null && !p.IsReadOnly)
             {
                 var t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;

@@ -174,6 +174,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (value == focusedRowHandle) return;
                 int old = focusedRowHandle;
                 focusedRowHandle = value;
+                // As the grid does, the focused row is the current one of the BindingSource it shows.
+                var source = GridControl == null ? null : GridControl.DataSource as System.Windows.Forms.BindingSource;
+                if (source != null && value >= 0 && value < source.Count) source.Position = value;
                 ShowFocus();
                 RaiseFocusedRowChanged(old);
             }

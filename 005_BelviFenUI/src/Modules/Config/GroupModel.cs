@@ -36,6 +36,7 @@ namespace BelviFen.UI.Modules.Config
             CodeRepeat = crm.GetString("MsgCodeRepeat");
             colCode.Caption = crm.GetString("ItemCode");
             colName.Caption = crm.GetString("ItemName");
+            FrmGrouplblName.Text = crm.GetString("ItemName");
             invalidValue = crm.GetString("MsgInvalidValue");
         }
         #endregion

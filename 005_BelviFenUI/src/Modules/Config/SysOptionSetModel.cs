@@ -166,6 +166,12 @@ namespace BelviFen.UI.Modules.Config
             {
                 setControlValue();
             }
+            else
+            {
+                // Nothing stored yet: the formats in use.
+                this.cmbDateFormat.Text = GlobaVaribles.DateFormatStr;
+                this.cmbTimeFormat.Text = GlobaVaribles.TimeFormatStr;
+            }
         }
         
         private void GetUser()

@@ -12,6 +12,7 @@ using BelviFen.Global;
 using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
 using BelviFen.UI.Utility;
+using CalendarType = BelviFen.Global.Core.CalendarType;
 
 namespace BelviFen.UI.Modules.Config
 {
@@ -164,6 +165,12 @@ namespace BelviFen.UI.Modules.Config
             if (currentOptionSet.Count == 1)
             {
                 setControlValue();
+            }
+            else
+            {
+                // Nothing stored yet: the formats in use.
+                this.cmbDateFormat.Text = GlobaVaribles.DateFormatStr;
+                this.cmbTimeFormat.Text = GlobaVaribles.TimeFormatStr;
             }
         }
         

@@ -217,7 +217,7 @@ namespace BelviFen.Tests
             string file = Path.Combine(directory, "employees.txt");
             // The columns in the order of CustomField.xml, so that auto-fill maps them.
             File.WriteAllLines(file, new[] { "pin\tfirst\tlast\tdepartment", "11\tAnn\tLee\tSales", "12\tBob\tKing\t" });
-            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = EnumSecondMenu.Employees.ToString() };
+            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Employees) };
 
             using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
             using (BelviFen.LorriNo.ImportWizard wizard = new BelviFen.LorriNo.ImportWizard())

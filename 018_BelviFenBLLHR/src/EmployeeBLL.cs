@@ -138,7 +138,7 @@ namespace BelviFen.BLL.HR
 
         public List<Employee> GetEmpMainFieldByZone(int zone_id)
         {
-            return GetMainFields(" join e.zoneList z where z.id=" + zone_id);
+            return DataFilterManage.EmployeePermission(GetEmpMainFieldByZone2(zone_id).OrderBy(e => e.id).ToList());
         }
 
         public List<Employee> GetEmpMainFieldByZone2(int zone_id)

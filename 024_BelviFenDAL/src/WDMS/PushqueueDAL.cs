@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using BelviFen.DAL.Base;
 using BelviFen.Entities.HR;
@@ -26,20 +27,22 @@ namespace BelviFen.DAL.WDMS
         /// </summary>
         public bool DeletePushqueues(string ids)
         {
-            List<string> safeIds = new List<string>();
+            List<long> safeIds = new List<long>();
             foreach (string part in (ids ?? string.Empty).Split(','))
             {
                 long value;
                 if (long.TryParse(part.Trim(), out value))
                 {
-                    safeIds.Add(value.ToString());
+                    safeIds.Add(value);
                 }
             }
             if (safeIds.Count == 0)
             {
                 return false;
             }
-            return CreateSQLQuery(string.Format(" delete from Pushqueue where id in({0})", string.Join(",", safeIds)), null) > 0;
+            Hashtable ht = new Hashtable();
+            ht.Add("ids", safeIds);
+            return ExcuteUpdateResult(" delete from Pushqueue where id in(:ids)", ht) > 0;
         }
 
         /// <summary>

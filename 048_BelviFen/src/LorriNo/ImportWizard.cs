@@ -135,8 +135,7 @@ namespace BelviFen.LorriNo
         {
           
                 #region 读取配置文件
-                // The file name is relative, so it resolves against the process's current
-                // directory.
+                // CustomField.xml is read from the program's folder.
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CustomField.xml"));
                 ImportFields pFields = null;

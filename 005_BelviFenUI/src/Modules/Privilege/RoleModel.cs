@@ -143,8 +143,7 @@ namespace BelviFen.UI.Modules.Privilege
             // is checked only here.
             bool validationResult = this.dxValidationProvider1.Validate();
             bool ret = false;
-            // The trimmed name is used for the duplicate lookup and is handed back to the caller
-            // even when the save fails.
+            // The trimmed name is used for the duplicate lookup.
             string roleName = txt_RoleName.Text.Trim();
             isNew = currentRole == null || currentRole.id.Equals(0);
             if (validationResult)

@@ -152,8 +152,8 @@ namespace BelviFen.Global.Utilities
 
         public void SetLastLoginDate(string loginDate)
         {
-            // Stored encrypted so GetLastLoginDate can only read it back through MD5Decrypt with
-            // the same key.
+            // Stored encrypted so GetLastLoginDate can only read it back through Decrypt with the
+            // same key.
             WriteValue("Startup Options", "LoginDate", DESEncryption.Encrypt(loginDate, "CHANGEME"));
         }
 

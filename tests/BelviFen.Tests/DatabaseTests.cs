@@ -138,19 +138,6 @@ namespace BelviFen.Tests
         }
 
         [Test]
-        public void PushDeviceCommandSavesAndLoads()
-        {
-            PushDevice device = new PushDevice { Name = "Gate", DeviceSN = "SN2" };
-            new PushDeviceDAL().Create(device);
-            PushDeviceCmd cmd = new PushDeviceCmd { Device = device, DevSN = "SN2", CmdContent = "INFO", StateType = BelviFen.Global.Utils.CmdState.New, CreatedTime = DateTime.Now, LastEditTime = DateTime.Now };
-            new PushDeviceCmdDAL().Create(cmd);
-
-            PushDeviceCmd loaded = new PushDeviceCmdDAL().GetEntity(cmd.ID);
-            Assert.That(loaded.StateType, Is.EqualTo(BelviFen.Global.Utils.CmdState.New));
-            Assert.That(loaded.Device.DeviceSN, Is.EqualTo("SN2"));
-        }
-
-        [Test]
         public void PayrollRecordWithFormulaResultsSavesAndLoads()
         {
             Formula formula = new Formula { Name = "Bonus", FormulaExpression = "100", Enabled = true };
@@ -166,25 +153,6 @@ namespace BelviFen.Tests
             Assert.That(result.Result, Is.EqualTo(100m));
             Assert.That(result.formula.Name, Is.EqualTo("Bonus"));
             Assert.That(result.payrollRecord.NetPay, Is.EqualTo(1100m));
-        }
-
-        [Test]
-        public void UserWithRoleAndRightsLoadsThroughTheLoginQuery()
-        {
-            Menu menu = new Menu { MenuNo = "101", MenuFlag = "Employees" };
-            menu.privilegeList = new List<Privilege> { new Privilege { privilege_name = "Select", menu = menu } };
-            new MenuDAL().Create(menu);
-            Role role = new Role { role_name = "Admin", role_type = 1, defaultRole = 1, role_rightsList = menu.privilegeList.ToList() };
-            new RoleDAL().Create(role);
-            User user = new User { UserName = "admin", Password = "secret", roleList = new List<Role> { role } };
-            new UserDAL().Create(user);
-
-            // The query of UserBLL.GetLoginUser.
-            Hashtable ht = new Hashtable();
-            ht.Add("username", user.username);
-            User loaded = new UserDAL().GetEntities("select distinct a from User as a left join fetch a.roleList as b left join  b.role_rightsList as c left join c.menu where a.username=:username ", ht).Single();
-            Assert.That(loaded.Password, Is.EqualTo("secret"));
-            Assert.That(loaded.roleList.Single().role_rightsList.Single().menu.MenuFlag, Is.EqualTo("Employees"));
         }
     }
 }

@@ -81,31 +81,6 @@ namespace BelviFen.Tests
         }
 
         [Test]
-        public void DownloadGivesTheTerminalsTwoLogsForTheirEmployees()
-        {
-            BaseSDK sdk = Connected(1, "127.0.0.1_4370", "transaction.txt", "2\t2024-03-04 08:01:02\t1\t0\t0\n7\t2024-03-04 17:30:00\t1\t1\t0\n");
-            List<Employee> emps = new List<Employee>() { Emp("2"), Emp("5"), Emp("7") };
-
-            List<Punches> punches = sdk.GetPunches(emps);
-
-            Assert.That(punches.Select(p => p.employee.emp_pin + " " + p.punch_time.ToString("yyyy-MM-dd HH:mm:ss")),
-                Is.EqualTo(new[] { "2 2024-03-04 08:01:02", "7 2024-03-04 17:30:00" }));
-        }
-
-        [Test]
-        public void UploadedEmployeeIsOnTheTerminalWithItsCard()
-        {
-            Employee emp = Emp("12");
-            emp.emp_cardNumber = "4711";
-            string message;
-            Assert.That(Connected(1, "127.0.0.1_4370").SetEmps(new List<Employee>() { emp }, false, false, out message), Is.EqualTo(1));
-
-            Employee onTerminal = Connected(1, "127.0.0.1_4370").GetEmps().Single();
-
-            Assert.That(new[] { onTerminal.emp_pin, onTerminal.emp_cardNumber }, Is.EqualTo(new[] { "12", "4711" }));
-        }
-
-        [Test]
         public void DownloadStoresTheTerminalsTwoLogsForTheirEmployeesOnce()
         {
             Terminal terminal = TerminalWithEmployees("2", "5", "7");

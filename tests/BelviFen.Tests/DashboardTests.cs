@@ -18,29 +18,8 @@ namespace BelviFen.Tests
     /// database: its cards load on their own threads.
     /// </summary>
     [TestFixture]
-    public class DashboardTests
+    public class DashboardTests : FreshDatabaseTests
     {
-        private string oldDirectory;
-        private string directory;
-
-        [SetUp]
-        public void FreshDatabase()
-        {
-            oldDirectory = Environment.CurrentDirectory;
-            directory = Path.Combine(Path.GetTempPath(), "belvifen-dash-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(directory);
-            Environment.CurrentDirectory = directory;
-            NHibernateDaoHelper.ResetSession();
-        }
-
-        [TearDown]
-        public void DropDatabase()
-        {
-            Environment.CurrentDirectory = oldDirectory;
-            NHibernateDaoHelper.ResetSession();
-            Directory.Delete(directory, true);
-        }
-
         private static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);

@@ -23,11 +23,10 @@ using User = BelviFen.Entities.System.User;
 namespace BelviFen.Tests
 {
     /// <summary>
-    /// Each test starts the program's data layer on a new BelviFen.db in an empty directory: the
-    /// configuration's hbm2ddl update makes the schema from the mappings.
+    /// Each test of a fixture derived from it starts the program's data layer on a new BelviFen.db
+    /// in an empty directory: the configuration's hbm2ddl update makes the schema from the mappings.
     /// </summary>
-    [TestFixture]
-    public class DatabaseTests
+    public abstract class FreshDatabaseTests
     {
         private string oldDirectory;
         private string directory;
@@ -36,7 +35,7 @@ namespace BelviFen.Tests
         public void FreshDatabase()
         {
             oldDirectory = Environment.CurrentDirectory;
-            directory = Path.Combine(Path.GetTempPath(), "belvifen-db-" + Guid.NewGuid().ToString("N"));
+            directory = Path.Combine(Path.GetTempPath(), "belvifen-" + GetType().Name + "-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(directory);
             Environment.CurrentDirectory = directory;
             NHibernateDaoHelper.ResetSession();
@@ -49,7 +48,11 @@ namespace BelviFen.Tests
             NHibernateDaoHelper.ResetSession();
             Directory.Delete(directory, true);
         }
+    }
 
+    [TestFixture]
+    public class DatabaseTests : FreshDatabaseTests
+    {
         private static Employee NewEmployee(string pin, Department department, Zone zone)
         {
             return new Employee

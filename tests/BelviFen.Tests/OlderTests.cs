@@ -16,29 +16,8 @@ namespace BelviFen.Tests
     /// factory) over a fresh database, which the program's own data layer reads too.
     /// </summary>
     [TestFixture]
-    public class OlderTests
+    public class OlderTests : FreshDatabaseTests
     {
-        private string oldDirectory;
-        private string directory;
-
-        [SetUp]
-        public void FreshDatabase()
-        {
-            oldDirectory = Environment.CurrentDirectory;
-            directory = Path.Combine(Path.GetTempPath(), "belvifen-older-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(directory);
-            Environment.CurrentDirectory = directory;
-            NHibernateDaoHelper.ResetSession();
-        }
-
-        [TearDown]
-        public void DropDatabase()
-        {
-            Environment.CurrentDirectory = oldDirectory;
-            NHibernateDaoHelper.ResetSession();
-            Directory.Delete(directory, true);
-        }
-
         [Test]
         public void DepartmentSavedOnTheOlderScreenIsReadByTheProgramsDepartments()
         {

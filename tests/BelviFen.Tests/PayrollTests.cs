@@ -26,29 +26,8 @@ namespace BelviFen.Tests
     /// The formula-based payroll (008, 043, 044), each test on a new BelviFen.db as DatabaseTests.
     /// </summary>
     [TestFixture]
-    public class PayrollTests
+    public class PayrollTests : FreshDatabaseTests
     {
-        private string oldDirectory;
-        private string directory;
-
-        [SetUp]
-        public void FreshDatabase()
-        {
-            oldDirectory = Environment.CurrentDirectory;
-            directory = Path.Combine(Path.GetTempPath(), "belvifen-pay-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(directory);
-            Environment.CurrentDirectory = directory;
-            NHibernateDaoHelper.ResetSession();
-        }
-
-        [TearDown]
-        public void DropDatabase()
-        {
-            Environment.CurrentDirectory = oldDirectory;
-            NHibernateDaoHelper.ResetSession();
-            Directory.Delete(directory, true);
-        }
-
         /// <summary>
         /// A monthly salaried employee (pin 1, basic 3000, month from the 1st) whose structure holds
         /// the formula; statistic items 1 (required work) and 9 (absence).

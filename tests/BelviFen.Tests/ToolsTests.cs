@@ -29,29 +29,8 @@ namespace BelviFen.Tests
     /// The data tools, each on a new BelviFen.db in an empty directory (as DatabaseTests).
     /// </summary>
     [TestFixture]
-    public class ToolsTests
+    public class ToolsTests : FreshDatabaseTests
     {
-        private string oldDirectory;
-        private string directory;
-
-        [SetUp]
-        public void FreshDatabase()
-        {
-            oldDirectory = Environment.CurrentDirectory;
-            directory = Path.Combine(Path.GetTempPath(), "belvifen-tools-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(directory);
-            Environment.CurrentDirectory = directory;
-            NHibernateDaoHelper.ResetSession();
-        }
-
-        [TearDown]
-        public void DropDatabase()
-        {
-            Environment.CurrentDirectory = oldDirectory;
-            NHibernateDaoHelper.ResetSession();
-            Directory.Delete(directory, true);
-        }
-
         /// <summary>
         /// The legacy database read through the import's own reading layer; here a SQLite file
         /// (its tables as the legacy database names them). A table it lacks reads as no rows.

@@ -26,6 +26,20 @@ namespace BelviFen.Tests
             Assert.That(received, Is.EqualTo("terminal 1"));
         }
 
+        [Test]
+        public void SettingsObjectRoundTripsThroughBytes()
+        {
+            LocalTaskPlan plan = new LocalTaskPlan { StartUpEnable = true, MinutesInterval = 15 };
+            LocalTaskPlan copy = (LocalTaskPlan)SerializationHelper.DeserializeFromBytes(SerializationHelper.SerializeToBytes(plan));
+            Assert.That(copy.Equals(plan), Is.True);
+        }
+
+        [Test]
+        public void UnknownStringKeyGivesTheDefault()
+        {
+            Assert.That(Language.Language.GetLanguageRes().GetString("NoSuchKey", "fallback"), Is.EqualTo("fallback"));
+        }
+
         [Test, Timeout(30000)]
         public void WaitDialogRunsTheWorkAndClosesWhenItIsDone()
         {

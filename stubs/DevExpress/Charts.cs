@@ -55,16 +55,7 @@ namespace DevExpress.XtraCharts
         public Font Font { get; set; }
     }
 
-    public class SeriesTitleCollection : Collection<SeriesTitle>
-    {
-        public void AddRange(SeriesTitle[] titles)
-        {
-            foreach (SeriesTitle t in titles)
-            {
-                Add(t);
-            }
-        }
-    }
+    public class SeriesTitleCollection : RangeCollection<SeriesTitle> { }
 
     public class ChartTitle : SeriesTitle { }
 
@@ -124,16 +115,7 @@ namespace DevExpress.XtraCharts
         public object Value { get; private set; }
     }
 
-    public class ValueDataMemberCollection : Collection<string>
-    {
-        public void AddRange(string[] members)
-        {
-            foreach (string m in members)
-            {
-                Add(m);
-            }
-        }
-    }
+    public class ValueDataMemberCollection : RangeCollection<string> { }
 
     /// <summary>A series: points added by hand, or one per row of its DataSource.</summary>
     public class SeriesBase : ChartElement

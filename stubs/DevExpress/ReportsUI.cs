@@ -109,7 +109,19 @@ namespace DevExpress.XtraReports.UI
     }
 
     /// <summary>Rows of a table, cells of a row or bands of a report: kept in the owner's Controls too.</summary>
-    public class XRCollection<T> : Collection<T> where T : XRControl
+    /// <summary>A collection that also takes an array of items at once (the designers' AddRange).</summary>
+    public class RangeCollection<T> : Collection<T>
+    {
+        public void AddRange(T[] items)
+        {
+            foreach (T item in items)
+            {
+                Add(item);
+            }
+        }
+    }
+
+    public class XRCollection<T> : RangeCollection<T> where T : XRControl
     {
         private readonly XRControl owner;
 
@@ -121,14 +133,6 @@ namespace DevExpress.XtraReports.UI
         public T this[string name]
         {
             get { return this.FirstOrDefault(c => c.Name == name); }
-        }
-
-        public void AddRange(T[] items)
-        {
-            foreach (T item in items)
-            {
-                Add(item);
-            }
         }
 
         protected override void InsertItem(int index, T item)
@@ -420,16 +424,7 @@ namespace DevExpress.XtraReports.UI
         public XRColumnSortOrder SortOrder { get; set; }
     }
 
-    public class GroupFieldCollection : Collection<GroupField>
-    {
-        public void AddRange(GroupField[] fields)
-        {
-            foreach (GroupField f in fields)
-            {
-                Add(f);
-            }
-        }
-    }
+    public class GroupFieldCollection : RangeCollection<GroupField> { }
 
     public class XRControlStyle : Component
     {
@@ -444,16 +439,7 @@ namespace DevExpress.XtraReports.UI
         public TextAlignment TextAlignment { get; set; }
     }
 
-    public class XRControlStyleSheet : Collection<XRControlStyle>
-    {
-        public void AddRange(XRControlStyle[] styles)
-        {
-            foreach (XRControlStyle s in styles)
-            {
-                Add(s);
-            }
-        }
-    }
+    public class XRControlStyleSheet : RangeCollection<XRControlStyle> { }
 
     public class FormattingRule : Component
     {
@@ -461,16 +447,7 @@ namespace DevExpress.XtraReports.UI
         public string Condition { get; set; }
     }
 
-    public class FormattingRuleSheet : Collection<FormattingRule>
-    {
-        public void AddRange(FormattingRule[] rules)
-        {
-            foreach (FormattingRule r in rules)
-            {
-                Add(r);
-            }
-        }
-    }
+    public class FormattingRuleSheet : RangeCollection<FormattingRule> { }
 
     public class Band : XRControl
     {

@@ -124,17 +124,7 @@ namespace BelviFen.Tests
             Assert.That(punchesDAL.IsPunchesExist(employee.id, time.AddMinutes(1)), Is.False);
             Assert.That(punchesDAL.GetEmployeesPunche(new List<Employee> { employee }, time.Date, time.Date.AddDays(1)).Single().terminal.terminal_name, Is.EqualTo("Door"));
 
-            // The query of PunchesBLL.GetEmployeesPunches(string, DateTime, DateTime), as it runs it.
-            string sql = " select distinct e.id, e.emp_pin,e.emp_firstname,e.emp_lastname, p.punch_time,wc.wc_code as workcode,ws.ws_code as workstate,ws.ws_alias as alias,p.punch_type,t.terminal_name,t.terminal_no " +
-                " ,p.operator,p.operator_reason,p.operator_time,p.verifycode,p.terminal_id " +
-                " from (((att_punches p left join hr_employee e on p.employee_id=e.id) left join att_terminal t on p.terminal_id=t.id)" +
-                " left join att_workcode wc on p.workcode=wc.wc_code) left join att_workstate ws on p.workstate = ws.ws_code " +
-                " where p.punch_time>=@start and p.punch_time <=@end " +
-                " and e.id in(" + employee.id + ") order by e.id,p.punch_time ";
-            Hashtable ht = new Hashtable();
-            ht.Add("@start", time.Date);
-            ht.Add("@end", time.Date.AddDays(1));
-            DataRow row = punchesDAL.ExecuteDataSet(sql, ht).Tables[0].Rows.Cast<DataRow>().Single();
+            DataRow row = new BelviFen.BLL.Terminal.PunchesBLL().GetEmployeesPunches(employee.id.ToString(), time.Date, time.Date.AddDays(1)).Tables[0].Rows.Cast<DataRow>().Single();
             Assert.That(row["emp_pin"], Is.EqualTo("7"));
             Assert.That(row["terminal_name"], Is.EqualTo("Door"));
             Assert.That(row["operator"], Is.EqualTo("admin"));

@@ -147,7 +147,7 @@ namespace BelviFen.Tests
         }
 
         [Test]
-        public void VietInOutReportPrintsEachDaysPunchesAndTheEmployeesTotals()
+        public void VietInOutReportOpensFromTheReportScreenWithEachDaysPunchesAndTheTotals()
         {
             Employee ann = NewEmployee("1", "Ann", "Lee");
             StatisticItem require = Item(StatisticItemEnum.RequireWork), work = Item(StatisticItemEnum.RoundWork),
@@ -165,27 +165,36 @@ namespace BelviFen.Tests
                 new DaySummary { employee = ann, att_date = tuesday, statisticItem = work, item_results = 480 },
             });
 
-            VIET_InOutReport report = new VIET_InOutReport();
-            report.setMaxValue = max => { };
-            report.increment = () => { };
-            AttendanceReportTemplateEntity template = new AttendanceReportTemplateEntity
+            // the report screen: a template of the in/out report for all employees, Monday and Tuesday; View
+            BelviFen.Entities.System.Menu.CurrentMenu = null;
+            string preview = null;
+            using (Form form = new Form())
             {
-                FormDate = monday.ToString(),
-                ToDate = tuesday.AddDays(1).AddSeconds(-1).ToString(),
-                SelectedEmployeesList = new List<int> { ann.id },
-            };
-            DataTable data = (DataTable)report.GetReportData(template);
-            report.InitReport(data, Period(template));
-            report.DataSource = data;
-            report.CreateDocument();
-
-            PrintedBand header = report.PrintedBands.First(b => b.Controls.Any(c => c.Control.Name == "d1"));
-            Assert.That(new[] { header["d1"], header["d2"], header["d3"] }, Is.EqualTo(new[] { "4 Mon", "5 Tue", "" }));
-            PrintedBand row = report.PrintedBands.Single(b => b.Controls.Any(c => c.Control.Name == "cellPIN_"));
-            Assert.That(new[] { row["cellPIN_"], row["cellName_"], row["v1_0"], row["v1"], row["v2_0"] }, Is.EqualTo(new[] { "1", "Ann.Lee", "09:15\n", "13:15\n", "" }));
-            // worked 1.5 of 2 days, 12 hours; late once, 15 minutes; half a day's sick leave (OM)
-            Assert.That(new[] { row["cellNTDays_"], row["cellNTHours_"], row["cellLateInDays_"], row["cellLateInMinutes_"], row["xrTableCellOM_"] },
-                Is.EqualTo(new[] { "1.5", "12:00", "1", "00:15", "0.5" }));
+                AttendanceReportModel screen = new AttendanceReportModel();
+                form.Controls.Add(screen);
+                form.Show();
+                ReportTemplateTreeListModel tree = Field<ReportTemplateTreeListModel>(screen, typeof(AttendanceReportModel), "treeListModel");
+                tree.treeList1.SetFocusedNode(tree.treeList1.Nodes.First(n => ((ReportTypes)n.Tag).ActualValue == "VIET_InOutReport"));
+                Field<DevExpress.XtraEditors.SimpleButton>(screen, typeof(ReportBaseModel), "btnAddReport").PerformClick();
+                Field<DevExpress.XtraEditors.TextEdit>(screen, typeof(AttendanceReportModel), "txtTitle").Text = "In and out";
+                Field<DevExpress.XtraEditors.DateEdit>(screen, typeof(AttendanceReportModel), "deFromDate").DateTime = monday;
+                Field<DevExpress.XtraEditors.DateEdit>(screen, typeof(AttendanceReportModel), "deToDate").DateTime = tuesday;
+                Field<DevExpress.XtraEditors.SimpleButton>(screen, typeof(ReportBaseModel), "btnUpdateReport").PerformClick();
+                OnDialogs(dialog =>
+                {
+                    preview = dialog.Controls.OfType<TextBox>().Single().Text;
+                    dialog.Close();
+                }, Field<DevExpress.XtraEditors.SimpleButton>(screen, typeof(ReportBaseModel), "btnViewReport").PerformClick);
+            }
+            // a column a day of the period; the employee's row: PIN, name, Monday in and out, Tuesday
+            // without punches ..., at its end the totals from the normal days (worked 1.5 of 2 days,
+            // 12 hours) to the leave columns (half a day's sick leave, OM)
+            Assert.That(preview, Does.Contain("Employee ID | Name | 4 Mon | 5 Tue |  |"));
+            string row = preview.Substring(preview.IndexOf("1 | Ann.Lee"));
+            string[] cells = row.Substring(0, row.IndexOf(Environment.NewLine + "Required Work")).Split(new[] { " | " }, StringSplitOptions.None).Select(c => c.Trim()).ToArray();
+            Assert.That(cells.Take(6), Is.EqualTo(new[] { "1", "Ann.Lee", "09:15", "13:15", "", "" }));
+            Assert.That(cells.Skip(cells.Length - 23).Take(12), Is.EqualTo(new[] { "1.5", "12:00", "0", "00:00", "1", "00:15", "0", "00:00", "00:00", "00:00", "00:00", "0" }));
+            Assert.That(cells[cells.Length - 11], Is.EqualTo("0.5"));
         }
 
         /// <summary>
@@ -254,6 +263,40 @@ namespace BelviFen.Tests
             // the header, the employee's row (minutes worked on the two days), the footer (how many PINs and names)
             string[] lines = preview.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
             Assert.That(lines, Is.EqualTo(new[] { "Hours", "ID | Name | Rounded Work", "1 | Ann.Lee | 930", "1 | 1 | " }));
+        }
+
+        [Test]
+        public void EmployeePayslipPrintsTheMonthsPayAndTheDaysWorked()
+        {
+            Employee ann = NewEmployee("1", "Ann", "Lee");
+            StatisticItem work = Item(StatisticItemEnum.ActualWork);
+            DateTime monday = new DateTime(2024, 3, 4);
+            NHibernateDaoHelper.BatchAddEntity(new List<object>
+            {
+                new PaylsipRecords { empId = ann, month = "03/2024", basic = 10000, HRA = 2000, PF = 1200, EmpPF = 1200, totalEarnings = 12000, totalDeductions = 1200, netPay = 10800, AbsentDays = 1 },
+                // worked Monday to Wednesday; nothing on Thursday
+                new DaySummary { employee = ann, att_date = monday, statisticItem = work, item_results = 480 },
+                new DaySummary { employee = ann, att_date = monday.AddDays(1), statisticItem = work, item_results = 300 },
+                new DaySummary { employee = ann, att_date = monday.AddDays(2), statisticItem = work, item_results = 480 },
+                new DaySummary { employee = ann, att_date = monday.AddDays(3), statisticItem = work, item_results = 0 },
+            });
+
+            EmployeePaySlipReport report = new EmployeePaySlipReport();
+            AttendanceReportTemplateEntity template = new AttendanceReportTemplateEntity
+            {
+                FormDate = new DateTime(2024, 3, 1).ToString(),
+                ToDate = new DateTime(2024, 3, 31).ToString(),
+            };
+            DataTable data = (DataTable)report.GetReportData(template);
+            report.InitReport(data, Period(template));
+            report.DataSource = data;
+            report.CreateDocument();
+
+            PrintedBand slip = report.PrintedBands.Single(b => b.Controls.Any(c => c.Control.Name == "txtNetPay"));
+            Assert.That(new[] { slip["txtEmployeeCode"], slip["txtEmployeeName"], slip["txtBasic"], slip["txtHRA"], slip["txtTotalEarnings"], slip["txtPF"], slip["txtNetPay"] },
+                Is.EqualTo(new[] { "1", "Ann.Lee", "10000", "2000", "12000", "1200", "10800" }));
+            // three days present, all of them paid (the days are paid as worked: CalculatePayrollUsing 0)
+            Assert.That(new[] { slip["txtPresents"], slip["txtAbsents"], slip["txtWeekOff"], slip["txtPaidDays"] }, Is.EqualTo(new[] { "3", "1", "0", "3" }));
         }
 
         private static T Field<T>(object screen, Type type, string name)

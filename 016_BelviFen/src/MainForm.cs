@@ -160,8 +160,8 @@ namespace BelviFen
             }
             if (args.GetType().Name == "Terminal")
             {
-                Terminal terminal = args as Terminal;
-                this.DownloadAttPhotos(new List<Terminal>() { terminal });
+                Entities.Terminals.Terminal terminal = args as Entities.Terminals.Terminal;
+                this.DownloadAttPhotos(new List<Entities.Terminals.Terminal>() { terminal });
             }
             else if (args.GetType().Name == "ChangedEmployee")
             {
@@ -2050,13 +2050,13 @@ namespace BelviFen
                 ITerminalDataSync tds = pnlMainDetail.Controls[0] as ITerminalDataSync;
                 if (tds != null)
                 {
-                    List<Terminal> list = dataListModule.GetSelectedData();
+                    List<Entities.Terminals.Terminal> list = dataListModule.GetSelectedData();
                     if (list.Count == 0)
                     {
                         XtraMessageBoxHelper.Error(crm.GetString("TextNoEnabledDeviceSelected", ""));
                         return;
                     }
-                    Dictionary<int, List<Terminal>> deviceTerminals = new Dictionary<int, List<Terminal>>();//区域设备列表集合
+                    Dictionary<int, List<Entities.Terminals.Terminal>> deviceTerminals = new Dictionary<int, List<Entities.Terminals.Terminal>>();//区域设备列表集合
                     List<object> zoneList = new List<object>();//区域列表集合
                     foreach (var ter in list)
                     {
@@ -2067,7 +2067,7 @@ namespace BelviFen
                             {
                                 if (!deviceTerminals.ContainsKey(zone.id))
                                 {
-                                    deviceTerminals.Add(zone.id, new List<Terminal>());
+                                    deviceTerminals.Add(zone.id, new List<Entities.Terminals.Terminal>());
                                     zoneList.Add(zone);
                                 }
                                 deviceTerminals[zone.id].Add(ter);
@@ -2313,9 +2313,9 @@ namespace BelviFen
         /// </summary>
         public void BeginDownloadAttPhotoes()
         {
-            List<Terminal> terList = new List<Terminal>();
+            List<Entities.Terminals.Terminal> terList = new List<Entities.Terminals.Terminal>();
             TerminalBLL tmbLL = new TerminalBLL();
-            terList = dataListModule.GetCheckedData<Terminal>();
+            terList = dataListModule.GetCheckedData<Entities.Terminals.Terminal>();
             if (terList.Count == 0)
             {
                 XtraMessageBoxHelper.Error(crm.GetString("ShouldSelecteTerminal", "Please select terminal from left which you want to download punches"));
@@ -2324,7 +2324,7 @@ namespace BelviFen
             List<int> Ids = new List<int>();
             terList.ForEach(p =>{Ids.Add(p.id);});
             terList.Clear();
-            List<Terminal> terminals = tmbLL.GetTermminalsByIds(Ids);
+            List<Entities.Terminals.Terminal> terminals = tmbLL.GetTermminalsByIds(Ids);
             DownloadAttPhotos(terminals);
         }
 
@@ -2332,7 +2332,7 @@ namespace BelviFen
         /// 开始下载抓拍照片
         /// </summary>
         /// <param name="ters"></param>
-        private void DownloadAttPhotos(List<Terminal> ters)
+        private void DownloadAttPhotos(List<Entities.Terminals.Terminal> ters)
         {
             FormDownloadPhoto frm = new FormDownloadPhoto(ters);
             frm.notifyIcon = notifyIcon;
@@ -2344,7 +2344,7 @@ namespace BelviFen
         /// </summary>  
         public void DownloadPunches(int downloadType, DownloadMode dMode)
         {
-            List<Terminal> terList = new List<Terminal>();
+            List<Entities.Terminals.Terminal> terList = new List<Entities.Terminals.Terminal>();
             TerminalBLL tmbLL = new TerminalBLL();
             if (downloadType == 0)
             {
@@ -2352,7 +2352,7 @@ namespace BelviFen
             }
             else
             {
-                terList = dataListModule.GetCheckedData<Terminal>();
+                terList = dataListModule.GetCheckedData<Entities.Terminals.Terminal>();
             }
             if (terList.Count == 0)
             {
@@ -2384,7 +2384,7 @@ namespace BelviFen
         /// 开始下载考勤记录
         /// </summary>
         /// <param name="terminalList"></param>
-        private void StartToDownloadPunches(List<Terminal> terminalList, DownloadMode dMode)
+        private void StartToDownloadPunches(List<Entities.Terminals.Terminal> terminalList, DownloadMode dMode)
         {
             List<Employee> employee = new EmployeeBLL().GetMainFields();
 
@@ -2440,7 +2440,7 @@ namespace BelviFen
 
         public bool UploadData2Device()
         {
-            List<Terminal> terSelected = dataListModule.GetCheckedData<Terminal>();
+            List<Entities.Terminals.Terminal> terSelected = dataListModule.GetCheckedData<Entities.Terminals.Terminal>();
             IUpload2Terminal upload = (IUpload2Terminal)pnlMainDetail.Controls[0];
             if (terSelected.Count <= 0)
             {

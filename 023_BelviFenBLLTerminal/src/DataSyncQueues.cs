@@ -8,6 +8,7 @@ using BelviFen.Global.Core;
 
 namespace BelviFen.DataSync
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal; // the entity, not the older terminal library (namespace BelviFen.Terminal)
     /// <summary>
     /// Queues the Android terminals' (clients') and zones' changes for the middleware
     /// (zenlalor_control_queue); info is "key=value;..." text, action 1 insert, 2 update, 3 delete,

@@ -1,5 +1,5 @@
 using System;
-using Global;
+using BelviFen.Global;
 
 namespace BelviFen.Terminal
 {

@@ -17,6 +17,7 @@ using NUnit.Framework;
 
 namespace BelviFen.Tests
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal;
     /// <summary>
     /// Each test runs on a new BelviFen.db in an empty directory, with the simulated terminal
     /// 127.0.0.1:4370 in its Terminals folder.

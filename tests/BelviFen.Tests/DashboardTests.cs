@@ -13,6 +13,7 @@ using NUnit.Framework;
 
 namespace BelviFen.Tests
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal;
     /// <summary>
     /// The dashboard that the main window opens at login (048's DashboardCardList) over a fresh
     /// database: its cards load on their own threads.

@@ -22,6 +22,7 @@ using User = BelviFen.Entities.System.User;
 
 namespace BelviFen.Tests
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal;
     /// <summary>
     /// Each test of a fixture derived from it starts the program's data layer on a new BelviFen.db
     /// in an empty directory: the configuration's hbm2ddl update makes the schema from the mappings.

@@ -21,6 +21,7 @@ using NUnit.Framework;
 
 namespace BelviFen.Tests
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal;
     /// <summary>
     /// A push terminal talks to the program's push server on 127.0.0.1 (a free port), on a new
     /// BelviFen.db in an empty directory; the terminal SN "PT1" is saved in the program.

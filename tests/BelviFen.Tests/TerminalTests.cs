@@ -16,6 +16,7 @@ using NUnit.Framework;
 
 namespace BelviFen.Tests
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal;
     /// <summary>
     /// The terminal drivers against the simulated terminals (stubs/zkemkeeper, stubs/plcommpro),
     /// and the terminal jobs on a new BelviFen.db in an empty directory.

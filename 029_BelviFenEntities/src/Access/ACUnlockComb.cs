@@ -3,6 +3,7 @@ using BelviFen.Entities.Terminals;
 
 namespace BelviFen.Entities.Access
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal; // the entity, not the older terminal library (namespace BelviFen.Terminal)
     /// <summary>
     /// Unlock combination of up to five access groups, compared by id.
     /// </summary>

@@ -23,6 +23,7 @@ using BelviFen.UI.Base;
 
 namespace BelviFen.LorriNo
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal; // the entity, not the older terminal library (namespace BelviFen.Terminal)
     /// <summary>
     /// Dashboard module with four cards: biometric coverage per verify type, device count, today's
     /// present/absent, and last month's attendance exceptions. Each card loads on its own

@@ -35,6 +35,7 @@ using VelleRo;
 
 namespace BelviFen.LorriNo
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal; // the entity, not the older terminal library (namespace BelviFen.Terminal)
     public class ImportWizard : FrmBase
     {
         private Dictionary<String, String> WorkcodeDic = new Dictionary<string, string>();

@@ -15,6 +15,7 @@ using BelviFen.UI.Terminal;
 
 namespace BelviFen.LorriNo
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal; // the entity, not the older terminal library (namespace BelviFen.Terminal)
     /// <summary>
     /// 实时监控: one TerminalCard per network terminal, each watched by a TerminalMonitorThread
     /// (connection state, counts, live punches); the cards' orders are carried out here.

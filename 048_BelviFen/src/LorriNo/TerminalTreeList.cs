@@ -11,6 +11,7 @@ using BelviFen.Entities.Terminals;
 
 namespace BelviFen.LorriNo
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal; // the entity, not the older terminal library (namespace BelviFen.Terminal)
     public class TerminalTreeList : DevExpress.XtraEditors.XtraUserControl
     {
         public delegate void SelectedChangedEvent(TreeNode selectedNode);

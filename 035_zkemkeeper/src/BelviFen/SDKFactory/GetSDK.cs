@@ -3,6 +3,7 @@ using BelviFen.Entities.Terminals;
 using BelviFen.SDKFactory.SDKS;
 
 namespace BelviFen.SDKFactory {
+    using Terminal = BelviFen.Entities.Terminals.Terminal; // the entity, not the older terminal library (namespace BelviFen.Terminal)
 
     public class GetSDK {
         /// <summary>

@@ -9,6 +9,7 @@ using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
 
 namespace BelviFen.SDKFactory {
+    using Terminal = BelviFen.Entities.Terminals.Terminal; // the entity, not the older terminal library (namespace BelviFen.Terminal)
     /// <summary>
     /// Runs on its own thread for one terminal. It connects, listens for clock-ins, and every
     /// PollInterval seconds checks the link and reconnects if it has dropped.

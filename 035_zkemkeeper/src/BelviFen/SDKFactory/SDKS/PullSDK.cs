@@ -10,6 +10,7 @@ using BelviFen.Global.Utilities;
 
 namespace BelviFen.SDKFactory.SDKS
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal; // the entity, not the older terminal library (namespace BelviFen.Terminal)
     public class PullSDK : BaseSDK
     {
         #region MyRegion

@@ -9,6 +9,7 @@ using BelviFen.Global.Core;
 
 namespace BelviFen.SDKFactory.SDKS
 {
+    using Terminal = BelviFen.Entities.Terminals.Terminal; // the entity, not the older terminal library (namespace BelviFen.Terminal)
     /// <summary>
     /// Driver of the network terminals (categories 1, 3 and unlisted) over the terminal SDK
     /// zkemkeeper.CZKEM. Data moves through the SDK's tables user, biodata (fingerprints type 1,

@@ -99,5 +99,12 @@ namespace BelviFen.DomainModel.Entities
         public virtual int policy { get; set; }
 
         public virtual bool first_connect { get; set; }
+
+        public virtual string terminal_zem { get; set; }
+
+        /// <summary>
+        /// 0 time attendance, 1 access control (the older terminal screen); not stored.
+        /// </summary>
+        public virtual int terminal_kind { get; set; }
     }
 }

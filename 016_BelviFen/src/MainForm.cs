@@ -65,6 +65,7 @@ namespace BelviFen
 
         private FunctionModule functionModule; //功能对应的操作菜单
         private DataListModel dataListModule;  //左侧的数据列表功能菜单
+        public DataListModel dataListModel1 { get { return dataListModule; } } // the older screens' name for it
         private ScrollMenu panelMenu1;
         private ScrollMenu panelMenu2;
         private int windowState = 1;

@@ -39,6 +39,14 @@ namespace BelviFen.Global
             get { return VelleRo.GalneLix.limitUsers; }
         }
 
+        /// <summary>
+        /// How many terminals the licence allows.
+        /// </summary>
+        public static int limitDevices
+        {
+            get { return VelleRo.GalneLix.limitDevices; }
+        }
+
         public static System.Collections.Generic.List<int> LoginedRoleID
         {
             get { return BelviFen.BLL.System.LoginManagement.loginUser.SelectMany(u => u.roleList).Select(r => r.id).ToList(); }

@@ -383,6 +383,8 @@ namespace DevExpress.XtraEditors
         public object EditValue { get { return Position; } set { Position = Convert.ToInt32(value); } }
         public bool ShowProgressInTaskBar { get; set; }
         public new void Increment(int value) { Position += value; }
+        /// <summary>The position as text; "0" puts the bar back to the start.</summary>
+        public override string Text { get { return Position.ToString(); } set { int v; if (int.TryParse(value, out v)) Position = v; } }
     }
 
     public class MarqueeProgressBarControl : ProgressBar

@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using BelviFen.DomainModel.Entities;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 
 namespace BelviFen.UI.Utility
 {
+    using Terminal = BelviFen.Terminal; // the older terminal library, not BelviFen.UI.Terminal
     /// <summary>
     /// Static helpers that move users, templates, punches and work codes between database entities,
     /// terminal types and USB-disk records.
@@ -453,7 +455,7 @@ namespace BelviFen.UI.Utility
             // type '10', and Face counts templates of FACE_TEMPLATETYPE. The left joins give 0
             // when an employee has none.
             string strSQL = string.Format(@"select 1 as IsSelect,c.emp_pin PIN,c.emp_firstname, c.emp_lastname ,c.emp_pwd PASSWORD,c.emp_privilege Privilege,c.emp_cardNumber Card,t.fingerprint Fingerprint,ddd.Face Face from hr_employee c left join (select a.id,count(b.template_type) fingerprint from hr_employee a left join hr_template b on b.template_type = '10' and a.id = b.employee_id group by a.id) as t on c.id =t.id left join (select a.id,count(b.template_type) Face from hr_employee a left join hr_template b on b.template_type = '{0}' and a.id = b.employee_id group by a.id) as ddd on c.id = ddd.id where c.emp_active = 1 order by PIN", SpecialString.FACE_TEMPLATETYPE);
-            System.Data.DataSet tmpDataSet = DAL.NHibernateDaoHelper.ExecuteDataSet(strSQL, null);
+            System.Data.DataSet tmpDataSet = DAL.DLL.NHibernateDaoHelper.ExecuteDataSet(strSQL, null);
             return tmpDataSet.Tables[0]; ;
         }
 

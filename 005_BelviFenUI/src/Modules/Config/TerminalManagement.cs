@@ -5,12 +5,14 @@ using System.Text;
 using System.Windows.Forms;
 using BelviFen.DomainModel.Entities;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 using BelviFen.Language;
 using BelviFen.UI.Utility;
-using BelviFen.Language.LanguageResource;
+using BelviFen.UI.Interfaces;
 
 namespace BelviFen.UI.Modules.Config
 {
+    using Terminal = BelviFen.DomainModel.Entities.Terminal; // the older model's terminal, not the older terminal library
     /// <summary>
     /// Terminal management
     /// </summary>
@@ -27,6 +29,7 @@ namespace BelviFen.UI.Modules.Config
         public TerminalManagement()
         {
             InitializeComponent();
+            DeleteByActionMethod = true;
         }
         #endregion
         #region Private variable
@@ -240,6 +243,18 @@ namespace BelviFen.UI.Modules.Config
         /// </summary>
         /// <param name="currentCode">Return current code when save success.</param>
         /// <returns>Returns save success of fail.</returns>
+        object IActionBase.SaveData(out bool isNew)
+        {
+            isNew = current_ter == null || current_ter.id == 0;
+            string code;
+            return SaveData(out code) ? current_ter : null;
+        }
+
+        bool IActionBase.DeleteData(bool cancel)
+        {
+            return DeleteData();
+        }
+
         public bool SaveData(out string currentCode)
         {
             bool result = false;
@@ -278,7 +293,7 @@ namespace BelviFen.UI.Modules.Config
             // goes through the main form, and true means the user chose to save.
             if (clone_ter != null && ChangedData() && XtraMessageBoxHelper.ConfirmYesNo(crm.GetString("ConfirmIfChange")) == DialogResult.Yes)
             {
-                FindMainForm().SaveDataByTablename();
+                FindMainForm().SaveNewData();
                 return true;
             }
             return false;

@@ -16,6 +16,7 @@ using BelviFen.Language;
 using BelviFen.UI.Utility;
 using BelviFen.DAL.DLL.Employee;
 using BelviFen.UI.Modules.Tools;
+using TerminalList = BelviFen.DomainModel.Entities.EmpTerminal;
 
 #endregion
 
@@ -104,7 +105,7 @@ namespace BelviFen.UI.Modules.TerminalMenu
         /// </summary>
         private void InitialBtnStatus()
         {
-            string menuNo = MenuManagement.CurrentMenu.MenuNo;
+            string menuNo = BelviFen.Entities.System.Menu.CurrentMenu.MenuNo;
 
             BelviFen.DAL.DLL.Security.Menu menu = new BelviFen.DAL.DLL.Security.Menu();
             menuList = menu.GetMenuPrivilegeDetail();

@@ -358,6 +358,16 @@ namespace BelviFen.UI.Modules.Tools
         }
 
         /// <summary>
+        /// The checked terminals in the older model (the older data sync screen), disable marking
+        /// them checked.
+        /// </summary>
+        public List<BelviFen.DomainModel.Entities.EmpTerminal> GetCheckedTermianl()
+        {
+            List<BelviFen.DomainModel.Entities.Terminal> older = new List<BelviFen.DomainModel.Entities.Terminal>(new BelviFen.DAL.DLL.Terminal.Terminal().FindAll());
+            return GetCheckedData<BelviFen.Entities.Terminals.Terminal>().Select(t => new BelviFen.DomainModel.Entities.EmpTerminal { terminal = older.Find(o => o.id == t.id), disable = true }).ToList();
+        }
+
+        /// <summary>
         /// The rows marked in the check column.
         /// </summary>
         public List<T> GetCheckedData<T>()

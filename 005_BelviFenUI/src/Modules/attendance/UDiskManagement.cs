@@ -14,6 +14,9 @@ using BelviFen.DomainModel.Entities;
 using BelviFen.DAL.DLL.Employee;
 using BelviFen.DAL.DLL.Terminal;
 using BelviFen.Log;
+using BelviFen.Global.Utilities;
+using User = BelviFen.Terminal.DataType.User;
+using Employee = BelviFen.DomainModel.Entities.Employee;
 
 namespace BelviFen.UI.Modules.attendance
 {
@@ -1247,7 +1250,7 @@ namespace BelviFen.UI.Modules.attendance
                     if (reachDevice)
                     {
                         this.Cursor = Cursors.Arrow;
-                        BelviFen.UI.Utility.XtraMessageBoxHelper.Information(string.Format(this.crm.GetString("LicenseUsersLimit"), BelviFen.Global.GlobaVarrible.limitUsers));
+                        XtraMessageBoxHelper.Information(string.Format(this.crm.GetString("LicenseUsersLimit"), BelviFen.Global.GlobaVarrible.limitUsers));
                         return;
                     }
                 }

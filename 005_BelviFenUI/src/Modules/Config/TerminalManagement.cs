@@ -161,7 +161,7 @@ namespace BelviFen.UI.Modules.Config
                 errorProvider1.SetError(TerminalMngTxtPort, shouldInput);
                 return false;
             }
-            if (!UValidationHelper.IsNumber(TerminalMngTxtPort.Text.Trim()))
+            if (!UValidationHelper.IsNumeric(TerminalMngTxtPort.Text.Trim()))
             {
                 errorProvider1.SetError(TerminalMngTxtPort, invalidValue);
                 return false;

@@ -64,11 +64,11 @@ namespace BelviFen.Global.Core
 
     /// <summary>
     /// Statistic item modes (StatisticItem.item_Mode): days limited per employee, which the
-    /// statistic item screen assigns (the plain item is 1).
+    /// statistic item screen assigns (PaycodeModule.Assign takes mode 1).
     /// </summary>
     public enum EnumAvdancedMode
     {
-        EmployeeColExt = 2
+        EmployeeColExt = 1
     }
 
     /// <summary>

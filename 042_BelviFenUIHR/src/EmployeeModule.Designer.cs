@@ -384,7 +384,7 @@ namespace BelviFen.UI.HR
             this.lblEmpGender.Bounds = new System.Drawing.Rectangle(15, 35, 100, 14);
             this.lblEmpGender.Text = "Gender";
             this.cmbEmpGender.Bounds = new System.Drawing.Rectangle(130, 32, 240, 20);
-            this.cmbEmpGender.Properties.Items.AddRange(new object[] { "Male", "Female" });
+            this.cmbEmpGender.Properties.Items.AddRange(new object[] { "Female", "Male" });
             this.cmbEmpGender.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.lblEmpBirthday.Bounds = new System.Drawing.Rectangle(15, 63, 100, 14);
             this.lblEmpBirthday.Text = "Birthday";

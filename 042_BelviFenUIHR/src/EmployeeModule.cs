@@ -450,8 +450,8 @@ namespace BelviFen.UI.HR
             // text is set again from the same index, so a language switch keeps the current
             // choice. An index of -1 means nothing was selected, and nothing is restored.
             int index = cmbEmpGender.SelectedIndex;
-            cmbEmpGender.Properties.Items[0] = crm.GetString("Male");
-            cmbEmpGender.Properties.Items[1] = crm.GetString("Female");
+            cmbEmpGender.Properties.Items[0] = crm.GetString("Female");
+            cmbEmpGender.Properties.Items[1] = crm.GetString("Male");
             if (index >= 0)
             {
                 cmbEmpGender.Text = cmbEmpGender.Properties.Items[index].ToString();

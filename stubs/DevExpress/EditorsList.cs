@@ -51,6 +51,13 @@ namespace DevExpress.XtraEditors
             set { base.SelectedIndex = value >= -1 && value < Items.Count ? value : -1; }
         }
 
+        /// <summary>An empty text clears the choice, as the editor's EditValue does.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { if (string.IsNullOrEmpty(value)) SelectedIndex = -1; base.Text = value; }
+        }
+
         protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); OnEditValueChanged(); }
         protected override void OnTextUpdate(EventArgs e) { base.OnTextUpdate(e); OnEditValueChanged(); }
         protected void OnEditValueChanged() { if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); }
@@ -65,26 +72,41 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A drop-down of check boxes; the text lists the checked items.</summary>
-    public class CheckedComboBoxEdit : ComboBox
+    public class CheckedComboBoxEdit : ComboBox, IMessageFilter
     {
         private readonly RepositoryItemCheckedComboBoxEdit properties = new RepositoryItemCheckedComboBoxEdit();
-        private readonly ToolStripDropDown popup = new ToolStripDropDown();
-        private readonly CheckedListBox list = new CheckedListBox { CheckOnClick = true, BorderStyle = BorderStyle.None };
+        // A borderless window: Mono draws a control hosted in a ToolStripDropDown on the owner form.
+        private readonly Form popup = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual };
+        private readonly CheckedListBox list = new CheckedListBox { CheckOnClick = true, Dock = DockStyle.Fill };
 
         public CheckedComboBoxEdit()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
             properties.OwnerEdit = this;
             properties.Items.Changed += delegate { ShowChecked(); };
-            var host = new ToolStripControlHost(list) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
-            popup.Items.Add(host);
-            popup.Padding = Padding.Empty;
-            popup.Closed += delegate
+            popup.Controls.Add(list);
+            popup.Deactivate += delegate { ClosePopup(); };
+        }
+
+        private void ClosePopup()
+        {
+            if (!popup.Visible) return;
+            Application.RemoveMessageFilter(this);
+            popup.Hide();
+            for (int i = 0; i < list.Items.Count && i < properties.Items.Count; i++)
+                properties.Items[i].CheckState = list.GetItemCheckState(i);
+            ShowChecked();
+        }
+
+        /// <summary>A mouse press outside the open drop-down closes it.</summary>
+        bool IMessageFilter.PreFilterMessage(ref Message m)
+        {
+            if (m.Msg == 0x201 || m.Msg == 0x204)
             {
-                for (int i = 0; i < list.Items.Count && i < properties.Items.Count; i++)
-                    properties.Items[i].CheckState = list.GetItemCheckState(i);
-                ShowChecked();
-            };
+                Control c = Control.FromHandle(m.HWnd);
+                if (c == null || c.FindForm() != popup) ClosePopup();
+            }
+            return false;
         }
 
         public RepositoryItemCheckedComboBoxEdit Properties { get { return properties; } }
@@ -123,9 +145,10 @@ namespace DevExpress.XtraEditors
                 DroppedDown = false;
                 list.Items.Clear();
                 foreach (var i in properties.Items) list.Items.Add(i, i.CheckState);
-                var host = (ToolStripControlHost)popup.Items[0];
-                host.Size = new Size(Width, Math.Min(200, Math.Max(1, list.Items.Count) * list.ItemHeight + 6));
-                popup.Show(this, 0, Height);
+                popup.Bounds = new Rectangle(PointToScreen(new Point(0, Height)), new Size(Width, Math.Min(200, Math.Max(1, list.Items.Count) * list.ItemHeight + 6)));
+                popup.Show(FindForm());
+                list.Focus();
+                Application.AddMessageFilter(this);
             }));
         }
     }
@@ -207,6 +230,13 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>An empty text clears the date (EditValue null).</summary>
+        public override string Text
+        {
+            get { return isNull ? string.Empty : base.Text; }
+            set { if (string.IsNullOrEmpty(value)) EditValue = null; else base.Text = value; }
+        }
+
         protected virtual string DefaultFormat { get { return null; } }
 
         protected void ApplyFormat()
@@ -227,6 +257,13 @@ namespace DevExpress.XtraEditors
             base.OnValueChanged(e);
             if (isNull) { isNull = false; ApplyFormat(); }
             if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
+        }
+
+        /// <summary>A date picked in the calendar fills an empty editor, also the date it held.</summary>
+        protected override void OnCloseUp(EventArgs e)
+        {
+            base.OnCloseUp(e);
+            if (isNull) OnValueChanged(e);
         }
     }
 
@@ -441,7 +478,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnItemCheck(ice);
             var c = base.Items[ice.Index] as CheckedListBoxItem;
-            if (c != null) c.CheckState = ice.NewValue;
+            if (c != null && !syncing) { syncing = true; c.CheckState = ice.NewValue; syncing = false; }
         }
     }
 

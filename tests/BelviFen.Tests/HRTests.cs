@@ -206,6 +206,8 @@ namespace BelviFen.Tests
             Employee employee = new EmployeeBLL().GetEmployeeByPin("7");
             Assert.That(employee.department.dept_name, Is.EqualTo("Sales"));
             Assert.That(employee.zoneList.Single().zoneName, Is.EqualTo("Main"));
+            // Left empty on the screen, the employee has neither birthday nor dismissal date.
+            Assert.That(new object[] { employee.emp_birthday, employee.emp_firedate }, Is.EqualTo(new object[] { null, null }));
         }
         [Test]
         public void TextFileOfEmployeesImportsThroughTheImportWizard()

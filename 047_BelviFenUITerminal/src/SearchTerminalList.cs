@@ -52,6 +52,7 @@ namespace BelviFen.UI.Terminal
             gridColumn1.Caption = crm.GetString("lblTerminalIP.Text", "");
             gridColumn2.Caption = crm.GetString("lblMAC.Text", "");
             base.FormCaption = crm.GetString("pv_SearchTerminal", "");
+            btnAddBreak.Text = crm.GetString("pv_Add", "Add");
 
             gridColumn1.SortOrder = ColumnSortOrder.Ascending;
 

@@ -71,10 +71,14 @@ namespace DevExpress.XtraEditors.Controls
         public CheckedListBoxItem(object value, string description, CheckState state) : this(value, description) { CheckState = state; }
         public object Value { get; set; }
         public string Description { get; set; }
-        public CheckState CheckState { get; set; }
         public bool Enabled { get; set; }
         public object Tag { get; set; }
         public override string ToString() { return Description ?? Convert.ToString(Value); }
+
+        /// <summary>A change of the check state is a change of the list (the editor shows it).</summary>
+        public CheckState CheckState { get { return checkState; } set { if (checkState == value) return; checkState = value; if (Owner != null) Owner.OnChanged(); } }
+        private CheckState checkState;
+        internal CheckedListBoxItemCollection Owner;
     }
 
     /// <summary>A column of a look-up editor's drop-down list.</summary>
@@ -422,10 +426,10 @@ namespace DevExpress.XtraEditors.Controls
         public void Add(object value, string description) { Add(new CheckedListBoxItem(value, description)); }
         public void Add(object value, string description, CheckState state, bool enabled) { Add(new CheckedListBoxItem(value, description, state) { Enabled = enabled }); }
         public void Add(object value, CheckState state, bool enabled) { Add(new CheckedListBoxItem(value, null, state) { Enabled = enabled }); }
-        public new void Add(CheckedListBoxItem item) { base.Add(item); OnChanged(); }
-        public void AddRange(CheckedListBoxItem[] items) { base.AddRange(items); OnChanged(); }
+        public new void Add(CheckedListBoxItem item) { item.Owner = this; base.Add(item); OnChanged(); }
+        public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) i.Owner = this; base.AddRange(items); OnChanged(); }
         public new void Clear() { base.Clear(); OnChanged(); }
-        public new void Insert(int index, CheckedListBoxItem item) { base.Insert(index, item); OnChanged(); }
+        public new void Insert(int index, CheckedListBoxItem item) { item.Owner = this; base.Insert(index, item); OnChanged(); }
         public new bool Remove(CheckedListBoxItem item) { bool r = base.Remove(item); OnChanged(); return r; }
         public new void RemoveAt(int index) { base.RemoveAt(index); OnChanged(); }
         public void BeginUpdate() { }

@@ -359,6 +359,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public override int[] GetSelectedRows()
         {
             if (!OptionsSelection.MultiSelect) return base.GetSelectedRows();
+            // A check box just clicked is still being edited (Mono commits it on leaving the cell).
+            if (checkColumn && grid.IsCurrentCellInEditMode) grid.EndEdit();
             var list = new List<int>(selected);
             list.Sort();
             return list.ToArray();

@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using BelviFen.BLL.System;
 using BelviFen.UI.Base;
 using BelviFen.UI.Interfaces;
+using BelviFen.UI.Terminal;
+using BelviFen.Global.Core;
 using DevExpress.XtraEditors;
 using Menu = BelviFen.Entities.System.Menu;
 
@@ -19,7 +21,7 @@ namespace BelviFen.LorriNo
     public class FunctionModule : ModuleBase
     {
         private FlowLayoutPanel panel = new FlowLayoutPanel() { Dock = DockStyle.Fill, WrapContents = false };
-        private SimpleButton btnAdd, btnSave, btnDelete, btnImport, btnBatchUpdate, btnDataSync, btnDownloadPunches, btnDownloadPhotos, btnAssign;
+        private SimpleButton btnAdd, btnSave, btnDelete, btnImport, btnBatchUpdate, btnDataSync, btnDownloadPunches, btnDownloadPhotos, btnSearchTerminal, btnAssign, btnAssignDevice;
 
         /// <summary>
         /// True between Add and Save: Delete then cancels the new record.
@@ -36,7 +38,9 @@ namespace BelviFen.LorriNo
             btnDataSync = AddButton("DataSync", btnDataSync_Click);
             btnDownloadPunches = AddButton("DownloadPunches", btnDownloadPunches_Click);
             btnDownloadPhotos = AddButton("DownloadPhotos", (s, e) => FindMainForm().BeginDownloadAttPhotoes());
+            btnSearchTerminal = AddButton("SearchTerminal", btnSearchTerminal_Click);
             btnAssign = AddButton("Assign", btnAssign_Click);
+            btnAssignDevice = AddButton("AssignDevice", (s, e) => ((IZoneAssign)CurrentScreen()).ZoneAssignTerminal());
             this.Controls.Add(panel);
             this.BackColor = SystemColor.BackColor;
             ChangeLanguage();
@@ -192,6 +196,15 @@ namespace BelviFen.LorriNo
                     FindMainForm().DownloadPunches(1, mode.DownloadMode);
                 }
             }
+        }
+
+        /// <summary>
+        /// Searches the network for terminals and adds those picked to the terminal screen's list.
+        /// </summary>
+        private void btnSearchTerminal_Click(object sender, EventArgs e)
+        {
+            MainForm mainForm = FindMainForm();
+            ((TerminalModule)CurrentScreen()).SearchTerminal(SearchTerminalFactory.CreateInstance(GlobaVaribles.IsAndroid), () => mainForm.BeginInvoke(new MethodInvoker(mainForm.RefreshData)));
         }
 
         private void btnAssign_Click(object sender, EventArgs e)

@@ -72,6 +72,8 @@ namespace BelviFen.UI.Interfaces
     public interface IZoneAssign
     {
         void ZoneAssignEmp();
+
+        void ZoneAssignTerminal();
     }
 
     /// <summary>

@@ -67,6 +67,18 @@ namespace BelviFen.LorriNo
         }
 
         #endregion
+
+        /// <summary>
+        /// A button the designer gave no caption shows the text its name has in the language strings.
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (Text == "simplebutton")
+            {
+                Text = BelviFen.Language.Language.GetLanguageRes().GetString(Name, Text);
+            }
+        }
         #region Event 
         /// <summary>
         /// ForeColor follows Enabled here, on leave and on EnabledChanged: white when enabled,

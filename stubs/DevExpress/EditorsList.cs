@@ -79,6 +79,8 @@ namespace DevExpress.XtraEditors
             var host = new ToolStripControlHost(list) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
             popup.Items.Add(host);
             popup.Padding = Padding.Empty;
+            // Mono places the hosted list below the top of the drop-down; it belongs at the top.
+            popup.Opened += delegate { list.Location = Point.Empty; };
             popup.Closed += delegate
             {
                 for (int i = 0; i < list.Items.Count && i < properties.Items.Count; i++)

@@ -150,10 +150,14 @@ namespace BelviFen.Global
     /// </summary>
     public enum ScheduleCycleType
     {
+        // the older schedule screens' cycle kinds, as they store cycle_type (their list's order);
+        // declared first, so that ToString gives these names (the screen's language keys)
+        Weekly = 0,
+        NoFixedWeek = 1,
         /// <summary>
         /// 按天(每天一个班次)
         /// </summary>
-        Day,
+        Day = 0,
         /// <summary>
         /// 按周(允许设置多个班次)
         /// </summary>
@@ -161,11 +165,7 @@ namespace BelviFen.Global
         /// <summary>
         /// 按月
         /// </summary>
-        Month,
-
-        // the older schedule screens' cycle kinds, as they store cycle_type (their list's order)
-        Weekly = 0,
-        NoFixedWeek = 1
+        Month
     }
 
     /// <summary>

@@ -394,7 +394,10 @@ namespace DevExpress.XtraCharts
                         {
                             e.Graphics.FillRectangle(bar, 4, y + 3, Math.Max(width, 1), LineHeight - 6);
                         }
-                        e.Graphics.DrawString(FormatPoint(s, point, total), Font, text, Width / 2, y + 3);
+                        if (s.LabelsVisibility != DefaultBoolean.False)
+                        {
+                            e.Graphics.DrawString(FormatPoint(s, point, total), Font, text, Width / 2, y + 3);
+                        }
                         shown.Add(new KeyValuePair<Series, SeriesPoint>(s, point));
                         y += LineHeight;
                     }

@@ -57,6 +57,9 @@ namespace DevExpress.XtraEditors
 
     public class XtraUserControl : UserControl
     {
+        /// <summary>Draws with its Appearance font (the default font unless set), not its parent's.</summary>
+        public XtraUserControl() { Font = DefaultFont; }
+
         private UserLookAndFeel lookAndFeel;
         private AppearanceObject appearance;
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel ?? (lookAndFeel = new UserLookAndFeel()); } }

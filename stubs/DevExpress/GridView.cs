@@ -159,6 +159,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (check != null && value is bool) value = (bool)value ? check.ValueChecked : check.ValueUnchecked;
             var lookUp = column.ColumnEdit as RepositoryItemLookUpEdit;
             if (lookUp != null && lookUp.DataSource != null) value = LookUpValue(lookUp, value);
+            // A combo box of objects (a shift, say) gives its chosen item, not the item's text.
+            var combo = column.ColumnEdit as RepositoryItemComboBox;
+            object current = GetRowCellValue(e.RowIndex, column);
+            if (combo != null && value is string && current != null && !(current is string))
+                value = combo.Items.Cast<object>().FirstOrDefault(i => current.GetType().IsInstanceOfType(i) && Convert.ToString(i) == (string)value) ?? value;
             SetRowCellValue(e.RowIndex, column, value);
         }
 

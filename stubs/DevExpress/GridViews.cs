@@ -218,11 +218,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private bool IsUnbound(GridColumn column, object row)
         {
-            if (column.UnboundType != UnboundColumnType.Bound) return true;
             if (string.IsNullOrEmpty(column.FieldName)) return true;
             var drv = row as DataRowView;
-            if (drv != null) return !drv.Row.Table.Columns.Contains(column.FieldName);
-            return row != null && !(row is DataRow) && TypeDescriptor.GetProperties(row).Find(column.FieldName.Split('.')[0], true) == null;
+            bool missing = drv != null ? !drv.Row.Table.Columns.Contains(column.FieldName)
+                : row != null && !(row is DataRow) && TypeDescriptor.GetProperties(row).Find(column.FieldName.Split('.')[0], true) == null;
+            // A column of an unbound type whose field name names a field of the row shows that field.
+            if (column.UnboundType != UnboundColumnType.Bound) return missing || row == null || row is DataRow;
+            return missing;
         }
 
         public object GetRowCellValue(int rowHandle, GridColumn column)

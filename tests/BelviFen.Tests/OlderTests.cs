@@ -4,9 +4,12 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BelviFen.DAL.Base;
+using BelviFen.BLL.System;
 using BelviFen.DAL.HR;
+using BelviFen.DomainModel.Entities;
 using BelviFen.UI.Interfaces;
 using BelviFen.UI.Modules.Employees;
+using BelviFen.UI.Modules.Setups;
 using NUnit.Framework;
 
 namespace BelviFen.Tests
@@ -37,6 +40,63 @@ namespace BelviFen.Tests
 
             var saved = new DepartmentDAL().FindAll().Single(d => d.dept_name == "Older Sales");
             Assert.That(saved.dept_code, Is.GreaterThan(0));
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static Shift OlderShift()
+        {
+            Shift shift = new Shift { shift_info = new ShiftInfo { shift_name = "Day", shift_start = new DateTime(1900, 1, 1, 8, 0, 0), shift_end = new DateTime(1900, 1, 1, 17, 0, 0) } };
+            new BelviFen.DAL.DLL.Setups.Shift().Create(shift);
+            return shift;
+        }
+
+        [Test]
+        public void ShiftAppliedToADayOfTheOlderScheduleIsSavedWithThePayCodeOfTheFirstStart()
+        {
+            MenuBLL.LoadMenuFile(Path.Combine(TestContext.CurrentContext.TestDirectory, "Menus.xml"));
+            SystemInitialization.SaveDefaultData();
+            Shift shift = OlderShift();
+            using (Form form = new Form())
+            {
+                ScheduleModel screen = new ScheduleModel { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                IActionBase actions = screen;
+                Assert.That(actions.AppendNewData(), Is.True);
+                Field<Control>(screen, "FrmScheduedtScheduleName").Text = "Week";
+                Field<Button>(screen, "FrmSchedubtnApplyDays").PerformClick();
+                bool isNew;
+                Assert.That(actions.SaveData(out isNew), Is.Not.Null);
+            }
+
+            var schedule = new BelviFen.DAL.DLL.Setups.Schedule().GetPublicSchedule().Single();
+            var detail = new BelviFen.DAL.DLL.Setups.Schedule().GetPublicScheduleByID(schedule.id).schedule_detailsList.Single();
+            Assert.That(detail.shift.id, Is.EqualTo(shift.id));
+            Assert.That(detail.shift_paycode, Is.EqualTo(new BelviFen.DAL.DLL.Setups.PayCode().FindAll().First().id));
+        }
+
+        [Test]
+        public void CycleScheduleSavesTheShiftChosenForADay()
+        {
+            Shift shift = OlderShift();
+            using (CycleSchudelForm form = new CycleSchudelForm { CurrentScheduleID = 0, CurrentScheduleName = "Cycle" })
+            {
+                form.Show();
+                Assert.That(Field<Control>(form, "cmbCycleType").Text, Is.EqualTo("Weekly"));
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                view.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colShift"), new BelviFen.DAL.DLL.Setups.Shift().FindAll().Single());
+                Field<Button>(form, "FrmCmpBtnSave").PerformClick();
+            }
+
+            var schedule = new BelviFen.DAL.DLL.Setups.Schedule().GetPublicSchedule().Single();
+            var details = new BelviFen.DAL.DLL.Setups.Schedule().GetPublicScheduleByID(schedule.id).schedule_detailsList.OrderBy(d => d.schedule_date).ToList();
+            Assert.That(details.Count, Is.EqualTo(7));
+            Assert.That(details[0].shift.id, Is.EqualTo(shift.id));
+            Assert.That(details[1].shift, Is.Null);
         }
     }
 }

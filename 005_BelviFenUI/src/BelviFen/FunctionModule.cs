@@ -205,6 +205,10 @@ namespace BelviFen.LorriNo
             {
                 (screen as IZoneAssign).ZoneAssignEmp();
             }
+            else if (screen is BelviFen.UI.Modules.Setups.IScheduleAssign)
+            {
+                (screen as BelviFen.UI.Modules.Setups.IScheduleAssign).ScheduleAssign();
+            }
         }
     }
 }

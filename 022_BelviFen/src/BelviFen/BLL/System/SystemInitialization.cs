@@ -347,6 +347,16 @@ namespace BelviFen.BLL.System
                 }
             }
             BatchAdd(missing);
+            // The older screens (005's schedule, pay codes, calculation) read the older model's
+            // pay codes, the same ones.
+            BelviFen.DAL.DLL.Setups.PayCode older = new BelviFen.DAL.DLL.Setups.PayCode();
+            if (older.FindAll().Count == 0)
+            {
+                foreach (PaycodeEnum code in Enum.GetValues(typeof(PaycodeEnum)))
+                {
+                    older.Create(new BelviFen.DomainModel.Entities.Paycode() { pc_code = (int)code, pc_desc = ItemKey(code.ToString()) });
+                }
+            }
         }
 
         private static void BatchAdd(List<object> entities)

@@ -16,6 +16,11 @@ namespace DevExpress.XtraWizard
 
         public bool AllowNext { get { return allowNext; } set { allowNext = value; if (Owner != null) Owner.UpdateButtons(); } }
 
+        private bool shown = true;
+
+        /// <summary>False leaves the page out of the wizard: Next and Back pass over it.</summary>
+        public new bool Visible { get { return shown; } set { shown = value; if (Owner != null) Owner.UpdateButtons(); } }
+
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]
         public override string Text { get { return base.Text; } set { base.Text = value; } }
     }
@@ -95,7 +100,14 @@ namespace DevExpress.XtraWizard
             }
         }
 
-        private bool IsLast { get { return selected == Pages.Count - 1; } }
+        private bool IsLast { get { return Step(1) == selected; } }
+
+        /// <summary>The next (or previous) page the wizard shows; the current one when there is none.</summary>
+        private int Step(int direction)
+        {
+            for (int i = selected + direction; i >= 0 && i < Pages.Count; i += direction) if (Pages[i].Visible) return i;
+            return selected;
+        }
 
         internal void ShowPage()
         {
@@ -104,7 +116,7 @@ namespace DevExpress.XtraWizard
                 var p = Pages[i];
                 if (p.Parent != this) Controls.Add(p);
                 p.Dock = DockStyle.Fill;
-                p.Visible = i == selected;
+                ((Control)p).Visible = i == selected;
                 if (i == selected) p.BringToFront();
             }
             var page = SelectedPage;
@@ -117,7 +129,7 @@ namespace DevExpress.XtraWizard
         internal void UpdateButtons()
         {
             var page = SelectedPage;
-            back.Enabled = selected > 0;
+            back.Enabled = Step(-1) != selected;
             next.Text = IsLast ? finishText : nextText;
             next.Enabled = page == null || page.AllowNext || IsLast;
             if (page != null) { var wp = page as WizardPage; description.Text = wp == null ? "" : wp.DescriptionText; }
@@ -131,7 +143,7 @@ namespace DevExpress.XtraWizard
 
         private void OnBack()
         {
-            SelectedPageIndex = selected - 1;
+            SelectedPageIndex = Step(-1);
         }
 
         private void OnNext()
@@ -145,7 +157,7 @@ namespace DevExpress.XtraWizard
             }
             var e = new WizardCommandButtonClickEventArgs(SelectedPage);
             if (NextClick != null) NextClick(this, e);
-            if (!e.Handled) SelectedPageIndex = selected + 1;
+            if (!e.Handled) SelectedPageIndex = Step(1);
         }
 
         private void OnCancel()

@@ -99,5 +99,7 @@ namespace BelviFen.DomainModel.Entities
         public virtual int policy { get; set; }
 
         public virtual bool first_connect { get; set; }
+
+        public virtual int isfromWDMS { get; set; }
     }
 }

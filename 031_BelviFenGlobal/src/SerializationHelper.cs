@@ -33,7 +33,7 @@ namespace BelviFen.Global.Utilities
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static object CloneObject(object obj){return DeserializeFromBytes(SerializeToBytes(obj));}
+        public static object CloneObject(this object obj){return DeserializeFromBytes(SerializeToBytes(obj));}
         public static object DeepClone(object obj){return CloneObject(obj);}
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool CompareByteArray(byte[] data1, byte[] data2){return (data1 ?? new byte[0]).SequenceEqual(data2 ?? new byte[0]);}

@@ -207,6 +207,13 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>The date as shown (empty when none), also before the window exists; "" empties it.</summary>
+        public override string Text
+        {
+            get { return isNull ? string.Empty : Value.ToString(Format == DateTimePickerFormat.Custom ? CustomFormat : Format == DateTimePickerFormat.Long ? "D" : Format == DateTimePickerFormat.Time ? "T" : "d"); }
+            set { if (string.IsNullOrEmpty(value)) EditValue = null; else base.Text = value; }
+        }
+
         protected virtual string DefaultFormat { get { return null; } }
 
         protected void ApplyFormat()

@@ -195,6 +195,11 @@ namespace zkemkeeper
             return true;
         }
 
+        public bool StartEnroll(int UserID, int FingerID)
+        {
+            return StartEnrollEx(UserID.ToString(), FingerID, 0);
+        }
+
         public bool CancelOperation()
         {
             enrollPin = null;
@@ -297,6 +302,39 @@ namespace zkemkeeper
                 : Data.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries).Select(l => Pairs(Table, l)).ToList();
             Write(Table, filters.Count == 0 ? new List<string[]>() : Read(Table).Where(r => !filters.Any(f => Match(r, f))).ToList());
             return true;
+        }
+
+        /// <summary>
+        /// A user's template of one finger (biodata); false when there is none.
+        /// </summary>
+        public bool SSR_GetUserTmpStr(int dwMachineNumber, string EnrollNumber, int FingerIndex, out string TmpData, out int TmpLength)
+        {
+            string data;
+            SSR_GetDeviceData(dwMachineNumber, out data, "biodata", string.Format("Pin={0}\tType=1\tNo={1}", EnrollNumber, FingerIndex));
+            TmpData = data.Split(new[] { "\r\n" }, StringSplitOptions.None)[0].Split('\t').Where(p => p.StartsWith("Tmp=")).Select(p => p.Substring(4)).FirstOrDefault() ?? string.Empty;
+            TmpLength = TmpData.Length;
+            return TmpLength > 0;
+        }
+
+        public bool GetUserTmpExStr(int dwMachineNumber, string EnrollNumber, int FingerIndex, out int Flag, out string TmpData, out int TmpLength)
+        {
+            Flag = 1;
+            return SSR_GetUserTmpStr(dwMachineNumber, EnrollNumber, FingerIndex, out TmpData, out TmpLength);
+        }
+
+        public bool GetUserTmpStr(int dwMachineNumber, int EnrollNumber, int FingerIndex, ref string TmpData, ref int TmpLength)
+        {
+            return SSR_GetUserTmpStr(dwMachineNumber, EnrollNumber.ToString(), FingerIndex, out TmpData, out TmpLength);
+        }
+
+        public bool SSR_DelUserTmpExt(int dwMachineNumber, string EnrollNumber, int FingerIndex)
+        {
+            return SSR_DeleteDeviceData(dwMachineNumber, "biodata", string.Format("Pin={0}\tType=1\tNo={1}", EnrollNumber, FingerIndex));
+        }
+
+        public bool DelUserTmp(int dwMachineNumber, int EnrollNumber, int FingerIndex)
+        {
+            return SSR_DelUserTmpExt(dwMachineNumber, EnrollNumber.ToString(), FingerIndex);
         }
 
         public bool BeginBatchUpdate(int dwMachineNumber, int UpdateFlag)

@@ -7,18 +7,14 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZKFPEngXControl;
 using BelviFen.DAL.DLL;
-using BelviFen.DAL.DLL.Logs;
-using BelviFen.DAL.DLL.Payroll;
 using BelviFen.DAL.DLL.Setups;
-using BelviFen.Device;
 using BelviFen.DomainModel.Entities;
-using BelviFen.DomainModel.Entities.Payroll;
 using BelviFen.Global;
-using BelviFen.SDK;
-using BelviFen.UI.Modules.Rosters;
+using BelviFen.Global.Utilities;
 using BelviFen.UI.NewButtons;
 using BelviFen.UI.Utility;
 using BelviFen.UI.Modules;
+using BelviFen.UI.Interfaces;
 
 namespace BelviFen.UI.Modules.Employees
 {
@@ -250,7 +246,8 @@ namespace BelviFen.UI.Modules.Employees
             {
                 if (XtraMessageBoxHelper.ConfirmYesNo(crm.GetString("ConfirmIfChange")) == DialogResult.Yes)
                 {
-                    FindMainForm().SaveDataByTablename();
+                    string savedCode;
+                    SaveData(out savedCode);
                     return true;
                 }
                 return false;
@@ -350,7 +347,7 @@ namespace BelviFen.UI.Modules.Employees
                 FrmEmpTabControl.SelectedTabPageIndex = 0;
                 return false;
             }
-            if (!UValidationHelper.IsNumber(edtEmpPin.Text.Trim()))
+            if (!RegexMatch.IsCardnumber(edtEmpPin.Text.Trim()))
             {
                 errorProvider1.SetError(edtEmpPin, invalidValue);
                 return false;
@@ -389,13 +386,13 @@ namespace BelviFen.UI.Modules.Employees
             }
             // Optional fields are validated only when they are filled in. Each failure switches to
             // the tab holding the field: 0 for base info, 3 for the e-mail.
-            if (edtCardNo.Text.Length > 0 && !UValidationHelper.IsCardnumber(edtCardNo.Text))
+            if (edtCardNo.Text.Length > 0 && !RegexMatch.IsCardnumber(edtCardNo.Text))
             {
                 errorProvider1.SetError(edtCardNo, crm.GetString("MsgInvalidCardnumber"));
                 FrmEmpTabControl.SelectedTabPageIndex = 0;
                 return false;
             }
-            if (edtPassword.Text.Length > 0 && !UValidationHelper.IsNumber(edtPassword.Text))
+            if (edtPassword.Text.Length > 0 && !RegexMatch.IsCardnumber(edtPassword.Text))
             {
                 errorProvider1.SetError(edtPassword, invalidValue);
                 FrmEmpTabControl.SelectedTabPageIndex = 0;
@@ -512,7 +509,6 @@ namespace BelviFen.UI.Modules.Employees
         private void EmployeeModel_Load(object sender, EventArgs e)
         {
             InitData();            
-            FindMainForm().dataListModel1.SetDepartmentList(DepartmentList);
         }
         private void SetDTControlDateFormat()
         {
@@ -551,7 +547,7 @@ namespace BelviFen.UI.Modules.Employees
         }
         private void InitialTerminals()
         {
-            terminalList = new BindingList<Terminal>(terminal.GetAllActiveTerminals());
+            terminalList = new BindingList<BelviFen.DomainModel.Entities.Terminal>(terminal.GetAllActiveTerminals());
         }
         private void InitialTabSheetEnable(bool enable)
         {

@@ -7,29 +7,21 @@ using DevExpress.XtraEditors;
 using BelviFen.DomainModel.Entities;
 using BelviFen.DAL.DLL.Terminal;
 using BelviFen.DAL.DLL.Employee;
-using BelviFen.DevBase.Modules;
-using BelviFen.Login;
 using BelviFen.Global;
+using BelviFen.Global.Utilities;
 using ZKFPEngXControl;
-using BelviFen.UI.Modules.Competitions;
-using BelviFen.UI.Modules.Dictionaries;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
-using BelviFen.UI.Modules.Departments;
 using BelviFen.Language;
 using zkemkeeper;
-using BelviFen.Terminal.NET;
-using BelviFen.UI.Modules.Terminals;
 using BelviFen.Log;
 using BelviFen.UI.Utility;
-using BelviFen.UI.Modules.EmployeeTemplateManage;
-using Win32;
-using BelviFen.UI.Modules.Devices;
-using BelviFen.DevBase;
+using BelviFen.UI.Interfaces;
+using FormCapture = BelviFen.UI.HR.FormCapture;
 
 namespace BelviFen.UI.Modules.Employees
 {
@@ -318,7 +310,7 @@ namespace BelviFen.UI.Modules.Employees
                 // BeginInvoke lets this run from non-UI callers, but the image changes only after
                 // the current message finishes.
                 this.BeginInvoke(new System.Threading.ThreadStart(()=>{
-                    picctl.Image = ResourceExtend.GetImage(img_file);
+                    picctl.Image = BelviFen.UI.HR.ResourceExtend.GetImage(img_file);
                 }));
             }
         }

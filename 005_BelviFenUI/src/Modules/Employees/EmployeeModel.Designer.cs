@@ -1,3 +1,5 @@
+using BelviFen.UI.Interfaces;
+
 namespace BelviFen.UI.Modules.Employees {
     public partial class EmployeeModel : BaseModule, IActionBase {
         private void InitializeComponent() {

@@ -13,10 +13,12 @@ namespace BelviFen.UI.Modules.Employees
     using BelviFen.DAL.DLL;
     using BelviFen.DomainModel.Entities;
     using BelviFen.Global;
+    using BelviFen.Global.Utilities;
     using BelviFen.Language;
     using BelviFen.Log;
     using BelviFen.UI.Utility;
     using BelviFen.UI.Modules.Setups;
+    using BelviFen.UI.Interfaces;
 
     #endregion
     public partial class EmployeeModel : BaseModule, IActionBase
@@ -265,6 +267,7 @@ namespace BelviFen.UI.Modules.Employees
         /// </summary>
         public EmployeeModel()
         {
+            DeleteByActionMethod = true;
             InitializeComponent();
 
             btnLoad.Click += new EventHandler(btnLoad_Click);

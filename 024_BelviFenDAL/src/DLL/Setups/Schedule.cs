@@ -51,6 +51,14 @@ namespace BelviFen.DAL.DLL.Setups
         }
 
         /// <summary>
+        /// Deletes the schedules of this name (an employee's own schedule is named after the PIN).
+        /// </summary>
+        public int DeleteScheduleByName(string name)
+        {
+            return NHibernateDaoHelper.DeleteEntities(GetScheduleByName(name));
+        }
+
+        /// <summary>
         /// This is raw SQL against the table, so it bypasses NHibernate cascades and does not
         /// update break lists already loaded in the session.
         /// </summary>

@@ -100,6 +100,8 @@ namespace BelviFen.DomainModel.Entities
 
         public virtual bool first_connect { get; set; }
 
+        public virtual int isfromWDMS { get; set; }
+
         public virtual string terminal_zem { get; set; }
 
         /// <summary>

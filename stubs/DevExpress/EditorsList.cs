@@ -230,10 +230,10 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        /// <summary>An empty text clears the date (EditValue null).</summary>
+        /// <summary>An empty text clears the date (EditValue null); the text is the date as shown, also before the window exists.</summary>
         public override string Text
         {
-            get { return isNull ? string.Empty : base.Text; }
+            get { return isNull ? string.Empty : Value.ToString(Format == DateTimePickerFormat.Custom ? CustomFormat : Format == DateTimePickerFormat.Long ? "D" : Format == DateTimePickerFormat.Time ? "T" : "d"); }
             set { if (string.IsNullOrEmpty(value)) EditValue = null; else base.Text = value; }
         }
 

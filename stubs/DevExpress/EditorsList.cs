@@ -258,13 +258,6 @@ namespace DevExpress.XtraEditors
             if (isNull) { isNull = false; ApplyFormat(); }
             if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
         }
-
-        /// <summary>A date picked in the calendar fills an empty editor, also the date it held.</summary>
-        protected override void OnCloseUp(EventArgs e)
-        {
-            base.OnCloseUp(e);
-            if (isNull) OnValueChanged(e);
-        }
     }
 
     /// <summary>A time editor with up-down buttons; Time is the value.</summary>

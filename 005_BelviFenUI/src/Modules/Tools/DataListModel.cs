@@ -307,9 +307,24 @@ namespace BelviFen.UI.Modules.Tools
                         }
                     }
                 }
-                else if (NHibernateDaoHelper.DeleteEntity(entity))
+                else
                 {
-                    deleted.Add(entity);
+                    try
+                    {
+                        // The pay details that the employee screen saves with each employee go with it,
+                        // in the same transaction.
+                        List<object> rows = entity is Employee ? new BelviFen.BLL.Payroll.PayDetailBLL().GetPayDetailByEmp(((Employee)entity).id).Cast<object>().ToList() : new List<object>();
+                        rows.Add(entity);
+                        if (NHibernateDaoHelper.BatchDeleteEntity(rows) == rows.Count)
+                        {
+                            deleted.Add(entity);
+                        }
+                    }
+                    catch (NHibernate.HibernateException)
+                    {
+                        // Rows that still refer to the record (punches, results, schedules) keep it.
+                        XtraMessageBoxHelper.Error(crm.GetString("DeleteDataFailed", ""));
+                    }
                 }
             }
             foreach (object entity in deleted)

@@ -363,11 +363,11 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (row == null || string.IsNullOrEmpty(field)) return null;
             var drv = row as System.Data.DataRowView;
-            if (drv != null) return drv.Row.Table.Columns.Contains(field) ? drv[field] : null;
-            var dr = row as System.Data.DataRow;
-            if (dr != null) return dr.Table.Columns.Contains(field) ? dr[field] : null;
-            var p = Property(row, field);
+            var dr = drv != null ? drv.Row : row as System.Data.DataRow;
             int dot = field.IndexOf('.');
+            // A dotted field name reads a property of an object held in a column ("emp.emp_Name").
+            if (dr != null) return dr.Table.Columns.Contains(field) ? dr[field] : dot > 0 && dr.Table.Columns.Contains(field.Substring(0, dot)) ? GetValue(dr[field.Substring(0, dot)], field.Substring(dot + 1)) : null;
+            var p = Property(row, field);
             // A dotted field name ("shift.shift_name") reads a property of a property.
             if (p == null && dot > 0) return GetValue(GetValue(row, field.Substring(0, dot)), field.Substring(dot + 1));
             return p != null ? p.GetValue(row) : null;

@@ -221,7 +221,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column.UnboundType != UnboundColumnType.Bound) return true;
             if (string.IsNullOrEmpty(column.FieldName)) return true;
             var drv = row as DataRowView;
-            if (drv != null) return !drv.Row.Table.Columns.Contains(column.FieldName);
+            if (drv != null) return !drv.Row.Table.Columns.Contains(column.FieldName) && !drv.Row.Table.Columns.Contains(column.FieldName.Split('.')[0]);
             return row != null && !(row is DataRow) && TypeDescriptor.GetProperties(row).Find(column.FieldName.Split('.')[0], true) == null;
         }
 

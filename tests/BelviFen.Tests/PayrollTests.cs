@@ -125,6 +125,22 @@ namespace BelviFen.Tests
             Assert.That(report.PrintedBands.Select(b => b["ActualPay"]).Where(t => t != null), Is.EqualTo(new[] { "3000.00" }));
         }
 
+        [Test]
+        public void PayrollRecordsScreenShowsEachRecordsEmployeeName()
+        {
+            MonthlyEmployee(null, new Dictionary<int, StatisticItem>());
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            using (PayrollRecordsModule module = new PayrollRecordsModule())
+            {
+                form.Controls.Add(module);
+                form.Show();
+                typeof(PayrollRecordsModule).GetMethod("ToLoadPayRecords", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(module, new object[] { CalculateMarch() });
+                DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(PayrollRecordsModule).GetField("gvPayperiod", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(module);
+
+                Assert.That(view.GetRowCellDisplayText(0, view.Columns.ColumnByFieldName("emp.emp_Name")), Is.EqualTo("Ann"));
+            }
+        }
+
         private static bool Verify(string expression)
         {
             int start, length;

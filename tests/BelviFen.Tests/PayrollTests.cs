@@ -141,6 +141,23 @@ namespace BelviFen.Tests
             }
         }
 
+        [Test]
+        public void FormulaInUseIsDeletedFromThePayFormulaListWithItsStructureLinks()
+        {
+            MonthlyEmployee("[PC9_d]*100", new Dictionary<int, StatisticItem>());
+            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = "PayFormula", menuparaList = new List<BelviFen.Entities.System.Menupara> { new BelviFen.Entities.System.Menupara { menu_dal_name = "BelviFen.BLL.Payroll.FormulaBLL", field1_name = "Id", field2_name = "Name" } } };
+            using (BelviFen.MainForm main = new BelviFen.MainForm())
+            {
+                main.pnlMainDetail.Controls.Add(new FormulaModule());
+                main.RefreshData();
+                main.DeleteData(false);
+            }
+            BelviFen.Entities.System.Menu.CurrentMenu = null;
+
+            Assert.That(new FormulaBLL().GetAllFormula(), Is.Empty);
+            Assert.That(new SalaryStructureBLL().GetSalaryStructuresByEmpPin("1").Single().BasicSalary, Is.EqualTo(3000m));
+        }
+
         private static bool Verify(string expression)
         {
             int start, length;

@@ -287,7 +287,8 @@ namespace BelviFen.UI.Modules.Tools
 
         /// <summary>
         /// Deletes the selected records from the store and the list. Statistic items: only the
-        /// user's own ones, and they are only marked deleted (the system ones stay).
+        /// user's own ones, and they are only marked deleted (the system ones stay). Formulas
+        /// through their BLL.
         /// </summary>
         public void DeleteCurrentModel(out int totalData)
         {
@@ -305,6 +306,14 @@ namespace BelviFen.UI.Modules.Tools
                         {
                             deleted.Add(item);
                         }
+                    }
+                }
+                else if (entity is BelviFen.Entities.Payroll.Formula)
+                {
+                    // A formula goes with its links to salary structures and its results.
+                    if (new BelviFen.BLL.Payroll.FormulaBLL().DeleteFormula((BelviFen.Entities.Payroll.Formula)entity) == BelviFen.Global.Core.ErrorCode.SUCCESS)
+                    {
+                        deleted.Add(entity);
                     }
                 }
                 else if (NHibernateDaoHelper.DeleteEntity(entity))

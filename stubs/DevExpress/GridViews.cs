@@ -220,7 +220,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (string.IsNullOrEmpty(column.FieldName)) return true;
             var drv = row as DataRowView;
-            bool missing = drv != null ? !drv.Row.Table.Columns.Contains(column.FieldName)
+            bool missing = drv != null ? !drv.Row.Table.Columns.Contains(column.FieldName) && !drv.Row.Table.Columns.Contains(column.FieldName.Split('.')[0])
                 : row != null && !(row is DataRow) && TypeDescriptor.GetProperties(row).Find(column.FieldName.Split('.')[0], true) == null;
             // A column of an unbound type whose field name names a field of the row shows that field.
             if (column.UnboundType != UnboundColumnType.Bound) return missing || row == null || row is DataRow;

@@ -195,6 +195,14 @@ namespace BelviFen.Tests
             Assert.That(cells.Take(6), Is.EqualTo(new[] { "1", "Ann.Lee", "09:15", "13:15", "", "" }));
             Assert.That(cells.Skip(cells.Length - 23).Take(12), Is.EqualTo(new[] { "1.5", "12:00", "0", "00:00", "1", "00:15", "0", "00:00", "00:00", "00:00", "00:00", "0" }));
             Assert.That(cells[cells.Length - 11], Is.EqualTo("0.5"));
+
+            // the template is saved under its report, and a new report tree lists it there
+            ReportTemplate saved = new BelviFen.BLL.Report.ReportTemplateBLL().GetAll().Single();
+            Assert.That(saved.ReportID, Is.EqualTo("VIET_InOutReport"));
+            AttendanceReportTemplateEntity conditions = (AttendanceReportTemplateEntity)SerializationHelper.DeserializeFromBytes(saved.Template);
+            Assert.That(new object[] { Convert.ToDateTime(conditions.FormDate), conditions.SelectAllEmployeeChecked }, Is.EqualTo(new object[] { monday, true }));
+            var report = new ReportTemplateTreeListModel(ReportCategory.AttReport).treeList1.Nodes.First(n => ((ReportTypes)n.Tag).ActualValue == "VIET_InOutReport");
+            Assert.That(report.Nodes.Select(n => n.GetValue(0)), Is.EqualTo(new[] { "In and out" }));
         }
 
         /// <summary>
@@ -302,35 +310,6 @@ namespace BelviFen.Tests
         private static T Field<T>(object screen, Type type, string name)
         {
             return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
-        }
-
-        [Test]
-        public void ReportScreenSavesATemplateUnderTheReportAndListsItAgain()
-        {
-            // no menu: the screen's rights are not checked
-            BelviFen.Entities.System.Menu.CurrentMenu = null;
-            using (Form form = new Form())
-            {
-                AttendanceReportModel screen = new AttendanceReportModel();
-                form.Controls.Add(screen);
-                form.Show();
-                ReportTemplateTreeListModel tree = Field<ReportTemplateTreeListModel>(screen, typeof(AttendanceReportModel), "treeListModel");
-                tree.treeList1.SetFocusedNode(tree.treeList1.Nodes.First(n => ((ReportTypes)n.Tag).ActualValue == "MonthlyPFStatementReport"));
-                Field<DevExpress.XtraEditors.SimpleButton>(screen, typeof(ReportBaseModel), "btnAddReport").PerformClick();
-                Field<DevExpress.XtraEditors.TextEdit>(screen, typeof(AttendanceReportModel), "txtTitle").Text = "March PF";
-                Field<DevExpress.XtraEditors.DateEdit>(screen, typeof(AttendanceReportModel), "deFromDate").DateTime = new DateTime(2024, 3, 1);
-                Field<DevExpress.XtraEditors.DateEdit>(screen, typeof(AttendanceReportModel), "deToDate").DateTime = new DateTime(2024, 3, 31);
-                Field<DevExpress.XtraEditors.SimpleButton>(screen, typeof(ReportBaseModel), "btnUpdateReport").PerformClick();
-            }
-
-            ReportTemplate saved = new BelviFen.BLL.Report.ReportTemplateBLL().GetAll().Single();
-            Assert.That(saved.ReportID, Is.EqualTo("MonthlyPFStatementReport"));
-            AttendanceReportTemplateEntity conditions = (AttendanceReportTemplateEntity)SerializationHelper.DeserializeFromBytes(saved.Template);
-            Assert.That(Convert.ToDateTime(conditions.FormDate), Is.EqualTo(new DateTime(2024, 3, 1)));
-            Assert.That(conditions.SelectAllEmployeeChecked, Is.True);
-            // a new report tree lists it under its report
-            var report = new ReportTemplateTreeListModel(ReportCategory.AttReport).treeList1.Nodes.First(n => ((ReportTypes)n.Tag).ActualValue == "MonthlyPFStatementReport");
-            Assert.That(report.Nodes.Select(n => n.GetValue(0)), Is.EqualTo(new[] { "March PF" }));
         }
     }
 }

@@ -69,10 +69,13 @@ namespace BelviFen.BLL.Attendance
         /// </summary>
         public int DeleteDaySummary(string employeeIDlist, DateTime start, DateTime end)
         {
-            string sql = string.Format("delete from att_day_summary where att_date>=:start and att_date<=:end and employee_id in({0})", DayDetailsBLL.ToIdList(employeeIDlist));
+            string[] ids = DayDetailsBLL.ToIdList(employeeIDlist).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            string sql = "delete from att_day_summary where att_date>=:start and att_date<=:end and employee_id in(" + string.Join(",", ids.Select((id, i) => ":e" + i)) + ")";
             Hashtable ht = new Hashtable();
             ht.Add("start", start);
             ht.Add("end", end);
+            for (int i = 0; i < ids.Length; i++)
+                ht.Add("e" + i, int.Parse(ids[i]));
             try
             {
                 return this.daySummaryDal.CreateSQLQuery(sql, ht);
@@ -177,7 +180,10 @@ namespace BelviFen.BLL.Attendance
             string sql = select + " where s.att_date>=@FromDate and s.att_date<=@ToDate" + where;
             if (!string.IsNullOrEmpty(subin))
             {
-                sql += " and s.employee_id in(" + DayDetailsBLL.ToIdList(subin) + ")";
+                string[] ids = DayDetailsBLL.ToIdList(subin).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                sql += " and s.employee_id in(" + string.Join(",", ids.Select((id, i) => "@e" + i)) + ")";
+                for (int i = 0; i < ids.Length; i++)
+                    ht.Add("@e" + i, int.Parse(ids[i]));
             }
             return ExecuteTable(sql + orderBy, ht);
         }

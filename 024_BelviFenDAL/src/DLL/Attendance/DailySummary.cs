@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Linq;
 
 namespace BelviFen.DAL.DLL.Attendance
 {
@@ -26,11 +27,14 @@ namespace BelviFen.DAL.DLL.Attendance
                 sql += " and a.paycode_id=(select p.id from att_paycode p order by p.pc_code limit 1 offset 7)";
             }
             string subin = BelviFen.UI.Modules.Report.EmployeeReport.GenerateSubCriteria.GetSubin(templateEntity);
+            Hashtable ht = new Hashtable();
             if (!string.IsNullOrEmpty(subin))
             {
-                sql += " and a.employee_id in(" + Employee.Employee.ToIdList(subin) + ")";
+                string[] ids = Employee.Employee.ToIdList(subin).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                sql += " and a.employee_id in(" + string.Join(",", ids.Select((id, i) => "@e" + i)) + ")";
+                for (int i = 0; i < ids.Length; i++)
+                    ht.Add("@e" + i, int.Parse(ids[i]));
             }
-            Hashtable ht = new Hashtable();
             ht.Add("@FromDate", Convert.ToDateTime(templateEntity.FormDate));
             ht.Add("@ToDate", Convert.ToDateTime(templateEntity.ToDate));
             return NHibernateDaoHelper.ExecuteDataSet(sql + " order by d.dept_code,e.emp_pin,a.att_date", ht);

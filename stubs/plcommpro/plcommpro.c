@@ -1,10 +1,10 @@
 /* Stand-in for plcommpro_pt100.dll, the native pull SDK of the USB access terminal (003 PullSDK.cs;
-   Mono maps the name to libplcommpro.so by the dllmap line in the program's .config).
+   Mono finds it as libplcommpro_pt100.so beside the program).
    It simulates one terminal, kept as plain files in <TerminalSimulatorFolder>/USB/ (the environment
    variable, else the folder Terminals beside this library): options.txt ("Name=value" lines; DeviceID
    is 1 unless set) and the tables user.txt, template.txt and routelog.txt (one row a line, columns
    tab-separated in the order below; a routelog Datetime may be written as "yyyy-mm-dd hh:mm:ss").
-   Build: gcc -shared -fPIC -o libplcommpro.so plcommpro.c */
+   Build: gcc -shared -fPIC -o libplcommpro_pt100.so plcommpro.c (the main project does). */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <libgen.h>

@@ -165,8 +165,8 @@ namespace BelviFen.UI.Modules.Config
         /// <returns></returns>
         private bool ValidateInputData()
         {
-            // Checks run in this order and stop at the first failure: code present, code numeric,
-            // name present, focused grid row, code unique.
+            // Checks run in this order and stop at the first failure: name present, focused grid
+            // row, name unique.
             if (FrmGroupEdtName.Text.Trim() == "")
             {
                 errorProvider1.SetError(FrmGroupEdtName, shouldInput);
@@ -179,7 +179,7 @@ namespace BelviFen.UI.Modules.Config
                 return false;
             }
 
-            // The duplicate lookup is skipped while the text still equals the code that was
+            // The duplicate lookup is skipped while the text still equals the name that was
             // loaded. The comparison uses the untrimmed text.
             if (OldCode != FrmGroupEdtName.Text)
             {
@@ -226,7 +226,7 @@ namespace BelviFen.UI.Modules.Config
         /// <returns></returns>
         public bool LoadData(object model)
         {
-            // A null or non-CmpGroup model means a new group, and the form is cleared.
+            // A null or non-Group model means a new group, and the form is cleared.
             currentGroup = model as Group;
             newcode = 0;
 

@@ -189,8 +189,22 @@ namespace BelviFen.Tests
             GlobaVaribles.MailKind = (int)kind;
             try
             {
-                EmailSetEntity settings = new EmailSetEntity() { smtpServer = "127.0.0.1", smtpPort = ((IPEndPoint)listener.LocalEndpoint).Port, sendEmail = "office@example.com", Alias = "Office" };
-                EmailHelper.GetMailClient(settings).SendMail("Test", "A test mail.", settings.Alias, settings.sendEmail);
+                // The e-mail settings screen as filled in, and its Test Connection (its message box closed).
+                using (Form form = new Form())
+                using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer() { Interval = 100 })
+                {
+                    EmailSetModel screen = new EmailSetModel();
+                    form.Controls.Add(screen);
+                    form.Show();
+                    Field<TextEdit>(screen, "txtSmtp").Text = "127.0.0.1";
+                    Field<TextEdit>(screen, "txtPort").Text = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
+                    Field<CheckBox>(screen, "chkCredentials").Checked = false;
+                    Field<TextEdit>(screen, "txtSendEmail").Text = "office@example.com";
+                    Field<TextEdit>(screen, "txtDisplayName").Text = "Office";
+                    answer.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
+                    answer.Start();
+                    typeof(EmailSetModel).GetMethod("btnTestSend_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+                }
             }
             finally
             {

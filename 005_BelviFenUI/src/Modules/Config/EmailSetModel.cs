@@ -79,7 +79,7 @@ namespace BelviFen.UI.Modules.Config
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            var resultNum = UValidationHelper.IsNumber(txtPort.Text);
+            var resultNum = UValidationHelper.IsNumeric(txtPort.Text);
             if (!resultNum)
             {
                 dxErrorProvider1.SetError(txtPort, crm.GetString("MsgShouldNumeric"), ErrorType.Critical);
@@ -139,7 +139,7 @@ namespace BelviFen.UI.Modules.Config
 
         private void btnTestSend_Click(object sender, EventArgs e)
         {
-            var resultNum = UValidationHelper.IsNumber(txtPort.Text);
+            var resultNum = UValidationHelper.IsNumeric(txtPort.Text);
             if (!resultNum)
             {
                 dxErrorProvider1.SetError(txtPort, crm.GetString("MsgShouldNumeric"), ErrorType.Critical);

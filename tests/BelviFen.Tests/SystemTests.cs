@@ -266,6 +266,27 @@ namespace BelviFen.Tests
             Assert.That(new object[] { item.grp_item_id, item.grp_item_desc, item.group.group_name }, Is.EqualTo(new object[] { 1, "Team A", "Night shift" }));
         }
 
+        [Test]
+        public void TheCloseChoiceSavedInTheCloseAlertIsTheOneTheMainWindowReads()
+        {
+            // Read once, as the main window does at its start.
+            string group = AppSettingHelper.GetAppSetElement("CloseMethodGroup");
+            try
+            {
+                using (BelviFen.UI.Modules.FrmCloseAlert alert = new BelviFen.UI.Modules.FrmCloseAlert())
+                {
+                    alert.Show();
+                    Field<RadioButton>(alert, "rbExit").Checked = true;
+                    alert.GetType().GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(alert, new object[] { null, EventArgs.Empty });
+                }
+                Assert.That(AppSettingHelper.GetAppSetElement("CloseMethodGroup"), Is.EqualTo("1"));
+            }
+            finally
+            {
+                AppSettingHelper.SetConfigurations("CloseMethodGroup", group);
+            }
+        }
+
         private static T Field<T>(object screen, string name)
         {
             return (T)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);

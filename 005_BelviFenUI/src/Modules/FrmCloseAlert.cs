@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using BelviFen.Language;
 using System.Configuration;
+using BelviFen.Global.Utilities;
 
 namespace BelviFen.UI.Modules
 {
@@ -36,8 +37,8 @@ namespace BelviFen.UI.Modules
 
             // Both keys are expected to exist in appSettings when the form loads, since their
             // values are compared directly.
-            string groupValue = ConfigurationManager.AppSettings.Get("CloseMethodGroup");
-            string nextPrompt = ConfigurationManager.AppSettings.Get("AgainPrompt");
+            string groupValue = AppSettingHelper.GetAppSetElement("CloseMethodGroup");
+            string nextPrompt = AppSettingHelper.GetAppSetElement("AgainPrompt");
            
             // Stored "0" means hide to the tray and "1" means exit. Any other value falls back to
             // hide.
@@ -71,8 +72,6 @@ namespace BelviFen.UI.Modules
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // 打开当前的配置文件
-            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
                         
             // Uses the same encoding as the load handler: "0" is hide and "1" is exit. The
             // checkbox is saved as "1" when ticked and "0" otherwise.
@@ -89,30 +88,9 @@ namespace BelviFen.UI.Modules
 
             promValue = chkNexttime.Checked == true ? "1" : "0";
 
-            //修改原有配置文件
-            foreach (string keyValue in ConfigurationManager.AppSettings)
-            {
-                //修改关闭系统方式
-                if (keyValue == "CloseMethodGroup")
-                {
-                    // Only keys already present in appSettings are rewritten, and a missing key is
-                    // never added. The old entry is removed first so the new value replaces it.
-                    config.AppSettings.Settings.Remove("CloseMethodGroup");
-                    config.AppSettings.Settings.Add("CloseMethodGroup", groupValue);
-                }
-
-                //修改关闭系统提示默认选择项
-                if (keyValue=="AgainPrompt")
-                {
-                    config.AppSettings.Settings.Remove("AgainPrompt");
-                    config.AppSettings.Settings.Add("AgainPrompt", promValue);
-                }
-            }
-
-            // 存盘并指定为修改用户
-            config.Save(ConfigurationSaveMode.Modified);
-            // 保证重新载入配置后将应用更改后的值
-            ConfigurationManager.RefreshSection("appSettings");
+            // Written through AppSettingHelper, which the main window reads the choice back from.
+            AppSettingHelper.SetConfigurations("CloseMethodGroup", groupValue);
+            AppSettingHelper.SetConfigurations("AgainPrompt", promValue);
 
             // The file has been saved and appSettings refreshed by now, so the caller reads the
             // new choice. Setting DialogResult closes the modal dialog.

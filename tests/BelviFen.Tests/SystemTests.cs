@@ -266,6 +266,7 @@ namespace BelviFen.Tests
             Assert.That(new object[] { item.grp_item_id, item.grp_item_desc, item.group.group_name }, Is.EqualTo(new object[] { 1, "Team A", "Night shift" }));
             // The list's Delete takes a group that has items.
             Assert.That(NHibernateDaoHelper.DeleteEntity(new GroupBLL().GetMainFields().Single()), Is.True);
+            Assert.That(new BaseDAL<GroupItem>().FindAll().Select(i => i.group), Is.All.Null);
         }
 
         [Test]

@@ -260,6 +260,11 @@ namespace BelviFen.UI.Modules.Config
         public object SaveData(out bool isNew)
         {
             bool b = false;
+            // After LoadData(null) (the list emptied) the form stands for a new group.
+            if (currentGroup == null)
+            {
+                currentGroup = new Group();
+            }
             isNew = currentGroup.id.Equals(0);
             FrmGroupEdtName.Focus();
             if (ValidateInputData())

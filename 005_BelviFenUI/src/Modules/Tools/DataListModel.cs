@@ -319,9 +319,11 @@ namespace BelviFen.UI.Modules.Tools
             currentCode = string.Empty;
             Bind();
             totalData = gridView1.RowCount;
-            // Once the list is empty, nothing is left to delete.
+            // Once the list is empty, nothing is left to delete, and the screen is emptied
+            // (it would else save the deleted record again).
             if (totalData == 0)
             {
+                FindMainForm().LoadEntityData(null);
                 CCurrentRecord.AllowDelete = false;
             }
             FindMainForm().RefreshRecordCount(totalData);

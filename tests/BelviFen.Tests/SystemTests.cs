@@ -189,8 +189,22 @@ namespace BelviFen.Tests
             GlobaVaribles.MailKind = (int)kind;
             try
             {
-                EmailSetEntity settings = new EmailSetEntity() { smtpServer = "127.0.0.1", smtpPort = ((IPEndPoint)listener.LocalEndpoint).Port, sendEmail = "office@example.com", Alias = "Office" };
-                EmailHelper.GetMailClient(settings).SendMail("Test", "A test mail.", settings.Alias, settings.sendEmail);
+                // The e-mail settings screen as filled in, and its Test Connection (its message box closed).
+                using (Form form = new Form())
+                using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer() { Interval = 100 })
+                {
+                    EmailSetModel screen = new EmailSetModel();
+                    form.Controls.Add(screen);
+                    form.Show();
+                    Field<TextEdit>(screen, "txtSmtp").Text = "127.0.0.1";
+                    Field<TextEdit>(screen, "txtPort").Text = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
+                    Field<CheckBox>(screen, "chkCredentials").Checked = false;
+                    Field<TextEdit>(screen, "txtSendEmail").Text = "office@example.com";
+                    Field<TextEdit>(screen, "txtDisplayName").Text = "Office";
+                    answer.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
+                    answer.Start();
+                    typeof(EmailSetModel).GetMethod("btnTestSend_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+                }
             }
             finally
             {
@@ -250,6 +264,30 @@ namespace BelviFen.Tests
             }
             GroupItem item = new BaseDAL<GroupItem>().FindAll().Single();
             Assert.That(new object[] { item.grp_item_id, item.grp_item_desc, item.group.group_name }, Is.EqualTo(new object[] { 1, "Team A", "Night shift" }));
+            // The list's Delete takes a group that has items.
+            Assert.That(NHibernateDaoHelper.DeleteEntity(new GroupBLL().GetMainFields().Single()), Is.True);
+            Assert.That(new BaseDAL<GroupItem>().FindAll().Select(i => i.group), Is.All.Null);
+        }
+
+        [Test]
+        public void TheCloseChoiceSavedInTheCloseAlertIsTheOneTheMainWindowReads()
+        {
+            // Read once, as the main window does at its start.
+            string group = AppSettingHelper.GetAppSetElement("CloseMethodGroup");
+            try
+            {
+                using (BelviFen.UI.Modules.FrmCloseAlert alert = new BelviFen.UI.Modules.FrmCloseAlert())
+                {
+                    alert.Show();
+                    Field<RadioButton>(alert, "rbExit").Checked = true;
+                    alert.GetType().GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(alert, new object[] { null, EventArgs.Empty });
+                }
+                Assert.That(AppSettingHelper.GetAppSetElement("CloseMethodGroup"), Is.EqualTo("1"));
+            }
+            finally
+            {
+                AppSettingHelper.SetConfigurations("CloseMethodGroup", group);
+            }
         }
 
         private static T Field<T>(object screen, string name)

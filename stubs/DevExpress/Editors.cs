@@ -224,7 +224,7 @@ namespace DevExpress.XtraEditors
             var r = new Rectangle(0, 0, Width, CaptionHeight);
             var back = appearanceCaption != null && appearanceCaption.Options.UseBackColor ? appearanceCaption.BackColor : SystemColors.ControlLight;
             using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, r);
-            var font = appearanceCaption != null && appearanceCaption.Options.UseFont ? appearanceCaption.Font : Font;
+            var font = appearanceCaption != null && appearanceCaption.Options.UseFont && appearanceCaption.Font != null ? appearanceCaption.Font : Font;
             var fore = appearanceCaption != null && appearanceCaption.Options.UseForeColor ? appearanceCaption.ForeColor : ForeColor;
             r.Inflate(-4, 0);
             TextRenderer.DrawText(e.Graphics, Text, font, r, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);

@@ -186,7 +186,14 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle
         {
             get { return textEditStyle; }
-            set { textEditStyle = value; var c = OwnerEdit as ComboBox; if (c != null) c.DropDownStyle = value == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList; }
+            set
+            {
+                textEditStyle = value; var c = OwnerEdit as ComboBox; if (c == null) return;
+                // A value given before the list took its style stays chosen when it is one of the items.
+                string text = c.Text;
+                c.DropDownStyle = value == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+                if (c.SelectedIndex < 0 && text.Length > 0) c.SelectedIndex = c.FindStringExact(text);
+            }
         }
     }
 

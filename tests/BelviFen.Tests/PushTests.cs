@@ -129,5 +129,14 @@ namespace BelviFen.Tests
             Assert.That(stored.StateType, Is.EqualTo(CmdState.Success));
             Assert.That(stored.ReturnCode, Is.EqualTo(0));
         }
+
+        [Test]
+        public void APushTerminalIsDeletedFromTheListWithItsCommands()
+        {
+            new PushDeviceCmdBLL().CreatePushDeviceCmd(new PushDeviceCmd { Device = device, DevSN = "PT1", CmdContent = "REBOOT", StateType = CmdState.NotSend, CreatedTime = DateTime.Now, LastEditTime = DateTime.Now });
+
+            Assert.That(NHibernateDaoHelper.DeleteEntity(NHibernateDaoHelper.GetEntities<Terminal>("from Terminal").Single()), Is.True);
+            Assert.That(NHibernateDaoHelper.GetEntities<PushDeviceCmd>("from PushDeviceCmd"), Is.Empty);
+        }
     }
 }

@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using BelviFen.BLL.Push;
+using BelviFen.BLL.Terminal;
 using BelviFen.DAL.Base;
 using BelviFen.DAL.HR;
 using BelviFen.DAL.Push;
@@ -131,12 +132,16 @@ namespace BelviFen.Tests
         }
 
         [Test]
-        public void APushTerminalIsDeletedFromTheListWithItsCommands()
+        public void APushTerminalIsDeletedWithItsCommandsAndItsPunchesStay()
         {
+            Post("cdata?SN=PT1&table=ATTLOG&Stamp=100", "7\t2024-03-04 08:59:00\t0\t1\t0\n");
             new PushDeviceCmdBLL().CreatePushDeviceCmd(new PushDeviceCmd { Device = device, DevSN = "PT1", CmdContent = "REBOOT", StateType = CmdState.NotSend, CreatedTime = DateTime.Now, LastEditTime = DateTime.Now });
 
-            Assert.That(NHibernateDaoHelper.DeleteEntity(NHibernateDaoHelper.GetEntities<Terminal>("from Terminal").Single()), Is.True);
+            Assert.That(new TerminalBLL().BatchDeleteTerminal(NHibernateDaoHelper.GetEntities<Terminal>("from Terminal").Cast<object>().ToList()), Is.EqualTo(1));
+
+            Assert.That(NHibernateDaoHelper.GetEntities<Terminal>("from Terminal"), Is.Empty);
             Assert.That(NHibernateDaoHelper.GetEntities<PushDeviceCmd>("from PushDeviceCmd"), Is.Empty);
+            Assert.That(new PunchesDAL().GetEmployeesPunche(new List<Employee> { employee }, new DateTime(2024, 3, 4), new DateTime(2024, 3, 5)).Single().terminal, Is.Null);
         }
     }
 }

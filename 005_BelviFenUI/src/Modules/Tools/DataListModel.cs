@@ -307,6 +307,14 @@ namespace BelviFen.UI.Modules.Tools
                         }
                     }
                 }
+                else if (entity is BelviFen.Entities.Terminals.Terminal)
+                {
+                    // A terminal goes with its access settings, events and push device; its punches stay.
+                    if (new BelviFen.BLL.Terminal.TerminalBLL().BatchDeleteTerminal(new List<object>() { entity }) == 1)
+                    {
+                        deleted.Add(entity);
+                    }
+                }
                 else if (NHibernateDaoHelper.DeleteEntity(entity))
                 {
                     deleted.Add(entity);

@@ -51,6 +51,13 @@ namespace DevExpress.XtraEditors
             set { base.SelectedIndex = value >= -1 && value < Items.Count ? value : -1; }
         }
 
+        /// <summary>An empty text clears the choice, as the editor's EditValue does.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { if (string.IsNullOrEmpty(value)) SelectedIndex = -1; base.Text = value; }
+        }
+
         protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); OnEditValueChanged(); }
         protected override void OnTextUpdate(EventArgs e) { base.OnTextUpdate(e); OnEditValueChanged(); }
         protected void OnEditValueChanged() { if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); }
@@ -65,28 +72,41 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A drop-down of check boxes; the text lists the checked items.</summary>
-    public class CheckedComboBoxEdit : ComboBox
+    public class CheckedComboBoxEdit : ComboBox, IMessageFilter
     {
         private readonly RepositoryItemCheckedComboBoxEdit properties = new RepositoryItemCheckedComboBoxEdit();
-        private readonly ToolStripDropDown popup = new ToolStripDropDown();
-        private readonly CheckedListBox list = new CheckedListBox { CheckOnClick = true, BorderStyle = BorderStyle.None };
+        // A borderless window: Mono draws a control hosted in a ToolStripDropDown on the owner form.
+        private readonly Form popup = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual };
+        private readonly CheckedListBox list = new CheckedListBox { CheckOnClick = true, Dock = DockStyle.Fill };
 
         public CheckedComboBoxEdit()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
             properties.OwnerEdit = this;
             properties.Items.Changed += delegate { ShowChecked(); };
-            var host = new ToolStripControlHost(list) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
-            popup.Items.Add(host);
-            popup.Padding = Padding.Empty;
-            // Mono places the hosted list below the top of the drop-down; it belongs at the top.
-            popup.Opened += delegate { list.Location = Point.Empty; };
-            popup.Closed += delegate
+            popup.Controls.Add(list);
+            popup.Deactivate += delegate { ClosePopup(); };
+        }
+
+        private void ClosePopup()
+        {
+            if (!popup.Visible) return;
+            Application.RemoveMessageFilter(this);
+            popup.Hide();
+            for (int i = 0; i < list.Items.Count && i < properties.Items.Count; i++)
+                properties.Items[i].CheckState = list.GetItemCheckState(i);
+            ShowChecked();
+        }
+
+        /// <summary>A mouse press outside the open drop-down closes it.</summary>
+        bool IMessageFilter.PreFilterMessage(ref Message m)
+        {
+            if (m.Msg == 0x201 || m.Msg == 0x204)
             {
-                for (int i = 0; i < list.Items.Count && i < properties.Items.Count; i++)
-                    properties.Items[i].CheckState = list.GetItemCheckState(i);
-                ShowChecked();
-            };
+                Control c = Control.FromHandle(m.HWnd);
+                if (c == null || c.FindForm() != popup) ClosePopup();
+            }
+            return false;
         }
 
         public RepositoryItemCheckedComboBoxEdit Properties { get { return properties; } }
@@ -125,9 +145,10 @@ namespace DevExpress.XtraEditors
                 DroppedDown = false;
                 list.Items.Clear();
                 foreach (var i in properties.Items) list.Items.Add(i, i.CheckState);
-                var host = (ToolStripControlHost)popup.Items[0];
-                host.Size = new Size(Width, Math.Min(200, Math.Max(1, list.Items.Count) * list.ItemHeight + 6));
-                popup.Show(this, 0, Height);
+                popup.Bounds = new Rectangle(PointToScreen(new Point(0, Height)), new Size(Width, Math.Min(200, Math.Max(1, list.Items.Count) * list.ItemHeight + 6)));
+                popup.Show(FindForm());
+                list.Focus();
+                Application.AddMessageFilter(this);
             }));
         }
     }
@@ -207,6 +228,13 @@ namespace DevExpress.XtraEditors
                 ApplyFormat();
                 if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
             }
+        }
+
+        /// <summary>An empty text clears the date (EditValue null); the text is the date as shown, also before the window exists.</summary>
+        public override string Text
+        {
+            get { return isNull ? string.Empty : Value.ToString(Format == DateTimePickerFormat.Custom ? CustomFormat : Format == DateTimePickerFormat.Long ? "D" : Format == DateTimePickerFormat.Time ? "T" : "d"); }
+            set { if (string.IsNullOrEmpty(value)) EditValue = null; else base.Text = value; }
         }
 
         protected virtual string DefaultFormat { get { return null; } }
@@ -385,6 +413,8 @@ namespace DevExpress.XtraEditors
         public object EditValue { get { return Position; } set { Position = Convert.ToInt32(value); } }
         public bool ShowProgressInTaskBar { get; set; }
         public new void Increment(int value) { Position += value; }
+        /// <summary>The position as text; "0" puts the bar back to the start.</summary>
+        public override string Text { get { return Position.ToString(); } set { int v; if (int.TryParse(value, out v)) Position = v; } }
     }
 
     public class MarqueeProgressBarControl : ProgressBar
@@ -443,7 +473,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnItemCheck(ice);
             var c = base.Items[ice.Index] as CheckedListBoxItem;
-            if (c != null) c.CheckState = ice.NewValue;
+            if (c != null && !syncing) { syncing = true; c.CheckState = ice.NewValue; syncing = false; }
         }
     }
 

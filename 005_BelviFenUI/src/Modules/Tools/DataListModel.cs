@@ -315,9 +315,24 @@ namespace BelviFen.UI.Modules.Tools
                         deleted.Add(entity);
                     }
                 }
-                else if (NHibernateDaoHelper.DeleteEntity(entity))
+                else
                 {
-                    deleted.Add(entity);
+                    try
+                    {
+                        // The pay details that the employee screen saves with each employee go with it,
+                        // in the same transaction.
+                        List<object> rows = entity is Employee ? new BelviFen.BLL.Payroll.PayDetailBLL().GetPayDetailByEmp(((Employee)entity).id).Cast<object>().ToList() : new List<object>();
+                        rows.Add(entity);
+                        if (NHibernateDaoHelper.BatchDeleteEntity(rows) == rows.Count)
+                        {
+                            deleted.Add(entity);
+                        }
+                    }
+                    catch (NHibernate.HibernateException)
+                    {
+                        // Rows that still refer to the record (punches, results, schedules) keep it.
+                        XtraMessageBoxHelper.Error(crm.GetString("DeleteDataFailed", ""));
+                    }
                 }
             }
             foreach (object entity in deleted)
@@ -363,6 +378,16 @@ namespace BelviFen.UI.Modules.Tools
         public List<BelviFen.Entities.Terminals.Terminal> GetSelectedData()
         {
             return GetSelectedRows().OfType<BelviFen.Entities.Terminals.Terminal>().ToList();
+        }
+
+        /// <summary>
+        /// The checked terminals in the older model (the older data sync screen), disable marking
+        /// them checked.
+        /// </summary>
+        public List<BelviFen.DomainModel.Entities.EmpTerminal> GetCheckedTermianl()
+        {
+            List<BelviFen.DomainModel.Entities.Terminal> older = new List<BelviFen.DomainModel.Entities.Terminal>(new BelviFen.DAL.DLL.Terminal.Terminal().FindAll());
+            return GetCheckedData<BelviFen.Entities.Terminals.Terminal>().Select(t => new BelviFen.DomainModel.Entities.EmpTerminal { terminal = older.Find(o => o.id == t.id), disable = true }).ToList();
         }
 
         /// <summary>

@@ -12,12 +12,12 @@ namespace BelviFen.Global.Utils
     {
         #region 变量
 
-        const string ExceptionMsg = @"ExceptionMsg\";
-        const string LogMsg = @"LogMsg\";
-        const string ErrorMsg = @"ErrorMsg\";
-        const string DebugMsg = @"DebugMsg\";
-        const string endSign = @"\";
-        const string DebugPushConnDetails = @"DebugPushConnDetails\";
+        const string ExceptionMsg = @"ExceptionMsg/";
+        const string LogMsg = @"LogMsg/";
+        const string ErrorMsg = @"ErrorMsg/";
+        const string DebugMsg = @"DebugMsg/";
+        const string endSign = @"/";
+        const string DebugPushConnDetails = @"DebugPushConnDetails/";
 
         char splitChar = '_';
         string fileExtension = ".txt";
@@ -36,7 +36,7 @@ namespace BelviFen.Global.Utils
         /// write date is not LogDay are deleted as stale.
         /// </summary>
         string fileForDateTimeFormat = "dd";
-        string logsDirectory = AppDomain.CurrentDomain.BaseDirectory + @"PushLog\";
+        string logsDirectory = AppDomain.CurrentDomain.BaseDirectory + @"PushLog/";
 
         /// <summary>
         /// Static, yet reassigned by every constructor, so two instances created apart can lock on
@@ -98,7 +98,7 @@ namespace BelviFen.Global.Utils
                     //目录路径默认获取当前应用程序所在的路径
                     if (string.IsNullOrWhiteSpace(logsDirectory))
                     {
-                        logsDirectory = AppDomain.CurrentDomain.BaseDirectory + @"PushLog\";
+                        logsDirectory = AppDomain.CurrentDomain.BaseDirectory + @"PushLog/";
                     }
                     CheckStrEndSign(ref logsDirectory);
                     //创建错误目录
@@ -313,7 +313,7 @@ namespace BelviFen.Global.Utils
             //目录路径默认获取当前应用程序所在的路径
             if (string.IsNullOrWhiteSpace(logsDirectory))
             {
-                logsDirectory = AppDomain.CurrentDomain.BaseDirectory + @"PushLog\";
+                logsDirectory = AppDomain.CurrentDomain.BaseDirectory + @"PushLog/";
             }
             //目录路径和日志类型拼接文件目录
             AddNewStrValue(ref path, logsDirectory, msgType);

@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using BelviFen.BLL.Push;
+using BelviFen.BLL.Terminal;
 using BelviFen.DAL.Base;
 using BelviFen.DAL.HR;
 using BelviFen.DAL.Push;
@@ -129,6 +130,19 @@ namespace BelviFen.Tests
             }
             Assert.That(stored.StateType, Is.EqualTo(CmdState.Success));
             Assert.That(stored.ReturnCode, Is.EqualTo(0));
+        }
+
+        [Test]
+        public void APushTerminalIsDeletedWithItsCommandsAndItsPunchesStay()
+        {
+            Post("cdata?SN=PT1&table=ATTLOG&Stamp=100", "7\t2024-03-04 08:59:00\t0\t1\t0\n");
+            new PushDeviceCmdBLL().CreatePushDeviceCmd(new PushDeviceCmd { Device = device, DevSN = "PT1", CmdContent = "REBOOT", StateType = CmdState.NotSend, CreatedTime = DateTime.Now, LastEditTime = DateTime.Now });
+
+            Assert.That(new TerminalBLL().BatchDeleteTerminal(NHibernateDaoHelper.GetEntities<Terminal>("from Terminal").Cast<object>().ToList()), Is.EqualTo(1));
+
+            Assert.That(NHibernateDaoHelper.GetEntities<Terminal>("from Terminal"), Is.Empty);
+            Assert.That(NHibernateDaoHelper.GetEntities<PushDeviceCmd>("from PushDeviceCmd"), Is.Empty);
+            Assert.That(new PunchesDAL().GetEmployeesPunche(new List<Employee> { employee }, new DateTime(2024, 3, 4), new DateTime(2024, 3, 5)).Single().terminal, Is.Null);
         }
     }
 }

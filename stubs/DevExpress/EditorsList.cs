@@ -193,6 +193,8 @@ namespace DevExpress.XtraEditors
 
         protected override void OnCreateControl() { ApplyProperties(); base.OnCreateControl(); }
         protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty); }
+        /// <summary>Mono leaves ChangingText set when the text written is the one shown, and then takes the next typed change (one key) for its own.</summary>
+        protected override void UpdateEditText() { base.UpdateEditText(); ChangingText = false; }
     }
 
     /// <summary>A date editor. EditValue is the date, or null when cleared.</summary>

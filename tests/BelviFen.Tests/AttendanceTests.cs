@@ -126,5 +126,26 @@ namespace BelviFen.Tests
             Assert.That(days[thursday][(int)StatisticItemEnum.Sick], Is.GreaterThan(0m));
             Assert.That(days[thursday][(int)StatisticItemEnum.Absence], Is.EqualTo(0m));
         }
+
+        [Test]
+        public void DailyTotalsReportShowsTheCalculatedDay()
+        {
+            Punch(Monday.AddHours(9).AddMinutes(10));
+            Punch(Monday.AddHours(17).AddMinutes(50));
+            var days = CalculateAndSave(Monday, Monday.AddDays(1).AddSeconds(-1));
+            // The report's employee list is filtered by the logged-in user's role.
+            LoginManagement.loginUser = new List<BelviFen.Entities.System.User> { new BelviFen.Entities.System.User { roleList = new RoleBLL().GetAll() } };
+            try
+            {
+                var template = new BelviFen.Entities.Report.AttendanceReportTemplateEntity { SelectAllEmployeeChecked = true, FormDate = Monday.ToString(), ToDate = Monday.AddDays(1).AddSeconds(-1).ToString() };
+                var row = ((System.Data.DataTable)new BelviFen.UI.Modules.Report.AttendanceReport.DailyTotalsReport().GetReportData(template)).Rows.Cast<System.Data.DataRow>().Single();
+                Assert.That(Convert.ToDecimal(row["[lateCome]"]), Is.EqualTo(10m));
+                Assert.That(Convert.ToDecimal(row["[work]"]), Is.EqualTo(days[Monday][(int)StatisticItemEnum.ActualWork]).And.GreaterThan(0m));
+            }
+            finally
+            {
+                LoginManagement.loginUser = new List<BelviFen.Entities.System.User>();
+            }
+        }
     }
 }

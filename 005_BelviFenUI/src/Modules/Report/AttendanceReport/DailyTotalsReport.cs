@@ -49,18 +49,20 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             StringBuilder selectValue = new StringBuilder();
 
             string selectSql = " select a.employee_id,a.att_date ";
-            PayCode payCode = new PayCode();
-            IList<DomainModel.Entities.Paycode> paycodeAll = payCode.GetAllEntity();
-            foreach (DomainModel.Entities.Paycode pc in paycodeAll)
+            // The calculation files each day's results by statistic item (item_id, item_results).
+            IList<BelviFen.Entities.Attendance.StatisticItem> paycodeAll = new BelviFen.BLL.Attendance.StatisticItemBLL().GetAllPaycode();
+            foreach (BelviFen.Entities.Attendance.StatisticItem pc in paycodeAll)
             {
-                // Each paycode becomes one summed column per employee and day, aliased as its
+                // Each item becomes one summed column per employee and day, aliased as its
                 // description in brackets, with quotes doubled so the alias stays a valid literal.
                 // The bindings in InitReport look up "[work]", "[overtime1]" and so on, so those
-                // names must match columns built here.
-                selectValue.Append(string.Format(", sum(case b.id when  {0}  then a.pc_results  else 0 end ) as '[{1}]' ", pc.id, (pc.pc_desc ?? string.Empty).Replace("'", "''"))); 
+                // names must match columns built here: the actual work is "work" and the required
+                // work "total", as in the other attendance reports.
+                string desc = pc.item_code == (int)BelviFen.Entities.Attendance.StatisticItemEnum.ActualWork ? "work" : pc.item_code == (int)BelviFen.Entities.Attendance.StatisticItemEnum.RequireWork ? "total" : pc.item_desc;
+                selectValue.Append(string.Format(", sum(case b.id when  {0}  then a.item_results  else 0 end ) as '[{1}]' ", pc.id, (desc ?? string.Empty).Replace("'", "''"))); 
             }
 
-            string formString = " from att_day_summary a left outer join att_paycode b on a.paycode_id=b.id left outer join hr_employee c on a.employee_id=c.id ";
+            string formString = " from att_day_summary a left outer join att_StatisticItem b on a.item_id=b.id left outer join hr_employee c on a.employee_id=c.id ";
             // where 条件
             string whereSql = " where a.att_date>=@FromDate and a.att_date<=@ToDate ";
 

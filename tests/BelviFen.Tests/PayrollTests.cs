@@ -125,6 +125,39 @@ namespace BelviFen.Tests
             Assert.That(report.PrintedBands.Select(b => b["ActualPay"]).Where(t => t != null), Is.EqualTo(new[] { "3000.00" }));
         }
 
+        [Test]
+        public void PayrollRecordsScreenShowsEachRecordsEmployeeName()
+        {
+            MonthlyEmployee(null, new Dictionary<int, StatisticItem>());
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            using (PayrollRecordsModule module = new PayrollRecordsModule())
+            {
+                form.Controls.Add(module);
+                form.Show();
+                typeof(PayrollRecordsModule).GetMethod("ToLoadPayRecords", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(module, new object[] { CalculateMarch() });
+                DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(PayrollRecordsModule).GetField("gvPayperiod", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(module);
+
+                Assert.That(view.GetRowCellDisplayText(0, view.Columns.ColumnByFieldName("emp.emp_Name")), Is.EqualTo("Ann"));
+            }
+        }
+
+        [Test]
+        public void FormulaInUseIsDeletedFromThePayFormulaListWithItsStructureLinks()
+        {
+            MonthlyEmployee("[PC9_d]*100", new Dictionary<int, StatisticItem>());
+            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = "PayFormula", menuparaList = new List<BelviFen.Entities.System.Menupara> { new BelviFen.Entities.System.Menupara { menu_dal_name = "BelviFen.BLL.Payroll.FormulaBLL", field1_name = "Id", field2_name = "Name" } } };
+            using (BelviFen.MainForm main = new BelviFen.MainForm())
+            {
+                main.pnlMainDetail.Controls.Add(new FormulaModule());
+                main.RefreshData();
+                main.DeleteData(false);
+            }
+            BelviFen.Entities.System.Menu.CurrentMenu = null;
+
+            Assert.That(new FormulaBLL().GetAllFormula(), Is.Empty);
+            Assert.That(new SalaryStructureBLL().GetSalaryStructuresByEmpPin("1").Single().BasicSalary, Is.EqualTo(3000m));
+        }
+
         private static bool Verify(string expression)
         {
             int start, length;

@@ -96,8 +96,7 @@ namespace DevExpress.XtraGrid
         public void BeginInit() { }
         public void EndInit() { if (mainView != null) mainView.OnDataSourceChanged(); }
 
-        /// <summary>Writes the visible columns' captions and display texts, one row a line
-        /// (a spreadsheet gets the tab-separated text).</summary>
+        /// <summary>Writes the visible columns' captions and display texts, one row a line.</summary>
         internal void Export(string file, string separator, System.Text.Encoding encoding)
         {
             var view = mainView as ColumnView;
@@ -115,6 +114,23 @@ namespace DevExpress.XtraGrid
                     w.WriteLine(string.Join(separator, cells));
                 }
             }
+        }
+
+        /// <summary>Writes the visible columns' captions and display texts into one sheet of the workbook.</summary>
+        internal void ExportWorkbook(string file, NPOI.SS.UserModel.IWorkbook workbook)
+        {
+            var view = mainView as ColumnView;
+            if (view == null) return;
+            var columns = view.GetVisibleColumns();
+            var sheet = workbook.CreateSheet("Sheet1");
+            var row = sheet.CreateRow(0);
+            for (int i = 0; i < columns.Count; i++) row.CreateCell(i).SetCellValue(columns[i].GetCaption());
+            for (int r = 0; r < view.RowCount; r++)
+            {
+                row = sheet.CreateRow(r + 1);
+                for (int i = 0; i < columns.Count; i++) row.CreateCell(i).SetCellValue(view.GetRowCellDisplayText(r, columns[i]) ?? "");
+            }
+            using (var stream = new System.IO.FileStream(file, System.IO.FileMode.Create)) workbook.Write(stream);
         }
 
         private static string Quote(string s, string separator)

@@ -58,8 +58,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object Images { get; set; }
         public int IndicatorWidth { get { return grid == null ? 0 : grid.RowHeadersWidth; } set { if (grid != null && value > 0) grid.RowHeadersWidth = value; } }
         public void Focus() { if (grid != null) grid.Focus(); }
-        public void ExportToXls(string file, DevExpress.XtraPrinting.XlsExportOptions options) { GridControl.Export(file, "\t", null); }
-        public void ExportToXlsx(string file, DevExpress.XtraPrinting.XlsxExportOptions options) { GridControl.Export(file, "\t", null); }
+        public void ExportToXls(string file, DevExpress.XtraPrinting.XlsExportOptions options) { GridControl.ExportWorkbook(file, new NPOI.HSSF.UserModel.HSSFWorkbook()); }
+        public void ExportToXlsx(string file, DevExpress.XtraPrinting.XlsxExportOptions options) { GridControl.ExportWorkbook(file, new NPOI.XSSF.UserModel.XSSFWorkbook()); }
         public void ExportToText(string file, DevExpress.XtraPrinting.TextExportOptions options) { GridControl.Export(file, options.Separator, options.Encoding); }
         public void ExportToCsv(string file, DevExpress.XtraPrinting.CsvExportOptions options) { GridControl.Export(file, options.Separator, options.Encoding); }
 

@@ -37,7 +37,7 @@ namespace BelviFen.UI.Modules.Setups
             }
             foreach (Employee emp in new EmployeeDAL().FindAll())
             {
-                list.Items.Add(new ComboxDataExtension { Text = emp.emp_pin + " " + emp.emp_Name, Value = emp }, IsOn(emp.schedule));
+                list.Items.Add(new ComboxDataExtension { Text = emp.emp_pin + " " + emp.emp_Name.Fullname, Value = emp }, IsOn(emp.schedule));
             }
         }
 

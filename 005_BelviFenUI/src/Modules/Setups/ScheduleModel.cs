@@ -845,7 +845,8 @@ namespace BelviFen.UI.Modules.Setups
 
         object IActionBase.SaveData(out bool isNew)
         {
-            isNew = currentSchedule == null || currentSchedule.id == 0;
+            // The snapshot's id, as the cycle dialog may already have stored a new schedule.
+            isNew = cloneSchedule == null || cloneSchedule.id == 0;
             string code;
             return SaveData(out code) ? currentSchedule : null;
         }
@@ -1324,8 +1325,9 @@ namespace BelviFen.UI.Modules.Setups
                 // The name is synced into the schedule before the comparison, so it takes part in
                 // it.
                 currentSchedule.schedule_name = FrmScheduedtScheduleName.Text.Trim();
-                /// this must use Equals ,use == will case the code mass up 
-                if (!cloneSchedule.Equals(currentSchedule))
+                // The schedule class compares by reference, so the two copies are compared by
+                // their serialized contents.
+                if (!SerializationHelper.CompareByteArray(cloneSchedule.SerializeToBytes(), currentSchedule.SerializeToBytes()))
                 {
                     ret = true;
                 }

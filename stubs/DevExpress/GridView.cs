@@ -263,6 +263,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (RowClick != null) RowClick(this, new RowClickEventArgs(m, e.RowIndex));
             var column = ShownColumn(e.ColumnIndex);
             if (RowCellClick != null && column != null) RowCellClick(this, new RowCellClickEventArgs(m, e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
+            // A link cell raises its editor's Click on the focused row, once the grid is done with
+            // the click (the handler may remove the row).
+            var link = column == null ? null : column.ColumnEdit as RepositoryItemHyperLinkEdit;
+            if (link != null && FocusedRowHandle == e.RowIndex) grid.BeginInvoke((Action)(() => link.OnClick(this)));
         }
 
         private bool CheckBoxSelect { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
@@ -281,14 +285,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool editable = OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
             foreach (var c in shown)
             {
-                bool check = c.ColumnEdit is RepositoryItemCheckEdit || (RowCount > 0 && GetRowCellValue(0, c) is bool);
+                bool link = c.ColumnEdit is RepositoryItemHyperLinkEdit;
+                bool check = !link && (c.ColumnEdit is RepositoryItemCheckEdit || (RowCount > 0 && GetRowCellValue(0, c) is bool));
                 bool choice = c.ColumnEdit is RepositoryItemComboBox || (c.ColumnEdit is RepositoryItemLookUpEdit && ((RepositoryItemLookUpEdit)c.ColumnEdit).DataSource != null);
                 DataGridViewColumn dc = check ? new DataGridViewCheckBoxColumn()
                     : choice ? new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat }
                     : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 dc.HeaderText = c.OptionsColumn.ShowCaption ? c.GetCaption() : "";
                 dc.Width = Math.Max(c.Width, 5);
-                dc.ReadOnly = !editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || (c.ColumnEdit != null && c.ColumnEdit.ReadOnly);
+                dc.ReadOnly = link || !editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || (c.ColumnEdit != null && c.ColumnEdit.ReadOnly);
                 dc.SortMode = DataGridViewColumnSortMode.NotSortable;
                 if (c.AppearanceHeader.Options.UseTextOptions) dc.HeaderCell.Style.Alignment = (DataGridViewContentAlignment)c.AppearanceHeader.TextOptions.ToContentAlignment();
                 grid.Columns.Add(dc);

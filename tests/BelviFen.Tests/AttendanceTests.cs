@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using BelviFen.BLL.Attendance;
 using BelviFen.BLL.HR;
 using BelviFen.BLL.System;
@@ -12,6 +15,9 @@ using BelviFen.Entities.Attendance;
 using BelviFen.Entities.HR;
 using BelviFen.Entities.Terminals;
 using BelviFen.UI.AttAlgorithm;
+using BelviFen.UI.Attendance;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using NUnit.Framework;
 
 namespace BelviFen.Tests
@@ -19,7 +25,8 @@ namespace BelviFen.Tests
     /// <summary>
     /// The attendance calculation on a new database holding the first-start rows (company, the
     /// default 09:00-18:00 timetable and its Monday-to-Friday shift, day types, statistic items):
-    /// Calculator.Calculate, then TSaveCalculateResult, then the saved day summaries.
+    /// Calculator.Calculate, then TSaveCalculateResult, then the saved day summaries; and the
+    /// screen that sets the employee's shift, which it reads.
     /// </summary>
     [TestFixture]
     public class AttendanceTests
@@ -125,6 +132,55 @@ namespace BelviFen.Tests
             Assert.That(days.ContainsKey(wednesday) ? days[wednesday].Where(r => r.Key == (int)StatisticItemEnum.Absence).Sum(r => r.Value) : 0m, Is.EqualTo(0m));
             Assert.That(days[thursday][(int)StatisticItemEnum.Sick], Is.GreaterThan(0m));
             Assert.That(days[thursday][(int)StatisticItemEnum.Absence], Is.EqualTo(0m));
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Clicks the middle of a grid cell as the mouse does, and lets the screen handle the click.
+        /// </summary>
+        private static void ClickCell(DevExpress.XtraGrid.GridControl grid, int row, GridColumn column)
+        {
+            DataGridView cells = grid.Controls.OfType<DataGridView>().Single();
+            System.Drawing.Rectangle cell = cells.GetCellDisplayRectangle(column.VisibleIndex, row, false);
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (string step in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+            {
+                typeof(DataGridView).GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cells, new object[] { e });
+            }
+            Application.DoEvents();
+        }
+
+        [Test]
+        public void ScheduleScreensSaveAndDeleteCellsChangeAndDeleteTheAssignment()
+        {
+            using (Form form = new Form { Width = 1200, Height = 800 })
+            {
+                ScheduleModule screen = new ScheduleModule { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                Field<GridView>(screen, "gridViewShift").SelectRow(0);
+                GridView details = Field<GridView>(screen, "gridViewAssignDetailsByShifts");
+                for (int wait = 0; wait < 500 && details.RowCount == 0; wait++)
+                {
+                    Thread.Sleep(20);
+                    Application.DoEvents();
+                }
+                DevExpress.XtraGrid.GridControl grid = Field<DevExpress.XtraGrid.GridControl>(screen, "gridAssignDetailsByShifts");
+                Assert.That(details.RowCount, Is.EqualTo(1));
+
+                details.SetRowCellValue(0, Field<GridColumn>(screen, "ColToByShift"), new DateTime(2024, 12, 31));
+                ClickCell(grid, 0, Field<GridColumn>(screen, "ColSaveByShift"));
+                Assert.That(new EmployeeShiftBLL().GetAll().Single().endDate, Is.EqualTo(new DateTime(2024, 12, 31)));
+
+                ClickCell(grid, 0, Field<GridColumn>(screen, "ColDelByShift"));
+                Assert.That(new EmployeeShiftBLL().GetAll(), Is.Empty);
+                Assert.That(details.RowCount, Is.EqualTo(0));
+            }
         }
     }
 }

@@ -26,7 +26,7 @@ namespace BelviFen.Tests
     /// The attendance calculation on a new database holding the first-start rows (company, the
     /// default 09:00-18:00 timetable and its Monday-to-Friday shift, day types, statistic items):
     /// Calculator.Calculate, then TSaveCalculateResult, then the saved day summaries; and the
-    /// screen that sets the employee's shift, which it reads.
+    /// screens that set what it reads (the employee's shift, the company's holidays).
     /// </summary>
     [TestFixture]
     public class AttendanceTests
@@ -139,6 +139,11 @@ namespace BelviFen.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
+        private static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>
         /// Clicks the middle of a grid cell as the mouse does, and lets the screen handle the click.
         /// </summary>
@@ -181,6 +186,41 @@ namespace BelviFen.Tests
                 Assert.That(new EmployeeShiftBLL().GetAll(), Is.Empty);
                 Assert.That(details.RowCount, Is.EqualTo(0));
             }
+        }
+
+        [Test]
+        public void HolidaySetOnTheCompaniesScreenIsTheCompanysAndNotAbsent()
+        {
+            DateTime tuesday = Monday.AddDays(1);
+            using (Form form = new Form())
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                BelviFen.UI.Modules.Employees.CompanyModel screen = new BelviFen.UI.Modules.Employees.CompanyModel { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                screen.LoadData(new CompanyBLL().GetDefaultCompany());
+                Field<DevExpress.XtraTab.XtraTabControl>(screen, "FrmCmpTabControl").SelectedTabPageIndex = 1;
+                var calendar = Field<Control>(screen, "FrmCmpTabsheetHoliday").Controls.OfType<BelviFen.UI.Modules.Setups.HolidayCalendar>().Single();
+                // The calendar's Edit opens the holiday dialog: a new holiday on Tuesday, saved, closed.
+                timer.Tick += delegate
+                {
+                    foreach (HolidayTypeEdit dialog in Application.OpenForms.OfType<HolidayTypeEdit>().ToList())
+                    {
+                        Click(Field<Control>(dialog, "barbtnAdd"));
+                        Field<Control>(dialog, "edtHolidayName").Text = "Founders day";
+                        Field<DevExpress.XtraEditors.DateEdit>(dialog, "edtHolidayDate").DateTime = tuesday;
+                        Click(Field<Control>(dialog, "barbtnSave"));
+                        dialog.Close();
+                    }
+                };
+                timer.Start();
+                Field<Button>(calendar, "FrmHodbtnEdit").PerformClick();
+            }
+
+            Assert.That(new CompanyBLL().GetCompanyHolidayByCompanyID(new CompanyBLL().GetDefaultCompany().id).Single().hor_name, Is.EqualTo("Founders day"));
+            var days = CalculateAndSave(tuesday, tuesday.AddDays(1).AddSeconds(-1));
+            Assert.That(days.ContainsKey(tuesday) ? days[tuesday].Where(r => r.Key == (int)StatisticItemEnum.Absence).Sum(r => r.Value) : 0m, Is.EqualTo(0m));
         }
     }
 }

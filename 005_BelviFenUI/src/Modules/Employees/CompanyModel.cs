@@ -28,6 +28,7 @@ namespace BelviFen.UI.Modules.Employees
         /// </summary>
         private Company currentCompany;
         private CompanyBLL companies = new CompanyBLL();
+        private Setups.HolidayCalendar holidayAssign = new BelviFen.UI.Modules.Setups.HolidayCalendar();
 
         private String OldCode = String.Empty; //编辑前的单位编码
         private string shouldInput = string.Empty;
@@ -48,8 +49,9 @@ namespace BelviFen.UI.Modules.Employees
             this.Load += new EventHandler(CompanyModel_Load);
             this.FrmCmpBtnLoad.Click += new EventHandler(FrmCmpBtnLoad_Click);
             this.FrmCmpBtnClear.Click += new EventHandler(FrmCmpBtnClear_Click);
-            // The company's holidays are kept by the attendance holiday screens.
-            FrmCmpTabsheetHoliday.PageVisible = false;
+            // The holiday calendar fills the Holiday tab.
+            holidayAssign.Dock = System.Windows.Forms.DockStyle.Fill;
+            holidayAssign.Parent = FrmCmpTabsheetHoliday;
         }
 
         #endregion Constructors
@@ -257,6 +259,7 @@ namespace BelviFen.UI.Modules.Employees
             }
             this.errorProvider1.Clear();
             this.currentCompany = companies.GetCompanyByID((model as Company).id);
+            this.holidayAssign.SetCompany(this.currentCompany);
             this.LoadCompanyBaseinfo(model);
 
             this.cloneCompany = SerializationHelper.CloneObject(this.currentCompany) as Company;
@@ -351,6 +354,8 @@ namespace BelviFen.UI.Modules.Employees
             edtFax.Text = string.Empty;
             edtWebsite.Text = string.Empty;
             edtEmail.Text = string.Empty;
+            // A cleared form has no stored company for the holidays yet.
+            holidayAssign.SetCompany(null);
         }
 
         #endregion

@@ -16,6 +16,7 @@ namespace BelviFen.UI.Modules.Setups
     public class HolidayCalendar : BaseModule
     {
         private Company currentCompany;
+        private BelviFen.Entities.HR.Company company;
         private List<HolidayDetails> holidayDetailList = new List<HolidayDetails>();
         private String[] strDays = new string[] { "Sunday", "Monday", "Tuesday", "Wednesday", "Thursday", "Friday", "Saturday" };
         private DateTime[,] arrDates;
@@ -82,6 +83,14 @@ namespace BelviFen.UI.Modules.Setups
             }
         }
 
+
+        /// <summary>
+        /// The company written onto the holidays saved in the Edit dialog.
+        /// </summary>
+        public void SetCompany(BelviFen.Entities.HR.Company cmp)
+        {
+            company = cmp;
+        }
 
         #region Form EVENTS
         #region Form Load
@@ -534,6 +543,7 @@ namespace BelviFen.UI.Modules.Setups
         void FrmHodbtnEdit_Click(object sender, EventArgs e)
         {
             BelviFen.UI.Attendance.HolidayTypeEdit Fhe = new BelviFen.UI.Attendance.HolidayTypeEdit();
+            Fhe.SetCompany(company);
             Fhe.ShowInTaskbar = false;
             Fhe.ShowDialog();
 

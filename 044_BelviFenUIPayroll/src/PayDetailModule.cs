@@ -258,11 +258,12 @@ namespace BelviFen.UI.Payroll
         public void SaveData(Employee emp)
         {
 
-            if (null != emp && emp.id > 0)
+            // Only the pay details loaded for this employee (or for the new one, id 0) are saved.
+            if (null != emp && emp.id > 0 && null != _employee && (_employee.id == 0 || _employee.id == emp.id))
             {
                 _employee = emp;
-                // The given employee replaces the current one before binding, so the pay detail is
-                // saved against the new employee; the result of the save is discarded.
+                // The given employee replaces the one loaded (a new employee gets its id on save);
+                // the result of the save is discarded.
                 if (BindModel())
                 {
                     SaveDataToDB(_paydetail);

@@ -210,6 +210,46 @@ namespace BelviFen.Tests
             Assert.That(new object[] { employee.emp_birthday, employee.emp_firedate }, Is.EqualTo(new object[] { null, null }));
         }
         [Test]
+        public void PayDetailsAreSavedOnlyForTheEmployeeTheyWereShownFor()
+        {
+            Department sales = NewDepartment(1, "Sales");
+            new PositionDAL().Create(new Position { posi_code = 1, posi_name = "Manager" });
+            Position staff = new Position { posi_code = 2, posi_name = "Staff", defaultPosition = 1 };
+            new PositionDAL().Create(staff);
+            new ZoneDAL().Create(new Zone { zoneName = "Main", defaultZone = 1 });
+            Employee ann = new Employee { emp_pin = "7", emp_Name = new EmployeeName { emp_firstname = "Ann" }, department = sales, position = staff, emp_hiredate = DateTime.Today };
+            Employee bob = new Employee { emp_pin = "8", emp_Name = new EmployeeName { emp_firstname = "Bob" }, department = sales, position = staff, emp_hiredate = DateTime.Today };
+            new EmployeeBLL().CreateEmployee(ann);
+            new EmployeeBLL().CreateEmployee(bob);
+            // The trial, as the program checks it at its start, shows the Pay Details tab.
+            VelleRo.GalneLix.CheckLicense(string.Empty, DateTime.Today);
+
+            using (Form form = new Form())
+            using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+            {
+                EmployeeModule screen = new EmployeeModule { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                DevExpress.XtraTab.XtraTabControl tabs = Field<DevExpress.XtraTab.XtraTabControl>(screen, "tabEmployee");
+                bool isNew;
+                // Saved from the General tab, Ann gets no empty pay details.
+                screen.LoadData(ann);
+                Assert.That(screen.SaveData(out isNew), Is.Not.Null, string.Join(" | ", answerer.Texts));
+                tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(screen, "tabPayDetails");
+                Field<DevExpress.XtraEditors.TextEdit>(Field<BelviFen.UI.Payroll.PayDetailModule>(screen, "payDetailModule1"), "txtBankName").Text = "Ann's bank";
+                Assert.That(screen.SaveData(out isNew), Is.Not.Null, string.Join(" | ", answerer.Texts));
+                // Bob picked and saved from the General tab keeps Ann's pay details hers.
+                tabs.SelectedTabPageIndex = 0;
+                screen.LoadData(bob);
+                Assert.That(screen.SaveData(out isNew), Is.Not.Null, string.Join(" | ", answerer.Texts));
+            }
+
+            BelviFen.BLL.Payroll.PayDetailBLL payDetails = new BelviFen.BLL.Payroll.PayDetailBLL();
+            Assert.That(payDetails.GetPayDetailByEmp(ann.id).Select(p => p.bank_name), Is.EqualTo(new[] { "Ann's bank" }));
+            Assert.That(payDetails.GetPayDetailByEmp(bob.id), Is.Empty);
+        }
+        [Test]
         public void TextFileOfEmployeesImportsThroughTheImportWizard()
         {
             Department main = new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 };

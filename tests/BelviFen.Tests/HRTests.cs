@@ -270,7 +270,6 @@ namespace BelviFen.Tests
                 Field<DevExpress.XtraEditors.TextEdit>(wizard, "edtSourceFile").Text = file;
                 Call(wizard, "GetDataFromFile", file);
                 Call(wizard, "btnAutoFill_Click", wizard, EventArgs.Empty);
-                Field<DevExpress.XtraEditors.TextEdit>(wizard, "edtSkipLine").Text = "0";
                 Assert.That(Call(wizard, "ImportEmployeeData"), Is.True, string.Join(" | ", answerer.Texts));
                 Assert.That(wizard.SucceedRecords, Is.EqualTo(2));
             }

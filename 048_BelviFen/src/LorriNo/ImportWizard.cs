@@ -327,7 +327,7 @@ namespace BelviFen.LorriNo
             List<object> Punches = new List<object>();
 
             DataRow dr;
-            // Rows before the skip count are ignored; the default of 1 skips a single header line.
+            // Rows before the skip count are ignored; the header line is already the column names.
             for (int i = int.Parse(edtSkipLine.Text); i < dt.Rows.Count; i++)
             {
                 dr = dt.Rows[i];
@@ -533,7 +533,7 @@ namespace BelviFen.LorriNo
             int iRecordCount = employeeBLL.GetEmployeeCount();//记录已经存在数据库中的记录数
 
             DataRow dr;
-            // Rows before the skip count are ignored; the default of 1 skips a single header line.
+            // Rows before the skip count are ignored; the header line is already the column names.
             for (int i = int.Parse(edtSkipLine.Text); i < dt.Rows.Count; i++)
             {
                 dr = dt.Rows[i];
@@ -1158,7 +1158,7 @@ namespace BelviFen.LorriNo
             // 
             // edtSkipLine
             // 
-            this.edtSkipLine.EditValue = "1";
+            this.edtSkipLine.EditValue = "0";
             this.edtSkipLine.Location = new System.Drawing.Point(582, 3);
             this.edtSkipLine.Name = "edtSkipLine";
             this.edtSkipLine.Size = new System.Drawing.Size(68, 20);

@@ -410,9 +410,9 @@ namespace BelviFen.UI.HR
 
             #region 加载国家数据
             cmbEmpCountry.Properties.Items.Clear();
-            // The country list is one comma-separated line in a file under the application folder.
-            // Each piece, including any surrounding spaces, becomes one item.
-            string[] countries = TextReader.getAllCountries(Application.StartupPath + @"\Resources\EngCountries.txt").Split(',');
+            // The country list is Resources/EngCountries.txt beside the program, one name a line.
+            // Each name, including any surrounding spaces, becomes one item.
+            string[] countries = TextReader.getAllCountries(System.IO.Path.Combine(Application.StartupPath, "Resources", "EngCountries.txt")).Split(',');
             for (int i = 0; i < countries.Length; i++)
             {
                 cmbEmpCountry.Properties.Items.Add(countries[i]);

@@ -578,7 +578,7 @@ namespace BelviFen.LorriNo
             }
 
             // The range is one pageHeight per started page, minus one. For example, 25 employees
-            // at 12 per page make 3 pages, so Maximum = 3 * 522 - 1 = 1565.
+            // at 12 per page make 3 pages, so Maximum = 3 * 522 - 1 = 1565; no page leaves 0.
             vScrollBar1.Maximum = 0;
             for (int i = 0; i < visibledEmp.Count; ++i)
             {
@@ -587,7 +587,7 @@ namespace BelviFen.LorriNo
                     vScrollBar1.Maximum += pageHeight;
                 }
             }
-            vScrollBar1.Maximum -= 1;
+            vScrollBar1.Maximum = Math.Max(vScrollBar1.Maximum - 1, 0);
 
             currentPage = 0;
             vScrollBar1.Value = 0;

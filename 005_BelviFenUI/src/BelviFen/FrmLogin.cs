@@ -164,13 +164,13 @@ namespace BelviFen
         private bool CheckInputValid()
         {
             bool bValidSucceed = true;
-            if (txtUserName.Text.Trim() == string.Empty)
+            if (txtUserName.Text.Trim() == string.Empty || txtUserName.Text.Trim() == UserNameValue)
             {
                 dxErrorProvider1.SetError(this.picLoginUser, msgMustInput);
                 txtUserName.Focus();
                 bValidSucceed = false;
             }
-            else if (txtPassword.Text.Trim() == string.Empty)
+            else if (txtPassword.Text.Trim() == string.Empty || txtPassword.Text.Trim() == PwdValue)
             {
                 dxErrorProvider1.SetError(this.picPassword, msgMustInput);
                 txtPassword.Focus();

@@ -242,7 +242,7 @@ namespace BelviFen.Tests
         }
 
         [Test]
-        public void AGroupSavedOnTheScreenKeepsItsItems()
+        public void ANewGroupSavedOnTheScreenWithTwoItemsLoadsThemAgain()
         {
             bool isNew;
             using (Form form = new Form())
@@ -253,17 +253,22 @@ namespace BelviFen.Tests
                 Application.DoEvents();
                 screen.AppendNewData();
                 Field<TextEdit>(screen, "FrmGroupEdtName").Text = "Night shift";
+                BindingSource items = Field<BindingSource>(screen, "bindingSourceGroupItems");
+                foreach (string name in new[] { "Team A", "Team B" })
+                {
+                    screen.GetType().GetMethod("AddRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+                    ((GroupItem)items[items.Count - 1]).grp_item_desc = name;
+                }
                 Assert.That(screen.SaveData(out isNew), Is.Not.Null);
                 Assert.That(isNew, Is.True);
 
-                // Items are added to a stored group.
+                // Loaded again, the stored group shows both items; a third is numbered after them.
                 screen.LoadData(new GroupBLL().GetMainFields().Single());
                 screen.GetType().GetMethod("AddRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
-                ((GroupItem)Field<BindingSource>(screen, "bindingSourceGroupItems").Current).grp_item_desc = "Team A";
-                Assert.That(screen.SaveData(out isNew), Is.Not.Null);
+                Assert.That(items.Cast<GroupItem>().Select(i => i.grp_item_id + " " + i.grp_item_desc), Is.EqualTo(new[] { "1 Team A", "2 Team B", "3 " }));
             }
-            GroupItem item = new BaseDAL<GroupItem>().FindAll().Single();
-            Assert.That(new object[] { item.grp_item_id, item.grp_item_desc, item.group.group_name }, Is.EqualTo(new object[] { 1, "Team A", "Night shift" }));
+            Assert.That(new BaseDAL<GroupItem>().FindAll().Select(i => i.grp_item_id + " " + i.grp_item_desc + " " + i.group.group_name),
+                Is.EquivalentTo(new[] { "1 Team A Night shift", "2 Team B Night shift" }));
             // The list's Delete takes a group that has items.
             Assert.That(NHibernateDaoHelper.DeleteEntity(new GroupBLL().GetMainFields().Single()), Is.True);
             Assert.That(new BaseDAL<GroupItem>().FindAll().Select(i => i.group), Is.All.Null);

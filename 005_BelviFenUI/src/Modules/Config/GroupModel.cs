@@ -85,9 +85,9 @@ namespace BelviFen.UI.Modules.Config
                 newcode = GetLastCode() + 1;
             }
 
-            bindingSourceGroupItems.AddNew();
-            (bindingSourceGroupItems.Current as GroupItem).grp_item_id = newcode;
-            (bindingSourceGroupItems.Current as GroupItem).group = currentGroup;
+            GroupItem added = bindingSourceGroupItems.AddNew() as GroupItem;
+            added.grp_item_id = newcode;
+            added.group = currentGroup;
             // Sorting is switched off in the designer, so the row AddNew appended is the last
             // visible row.
             gridViewGroupItems.FocusedRowHandle = gridViewGroupItems.RowCount - 1;
@@ -230,7 +230,7 @@ namespace BelviFen.UI.Modules.Config
             currentGroup = model as Group;
             newcode = 0;
 
-            BindingList<GroupItem> bindingList=null;
+            BindingList<GroupItem> bindingList=new BindingList<GroupItem>();
             if (currentGroup != null)//修改
             {
                 FrmGroupEdtName.Text = currentGroup.group_name;
@@ -281,7 +281,7 @@ namespace BelviFen.UI.Modules.Config
                     b = group.Update(currentGroup);
                 }
                 // This is the same BindingList that LoadData bound, so rows added in the grid
-                // are what gets saved (removed ones are deleted at once). For a new group it is null.
+                // are what gets saved (removed ones are deleted at once).
                 if (b && bindingSourceGroupItems.DataSource != null)
                 {
                     foreach (GroupItem item in (BindingList<GroupItem>)bindingSourceGroupItems.DataSource)

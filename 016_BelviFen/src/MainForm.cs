@@ -2756,6 +2756,8 @@ namespace BelviFen
                     = languageSection.Settings;
                 foreach (KeyValueConfigurationElement element in settings)
                 {
+                    // Only the languages whose texts the program holds are offered.
+                    if (Language.Language.strings.GetResourceSet(new System.Globalization.CultureInfo(element.Key), true, false) == null) continue;
                     ToolStripMenuItem tsi = new ToolStripMenuItem();
                     tsi.Tag = element.Value.ToLower();
                     tsi.Text = crm.GetString("Language" + element.Value.ToLower(), "");

@@ -3,6 +3,9 @@ using System.Globalization;
 using System.Linq;
 using System.Resources;
 
+// The texts of Strings.resx are the English ones.
+[assembly: NeutralResourcesLanguage("en-US")]
+
 namespace BelviFen.Language
 {
     /// <summary>

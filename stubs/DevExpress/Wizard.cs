@@ -131,7 +131,7 @@ namespace DevExpress.XtraWizard
             var page = SelectedPage;
             back.Enabled = Step(-1) != selected;
             next.Text = IsLast ? finishText : nextText;
-            next.Enabled = page == null || page.AllowNext || IsLast;
+            next.Enabled = page == null || page.AllowNext;
             if (page != null) { var wp = page as WizardPage; description.Text = wp == null ? "" : wp.DescriptionText; }
         }
 

@@ -85,8 +85,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellFormatting += OnCellFormatting;
             grid.CellPainting += OnCellPainting;
             grid.RowPostPaint += OnRowPostPaint;
-            grid.CurrentCellChanged += delegate { if (!syncing && grid.CurrentCell != null) FocusedRowHandle = grid.CurrentCell.RowIndex; };
-            grid.RowValidating += (s, e) => { if (!syncing && !AllowLeaveRow(e.RowIndex)) e.Cancel = true; };
+            // Mono's grid raises no RowValidating: the row is asked when the focus moves off it, and one kept gets the focus back.
+            grid.CurrentCellChanged += delegate { if (!syncing && grid.CurrentCell != null) { if (grid.CurrentCell.RowIndex == FocusedRowHandle || AllowLeaveRow(FocusedRowHandle)) FocusedRowHandle = grid.CurrentCell.RowIndex; else grid.BeginInvoke((Action)ShowFocus); } };
             grid.CellBeginEdit += (s, e) => { if (!AllowShowEditor()) e.Cancel = true; };
             grid.SelectionChanged += OnGridSelectionChanged;
             grid.CellMouseClick += OnCellMouseClick;
@@ -162,8 +162,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             // A combo box of objects (a shift, say) gives its chosen item, not the item's text.
             var combo = column.ColumnEdit as RepositoryItemComboBox;
             object current = GetRowCellValue(e.RowIndex, column);
-            if (combo != null && value is string && current != null && !(current is string))
-                value = combo.Items.Cast<object>().FirstOrDefault(i => current.GetType().IsInstanceOfType(i) && Convert.ToString(i) == (string)value) ?? value;
+            if (combo != null && value is string && !(current is string))
+                value = combo.Items.Cast<object>().FirstOrDefault(i => (current == null ? !(i is string) : current.GetType().IsInstanceOfType(i)) && Convert.ToString(i) == (string)value) ?? value;
             SetRowCellValue(e.RowIndex, column, value);
         }
 

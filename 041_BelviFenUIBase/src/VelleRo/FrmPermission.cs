@@ -104,7 +104,7 @@ namespace VelleRo
             Check(license, true);
             if (GalneLix.licenseType == LicenseType.DEMO)
             {
-                ShowError(GetText("notActived", "The licence is not valid."));
+                ShowError(GetText("LicenseNotValid", "The licence is not valid."));
                 Check(Ini().GetLicense(), true);
             }
             else

@@ -334,24 +334,25 @@ namespace BelviFen.DBUpgrade
                             // Config, Shifts becomes Timetable, and Schedule becomes Shifts. The
                             // else-if chain matters, because a Schedule flag turned into Shifts
                             // stops there and is not renamed again to Timetable within the same
-                            // pass.
-                            if (privilege.menu.MenuFlag == "Calendar")
+                            // pass. The renamed flag is a copy: the privileges of one menu share it.
+                            string menuFlag = privilege.menu.MenuFlag;
+                            if (menuFlag == "Calendar")
                             {
-                                privilege.menu.MenuFlag = "Config";
+                                menuFlag = "Config";
                             }
-                            else if (privilege.menu.MenuFlag == "Shifts")
+                            else if (menuFlag == "Shifts")
                             {
-                                privilege.menu.MenuFlag = "Timetable";
+                                menuFlag = "Timetable";
                             }
-                            else if (privilege.menu.MenuFlag == "Schedule")
+                            else if (menuFlag == "Schedule")
                             {
-                                privilege.menu.MenuFlag = "Shifts";
+                                menuFlag = "Shifts";
                             }
                             #endregion
                             // A right is carried over only if a new privilege has the same renamed
                             // menu flag and the same action name. Rights with no match are dropped
                             // and nothing is logged.
-                            newPrivilege = privilegeList.Find(p => p.menu.MenuFlag == privilege.menu.MenuFlag&&p.privilege_name==privilege.privilege_name);
+                            newPrivilege = privilegeList.Find(p => p.menu.MenuFlag == menuFlag&&p.privilege_name==privilege.privilege_name);
                             if (newPrivilege != null)
                             {
                                 sql = string.Format("insert into sys_role_rights(role_pri_id,role_id) values({0},{1})", newPrivilege.id, newRole.id);

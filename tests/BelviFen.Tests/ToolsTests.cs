@@ -146,20 +146,27 @@ namespace BelviFen.Tests
         }
     
         [Test]
-        public void UpgradeWritesTheMenusOfMenusXmlAndTheOldRolesWithTheDefaultRolesRights()
+        public void UpgradeWritesTheMenusOfMenusXmlAndTheOldRolesWithTheirRights()
         {
             NHibernate.Cfg.Configuration old = new NHibernate.Cfg.Configuration();
             old.Properties["connection.driver_class"] = "NHibernate.Driver.SQLite20Driver";
             old.Properties["connection.connection_string"] = "Data Source=old.db";
             old.Properties["dialect"] = "NHibernate.Dialect.SQLiteDialect";
             old.Properties["hbm2ddl.auto"] = "create";
-            old.AddXmlString("<hibernate-mapping xmlns='urn:nhibernate-mapping-2.2' assembly='BelviFen' namespace='BelviFen.DomainModel.Entities'>" +
-                "<class name='Role' table='sys_role'><id name='id'><generator class='assigned' /></id><property name='role_name' /><property name='remark' /></class></hibernate-mapping>");
+            old.AddResource("BelviFen.DomainModel.Entities.xml", typeof(BelviFen.DomainModel.Entities.Role).Assembly);
             NHibernate.ISessionFactory from = old.BuildSessionFactory();
             using (NHibernate.ISession session = from.OpenSession())
             {
-                session.Save(new BelviFen.DomainModel.Entities.Role { id = 1, role_name = "Admin" });
-                session.Save(new BelviFen.DomainModel.Entities.Role { id = 2, role_name = "Clerk" });
+                // The older version's rights: its Schedule menu is the Shifts menu now.
+                var schedule = new BelviFen.DomainModel.Entities.Menu { MenuFlag = "Schedule" };
+                var role = new BelviFen.DomainModel.Entities.Menu { MenuFlag = "Role" };
+                var rights = new[] { new BelviFen.DomainModel.Entities.Privilege { menu = schedule, privilege_name = "Select" },
+                    new BelviFen.DomainModel.Entities.Privilege { menu = schedule, privilege_name = "Update" }, new BelviFen.DomainModel.Entities.Privilege { menu = role, privilege_name = "Select" } };
+                session.Save(schedule);
+                session.Save(role);
+                foreach (var right in rights) session.Save(right);
+                session.Save(new BelviFen.DomainModel.Entities.Role { role_name = "Admin", role_rightsList = rights.ToList() });
+                session.Save(new BelviFen.DomainModel.Entities.Role { role_name = "Clerk", role_rightsList = rights.Skip(2).ToList() });
                 session.Flush();
             }
             NHibernate.ISessionFactory to = SessionManager.GetInstance();
@@ -168,6 +175,7 @@ namespace BelviFen.Tests
             Assert.That(Upgrade.LoadMenuFile(menusXml));
             Assert.That(Upgrade.TransferMenu(to, from));
             Assert.That(Upgrade.TransferRole(to, from));
+            Assert.That(Upgrade.TransferRolePrivilege(to, from));
 
             var fileMenus = XDocument.Load(menusXml).Root.Elements("Menu").Elements("Menu");
             var menus = NHibernateDaoHelper.GetEntities<Menu>("from Menu");
@@ -175,8 +183,11 @@ namespace BelviFen.Tests
                 Is.EquivalentTo(fileMenus.Select(m => (string)m.Attribute("MenuFlag") + ":" + (string)m.Attribute("AllowOperator"))));
             var roles = NHibernateDaoHelper.GetEntities<Role>("from Role");
             Assert.That(roles.Select(r => r.role_name + " " + r.defaultRole), Is.EquivalentTo(new[] { "Admin 1", "Clerk 0" }));
+            // The default role gets the preset rights beside its own.
             Assert.That(roles.Single(r => r.defaultRole == 1).role_rightsList.Select(p => p.menu.MenuFlag + " " + p.privilege_name),
-                Is.EquivalentTo(new[] { "Schedule Select", "Schedule Update", "Schedule Delete", "Shifts Select", "Shifts Add", "Shifts Update", "Shifts Delete", "Shifts Assign" }));
+                Is.EquivalentTo(new[] { "Schedule Select", "Schedule Update", "Schedule Delete", "Shifts Select", "Shifts Add", "Shifts Update", "Shifts Delete", "Shifts Assign",
+                    "Shifts Select", "Shifts Update", "Role Select" }));
+            Assert.That(roles.Single(r => r.defaultRole == 0).role_rightsList.Select(p => p.menu.MenuFlag + " " + p.privilege_name), Is.EqualTo(new[] { "Role Select" }));
         }
     }
 }

@@ -546,7 +546,11 @@ namespace DevExpress.XtraEditors
             if (d > 0 && d < size) try { split.SplitterDistance = d; } catch (InvalidOperationException) { }
         }
 
-        protected override void OnResize(EventArgs e) { base.OnResize(e); ApplyPosition(); }
+        /// <summary>
+        /// The panels take the control's size at once, also while the designer has suspended its
+        /// layout: a scrolling panel laid out at size 0 throws under Mono (the Android card list).
+        /// </summary>
+        protected override void OnResize(EventArgs e) { split.Size = ClientSize; base.OnResize(e); ApplyPosition(); }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { ApplyPosition(); }
     }

@@ -667,6 +667,11 @@ namespace BelviFen
                         {
                             visible = VelleRo.GalneLix.PayrollValid && AppSettingHelper.GetShowPayRoll();
                         }
+                        else if (menu.MenuFlag == EnumSecondMenu.TerminalMonitor.ToString())
+                        {
+                            // LoadModule opens this monitor for the Android terminals only.
+                            visible = false;
+                        }
                     }
 
                     if (visible)

@@ -18,11 +18,41 @@ using BelviFen.Entities.Push;
 using BelviFen.Entities.System;
 using BelviFen.Entities.Terminals;
 using NUnit.Framework;
+using NUnit.Framework.Interfaces;
 using User = BelviFen.Entities.System.User;
 
 namespace BelviFen.Tests
 {
     using Terminal = BelviFen.Entities.Terminals.Terminal;
+    /// <summary>
+    /// Each test of the fixture starts the program's data layer on a new BelviFen.db in an empty
+    /// directory, as FreshDatabaseTests do (the salary fixtures of 037).
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class FreshDatabaseAttribute : Attribute, ITestAction
+    {
+        private string oldDirectory;
+        private string directory;
+
+        public ActionTargets Targets { get { return ActionTargets.Test; } }
+
+        public void BeforeTest(ITest test)
+        {
+            oldDirectory = Environment.CurrentDirectory;
+            directory = Path.Combine(Path.GetTempPath(), "belvifen-db-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(directory);
+            Environment.CurrentDirectory = directory;
+            NHibernateDaoHelper.ResetSession();
+        }
+
+        public void AfterTest(ITest test)
+        {
+            Environment.CurrentDirectory = oldDirectory;
+            NHibernateDaoHelper.ResetSession();
+            Directory.Delete(directory, true);
+        }
+    }
+
     /// <summary>
     /// Each test of a fixture derived from it starts the program's data layer on a new BelviFen.db
     /// in an empty directory: the configuration's hbm2ddl update makes the schema from the mappings.

@@ -7,11 +7,9 @@ using BelviFen.DAL.Base;
 using BelviFen.Entities.Attendance;
 using BelviFen.Entities.HR;
 using BelviFen.Entities.Report;
-using BelviFen.Entities.Salary;
 using BelviFen.Global.Utilities;
 using BelviFen.UI.Report.AttendanceReport;
 using BelviFen.UI.Report.CustomReport;
-using BelviFen.UI.Report.SalaryReport;
 using DevExpress.XtraReports.UI;
 using BelviFen.UI.Modules.Report;
 using System.Reflection;
@@ -108,37 +106,6 @@ namespace BelviFen.Tests
             Assert.That(row["JobNumber"], Is.EqualTo("1"));
             Assert.That(row["FullName"], Is.EqualTo("Ann.Lee"));
             Assert.That(row["Days"], Is.EqualTo("2(" + dates + ")"));
-        }
-
-        [Test]
-        public void MonthlyBankSummaryPrintsTheMonthsPayslipsAndTheirTotals()
-        {
-            NHibernateDaoHelper.BatchAddEntity(new List<object>
-            {
-                new PaylsipRecords { empId = NewEmployee("1", "Ann", "Lee"), month = "03/2024", basic = 10000, DA = 2000, PF = 1440, totalEarnings = 12000, totalDeductions = 1440, netPay = 10560, AbsentDays = 2 },
-                new PaylsipRecords { empId = NewEmployee("2", "Bob", null), month = "03/2024", basic = 5000, totalEarnings = 5000, netPay = 5000, LWOPDays = 1.5m },
-                new PaylsipRecords { empId = NewEmployee("3", "Cy", null), month = "02/2024", basic = 9000, totalEarnings = 9000, netPay = 9000 },
-            });
-
-            MonthlyBankSummaryReport report = new MonthlyBankSummaryReport();
-            report.setMaxValue = max => { };
-            report.increment = () => { };
-            AttendanceReportTemplateEntity template = new AttendanceReportTemplateEntity
-            {
-                FormDate = new DateTime(2024, 3, 1).ToString(),
-                ToDate = new DateTime(2024, 3, 31).ToString(),
-            };
-            DataTable data = (DataTable)report.GetReportData(template);
-            report.InitReport(data, Period(template));
-            report.DataSource = data;
-
-            List<PrintedBand> rows = Details(report);
-            Assert.That(rows.Select(r => r["FullName"]), Is.EqualTo(new[] { "Ann.Lee", "Bob" }));
-            Assert.That(rows.Select(r => decimal.Parse(r["PaidDays"])), Is.EqualTo(new[] { 29m, 29.5m }));
-            Assert.That(rows.Select(r => decimal.Parse(r["netPay"])), Is.EqualTo(new[] { 10560m, 5000m }));
-            PrintedBand totals = report.PrintedBands.Last(b => b.Controls.Any(c => c.Control.Name == "TotalNetPay"));
-            Assert.That(decimal.Parse(totals["TotalBasic"]), Is.EqualTo(15000m));
-            Assert.That(decimal.Parse(totals["TotalNetPay"]), Is.EqualTo(15560m));
         }
 
         private static StatisticItem Item(StatisticItemEnum code)
@@ -271,40 +238,6 @@ namespace BelviFen.Tests
             // the header, the employee's row (minutes worked on the two days), the footer (how many PINs and names)
             string[] lines = preview.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
             Assert.That(lines, Is.EqualTo(new[] { "Hours", "ID | Name | Rounded Work", "1 | Ann.Lee | 930", "1 | 1 | " }));
-        }
-
-        [Test]
-        public void EmployeePayslipPrintsTheMonthsPayAndTheDaysWorked()
-        {
-            Employee ann = NewEmployee("1", "Ann", "Lee");
-            StatisticItem work = Item(StatisticItemEnum.ActualWork);
-            DateTime monday = new DateTime(2024, 3, 4);
-            NHibernateDaoHelper.BatchAddEntity(new List<object>
-            {
-                new PaylsipRecords { empId = ann, month = "03/2024", basic = 10000, HRA = 2000, PF = 1200, EmpPF = 1200, totalEarnings = 12000, totalDeductions = 1200, netPay = 10800, AbsentDays = 1 },
-                // worked Monday to Wednesday; nothing on Thursday
-                new DaySummary { employee = ann, att_date = monday, statisticItem = work, item_results = 480 },
-                new DaySummary { employee = ann, att_date = monday.AddDays(1), statisticItem = work, item_results = 300 },
-                new DaySummary { employee = ann, att_date = monday.AddDays(2), statisticItem = work, item_results = 480 },
-                new DaySummary { employee = ann, att_date = monday.AddDays(3), statisticItem = work, item_results = 0 },
-            });
-
-            EmployeePaySlipReport report = new EmployeePaySlipReport();
-            AttendanceReportTemplateEntity template = new AttendanceReportTemplateEntity
-            {
-                FormDate = new DateTime(2024, 3, 1).ToString(),
-                ToDate = new DateTime(2024, 3, 31).ToString(),
-            };
-            DataTable data = (DataTable)report.GetReportData(template);
-            report.InitReport(data, Period(template));
-            report.DataSource = data;
-            report.CreateDocument();
-
-            PrintedBand slip = report.PrintedBands.Single(b => b.Controls.Any(c => c.Control.Name == "txtNetPay"));
-            Assert.That(new[] { slip["txtEmployeeCode"], slip["txtEmployeeName"], slip["txtBasic"], slip["txtHRA"], slip["txtTotalEarnings"], slip["txtPF"], slip["txtNetPay"] },
-                Is.EqualTo(new[] { "1", "Ann.Lee", "10000", "2000", "12000", "1200", "10800" }));
-            // three days present, all of them paid (the days are paid as worked: CalculatePayrollUsing 0)
-            Assert.That(new[] { slip["txtPresents"], slip["txtAbsents"], slip["txtWeekOff"], slip["txtPaidDays"] }, Is.EqualTo(new[] { "3", "1", "0", "3" }));
         }
 
         private static T Field<T>(object screen, Type type, string name)

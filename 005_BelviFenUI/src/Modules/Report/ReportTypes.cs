@@ -6,7 +6,6 @@ using BelviFen.UI.Modules.Report.AttendanceReport;
 using BelviFen.UI.Modules.Report.EmployeeReport;
 #endif
 using BelviFen.UI.Report.AttendanceReport;
-using BelviFen.UI.Report.SalaryReport;
 
 namespace BelviFen.UI.Modules.Report
 {
@@ -135,28 +134,16 @@ namespace BelviFen.UI.Modules.Report
                                                             dispalyReport= new TimeCardListReport()
                                                             },
 #endif
-                                                // 045's reports, their ids the class names; the attendance reports, then the
-                                                // salary reports (the month of the From date, on the payslips).
+                                                // 045's attendance reports, their ids the class names (its salary reports read
+                                                // the salary version's payslip, loan and reimbursement tables, which nothing
+                                                // of the program writes: they stay off this list).
                                                 Report(crm, nameof(ContinuousAbnormalityReport), new ContinuousAbnormalityReport()),
                                                 Report(crm, nameof(ExceptionSummaryReport), new ExceptionSummaryReport()),
                                                 Report(crm, nameof(DailyAttendanceSummaryReport), new DailyAttendanceSummaryReport()),
                                                 Report(crm, nameof(MonthlySummary02Report), new MonthlySummary02Report()),
                                                 Report(crm, nameof(VIET_DetailReport), new VIET_DetailReport()),
                                                 Report(crm, nameof(VIET_InOutReport), new VIET_InOutReport()),
-                                                Report(crm, nameof(VIET_SynthesisReport), new VIET_SynthesisReport()),
-                                                Report(crm, nameof(EmployeePaySlipReport), new EmployeePaySlipReport()),
-                                                Report(crm, nameof(EmployeePayslipWithAttDetails), new EmployeePayslipWithAttDetails()),
-                                                Report(crm, nameof(EmployeePayslipWithAttDetailsSummery), new EmployeePayslipWithAttDetailsSummery()),
-                                                Report(crm, nameof(Form2A), new Form2A()),
-                                                Report(crm, nameof(MonthlyBankSummaryReport), new MonthlyBankSummaryReport()),
-                                                Report(crm, nameof(MonthlyESICStatementReport), new MonthlyESICStatementReport()),
-                                                Report(crm, nameof(MonthlyOTDetailsReport), new MonthlyOTDetailsReport()),
-                                                Report(crm, nameof(MonthlyPFStatementReport), new MonthlyPFStatementReport()),
-                                                Report(crm, nameof(MonthlyPTStatementReport), new MonthlyPTStatementReport()),
-                                                Report(crm, nameof(MonthlyTDSStatementReport), new MonthlyTDSStatementReport()),
-                                                Report(crm, nameof(LoanDetailsReport), new LoanDetailsReport()),
-                                                Report(crm, nameof(ReimbursementDetailsReport), new ReimbursementDetailsReport()),
-                                                Report(crm, nameof(YealyPayslipSummaryReport), new YealyPayslipSummaryReport()) };
+                                                Report(crm, nameof(VIET_SynthesisReport), new VIET_SynthesisReport()) };
         }
 
         /// <summary>

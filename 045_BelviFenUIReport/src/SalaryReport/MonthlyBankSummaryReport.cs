@@ -13,8 +13,6 @@ using BelviFen.Global.Utilities;
 using BelviFen.Language;
 using BelviFen.Entities.HR;
 using BelviFen.UI.Base.PopMessage;
-using BelviFen.BLL.Salary;
-using BelviFen.Entities.Report;
 
 namespace BelviFen.UI.Report.SalaryReport
 {
@@ -73,39 +71,6 @@ namespace BelviFen.UI.Report.SalaryReport
                     }
             }
             return holidaycountinWeekOff;
-        }
-
-        /// <summary>
-        /// The month's payslips (the month of FormDate) of the selected employees, with their
-        /// days: the days of the pay period and the paid ones (less absent and unpaid-leave days).
-        /// </summary>
-        public object GetReportData(AttendanceReportTemplateEntity templateEntity)
-        {
-            string subin = GenerateSubCriteria.GetSubin(templateEntity);
-            DateTime from = Convert.ToDateTime(templateEntity.FormDate);
-            DataTable data = new PaylsipRecordsBLL().getPaylsipRecords(subin, from.ToLocaleFormat());
-            data.Columns.Add("SNO", typeof(int));
-            data.Columns.Add("fullname");
-            data.Columns.Add("daysInMonth", typeof(int));
-            data.Columns.Add("paidDays", typeof(decimal));
-            data.Columns.Add("month");
-            setMaxValue(data.Rows.Count);
-            for (int i = 0; i < data.Rows.Count; i++)
-            {
-                DataRow row = data.Rows[i];
-                row["SNO"] = i + 1;
-                row["month"] = row["salary_month"];
-                row["fullname"] = string.IsNullOrEmpty(row["emp_lastname"].ToString()) ? row["emp_firstname"].ToString() : string.Format("{0}.{1}", row["emp_firstname"], row["emp_lastname"]);
-                int days = DateTime.DaysInMonth(from.Year, from.Month);
-                if (row["start"] != DBNull.Value && row["end"] != DBNull.Value)
-                {
-                    days = (Convert.ToDateTime(row["end"]).Date - Convert.ToDateTime(row["start"]).Date).Days + 1;
-                }
-                row["daysInMonth"] = days;
-                row["paidDays"] = days - Convert.ToDecimal(row["AbsentDays"]) - Convert.ToDecimal(row["LWOPDays"]);
-                increment();
-            }
-            return data;
         }
 
         /// <summary>

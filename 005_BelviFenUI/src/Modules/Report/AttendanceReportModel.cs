@@ -411,25 +411,11 @@ namespace BelviFen.UI.Modules.Report
                         case "InOutVerticalReport":
                         case "PersonalAttendanceReport":
                         case "ContinuousAbnormalityReport":
-                        case "ExceptionSummaryReport":
-                        case "MonthlyBankSummaryReport":
-                        case "MonthlyESICStatementReport":
-                        case "MonthlyOTDetailsReport":
-                        case "MonthlyPFStatementReport":
-                        case "MonthlyPTStatementReport":
-                        case "MonthlyTDSStatementReport":
-                        case "LoanDetailsReport":
-                        case "ReimbursementDetailsReport":
-                        case "YealyPayslipSummaryReport":
                         case "DailyAttendanceSummaryReport":
                         case "MonthlySummary02Report":
                         case "VIET_DetailReport":
                         case "VIET_InOutReport":
                         case "VIET_SynthesisReport":
-                        case "EmployeePaySlipReport":
-                        case "EmployeePayslipWithAttDetails":
-                        case "EmployeePayslipWithAttDetailsSummery":
-                        case "Form2A":
                             typ.DispalyReport.InitReport(data, new { fromDate = entity.FormDate, toDate = entity.ToDate });
                             break;
                         default:

@@ -134,11 +134,10 @@ namespace BelviFen.UI.Modules.Report
                                                             dispalyReport= new TimeCardListReport()
                                                             },
 #endif
-                                                // 045's attendance reports, their ids the class names (its salary reports read
-                                                // the salary version's payslip, loan and reimbursement tables, which nothing
-                                                // of the program writes: they stay off this list).
+                                                // 045's attendance reports, their ids the class names (its salary reports and
+                                                // the leave summary read tables that nothing of the program writes: they stay
+                                                // off this list).
                                                 Report(crm, nameof(ContinuousAbnormalityReport), new ContinuousAbnormalityReport()),
-                                                Report(crm, nameof(ExceptionSummaryReport), new ExceptionSummaryReport()),
                                                 Report(crm, nameof(DailyAttendanceSummaryReport), new DailyAttendanceSummaryReport()),
                                                 Report(crm, nameof(MonthlySummary02Report), new MonthlySummary02Report()),
                                                 Report(crm, nameof(VIET_DetailReport), new VIET_DetailReport()),

@@ -47,7 +47,8 @@ namespace BelviFen.LorriNo
             Controls.Add(pnlCards);
             Controls.Add(lvPunches);
             LoadText();
-            ParentChanged += (s, e) =>
+            // The monitors start once the list has its window, so that no update they send is dropped.
+            HandleCreated += (s, e) =>
             {
                 if (Parent != null && cards.Count == 0)
                 {

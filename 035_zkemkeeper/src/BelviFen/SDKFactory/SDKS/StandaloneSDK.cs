@@ -526,6 +526,7 @@ namespace BelviFen.SDKFactory.SDKS
                 terminal = terminal,
                 pin = pin,
                 verifycode = verifyMethod,
+                verifymode = verifyMethod.ToString(),
                 attstate = attState,
                 workcode = workCode,
             };

@@ -133,6 +133,30 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void ManyQueuedCommandsAreEachHandedOutOnceAndTheirResultsKept()
+        {
+            Get("getrequest?SN=PT1");
+            // Long commands: a batch is full (by its bytes) after 17 of them.
+            new PushDeviceCmdBLL().BatchCreatePushDeviceCmd(Enumerable.Range(1, 100).Select(i => (object)new PushDeviceCmd { Device = device, DevSN = "PT1", CmdContent = "DATA UPDATE USERINFO PIN=" + i + "\tName=" + new string('x', 3000), StateType = CmdState.NotSend, CreatedTime = DateTime.Now, LastEditTime = DateTime.Now }).ToList());
+
+            // The terminal polls slower than the batches are made, and answers each command.
+            List<string> handedOut = new List<string>();
+            for (int idle = 0; idle < 6; Thread.Sleep(1500))
+            {
+                string[] ids = Get("getrequest?SN=PT1").Split('\n').Where(l => l.StartsWith("C:")).Select(l => l.Split(':')[1]).ToArray();
+                idle = ids.Length == 0 ? idle + 1 : 0;
+                handedOut.AddRange(ids);
+                if (ids.Length > 0)
+                    Post("devicecmd?SN=PT1", string.Concat(ids.Select(id => "ID=" + id + "&Return=0&CMD=DATA\n")));
+            }
+            Thread.Sleep(2000);
+
+            Assert.That(handedOut, Is.Unique);
+            Assert.That(handedOut.Count, Is.EqualTo(100));
+            Assert.That(NHibernateDaoHelper.GetEntities<PushDeviceCmd>("from PushDeviceCmd").Select(c => c.StateType), Is.All.EqualTo(CmdState.Success));
+        }
+
+        [Test]
         public void APushTerminalIsDeletedWithItsCommandsAndItsPunchesStay()
         {
             Post("cdata?SN=PT1&table=ATTLOG&Stamp=100", "7\t2024-03-04 08:59:00\t0\t1\t0\n");

@@ -374,12 +374,12 @@ namespace BelviFen.BLL.Push
                                     break;
                                 }
 
-                                // No committed commands are left for this terminal. The read
-                                // position is reset so that the next pass scans from the beginning
-                                // again.
+                                // No committed commands are left for this terminal. Once none of
+                                // its batches waits, the read position is reset so that the next
+                                // pass scans from the beginning again.
                                 if (isNullData)
                                 {
-                                    if (tmpDevCmdLastId != null && tmpDevCmdLastId.ContainsKey(tmpDev.DeviceSN))
+                                    if (tmpDevCmdLastId != null && tmpDevCmdLastId.ContainsKey(tmpDev.DeviceSN) && loadCmdCount == 0 && loadCmds.Count == 0)
                                     {
                                         tmpDevCmdLastId[tmpDev.DeviceSN] = -1;
                                     }

@@ -308,6 +308,7 @@ namespace BelviFen.BLL.Push
                 // The same id list is reused, so both statements cover exactly the same devices.
                 sql = string.Format(" delete from att_pushdevice where DevId in({0})", strIn);
                 pushDeviceDAL.CreateSQLQuery(sql, null);
+                modelList.ForEach(T => onUpdatePushDevice(T, OperatedType.Delete));
                 return ErrorCode.OK;
             }
             catch (Exception ex)

@@ -208,12 +208,9 @@ namespace BelviFen.BLL.Terminal
             terminalDAL.CreateSQLQuery(strSQL, null);
             strSQL = string.Format(" delete from att_terminal_zone where terminal_id in({0})", terminalIDs);
             terminalDAL.CreateSQLQuery(strSQL, null);
-            foreach (string id in terminalIDs.Split(','))
-            {
-                Hashtable ht = new Hashtable() { { "id", Convert.ToInt32(id) } };
-                terminalDAL.CreateSQLQuery(" delete from att_pushdevicecmd where pushdevice_id in(select DevId from att_pushdevice where TerId=:id)", ht);
-                terminalDAL.CreateSQLQuery(" delete from att_pushdevice where TerId=:id", ht);
-            }
+            // The push devices go with their commands, and the push server's cache is told of it.
+            BelviFen.BLL.Push.PushDeviceBLL pushDeviceBLL = new BelviFen.BLL.Push.PushDeviceBLL();
+            pushDeviceBLL.BatchDeleteModel(pushDeviceBLL.GetAll().FindAll(d => d.TerId.HasValue && terminalIDs.Split(',').Contains(d.TerId.Value.ToString())));
             strSQL = string.Format(" delete from att_terminal where id in({0})", terminalIDs);
             terminalDAL.CreateSQLQuery(strSQL, null);
         }

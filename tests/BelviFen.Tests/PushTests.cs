@@ -167,6 +167,9 @@ namespace BelviFen.Tests
             Assert.That(NHibernateDaoHelper.GetEntities<Terminal>("from Terminal"), Is.Empty);
             Assert.That(NHibernateDaoHelper.GetEntities<PushDeviceCmd>("from PushDeviceCmd"), Is.Empty);
             Assert.That(new PunchesDAL().GetEmployeesPunche(new List<Employee> { employee }, new DateTime(2024, 3, 4), new DateTime(2024, 3, 5)).Single().terminal, Is.Null);
+            // The deleted terminal is refused from then on.
+            WebException refused = Assert.Throws<WebException>(() => Get("getrequest?SN=PT1"));
+            Assert.That(((HttpWebResponse)refused.Response).StatusCode, Is.EqualTo(HttpStatusCode.Unauthorized));
         }
     }
 }

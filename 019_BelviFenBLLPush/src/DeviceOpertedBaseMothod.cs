@@ -3264,7 +3264,7 @@ namespace BelviFen.BLL.Push
             var strCmd = new StringBuilder();
             strCmd.Append("AccTimeZone ");
             strCmd.Append("UID=").Append(model.timezone_id);
-            strCmd.Append("\tSunStart=").Append(model.timezone_SunStart);
+            strCmd.Append("\tSunStart=").Append(GetTimeZoneTimeStr(model.timezone_SunStart));
             strCmd.Append("\tSunEnd=").Append(GetTimeZoneTimeStr(model.timezone_SunEnd));
             strCmd.Append("\tMonStart=").Append(GetTimeZoneTimeStr(model.timezone_MonStart));
             strCmd.Append("\tMonEnd=").Append(GetTimeZoneTimeStr(model.timezone_MonEnd));

@@ -79,7 +79,7 @@ namespace BelviFen.DAL.WDMS
                 {
                     BelviFen.Entities.Terminals.Terminal terminal = item as BelviFen.Entities.Terminals.Terminal;
                     content = string.Format("device {0} SN={1}\tAlias={2}\tIP={3}\tStamp={4}\r\n", operation,
-                        terminal.terminal_sn, terminal.terminal_name ?? "", terminal.terminal_tcpip, stamp);
+                        terminal.terminal_sns, terminal.terminal_name ?? "", terminal.terminal_tcpip, stamp);
                 }
                 else if (item is Department)
                 {

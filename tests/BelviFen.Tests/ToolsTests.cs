@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Data.SQLite;
@@ -145,6 +146,33 @@ namespace BelviFen.Tests
             }
         }
     
+        [Test]
+        public void AnEmployeeDeletedFromTheListWithWDMSSyncOnIsQueued()
+        {
+            AppSettingHelper.SetConfigurations("WDMSAutoSync", "1");
+            Menu.CurrentMenu = new Menu { MenuFlag = "Employees", menuparaList = new List<Menupara> { new Menupara { menu_dal_name = "BelviFen.BLL.HR.EmployeeBLL", field1_name = "emp_pin", field2_name = "emp_Name" } } };
+            try
+            {
+                new EmployeeDAL().Create(new Employee { emp_pin = "7", emp_Name = new EmployeeName { emp_firstname = "Ann" }, emp_active = 1 });
+                using (BelviFen.MainForm main = new BelviFen.MainForm())
+                {
+                    main.pnlMainDetail.Controls.Add(new BelviFen.UI.HR.EmployeeModule());
+                    // The employee screen shows the selected record through the window's handle.
+                    GC.KeepAlive(main.Handle);
+                    main.RefreshData();
+                    main.DeleteData(false);
+                }
+
+                Assert.That(new EmployeeDAL().FindAll(), Is.Empty);
+                Assert.That(new PushqueueDAL().FindAll().Single().Content, Does.StartWith("userinfo delete PIN=7\t"));
+            }
+            finally
+            {
+                Menu.CurrentMenu = null;
+                AppSettingHelper.SetConfigurations("WDMSAutoSync", "0");
+            }
+        }
+
         [Test]
         public void UpgradeWritesTheMenusOfMenusXmlAndTheOldRolesWithTheDefaultRolesRights()
         {

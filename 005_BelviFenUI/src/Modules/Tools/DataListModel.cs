@@ -335,6 +335,11 @@ namespace BelviFen.UI.Modules.Tools
                         if (NHibernateDaoHelper.BatchDeleteEntity(rows) == rows.Count)
                         {
                             deleted.Add(entity);
+                            if (entity is Employee)
+                            {
+                                // Queued for the WDMS server, as the other employee changes are.
+                                new BelviFen.BLL.WDMS.EmpPushqueue().SaveData((Employee)entity, BelviFen.BLL.WDMS.EnumCRUD.delete, true, true);
+                            }
                         }
                     }
                     catch (NHibernate.HibernateException)

@@ -60,7 +60,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     dtDetail.Rows[i]["cuser3"] = crm.GetString(dtDetail.Rows[i]["cuser3"].ToString(), "");
                 }
                 
-                if (string.IsNullOrEmpty(dtDetail.Rows[i]["shift_name"].ToString()))
+                if (string.IsNullOrEmpty(dtDetail.Rows[i]["schedule_name"].ToString()))
                 {
                     // Decrementing i relies on Delete removing the row at once so the next row
                     // moves into index i. DataTable does that only for rows still in Added state.
@@ -69,7 +69,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                 }
                 
                 //没有早退
-                if (dtDetail.Rows[i]["shift_early"].ToString()!="True")
+                if (dtDetail.Rows[i]["schedule_early"].ToString()!="True")
                 {
                     dtDetail.Rows[i--].Delete();
                     continue;
@@ -91,7 +91,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     dtDetail.Rows[i=i-1].Delete();
                 }
 
-                DateTime shiftend = Convert.ToDateTime(dtDetail.Rows[i]["shift_end"].ToString());
+                DateTime shiftend = Convert.ToDateTime(dtDetail.Rows[i]["schedule_end"].ToString());
                 DateTime checkout = Convert.ToDateTime(dtDetail.Rows[i]["checkout"].ToString());
                 //签到日期设置为相同值，只用于计算时间差
                 DateTime dtShiftEnd = new DateTime(2010, 11, 1, shiftend.Hour, shiftend.Minute, 0);
@@ -103,26 +103,26 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     dtDetail.Rows[i--].Delete();
                     continue;
                 }
-                // Only a span of at least shift_earlyout minutes writes cuser2 and iuser3.
+                // Only a span of at least schedule_earlyout minutes writes cuser2 and iuser3.
                 // Example: a threshold of 10 with 25 minutes early gives "00:25" and 25. A shorter
                 // early span keeps the row with the query's own values.
-                if (dtDetail.Rows[i]["shift_early"].ToString() == "True" && ts.TotalMinutes >= int.Parse(dtDetail.Rows[i]["shift_earlyout"].ToString()))
+                if (dtDetail.Rows[i]["schedule_early"].ToString() == "True" && ts.TotalMinutes >= int.Parse(dtDetail.Rows[i]["schedule_earlyout"].ToString()))
                 {
                     dtDetail.Rows[i]["cuser2"] = string.Format("{0:D2}:{1:D2}", ts.Hours, ts.Minutes);
                     // TotalMinutes is already whole here, so this just converts it to an int.
                     dtDetail.Rows[i]["iuser3"] = (int)Math.Floor(Math.Round(ts.TotalMinutes));
                 }
                 dtDetail.Rows[i]["fullname"] = string.Format("{0} {1}", dtDetail.Rows[i]["emp_firstname"], dtDetail.Rows[i]["emp_lastname"]);
-                if (dtDetail.Rows[i]["shift_name"].ToString() != string.Empty)
+                if (dtDetail.Rows[i]["schedule_name"].ToString() != string.Empty)
                 {
                     DateTime attDate = Convert.ToDateTime(dtDetail.Rows[i]["att_date"].ToString());
                     DateTime shiftstart;
                     // If the text does not parse, shiftstart stays DateTime.MinValue and prints as
                     // midnight.
-                    DateTime.TryParse(dtDetail.Rows[i]["shift_start"].ToString(), out shiftstart);
+                    DateTime.TryParse(dtDetail.Rows[i]["schedule_start"].ToString(), out shiftstart);
                     DateTime shiftend1;
-                    DateTime.TryParse(dtDetail.Rows[i]["shift_end"].ToString(), out shiftend1);
-                    dtDetail.Rows[i]["shiftdesc"] = string.Format("{0}({1}-{2})", dtDetail.Rows[i]["shift_name"].ToString(), shiftstart.ToString(GlobaVarrible.TimeFormatStr), shiftend1.ToString(GlobaVarrible.TimeFormatStr));
+                    DateTime.TryParse(dtDetail.Rows[i]["schedule_end"].ToString(), out shiftend1);
+                    dtDetail.Rows[i]["shiftdesc"] = string.Format("{0}({1}-{2})", dtDetail.Rows[i]["schedule_name"].ToString(), shiftstart.ToString(GlobaVarrible.TimeFormatStr), shiftend1.ToString(GlobaVarrible.TimeFormatStr));
                 }
                 // Overwrites checkout with formatted text, so it must stay after the span
                 // calculation that parses it.

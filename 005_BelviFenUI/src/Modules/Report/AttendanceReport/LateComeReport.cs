@@ -161,11 +161,11 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                 {
                     table.Rows[i]["cuser3"] = crm.GetString(table.Rows[i]["cuser3"].ToString(), "");
                 }
-                if (string.IsNullOrEmpty(table.Rows[i]["shift_name"].ToString()))
+                if (string.IsNullOrEmpty(table.Rows[i]["schedule_name"].ToString()))
                 {
                     table.Rows[i--].Delete();
                 }
-                else if (table.Rows[i]["shift_late"].ToString() != "True")
+                else if (table.Rows[i]["schedule_late"].ToString() != "True")
                 {
                     table.Rows[i--].Delete();
                 }
@@ -190,7 +190,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                             prevsort = beforsort;
                             continue;
                         }
-                        DateTime shift_start = Convert.ToDateTime(table.Rows[i]["shift_start"].ToString());
+                        DateTime shift_start = Convert.ToDateTime(table.Rows[i]["schedule_start"].ToString());
 
                         DateTime checkin = Convert.ToDateTime(table.Rows[i]["checkin"].ToString());
                         // Both times are moved onto one fixed date with seconds cut off, so only
@@ -214,9 +214,9 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
 
 
                         // The tolerance is in whole minutes and the test is inclusive. With
-                        // shift_latecome 10, a 10-minute arrival is recorded and a 9-minute one is
+                        // schedule_latecome 10, a 10-minute arrival is recorded and a 9-minute one is
                         // not.
-                        if (table.Rows[i]["shift_late"].ToString() == "True" && ts.TotalMinutes >= int.Parse(table.Rows[i]["shift_latecome"].ToString()))
+                        if (table.Rows[i]["schedule_late"].ToString() == "True" && ts.TotalMinutes >= int.Parse(table.Rows[i]["schedule_latecome"].ToString()))
                         {
                             // Gives the late time as hh:mm. For example, 65 minutes shows as
                             // "01:05". Hours stay under 24 because both times share one day.
@@ -227,16 +227,16 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                         }
                         table.Rows[i]["fullname"] = string.Format("{0} {1}", table.Rows[i]["emp_firstname"], table.Rows[i]["emp_lastname"]);
 
-                        if (table.Rows[i]["shift_name"].ToString() != string.Empty)
+                        if (table.Rows[i]["schedule_name"].ToString() != string.Empty)
                         {
                             DateTime attendancedate = Convert.ToDateTime(table.Rows[i]["att_date"].ToString());
                             DateTime startdate;
                             // If parsing fails, TryParse leaves DateTime.MinValue, so that end of
                             // the description shows as midnight.
-                            DateTime.TryParse(table.Rows[i]["shift_start"].ToString(), out startdate);
+                            DateTime.TryParse(table.Rows[i]["schedule_start"].ToString(), out startdate);
                             DateTime enddate;
-                            DateTime.TryParse(table.Rows[i]["shift_end"].ToString(), out enddate);
-                            table.Rows[i]["shiftdesc"] = string.Format("{0}({1}-{2})", table.Rows[i]["shift_name"].ToString(), startdate.ToString(GlobaVarrible.TimeFormatStr), enddate.ToString(GlobaVarrible.TimeFormatStr));
+                            DateTime.TryParse(table.Rows[i]["schedule_end"].ToString(), out enddate);
+                            table.Rows[i]["shiftdesc"] = string.Format("{0}({1}-{2})", table.Rows[i]["schedule_name"].ToString(), startdate.ToString(GlobaVarrible.TimeFormatStr), enddate.ToString(GlobaVarrible.TimeFormatStr));
 
                         }
                         // Overwrites check-in with a time-only string. It must stay after the

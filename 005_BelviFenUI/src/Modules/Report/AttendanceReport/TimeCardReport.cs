@@ -117,7 +117,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                 // The column was added as "Fullname"; the DataTable lookup by name falls back to a
                 // case-insensitive match, so "fullname" finds it.
                 resTable.Rows[i]["fullname"] = string.Format("{0} {1}", resTable.Rows[i]["emp_firstname"], resTable.Rows[i]["emp_lastname"]);
-                if (resTable.Rows[i]["shift_name"].ToString() != string.Empty)
+                if (resTable.Rows[i]["schedule_name"].ToString() != string.Empty)
                 {
 
                     DateTime dt, dtstime, detime;
@@ -125,13 +125,13 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     dt = Convert.ToDateTime(resTable.Rows[i]["att_date"].ToString());
 
                     // If parsing fails, the value stays DateTime.MinValue and prints as midnight.
-                    DateTime.TryParse(resTable.Rows[i]["shift_start"].ToString(), out dtstime);
+                    DateTime.TryParse(resTable.Rows[i]["schedule_start"].ToString(), out dtstime);
 
-                    DateTime.TryParse(resTable.Rows[i]["shift_end"].ToString(), out detime);
+                    DateTime.TryParse(resTable.Rows[i]["schedule_end"].ToString(), out detime);
 
                     // shiftdesc
                     resTable.Rows[i]["shiftdesc"] = string.Format("{0}({1}-{2})",
-                        resTable.Rows[i]["shift_name"].ToString(),
+                        resTable.Rows[i]["schedule_name"].ToString(),
                          dtstime.ToString(GlobaVarrible.TimeFormatStr),
                         detime.ToString(GlobaVarrible.TimeFormatStr));
                 }
@@ -185,9 +185,9 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
 
                         earlyOutString = GlobaVarrible.TimetoString(lateMinues);
 
-                        // '0' + ":00" is the string "0:00". The row is skipped only when both
-                        // values render that way.
-                        if (lateComeString != '0' + ":00" || earlyOutString != '0' + ":00")
+                        // The row is skipped only when both values are zero, which TimetoString
+                        // renders "00:00".
+                        if (lateComeString != "00:00" || earlyOutString != "00:00")
                         {
                             // Only the first matching row gets the text, so when an employee has
                             // several rows on one day, the rest stay blank.

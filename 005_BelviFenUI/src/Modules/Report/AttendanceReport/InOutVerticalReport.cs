@@ -117,9 +117,12 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             //fill in newly created datatable
             foreach (DataRow row in datasource.Rows)
             {               
+                // A punch of no employee (its emp_id empty) has id 0, which is in no list.
+                int employeeId;
+                int.TryParse(row["employee_id"].ToString(), out employeeId);
                 // The else-if chain sends each row to at most one column. An id listed twice lands
                 // in the earliest matching column, and rows whose id is in no list are not shown.
-                if (topSubReportEmplist.Contains(int.Parse(row["employee_id"].ToString())))
+                if (topSubReportEmplist.Contains(employeeId))
                 {
                     DataRow tdr = topSubReportDatasource.NewRow();
 
@@ -129,7 +132,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     }
                     topSubReportDatasource.Rows.Add(tdr);
                 }
-                else if (secondSubReportEmplist.Contains(int.Parse(row["employee_id"].ToString())))
+                else if (secondSubReportEmplist.Contains(employeeId))
                 {
                     DataRow tdr = secondReportDatasource.NewRow();
 
@@ -139,7 +142,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     }
                     secondReportDatasource.Rows.Add(tdr);
                 }
-                else if (thirdSubReportEmplist.Contains(int.Parse(row["employee_id"].ToString())))
+                else if (thirdSubReportEmplist.Contains(employeeId))
                 {
                     DataRow tdr = thirdReportDatasource.NewRow();
 
@@ -150,7 +153,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                                       
                     thirdReportDatasource.Rows.Add(tdr);
                 }
-                else if (fourthSubReportEmplist.Contains(int.Parse(row["employee_id"].ToString())))
+                else if (fourthSubReportEmplist.Contains(employeeId))
                 {
                     DataRow tdr = fourthReportDatasource.NewRow();
 

@@ -117,12 +117,9 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             //fill in newly created datatable
             foreach (DataRow row in datasource.Rows)
             {               
-                // A punch of no employee (its emp_id empty) has id 0, which is in no list.
-                int employeeId;
-                int.TryParse(row["employee_id"].ToString(), out employeeId);
                 // The else-if chain sends each row to at most one column. An id listed twice lands
                 // in the earliest matching column, and rows whose id is in no list are not shown.
-                if (topSubReportEmplist.Contains(employeeId))
+                if (topSubReportEmplist.Contains(int.Parse(row["employee_id"].ToString())))
                 {
                     DataRow tdr = topSubReportDatasource.NewRow();
 
@@ -132,7 +129,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     }
                     topSubReportDatasource.Rows.Add(tdr);
                 }
-                else if (secondSubReportEmplist.Contains(employeeId))
+                else if (secondSubReportEmplist.Contains(int.Parse(row["employee_id"].ToString())))
                 {
                     DataRow tdr = secondReportDatasource.NewRow();
 
@@ -142,7 +139,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     }
                     secondReportDatasource.Rows.Add(tdr);
                 }
-                else if (thirdSubReportEmplist.Contains(employeeId))
+                else if (thirdSubReportEmplist.Contains(int.Parse(row["employee_id"].ToString())))
                 {
                     DataRow tdr = thirdReportDatasource.NewRow();
 
@@ -153,7 +150,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                                       
                     thirdReportDatasource.Rows.Add(tdr);
                 }
-                else if (fourthSubReportEmplist.Contains(employeeId))
+                else if (fourthSubReportEmplist.Contains(int.Parse(row["employee_id"].ToString())))
                 {
                     DataRow tdr = fourthReportDatasource.NewRow();
 

@@ -15,7 +15,6 @@ using BelviFen.UI.Modules.Report;
 using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
-using Older = BelviFen.DomainModel.Entities;
 using OlderReports = BelviFen.UI.Modules.Report.AttendanceReport;
 
 namespace BelviFen.Tests
@@ -251,50 +250,6 @@ namespace BelviFen.Tests
                 SelectEmployeeListChecked = true,
                 SelectedEmployeesList = employees.Select(e => e.id).ToList(),
             };
-        }
-
-        [Test]
-        public void OlderLateComeAndEarlyOutReportsListTheDayOfAShiftFromTheTimetableScreen()
-        {
-            Employee ann = NewEmployee("1", "Ann", "Lee");
-            // a shift of the Timetable screen (09:00-18:00, late and early out counted from 5 minutes)
-            // and a day on it: in at 09:10, out at 17:50
-            Older.Shift shift = new Older.Shift
-            {
-                shift_info = new Older.ShiftInfo { shift_name = "Day", shift_start = new DateTime(1900, 1, 1, 9, 0, 0), shift_end = new DateTime(1900, 1, 1, 18, 0, 0) },
-                shift_late = true, shift_latecome = 5, shift_early = true, shift_earlyout = 5,
-            };
-            new BelviFen.DAL.DLL.Setups.Shift().Create(shift);
-            DateTime monday = new DateTime(2024, 3, 4);
-            new BelviFen.DAL.DLL.Attendance.DailyDetail().Create(new Older.DayDetails
-            {
-                employee = new Older.Employee { id = ann.id }, shift = shift, att_date = monday, sortindex = 1,
-                checkin = monday.AddHours(9).AddMinutes(10), checkout = monday.AddHours(17).AddMinutes(50),
-            });
-
-            DataTable late = (DataTable)new OlderReports.LateComeReport().GetReportData(Days(monday, 1, ann));
-            DataTable early = (DataTable)new OlderReports.EarlyOutReport().GetReportData(Days(monday, 1, ann));
-            Assert.That(late.Rows.Cast<DataRow>().Select(r => r["fullname"] + " " + r["shiftdesc"] + " " + r["cuser2"]), Is.EqualTo(new[] { "Ann Lee Day(09:00-18:00) 00:10" }));
-            Assert.That(early.Rows.Cast<DataRow>().Select(r => r["fullname"] + " " + r["cuser2"]), Is.EqualTo(new[] { "Ann Lee 00:10" }));
-        }
-
-        [Test]
-        public void OlderVerticalInOutReportLeavesOutAPunchWithoutTheOlderEmployeeColumn()
-        {
-            Employee ann = NewEmployee("1", "Ann", "Lee");
-            DateTime monday = new DateTime(2024, 3, 4);
-            // a punch of the older data layer (its employee in emp_id) and one the program downloads
-            new BelviFen.DAL.DLL.Employee.PunchesDAL().Create(new Older.Punches { employee = new Older.Employee { id = ann.id }, punch_time = monday.AddHours(9), punch_type = "0" });
-            new BelviFen.DAL.Terminal.PunchesDAL().Create(new BelviFen.Entities.Terminals.Punches { employee = ann, punch_time = monday.AddHours(18), punch_type = "0", workstate = 1 });
-
-            // all employees: no filter in the query, the employees' ids split over the four columns
-            AttendanceReportTemplateEntity template = Days(monday, 1, ann);
-            template.SelectEmployeeListChecked = false;
-            OlderReports.InOutVerticalReport report = new OlderReports.InOutVerticalReport();
-            DataTable punches = (DataTable)report.GetReportData(template);
-            Assert.That(punches.Rows.Count, Is.EqualTo(2));
-            DataTable first = (DataTable)((XtraReport)Field<XRSubreport>(report, typeof(OlderReports.InOutVerticalReport), "xrSubreport1").ReportSource).DataSource;
-            Assert.That(first.Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["punch_time"])), Is.EqualTo(new[] { monday.AddHours(9) }));
         }
 
         [Test]

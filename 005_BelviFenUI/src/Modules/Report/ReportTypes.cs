@@ -64,55 +64,25 @@ namespace BelviFen.UI.Modules.Report
         }
 
         /// <summary>
-        /// List order is the display order and differs from the ReportID numbering; for example, 12
-        /// and 13 come right after 01. All fourteen report objects are built on every call.
+        /// List order is the display order and differs from the ReportID numbering. All the report
+        /// objects are built on every call.
         /// </summary>
         public static List<ReportTypes> GetAttendanceeReportType(ResourcesManagement crm)
         {
             return new List<ReportTypes>() {
 #if OLDER_DATA_LAYER
-                                                 new ReportTypes() { 
-                                                       // Attendance names use separate "...PageTitle"
-                                                       // resource keys, looked up verbatim. Renaming a key
-                                                       // here needs the same change in the resources, or
-                                                       // the lookup will not find it.
-                                                       ActualValue=ReportID.TransactionsReport,
-                                                       dispalyname=crm.GetString("TransactionsReportPageTitle"),
-                                                       dispalyReport= new TransactionsReport()
-                                                },
+                                                // 005's reports that read what the program writes (the calculated day
+                                                // totals, the shifts assigned on the Shift screen). Its others read what
+                                                // only the older version's calculation and punches write (att_punches.emp_id,
+                                                // hr_employee.emp_dept, the pay-code day totals, the day details' shift):
+                                                // they stay off this list.
                                                 new ReportTypes() {
-                                                           ActualValue=ReportID.InOutHorizontalReport,
-                                                           dispalyname= crm.GetString("InOutHorizontalReportPageTitle"),
-                                                           dispalyReport= new InOutHorizontalReport()
-                                                }, new ReportTypes() {
-                                                           ActualValue=ReportID.InOutVerticalReport,
-                                                           dispalyname= crm.GetString("InOutVerticalReportPageTitle"),
-                                                           dispalyReport= new InOutVerticalReport()
-                                                },	new ReportTypes() {
-                                                           ActualValue=ReportID.DailyTotals,
-                                                            dispalyname=crm.GetString("DailyTotalsReportPageTitle"),
-                                                            dispalyReport= new DailyTotalsReport()
-                                                },	new ReportTypes() { 
-                                                           ActualValue=ReportID.TimeCardReport,
-                                                           dispalyname= crm.GetString("TimeCardReportPageTitle"),
-                                                           dispalyReport= new TimeCardReport()
-                                                },	new ReportTypes() { 
+                                                           // Attendance names use separate "...PageTitle"
+                                                           // resource keys, looked up verbatim.
                                                            ActualValue=ReportID.TotalTimeCardReport,
                                                            dispalyname=  crm.GetString("TotalTimeCardReportPageTitle"),
                                                            dispalyReport= new TotalTimeCardReport()
-                                                }, new ReportTypes() {
-                                                           ActualValue=ReportID.PersonalAttendanceReport,
-                                                           dispalyname= crm.GetString("PersonalAttendanceReportPageTitle"),
-                                                           dispalyReport= new PersonalAttendanceReport()
                                                 },	new ReportTypes() { 
-                                                           ActualValue=ReportID.EarlyOutReport,
-                                                           dispalyname=  crm.GetString("EarlyOutReportPageTitle"),
-                                                           dispalyReport= new EarlyOutReport()
-                                                },	new ReportTypes() {
-                                                            ActualValue=ReportID.LateComeReport,
-                                                            dispalyname=  crm.GetString("LateComeReportPageTitle"),
-                                                            dispalyReport= new LateComeReport()
-                                                            },	new ReportTypes() { 
                                                             ActualValue=ReportID.AbsenceReport,
                                                             dispalyname=  crm.GetString("AbsenceReportPageTitle"),
                                                             dispalyReport= new AbsenceReport()
@@ -120,18 +90,6 @@ namespace BelviFen.UI.Modules.Report
                                                             ActualValue=ReportID.ScheduleReport,
                                                             dispalyname=  crm.GetString("EmpScheduleReportPageTitle"),
                                                             dispalyReport= new EmpScheduleReport()
-                                                            },	new ReportTypes() { 
-                                                            ActualValue=ReportID.ExceptionReport,
-                                                            dispalyname=  crm.GetString("ExceptionReportPageTitle"),
-                                                            dispalyReport= new ExceptionReport()
-                                                            },	new ReportTypes() { 
-                                                            ActualValue=ReportID.HoursSummaryReport,
-                                                             dispalyname= crm.GetString("HoursSummaryReporttPageTitle"),
-                                                            dispalyReport= new HoursSummaryReport()
-                                                            },	new ReportTypes() { 
-                                                            ActualValue=ReportID.TimeCardListReport,
-                                                            dispalyname=  crm.GetString("TimeCardListReportPageTitle"),
-                                                            dispalyReport= new TimeCardListReport()
                                                             },
 #endif
                                                 // 045's attendance reports, their ids the class names (its salary reports and

@@ -15,12 +15,13 @@ using BelviFen.UI.Modules.Report;
 using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
+using OlderReports = BelviFen.UI.Modules.Report.AttendanceReport;
 
 namespace BelviFen.Tests
 {
     /// <summary>
-    /// The reports (045) over a fresh database, as the report screen runs them: GetReportData,
-    /// InitReport, then the printed document.
+    /// The reports (045, and 005's older ones) over a fresh database, as the report screen runs
+    /// them: GetReportData, InitReport, then the printed document.
     /// </summary>
     [TestFixture]
     public class ReportTests
@@ -238,6 +239,45 @@ namespace BelviFen.Tests
             // the header, the employee's row (minutes worked on the two days), the footer (how many PINs and names)
             string[] lines = preview.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
             Assert.That(lines, Is.EqualTo(new[] { "Hours", "ID | Name | Rounded Work", "1 | Ann.Lee | 930", "1 | 1 | " }));
+        }
+
+        private static AttendanceReportTemplateEntity Days(DateTime from, int days, params Employee[] employees)
+        {
+            return new AttendanceReportTemplateEntity
+            {
+                FormDate = from.ToString(),
+                ToDate = from.AddDays(days).AddSeconds(-1).ToString(),
+                SelectEmployeeListChecked = true,
+                SelectedEmployeesList = employees.Select(e => e.id).ToList(),
+            };
+        }
+
+        [Test]
+        public void OlderAbsenceAndTotalTimeCardReportsShowTheCalculatedDayTotals()
+        {
+            Employee ann = NewEmployee("1", "Ann", "Lee");
+            StatisticItem absence = Item(StatisticItemEnum.Absence), work = Item(StatisticItemEnum.RoundWork);
+            DateTime monday = new DateTime(2024, 3, 4), tuesday = monday.AddDays(1);
+            NHibernateDaoHelper.BatchAddEntity(new List<object>
+            {
+                // absent on Monday, worked on Tuesday
+                new DaySummary { employee = ann, att_date = monday, statisticItem = absence, item_results = 480 },
+                new DaySummary { employee = ann, att_date = monday, statisticItem = work, item_results = 0 },
+                new DaySummary { employee = ann, att_date = tuesday, statisticItem = absence, item_results = 0 },
+                new DaySummary { employee = ann, att_date = tuesday, statisticItem = work, item_results = 450 },
+            });
+
+            OlderReports.AbsenceReport absent = new OlderReports.AbsenceReport();
+            AttendanceReportTemplateEntity template = Days(monday, 2, ann);
+            DataTable days = (DataTable)absent.GetReportData(template);
+            absent.InitReport(days, Period(template));
+            absent.DataSource = days;
+            Assert.That(Details(absent).Select(b => b["Date"]), Is.EqualTo(new[] { ReportDateTimeFormat.GetReportDateString(monday.ToString()) }));
+            Assert.That(absent.GetPrintedText(), Does.Contain("Department | Sales").And.Contain("Hours | 08:00"));
+
+            DataTable totals = (DataTable)new OlderReports.TotalTimeCardReport().GetReportData(template);
+            Assert.That(totals.Rows.Cast<DataRow>().GroupBy(r => r["pc_code"].ToString()).Select(g => g.Key + " " + g.Sum(r => Convert.ToDecimal(r["pc_results"]))),
+                Is.EquivalentTo(new[] { "3 450", "9 480" }));
         }
 
         private static T Field<T>(object screen, Type type, string name)

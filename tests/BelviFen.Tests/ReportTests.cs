@@ -109,6 +109,36 @@ namespace BelviFen.Tests
             Assert.That(row["Days"], Is.EqualTo("2(" + dates + ")"));
         }
 
+        [Test]
+        public void DailyAttendanceSummaryCountsTheFlexibleDaysPresentAndAbsentEmployees()
+        {
+            Employee ann = NewEmployee("1", "Ann", "Lee"), bob = NewEmployee("2", "Bob", null);
+            Company company = new BelviFen.BLL.HR.CompanyBLL().GetFirstCompany();
+            new BaseDAL<AttendanceRule>().Create(new AttendanceRule { company = company });
+            BelviFen.BLL.System.SystemInitialization.CheckAndInitlizeStatisticsItem();
+            Timetable flexible = new BaseDAL<Timetable>().Create(new Timetable { timetable_info = new TimetableInfo { timetable_name = "Flexible" }, timetable_flexible = true });
+            var items = new BelviFen.BLL.Attendance.StatisticItemBLL();
+            DateTime monday = new DateTime(2024, 3, 4);
+            NHibernateDaoHelper.BatchAddEntity(new List<object>
+            {
+                // on the flexible timetable Ann worked eight hours, Bob was absent
+                new DayDetails { employee = ann, att_date = monday, timetable = flexible, checkin = monday.AddHours(8), checkout = monday.AddHours(16) },
+                new DayDetails { employee = bob, att_date = monday, timetable = flexible },
+                new DaySummary { employee = ann, att_date = monday, timetable = flexible, statisticItem = items.GetPaycodeByCode((int)StatisticItemEnum.ActualWork), item_results = 480 },
+                new DaySummary { employee = bob, att_date = monday, timetable = flexible, statisticItem = items.GetPaycodeByCode((int)StatisticItemEnum.Absence), item_results = 480 },
+            });
+
+            DailyAttendanceSummaryReport report = new DailyAttendanceSummaryReport { setMaxValue = max => { }, increment = () => { } };
+            AttendanceReportTemplateEntity template = Days(monday, 1, ann, bob);
+            DataTable data = (DataTable)report.GetReportData(template);
+            report.InitReport(data, Period(template));
+            report.DataSource = data;
+
+            Assert.That(Details(report).Select(b => b["status"] + " " + b["In1"]), Is.EqualTo(new[] { "P 08:00", "A " }));
+            PrintedBand footer = report.PrintedBands.Single(b => b.Band is GroupFooterBand);
+            Assert.That(new[] { footer["TotalPresentEmp"], footer["TotalAbsentEmp"] }, Is.EqualTo(new[] { "1", "1" }));
+        }
+
         private static StatisticItem Item(StatisticItemEnum code)
         {
             return new BaseDAL<StatisticItem>().Create(new StatisticItem { item_code = (int)code, item_desc = code.ToString() });

@@ -195,6 +195,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                     }
 
                     dataRow["att_date"] = beginDate;
+                    dataRow_status["att_date"] = beginDate;
 
                     // Only the first detail row's timetable is used. late0 holds that timetable's
                     // minutes, or 0 when there is none, and later bounds the SRT band.

@@ -161,8 +161,9 @@ namespace BelviFen.UI.Terminal
                             BaseSDK baseSdk;
                             try
                             {
-                                // A terminal the SDK factory cannot handle is skipped without a
-                                // message.
+                                // A terminal whose driver fails to start is skipped without a
+                                // message. A category with no driver (11: an Android terminal,
+                                // which the middleware reports) is added without a connection test.
                                 baseSdk = GetSDK.CreatSDK(ter);
 
                             }
@@ -170,57 +171,60 @@ namespace BelviFen.UI.Terminal
                             {
                                 continue;
                             }
-                            // Any positive result counts as connected. A device that reports it is
-                            // busy is still skipped, so its counters are not overwritten with
-                            // stale values.
-                            int rs = baseSdk.Connect(false);
-
-                            string strFail = string.Empty;
-                            if (rs > 0)
+                            if (baseSdk != null)
                             {
-                                if (baseSdk.IsWorking)
+                                // Any positive result counts as connected. A device that reports it is
+                                // busy is still skipped, so its counters are not overwritten with
+                                // stale values.
+                                int rs = baseSdk.Connect(false);
+
+                                string strFail = string.Empty;
+                                if (rs > 0)
                                 {
-                                    strFail = string.Format(crm.GetString("DeviceIsWorking", "'{0}' is communication,please wait a moment..."), ter.ToString());
+                                    if (baseSdk.IsWorking)
+                                    {
+                                        strFail = string.Format(crm.GetString("DeviceIsWorking", "'{0}' is communication,please wait a moment..."), ter.ToString());
+                                    }
+                                    else
+                                    {
+                                        ter.terminal_type = baseSdk.para.product_code;
+                                        ter.AGR_version = baseSdk.para.template_type;
+                                        ter.terminal_users = baseSdk.para.user_count;
+                                        ter.terminal_fingerprints = baseSdk.para.template_count;
+                                        ter.terminal_punches = baseSdk.para.punches_count;
+                                        ter.terminal_faces = baseSdk.para.faces;
+                                        ter.terminal_palms = baseSdk.para.palms;
+                                        ter.terminal_fvs = baseSdk.para.fingerVein;
+
+                                        ter.terminal_dateformat = baseSdk.para.date_fmt;
+                                        ter.terminal_sns = baseSdk.para.terminal_sn;
+                                        ter.terminal_admins = baseSdk.para.admin_count;
+                                        ter.terminal_firmversion = baseSdk.para.firmwareVersion;
+                                        ter.terminal_zem = baseSdk.para.ZEM;
+                                    }
+
+                                }
+                                else if (baseSdk.ReachedMaxConnection)
+                                {
+                                    strFail = string.Format(crm.GetString("reachedMaxConnection", "Can not connect to '{0}',over the max connection of the machin"), ter.ToString());
+                                }
+                                else if (baseSdk.UnSupportedPlatform)
+                                {
+                                    strFail = string.Format(crm.GetString("UnSupportedPlatform", "UnSupported Platform"), _terminal.ToString());
                                 }
                                 else
                                 {
-                                    ter.terminal_type = baseSdk.para.product_code;
-                                    ter.AGR_version = baseSdk.para.template_type;
-                                    ter.terminal_users = baseSdk.para.user_count;
-                                    ter.terminal_fingerprints = baseSdk.para.template_count;
-                                    ter.terminal_punches = baseSdk.para.punches_count;
-                                    ter.terminal_faces = baseSdk.para.faces;
-                                    ter.terminal_palms = baseSdk.para.palms;
-                                    ter.terminal_fvs = baseSdk.para.fingerVein;
+                                    strFail = string.Format(connect_failed, ter.ToString());
 
-                                    ter.terminal_dateformat = baseSdk.para.date_fmt;
-                                    ter.terminal_sns = baseSdk.para.terminal_sn;
-                                    ter.terminal_admins = baseSdk.para.admin_count;
-                                    ter.terminal_firmversion = baseSdk.para.firmwareVersion;
-                                    ter.terminal_zem = baseSdk.para.ZEM;
                                 }
-
-                            }
-                            else if (baseSdk.ReachedMaxConnection)
-                            {
-                                strFail = string.Format(crm.GetString("reachedMaxConnection", "Can not connect to '{0}',over the max connection of the machin"), ter.ToString());
-                            }
-                            else if (baseSdk.UnSupportedPlatform)
-                            {
-                                strFail = string.Format(crm.GetString("UnSupportedPlatform", "UnSupported Platform"), _terminal.ToString());
-                            }
-                            else
-                            {
-                                strFail = string.Format(connect_failed, ter.ToString());
-
-                            }
-                            // The connection is always closed, whatever the outcome. Then any
-                            // failure text, even though it is never shown, is enough to drop the
-                            // terminal from the added list.
-                            baseSdk.Disconnect();
-                            if (!string.IsNullOrWhiteSpace(strFail))
-                            {
-                                continue;
+                                // The connection is always closed, whatever the outcome. Then any
+                                // failure text, even though it is never shown, is enough to drop the
+                                // terminal from the added list.
+                                baseSdk.Disconnect();
+                                if (!string.IsNullOrWhiteSpace(strFail))
+                                {
+                                    continue;
+                                }
                             }
                         }
                         catch (Exception)

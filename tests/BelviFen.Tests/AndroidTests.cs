@@ -12,10 +12,14 @@ using BelviFen.BLL.Terminal;
 using BelviFen.DAL.Terminal;
 using BelviFen.DataSync;
 using BelviFen.Entities.HR;
+using Menu = BelviFen.Entities.System.Menu;
+using Menupara = BelviFen.Entities.System.Menupara;
 using BelviFen.Entities.Terminals;
+using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
 using BelviFen.LorriNo;
 using BelviFen.UI.Base;
+using BelviFen.UI.Terminal;
 using NUnit.Framework;
 
 namespace BelviFen.Tests
@@ -155,6 +159,79 @@ namespace BelviFen.Tests
             }
             Assert.That(push(), Does.Contain("\"action\":1").And.Contain("table=employee;_id=42;pin=7;name=Ann"));
             Assert.That(new ZenlaLorSyncQueueBLL().GetSyncQueuesByZone(5), Is.Empty);
+        }
+
+        [Test]
+        public void ATerminalSearchedAtTheMiddlewareIsListedByAddressAndAddedAsAnAndroidTerminal()
+        {
+            GlobaVaribles.IsAndroid = true;
+            try
+            {
+                ServicesManager.InitControlServer();
+                WaitFor(() => ServicesManager.ControlHandle.IsConnect);
+                List<string> listed = new List<string>();
+                using (Form form = new Form())
+                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    TerminalModule screen = new TerminalModule { Dock = DockStyle.Fill };
+                    form.Controls.Add(screen);
+                    form.Show();
+                    // the search list: its rows as shown, the first one picked and added; message boxes closed
+                    timer.Tick += delegate
+                    {
+                        foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is FormWaiter)).ToList())
+                        {
+                            if (dialog is SearchTerminalList)
+                            {
+                                DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(SearchTerminalList).GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                                listed.AddRange(Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellDisplayText(i, view.Columns[0])));
+                                view.SelectRow(0);
+                                typeof(SearchTerminalList).GetMethod("btnAddBreak_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                            }
+                            dialog.Close();
+                        }
+                    };
+                    timer.Start();
+                    screen.SearchTerminal(SearchTerminalFactory.CreateInstance(GlobaVaribles.IsAndroid));
+                    WaitFor(() => new TerminalBLL().GetTerminalCount() > 0);
+                }
+
+                Assert.That(listed, Is.EqualTo(new[] { "10.0.0.1", "10.0.0.2" }));
+                Entities.Terminals.Terminal added = new TerminalBLL().GetAllTerminal().Single();
+                Assert.That(new object[] { added.terminal_sn, added.terminal_name, added.terminal_tcpip, added.terminal_port, added.terminal_category, added.terminal_status },
+                    Is.EqualTo(new object[] { 1001L, "Gate", "10.0.0.1", 8000, 11, 1 }));
+            }
+            finally
+            {
+                GlobaVaribles.IsAndroid = false;
+            }
+        }
+
+        [Test]
+        public void AnEmployeeDeletedFromTheListIsQueuedForDeleteInItsZones()
+        {
+            GlobaVaribles.IsAndroid = true;
+            Menu.CurrentMenu = new Menu { MenuFlag = "Employees", menuparaList = new List<Menupara> { new Menupara { menu_dal_name = "BelviFen.BLL.HR.EmployeeBLL", field1_name = "emp_pin", field2_name = "emp_Name" } } };
+            try
+            {
+                Zone zone = new Zone { zone_code = 1, zoneName = "Main", defaultZone = 1, zoneID = 5, clientID = 5 };
+                new ZoneDAL().Create(zone);
+                new EmployeeBLL().CreateEmployee(new Employee { emp_pin = "7", emp_Name = new EmployeeName { emp_firstname = "Ann" }, emp_active = 1, middleware_id = 42, zoneList = new List<Zone> { zone } });
+                using (BelviFen.MainForm main = new BelviFen.MainForm())
+                {
+                    main.pnlMainDetail.Controls.Add(new BelviFen.UI.HR.EmployeeModule());
+                    GC.KeepAlive(main.Handle);
+                    main.RefreshData();
+                    main.DeleteData(false);
+                }
+
+                Assert.That(new ZenlaLorSyncQueueBLL().GetSyncQueuesByZone(5).Select(q => q.action + " " + q.info), Is.EqualTo(new[] { "3 table=employee;_id=42" }));
+            }
+            finally
+            {
+                Menu.CurrentMenu = null;
+                GlobaVaribles.IsAndroid = false;
+            }
         }
     }
 }

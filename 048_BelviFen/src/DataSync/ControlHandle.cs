@@ -124,10 +124,15 @@ namespace BelviFen.DataSync.ControlServer
             return answer == null ? null : JsonConvert.DeserializeObject<List<AndroidTerminal>>(answer);
         }
 
+        /// <summary>
+        /// The middleware's terminals as the search adds them (047 TerminalModule.Adding): Android
+        /// terminals, category 11, known by their serial number.
+        /// </summary>
         public List<object> GetAllDevices()
         {
             List<AndroidTerminal> terminals = GetAndroidClient();
-            return terminals == null ? null : terminals.ConvertAll<object>(t => t);
+            return terminals == null ? null : terminals.ConvertAll<object>(t => new Entities.Terminals.Terminal { terminal_sn = t.SN, terminal_tcpip = t.IP,
+                terminal_port = t.Port, terminal_name = t.Name, policy = t.policy, terminal_status = 1, terminal_category = 11 });
         }
     }
 

@@ -332,6 +332,9 @@ namespace BelviFen.UI.Modules.Tools
                         // in the same transaction.
                         List<object> rows = entity is Employee ? new BelviFen.BLL.Payroll.PayDetailBLL().GetPayDetailByEmp(((Employee)entity).id).Cast<object>().ToList() : new List<object>();
                         rows.Add(entity);
+                        // On Android, the employee's zones (read before its links to them go),
+                        // whose terminals are to drop it.
+                        List<Zone> zones = entity is Employee && BelviFen.Global.Core.GlobaVaribles.IsAndroid ? new BelviFen.BLL.HR.EmployeeBLL().GetEmployeeZone(((Employee)entity).id) : null;
                         if (NHibernateDaoHelper.BatchDeleteEntity(rows) == rows.Count)
                         {
                             deleted.Add(entity);
@@ -339,6 +342,10 @@ namespace BelviFen.UI.Modules.Tools
                             {
                                 // Queued for the WDMS server, as the other employee changes are.
                                 new BelviFen.BLL.WDMS.EmpPushqueue().SaveData((Employee)entity, BelviFen.BLL.WDMS.EnumCRUD.delete, true, true);
+                                if (zones != null)
+                                {
+                                    BelviFen.DataSync.SyncQueue.DEmp((Employee)entity, zones);
+                                }
                             }
                         }
                     }

@@ -86,7 +86,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellPainting += OnCellPainting;
             grid.RowPostPaint += OnRowPostPaint;
             // Mono's grid raises no RowValidating: the row is asked when the focus moves off it, and one kept gets the focus back.
-            grid.CurrentCellChanged += delegate { if (!syncing && grid.CurrentCell != null) { if (grid.CurrentCell.RowIndex == FocusedRowHandle || AllowLeaveRow(FocusedRowHandle)) FocusedRowHandle = grid.CurrentCell.RowIndex; else grid.BeginInvoke((Action)ShowFocus); } };
+            // A leave that saved reloads the list and moves the grid's current cell, so the row moved to is taken first and its selection passed on.
+            grid.CurrentCellChanged += delegate { if (!syncing && grid.CurrentCell != null) { int row = grid.CurrentCell.RowIndex; if (row == FocusedRowHandle) return; if (!AllowLeaveRow(FocusedRowHandle)) { grid.BeginInvoke((Action)ShowFocus); return; } bool reloaded = grid.CurrentCell == null || grid.CurrentCell.RowIndex != row; FocusedRowHandle = row; if (reloaded) OnGridSelectionChanged(grid, EventArgs.Empty); } };
             grid.CellBeginEdit += (s, e) => { if (!AllowShowEditor()) e.Cancel = true; };
             grid.SelectionChanged += OnGridSelectionChanged;
             grid.CellMouseClick += OnCellMouseClick;

@@ -56,6 +56,34 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void TimetableAndBreakReportAChangeOnlyWhenEdited()
+        {
+            Break lunch = new Break { break_id = 1, break_name = "Lunch", break_start = new DateTime(1900, 1, 1, 12, 0, 0), break_end = new DateTime(1900, 1, 1, 13, 0, 0) };
+            new BelviFen.DAL.DLL.Setups.Break().Create(lunch);
+            Shift day = new Shift { shift_info = new ShiftInfo { shift_name = "Day", shift_start = new DateTime(1900, 1, 1, 8, 0, 0), shift_end = new DateTime(1900, 1, 1, 17, 0, 0) }, checkInRoundDown = 5, checkInRoundValue = 10, checkOutRoundDown = 5, checkOutRoundValue = 10, shift_color = -1, break_shiftList = new List<Break> { lunch } };
+            day.shift_RoundRuleList = new List<ShiftRoundRule> { new ShiftRoundRule { shift = day, timefrom = new DateTime(2020, 1, 1, 7, 50, 0), timeto = new DateTime(2020, 1, 1, 8, 10, 0), roundtime = new DateTime(2020, 1, 1, 8, 0, 0) } };
+            new BelviFen.DAL.DLL.Setups.Shift().Create(day);
+            using (Form form = new Form())
+            {
+                ShiftModel screen = new ShiftModel { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                screen.LoadData(new BelviFen.DAL.DLL.Setups.Shift().GetMainFields().Single());
+                Assert.That(screen.ChangedData(), Is.False);
+                Field<Control>(screen, "FrmShiftedtShiftName").Text = "Late";
+                Assert.That(screen.ChangedData(), Is.True);
+            }
+            using (BreakManage breaks = new BreakManage())
+            {
+                breaks.Show();
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(breaks, "gridView1").SelectRow(0);
+                Assert.That(breaks.ChangedData(), Is.False);
+                Field<Control>(breaks, "FrmBreakedtBreakName").Text = "Tea";
+                Assert.That(breaks.ChangedData(), Is.True);
+            }
+        }
+
+        [Test]
         public void ShiftAppliedToADayOfTheOlderScheduleIsSavedWithThePayCodeOfTheFirstStart()
         {
             MenuBLL.LoadMenuFile(Path.Combine(TestContext.CurrentContext.TestDirectory, "Menus.xml"));

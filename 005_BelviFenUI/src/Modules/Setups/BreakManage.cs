@@ -475,7 +475,9 @@ namespace BelviFen.UI.Modules.Setups
                 // The copy is compared with the snapshot taken at load, add or save.
                 Break TempBreak = SerializationHelper.CloneObject(currentBreak) as Break;
                 GetData(ref TempBreak);
-                if (cloneBreak.Equals(TempBreak))
+                // The break class compares by reference, so the two copies are compared by their
+                // serialized contents.
+                if (SerializationHelper.CompareByteArray(cloneBreak.SerializeToBytes(), TempBreak.SerializeToBytes()))
                 {
                     return false;
                 }

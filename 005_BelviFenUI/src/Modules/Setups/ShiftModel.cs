@@ -1139,10 +1139,17 @@ namespace BelviFen.UI.Modules.Setups
                 // below relies on that.
                 if (getData(ref tempShift))
                 {
-                    if (!cloneShift.Equals(tempShift))
+                    // The shift class compares by reference, so the two copies are compared by
+                    // their serialized contents; the breaks, taken from the break list, are
+                    // compared below.
+                    IList<DomainModel.Entities.Break> breaks = tempShift.break_shiftList, cloneBreaks = cloneShift.break_shiftList;
+                    tempShift.break_shiftList = cloneShift.break_shiftList = null;
+                    if (!SerializationHelper.CompareByteArray(cloneShift.SerializeToBytes(), tempShift.SerializeToBytes()))
                     {
                         result = true;
                     }
+                    tempShift.break_shiftList = breaks;
+                    cloneShift.break_shiftList = cloneBreaks;
                     if (!result)
                     {
                         // Rules are compared pairwise in order, so the same rules in a different
@@ -1155,7 +1162,9 @@ namespace BelviFen.UI.Modules.Setups
                         {
                             for (int i = 0; i < currentRoundruleList.Count; i++)
                             {
-                                if (!currentRoundruleList[i].Equals(cloneRoundruleList[i]))
+                                // The rules read from the grid are new objects on today's date,
+                                // so their times are compared.
+                                if (currentRoundruleList[i].timefrom.TimeOfDay != cloneRoundruleList[i].timefrom.TimeOfDay || currentRoundruleList[i].timeto.TimeOfDay != cloneRoundruleList[i].timeto.TimeOfDay || currentRoundruleList[i].roundtime.TimeOfDay != cloneRoundruleList[i].roundtime.TimeOfDay)
                                 {
                                     result = true;
                                     break;
@@ -1176,7 +1185,9 @@ namespace BelviFen.UI.Modules.Setups
                         {
                             for (int i = 0; i < tempShift.break_shiftList.Count; i++)
                             {
-                                if (!tempShift.break_shiftList[i].Equals(cloneShift.break_shiftList[i]))
+                                // The breaks read from the break list are its own objects, so
+                                // they are compared by id.
+                                if (tempShift.break_shiftList[i].id != cloneShift.break_shiftList[i].id)
                                 {
                                     result = true;
                                     break;

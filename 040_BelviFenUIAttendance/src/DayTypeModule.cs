@@ -66,7 +66,9 @@ namespace BelviFen.UI.Attendance
             {
                 return false;
             }
-            _daytype = obj as DayType;
+            // The screen edits its own copy: the change check writes the form into it, and a
+            // change not saved on leaving the row stays out of the list's record.
+            _daytype = SerializationHelper.DeepClone(obj) as DayType;
             // The name box is locked for existing records, so the name is fixed after creation and
             // the cursor starts on the export code.
             if (this.txtDayTypeName != null)

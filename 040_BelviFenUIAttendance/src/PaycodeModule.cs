@@ -52,7 +52,9 @@ namespace BelviFen.UI.Attendance
             if (obj == null)
                 return false;
 
-            _paycode = obj as StatisticItem;
+            // The screen edits its own copy: the change check writes the form into it, and a
+            // change not saved on leaving the row stays out of the list's record.
+            _paycode = SerializationHelper.DeepClone(obj) as StatisticItem;
             if (_paycode != null)
             {
                 txtPaycode.Text = _paycode.item_code.ToString();

@@ -189,6 +189,30 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void DayTypeAndPayCodeChangesNotSavedOnLeavingStayOutOfTheListsRecords()
+        {
+            using (Form form = new Form())
+            {
+                DayTypeModule dayTypes = new DayTypeModule();
+                PaycodeModule payCodes = new PaycodeModule();
+                form.Controls.Add(dayTypes);
+                form.Controls.Add(payCodes);
+                form.Show();
+                DayType dayType = new DayTypeBLL().GetMainFields().First();
+                StatisticItem payCode = new StatisticItemBLL().GetMainFields().First();
+                dayTypes.LoadData(dayType);
+                payCodes.LoadData(payCode);
+                Field<Control>(dayTypes, "txtDayTypeExportCode").Text = "WE";
+                Field<Control>(payCodes, "txtPaycodeExportCode").Text = "RW";
+                bool valid;
+                // The main window asks whether to save; on No it leaves the row as it is.
+                Assert.That(dayTypes.ChangedData(out valid) && payCodes.ChangedData(out valid), Is.True);
+                Assert.That(dayType.export_code, Is.Not.EqualTo("WE"));
+                Assert.That(payCode.export_code, Is.Not.EqualTo("RW"));
+            }
+        }
+
+        [Test]
         public void HolidaySetOnTheCompaniesScreenIsTheCompanysAndNotAbsent()
         {
             DateTime tuesday = Monday.AddDays(1);

@@ -129,6 +129,62 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void CancelAfterAddKeepsTheStoredRecordPickedFromTheList()
+        {
+            OlderShift();
+            new BelviFen.DAL.DLL.Setups.Schedule().Create(new BelviFen.DomainModel.Entities.Schedule { schedule_name = "Week", is_public = true });
+            foreach (UserControl screen in new UserControl[] { new ShiftModel(), new ScheduleModel() })
+            {
+                using (Form form = new Form())
+                {
+                    form.Controls.Add(screen);
+                    form.Show();
+                    IActionBase actions = (IActionBase)screen;
+                    Assert.That(actions.AppendNewData(), Is.True);
+                    actions.LoadData(screen is ShiftModel ? (object)new BelviFen.DAL.DLL.Setups.Shift().GetMainFields().Single() : new BelviFen.DAL.DLL.Setups.Schedule().GetMainFields().Single());
+                    actions.DeleteData(true);
+                }
+            }
+            Assert.That(new BelviFen.DAL.DLL.Setups.Shift().GetMainFields().Count, Is.EqualTo(1));
+            Assert.That(new BelviFen.DAL.DLL.Setups.Schedule().GetMainFields().Count, Is.EqualTo(1));
+
+            // The row picked from the list ends the add on the button bar: Delete is no longer Cancel.
+            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = "Timetable" };
+            try
+            {
+                BelviFen.LorriNo.FunctionModule bar = new BelviFen.LorriNo.FunctionModule();
+                typeof(BelviFen.LorriNo.FunctionModule).GetField("adding", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(bar, true);
+                bar.AllowDelete(true);
+                Assert.That(Field<bool>(bar, "adding"), Is.False);
+            }
+            finally
+            {
+                BelviFen.Entities.System.Menu.CurrentMenu = null;
+            }
+        }
+
+        [Test]
+        public void ShiftSavedWithoutACycleIsStoredAndShownAgain()
+        {
+            using (Form form = new Form())
+            {
+                ScheduleModel screen = new ScheduleModel { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                IActionBase actions = screen;
+                Assert.That(actions.AppendNewData(), Is.True);
+                Field<Control>(screen, "FrmScheduedtScheduleName").Text = "Week";
+                bool isNew;
+                object saved = actions.SaveData(out isNew);
+                Assert.That(saved, Is.Not.Null);
+                // The main window shows the saved record again from its list.
+                actions.LoadData(saved);
+            }
+
+            Assert.That(new BelviFen.DAL.DLL.Setups.Schedule().GetMainFields().Single().schedule_name, Is.EqualTo("Week"));
+        }
+
+        [Test]
         public void UsersDownloadedFromTheTerminalAreSavedAsEmployees()
         {
             string terminals = Path.Combine(Environment.CurrentDirectory, "Terminals");

@@ -24,9 +24,15 @@ namespace BelviFen.LorriNo
         private SimpleButton btnAdd, btnSave, btnDelete, btnImport, btnBatchUpdate, btnDataSync, btnDownloadPunches, btnDownloadPhotos, btnSearchTerminal, btnAssign, btnAssignDevice;
 
         /// <summary>
-        /// True between Add and Save: Delete then cancels the new record.
+        /// True from Add until Save, Cancel or a record loaded from the list: Delete then cancels
+        /// the new record.
         /// </summary>
         private bool adding;
+
+        /// <summary>
+        /// Whether Delete was enabled before Add: Cancel shows that record again.
+        /// </summary>
+        private bool deleteBeforeAdd;
 
         public FunctionModule()
         {
@@ -101,12 +107,18 @@ namespace BelviFen.LorriNo
             ChangeLanguage();
         }
 
+        /// <summary>
+        /// A record loaded from the list ends an add: the button deletes again.
+        /// </summary>
         public void AllowDelete(bool allow)
         {
-            if (!adding)
+            if (adding)
             {
-                btnDelete.Enabled = allow && CheckAction.GetRightWithActionButton(LoginManagement.loginUser, Menu.CurrentMenu.MenuFlag, "Delete");
+                adding = false;
+                btnAdd.Enabled = btnSave.Enabled;
+                ChangeLanguage();
             }
+            btnDelete.Enabled = allow && CheckAction.GetRightWithActionButton(LoginManagement.loginUser, Menu.CurrentMenu.MenuFlag, "Delete");
         }
 
         public void AllowBatchUpdate(bool allow)
@@ -124,6 +136,7 @@ namespace BelviFen.LorriNo
             IActionBase screen = CurrentScreen() as IActionBase;
             if (screen != null && screen.AppendNewData())
             {
+                deleteBeforeAdd = btnDelete.Enabled;
                 adding = true;
                 btnAdd.Enabled = false;
                 btnSave.Enabled = true;
@@ -148,9 +161,7 @@ namespace BelviFen.LorriNo
             if (adding)
             {
                 mainForm.DeleteData(true);
-                adding = false;
-                btnAdd.Enabled = btnSave.Enabled;
-                ChangeLanguage();
+                AllowDelete(deleteBeforeAdd);
             }
             else if (mainForm.AskDeletedGridViewData() && XtraMessageBoxHelper.ConfirmYesNo(crm.GetString("MsgBeSureToDelete", "")) == DialogResult.Yes)
             {

@@ -250,9 +250,12 @@ namespace BelviFen.UI.Modules.Config
             return SaveData(out code) ? current_ter : null;
         }
 
+        /// <summary>
+        /// Cancel only drops the record being added; a stored record shown stays.
+        /// </summary>
         bool IActionBase.DeleteData(bool cancel)
         {
-            return DeleteData();
+            return !(cancel && current_ter != null && !current_ter.id.Equals(0)) && DeleteData();
         }
 
         public bool SaveData(out string currentCode)

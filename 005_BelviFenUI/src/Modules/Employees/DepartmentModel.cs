@@ -186,9 +186,12 @@ namespace BelviFen.UI.Modules.Employees
             return SaveData(out code) ? currentDepartment : null;
         }
 
+        /// <summary>
+        /// Cancel only drops the record being added; a stored record shown stays.
+        /// </summary>
         bool IActionBase.DeleteData(bool cancel)
         {
-            return DeleteData();
+            return !(cancel && currentDepartment != null && !currentDepartment.id.Equals(0)) && DeleteData();
         }
 
         public bool SaveData(out string currentCode)

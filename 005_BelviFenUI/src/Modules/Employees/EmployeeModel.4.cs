@@ -98,9 +98,12 @@ namespace BelviFen.UI.Modules.Employees
             return SaveData(out code) ? currentEmployee : null;
         }
 
+        /// <summary>
+        /// Cancel only drops the record being added; a stored record shown stays.
+        /// </summary>
         bool IActionBase.DeleteData(bool cancel)
         {
-            return DeleteData();
+            return !(cancel && currentEmployee != null && !currentEmployee.id.Equals(0)) && DeleteData();
         }
     }
 }

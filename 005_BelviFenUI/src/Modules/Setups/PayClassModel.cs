@@ -115,9 +115,12 @@ namespace BelviFen.UI.Modules.Setups
             return SaveData(out code) ? currentPayclass : null;
         }
 
+        /// <summary>
+        /// Cancel only drops the record being added; a stored record shown stays.
+        /// </summary>
         bool IActionBase.DeleteData(bool cancel)
         {
-            return DeleteData();
+            return !(cancel && currentPayclass != null && !currentPayclass.id.Equals(0)) && DeleteData();
         }
 
         public bool SaveData(out string currentCode)

@@ -176,9 +176,12 @@ namespace BelviFen.UI.Modules.Setups
             return SaveData(out code) ? currentPaycode : null;
         }
 
+        /// <summary>
+        /// Cancel only drops the record being added; a stored record shown stays.
+        /// </summary>
         bool IActionBase.DeleteData(bool cancel)
         {
-            return DeleteData();
+            return !(cancel && currentPaycode != null && !currentPaycode.id.Equals(0)) && DeleteData();
         }
 
         public bool SaveData(out string currentCode)

@@ -851,9 +851,13 @@ namespace BelviFen.UI.Modules.Setups
             return SaveData(out code) ? currentSchedule : null;
         }
 
+        /// <summary>
+        /// Cancel only drops the schedule being added (unsaved, or stored by the cycle dialog
+        /// since Add, whose snapshot still has id 0); a stored schedule shown stays.
+        /// </summary>
         bool IActionBase.DeleteData(bool cancel)
         {
-            return DeleteData();
+            return !(cancel && cloneSchedule != null && !cloneSchedule.id.Equals(0)) && DeleteData();
         }
 
         /// <summary>

@@ -390,9 +390,12 @@ namespace BelviFen.UI.Modules.Setups
             return SaveData(out code) ? currentShift : null;
         }
 
+        /// <summary>
+        /// Cancel only drops the record being added; a stored record shown stays.
+        /// </summary>
         bool IActionBase.DeleteData(bool cancel)
         {
-            return DeleteData();
+            return !(cancel && currentShift != null && !currentShift.id.Equals(0)) && DeleteData();
         }
 
         /// <summary>

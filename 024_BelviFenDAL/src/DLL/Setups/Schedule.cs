@@ -15,11 +15,11 @@ namespace BelviFen.DAL.DLL.Setups
         }
         /// <summary>
         /// Returns a list rather than a single entity. It is empty when the id is unknown and
-        /// otherwise holds one schedule with its breaks loaded.
+        /// otherwise holds one schedule with its details loaded.
         /// </summary>
         public IList<DomainModel.Entities.Schedule> GetScheduleByID(int schedule_id)
         {
-            string strsql = "select distinct a from Schedule a  left join fetch a.break_scheduleList where a.id=:schedule_id";
+            string strsql = "select distinct a from Schedule a  left join fetch a.schedule_detailsList where a.id=:schedule_id";
             Hashtable ht = new Hashtable();
             ht.Add("schedule_id", schedule_id);
             return NHibernateDaoHelper.GetEntities<DomainModel.Entities.Schedule>(strsql, ht);

@@ -43,7 +43,7 @@ namespace BelviFen.Tests
             Assert.That(saved.dept_code, Is.GreaterThan(0));
         }
 
-        private static T Field<T>(object owner, string name)
+        internal static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }

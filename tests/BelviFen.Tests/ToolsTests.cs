@@ -173,16 +173,24 @@ namespace BelviFen.Tests
             }
         }
 
-        [Test]
-        public void UpgradeWritesTheMenusOfMenusXmlAndTheOldRolesWithTheirRights()
+        /// <summary>
+        /// The older version's database old.db through the older mapping, as the upgrade reads it.
+        /// </summary>
+        private static NHibernate.ISessionFactory OlderDatabase(string hbm2ddl)
         {
             NHibernate.Cfg.Configuration old = new NHibernate.Cfg.Configuration();
             old.Properties["connection.driver_class"] = "NHibernate.Driver.SQLite20Driver";
             old.Properties["connection.connection_string"] = "Data Source=old.db";
             old.Properties["dialect"] = "NHibernate.Dialect.SQLiteDialect";
-            old.Properties["hbm2ddl.auto"] = "create";
+            old.Properties["hbm2ddl.auto"] = hbm2ddl;
             old.AddResource("BelviFen.DomainModel.Entities.xml", typeof(BelviFen.DomainModel.Entities.Role).Assembly);
-            NHibernate.ISessionFactory from = old.BuildSessionFactory();
+            return old.BuildSessionFactory();
+        }
+
+        [Test]
+        public void UpgradeWritesTheMenusOfMenusXmlAndTheOldRolesWithTheirRights()
+        {
+            NHibernate.ISessionFactory from = OlderDatabase("create");
             using (NHibernate.ISession session = from.OpenSession())
             {
                 // The older version's rights: its Schedule menu is the Shifts menu now.
@@ -217,5 +225,47 @@ namespace BelviFen.Tests
                     "Shifts Select", "Shifts Update", "Role Select" }));
             Assert.That(roles.Single(r => r.defaultRole == 0).role_rightsList.Select(p => p.menu.MenuFlag + " " + p.privilege_name), Is.EqualTo(new[] { "Role Select" }));
         }
-    }
+    
+        [Test]
+        public void UpgradeGivesTheShiftTheDaysOfTheOlderCycleAndHoldsBackAShiftSetOnADate()
+        {
+            // The older Shifts screen writes the older tables here: a week in its cycle dialog, and
+            // on its calendar a shift set on one date. This database then stands as the older one.
+            BelviFen.BLL.System.MenuBLL.LoadMenuFile(Path.Combine(TestContext.CurrentContext.TestDirectory, "Menus.xml"));
+            BelviFen.BLL.System.SystemInitialization.SaveDefaultData();
+            var flex = new BelviFen.DomainModel.Entities.Shift { shift_flexible = true, shift_info = new BelviFen.DomainModel.Entities.ShiftInfo { shift_name = "Flex" } };
+            new BelviFen.DAL.DLL.Setups.Shift().Create(flex);
+            using (var cycle = new BelviFen.UI.Modules.Setups.CycleSchudelForm { CurrentScheduleID = 0, CurrentScheduleName = "Week" })
+            {
+                cycle.Show();
+                OlderTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(cycle, "gridView1").SetRowCellValue(0, OlderTests.Field<DevExpress.XtraGrid.Columns.GridColumn>(cycle, "colShift"), flex);
+                OlderTests.Field<System.Windows.Forms.Button>(cycle, "FrmCmpBtnSave").PerformClick();
+            }
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                var screen = new BelviFen.UI.Modules.Setups.ScheduleModel();
+                form.Controls.Add(screen);
+                form.Show();
+                BelviFen.UI.Interfaces.IActionBase actions = screen;
+                Assert.That(actions.AppendNewData(), Is.True);
+                OlderTests.Field<System.Windows.Forms.Control>(screen, "FrmScheduedtScheduleName").Text = "Day";
+                OlderTests.Field<System.Windows.Forms.Button>(screen, "FrmSchedubtnApplyDays").PerformClick();
+                bool isNew;
+                Assert.That(actions.SaveData(out isNew), Is.Not.Null);
+            }
+            File.Copy("BelviFen.db", "old.db");
+            NHibernate.ISessionFactory from = OlderDatabase("update");
+            NHibernate.ISessionFactory to = SessionManager.GetInstance();
+
+            Assert.That(Upgrade.TransferTimetable(to, from));
+            Assert.That(Upgrade.TransferShift(to, from));
+            Assert.That(Upgrade.TransferShiftDetails(to, from));
+
+            // The cycle's days are the shift's days; a shift set on a date is no day of the cycle.
+            var shifts = NHibernateDaoHelper.GetEntities<BelviFen.Entities.Attendance.Shift>("from Shift");
+            Assert.That(shifts.Single(s => s.shift_name == "Week").shift_detailsList.Select(d => d.timetable == null ? "-" : d.timetable.timetable_info.timetable_name),
+                Is.EqualTo(new[] { "Flex", "-", "-", "-", "-", "-", "-" }));
+            Assert.That(shifts.Single(s => s.shift_name == "Day").shift_detailsList, Is.Empty);
+        }
+}
 }

@@ -667,6 +667,7 @@ namespace BelviFen.DBUpgrade
             try
             {
                 shiftList.Clear();
+                tempShiftList.Clear();
                 IList<BelviFen.DomainModel.Entities.Schedule> shifts = 
                     DBHelper.GetEntityAll<BelviFen.DomainModel.Entities.Schedule>(_FromSessionFactory);
                 if (shifts.Count == 0)
@@ -675,8 +676,10 @@ namespace BelviFen.DBUpgrade
                 DBEntity.Attendance.Shift newShift;
                 foreach (var item in shifts)
                 {
-                    // Only public schedules become shifts. Employees on private schedules are
-                    // linked later only through the field match in TransferEmployee.
+                    // Only public schedules become shifts. A private schedule is held back, not
+                    // inserted, in tempShiftList under its name, so that TransferShiftDetails holds
+                    // back its days for TransferEmployee. Its employee's shift link comes only from
+                    // the field match in TransferEmployee.
                     if (item.is_public)
                     {
                         newShift = new DBEntity.Attendance.Shift();
@@ -692,6 +695,12 @@ namespace BelviFen.DBUpgrade
                         newShift.defaultShift = (item.id == 1 ? 1 : 0) == 1;
                         shiftTransfer.Add(newShift);
                         shiftList.Add(newShift);
+                    }
+                    else
+                    {
+                        newShift = new DBEntity.Attendance.Shift();
+                        newShift.shift_name = item.schedule_name;
+                        tempShiftList.Add(newShift);
                     }
                 }
                 if (shiftTransfer.Count > 0)
@@ -1524,7 +1533,7 @@ namespace BelviFen.DBUpgrade
                                 emp = employeeList.Find(e => e.middleware_id == empList[i].middleware_id);
                                 if (emp != null)
                                 {
-                                    sqlEmpZone = string.Format("insert into att_employee_zone(employee_id,zone_id) values({0},{1})", emp.id, item.id);
+                                    sqlEmpZone = string.Format("insert into att_employee_zone(employee_id,zone_id) values({0},{1})", emp.id, newZone.id);
                                     DBHelper.CreateSQLQuery(_ToSessionFactory, sqlEmpZone);
                                 }
                             }

@@ -22,6 +22,7 @@ using BelviFen.Entities.HR;
 using BelviFen.Entities.Terminals;
 using BelviFen.RenneTec;
 using Upgrade = BelviFen.DBUpgrade.TransferData;
+using Older = BelviFen.DomainModel.Entities;
 using NUnit.Framework;
 
 namespace BelviFen.Tests
@@ -266,6 +267,55 @@ namespace BelviFen.Tests
             Assert.That(shifts.Single(s => s.shift_name == "Week").shift_detailsList.Select(d => d.timetable == null ? "-" : d.timetable.timetable_info.timetable_name),
                 Is.EqualTo(new[] { "Flex", "-", "-", "-", "-", "-", "-" }));
             Assert.That(shifts.Single(s => s.shift_name == "Day").shift_detailsList, Is.Empty);
+        }
+
+        [Test]
+        public void UpgradeGivesTheShiftSetOnTheStartDateOfAnEmployeesOwnScheduleAsATemporaryShift()
+        {
+            NHibernate.ISessionFactory from = OlderDatabase("create");
+            DateTime start = new DateTime(2020, 3, 2);
+            using (NHibernate.ISession session = from.OpenSession())
+            {
+                var flex = new Older.Shift { shift_info = new Older.ShiftInfo { shift_name = "Flex" } };
+                var own = new Older.Schedule { schedule_name = "1024", start_date = start };
+                own.schedule_detailsList = new List<Older.Scheduledetails> { new Older.Scheduledetails { schedule = own, shift = flex, schedule_date = start, detailtype = 1 } };
+                session.Save(flex);
+                session.Save(own);
+                session.Save(new Older.Employee { emp_pin = 1024, emp_Name = new Older.EmployeeName { emp_firstname = "Ann" }, schedule = own });
+                session.Flush();
+            }
+            NHibernate.ISessionFactory to = SessionManager.GetInstance();
+
+            Assert.That(Upgrade.TransferTimetable(to, from));
+            Assert.That(Upgrade.TransferShift(to, from));
+            Assert.That(Upgrade.TransferShiftDetails(to, from));
+            Assert.That(Upgrade.TransferEmployee(to, from));
+
+            var temp = NHibernateDaoHelper.GetEntities<BelviFen.Entities.Attendance.EmployeeTempShift>("from EmployeeTempShift");
+            Assert.That(temp.Select(t => t.employee.emp_pin + " " + t.schDate.ToString("yyyy-MM-dd") + " " + t.timetable.timetable_info.timetable_name),
+                Is.EqualTo(new[] { "1024 2020-03-02 Flex" }));
+        }
+
+        [Test]
+        public void UpgradeLinksTheEmployeeToTheNewZoneOfTheOlderZone()
+        {
+            NHibernate.ISessionFactory from = OlderDatabase("create");
+            using (NHibernate.ISession session = from.OpenSession())
+            {
+                // Older zones 1 and 3: zone 2 was deleted.
+                var zones = new[] { "One", "Two", "Three" }.Select(n => new Older.Zone { ZoneName = n }).ToList();
+                foreach (var zone in zones) session.Save(zone);
+                session.Delete(zones[1]);
+                session.Save(new Older.Employee { emp_pin = 7, middleware_id = 7, emp_Name = new Older.EmployeeName { emp_firstname = "Bo" }, zoneList = new List<Older.Zone> { zones[2] } });
+                session.Flush();
+            }
+            NHibernate.ISessionFactory to = SessionManager.GetInstance();
+
+            Assert.That(Upgrade.TransferEmployee(to, from));
+            Assert.That(Upgrade.TransferZone(to, from));
+
+            var employee = NHibernateDaoHelper.GetEntities<Employee>("from Employee").Single();
+            Assert.That(employee.zoneList.Select(z => z.zoneName), Is.EqualTo(new[] { "Three" }));
         }
 }
 }

@@ -307,6 +307,12 @@ namespace BelviFen.UI.HR
                 {
                     this.payDetailModule1.LoadData(_employee);
                 }
+                else
+                {
+                    // The pay module drops what it held (a new employee's typed pay details), as
+                    // Add does, so no save writes them onto this employee.
+                    this.payDetailModule1.LoadData(null);
+                }
 
                 // The deep copy is taken after everything is loaded, so it holds the state as
                 // shown before any edit.

@@ -232,22 +232,41 @@ namespace BelviFen.Tests
                 form.Show();
                 Application.DoEvents();
                 DevExpress.XtraTab.XtraTabControl tabs = Field<DevExpress.XtraTab.XtraTabControl>(screen, "tabEmployee");
+                DevExpress.XtraTab.XtraTabPage payTab = Field<DevExpress.XtraTab.XtraTabPage>(screen, "tabPayDetails");
+                DevExpress.XtraEditors.TextEdit bank = Field<DevExpress.XtraEditors.TextEdit>(Field<BelviFen.UI.Payroll.PayDetailModule>(screen, "payDetailModule1"), "txtBankName");
                 bool isNew;
                 // Saved from the General tab, Ann gets no empty pay details.
                 screen.LoadData(ann);
                 Assert.That(screen.SaveData(out isNew), Is.Not.Null, string.Join(" | ", answerer.Texts));
-                tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(screen, "tabPayDetails");
-                Field<DevExpress.XtraEditors.TextEdit>(Field<BelviFen.UI.Payroll.PayDetailModule>(screen, "payDetailModule1"), "txtBankName").Text = "Ann's bank";
+                tabs.SelectedTabPage = payTab;
+                bank.Text = "Ann's bank";
                 Assert.That(screen.SaveData(out isNew), Is.Not.Null, string.Join(" | ", answerer.Texts));
                 // Bob picked and saved from the General tab keeps Ann's pay details hers.
                 tabs.SelectedTabPageIndex = 0;
                 screen.LoadData(bob);
+                Assert.That(screen.SaveData(out isNew), Is.Not.Null, string.Join(" | ", answerer.Texts));
+                // A new employee's pay details, typed on their tab, are not Bob's when he is picked
+                // again from the General tab without saving and saved; they are saved with the
+                // new employee.
+                screen.AppendNewData();
+                tabs.SelectedTabPage = payTab;
+                bank.Text = "Cy's bank";
+                tabs.SelectedTabPageIndex = 0;
+                screen.LoadData(bob);
+                Assert.That(screen.SaveData(out isNew), Is.Not.Null, string.Join(" | ", answerer.Texts));
+                screen.AppendNewData();
+                tabs.SelectedTabPage = payTab;
+                bank.Text = "Cy's bank";
+                tabs.SelectedTabPageIndex = 0;
+                Field<DevExpress.XtraEditors.TextEdit>(screen, "txtEmpNumber").Text = "9";
+                Field<DevExpress.XtraEditors.TextEdit>(screen, "txtEmpFirstName").Text = "Cy";
                 Assert.That(screen.SaveData(out isNew), Is.Not.Null, string.Join(" | ", answerer.Texts));
             }
 
             BelviFen.BLL.Payroll.PayDetailBLL payDetails = new BelviFen.BLL.Payroll.PayDetailBLL();
             Assert.That(payDetails.GetPayDetailByEmp(ann.id).Select(p => p.bank_name), Is.EqualTo(new[] { "Ann's bank" }));
             Assert.That(payDetails.GetPayDetailByEmp(bob.id), Is.Empty);
+            Assert.That(payDetails.GetPayDetailByEmp(new EmployeeBLL().GetEmployeeByPin("9").id).Select(p => p.bank_name), Is.EqualTo(new[] { "Cy's bank" }));
         }
         [Test]
         public void TextFileOfEmployeesImportsThroughTheImportWizard()

@@ -170,5 +170,23 @@ namespace BelviFen.Tests
 
             Assert.That(punch.punch_time, Is.EqualTo(new DateTime(2024, 3, 4, 8, 1, 2)));
         }
+
+        [Test]
+        public void TerminalWhoseSNAloneIsEditedOnTheDeviceScreenHasChanged()
+        {
+            Terminal terminal = TerminalWithEmployees();
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
+                form.Controls.Add(screen);
+                form.Show();
+                screen.LoadData(terminal);
+                bool valid;
+                Assert.That(screen.ChangedData(out valid), Is.False);
+                ((DevExpress.XtraEditors.TextEdit)typeof(BelviFen.UI.Terminal.TerminalModule).GetField("txtTerminalSN", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(screen)).Text = "SN2";
+                // The main window's left list asks to save it before another row is loaded.
+                Assert.That(screen.ChangedData(out valid) && valid, Is.True);
+            }
+        }
     }
 }

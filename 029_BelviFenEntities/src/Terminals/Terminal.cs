@@ -345,6 +345,9 @@ namespace BelviFen.Entities.Terminals
             if (result)
                 result = SerializationHelper.CompareString(terminal_type, terminal.terminal_type);
 
+            if (result)
+                result = SerializationHelper.CompareString(terminal_sns, terminal.terminal_sns);
+
 
             if (result)
             {

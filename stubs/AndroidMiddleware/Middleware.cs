@@ -1,8 +1,8 @@
 // Stand-in for the Android terminals' middleware: the outside server that the program's
 // ServicesManager (048) reaches through BelviFen.DataSync's ControlHandle (control port: asks
 // {"cmd":"GetAllDevices"}) and SyncHandle (sync port, one connection per zone: {"cmd":"open",
-// "clientID":..}, then {"cmd":"push","operations":[{op_id,action,info}..]}). Requests and answers
-// are JSON, one a line.
+// "clientID":..}, then {"cmd":"push","operations":[{op_id,action,info}..]}, {"cmd":"pull"} and
+// {"cmd":"done","op_id":..}). Requests and answers are JSON, one a line.
 //
 // AndroidMiddleware.exe [folder] [control port] [sync port]   (AndroidTerminals, 9010, 9011)
 //
@@ -12,7 +12,10 @@
 // its sync connection opens with, so an operation pushed for client C goes to the terminals
 // whose ZoneID is C.
 // <folder>/<SN>/<table>.txt: that terminal's rows of the operations' tables (employee, template,
-// attendance_log), one a line, the info's key=value fields tab-separated.
+// attendance_log), one a line, the info's key=value fields tab-separated. A terminal's punches are
+// the rows written to its attendance_log.txt (pin=.., time=yyyy-MM-dd HH:mm:ss, verify=..): "pull"
+// hands those not yet taken on to the zone's client as insert operations of table attendance_log
+// (with the terminal's sn), "done" marks those up to its op_id taken (<SN>/attendance_log.sent).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -65,6 +68,7 @@ class Middleware
         Console.WriteLine("{0} connection from {1}", control ? "control" : "sync", peer);
         long? clientID = null;
         string lastDevices = null;
+        List<KeyValuePair<string, string>> pulled = new List<KeyValuePair<string, string>>();
         try
         {
             using (client)
@@ -107,9 +111,33 @@ class Middleware
                         }
                         answer = "OK";
                     }
+                    else if (!control && cmd == "pull" && clientID != null)
+                    {
+                        pulled = Pull(clientID.Value);
+                        answer = JsonConvert.SerializeObject(pulled.Select((p, i) => new { op_id = i + 1, action = 1,
+                            info = "table=attendance_log;sn=" + p.Key + ";" + p.Value.Replace('\t', ';') }));
+                        if (pulled.Count > 0)
+                        {
+                            Console.WriteLine("pull: client {0}, {1} punch(es) handed on", clientID, pulled.Count);
+                        }
+                    }
+                    else if (!control && cmd == "done" && clientID != null)
+                    {
+                        long taken = (long)request["op_id"];
+                        lock (fileLock)
+                        {
+                            foreach (KeyValuePair<string, string> punch in pulled.Take((int)Math.Min(taken, pulled.Count)))
+                            {
+                                File.AppendAllLines(Path.Combine(folder, punch.Key, "attendance_log.sent"), new[] { punch.Value });
+                            }
+                        }
+                        Console.WriteLine("done: client {0} took {1} punch(es)", clientID, Math.Min(taken, pulled.Count));
+                        pulled.Clear();
+                        answer = "OK";
+                    }
                     else
                     {
-                        answer = "ERROR: " + cmd + (cmd == "push" ? " before open" : " is not served on this port");
+                        answer = "ERROR: " + cmd + (clientID == null && !control ? " before open" : " is not served on this port");
                         Console.WriteLine(answer);
                     }
                     writer.WriteLine(answer);
@@ -144,6 +172,29 @@ class Middleware
             terminals.Add(terminal);
         }
         return terminals;
+    }
+
+    /// <summary>
+    /// The punches of the zone's terminals not yet taken: (SN, row) pairs.
+    /// </summary>
+    static List<KeyValuePair<string, string>> Pull(long clientID)
+    {
+        List<KeyValuePair<string, string>> punches = new List<KeyValuePair<string, string>>();
+        lock (fileLock)
+        {
+            foreach (JObject terminal in ZoneTerminals(clientID))
+            {
+                string sn = terminal["SN"].ToString();
+                string file = Path.Combine(folder, sn, "attendance_log.txt");
+                string sentFile = Path.Combine(folder, sn, "attendance_log.sent");
+                HashSet<string> sent = new HashSet<string>(File.Exists(sentFile) ? File.ReadAllLines(sentFile) : new string[0]);
+                if (File.Exists(file))
+                {
+                    punches.AddRange(File.ReadAllLines(file).Where(r => r.Trim().Length > 0 && !sent.Contains(r)).Select(r => new KeyValuePair<string, string>(sn, r)));
+                }
+            }
+        }
+        return punches;
     }
 
     static List<JObject> ZoneTerminals(long zone)

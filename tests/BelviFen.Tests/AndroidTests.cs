@@ -34,6 +34,7 @@ namespace BelviFen.Tests
         private TcpListener middleware;
         private readonly List<string> requests = new List<string>();
         private string controlPort, syncPort;
+        private string pullAnswer = "[]";
 
         [SetUp]
         public void StartMiddleware()
@@ -98,7 +99,7 @@ namespace BelviFen.Tests
                     writer.WriteLine(line.Contains("GetAllDevices")
                         ? "[{\"SN\":1001,\"IP\":\"10.0.0.1\",\"Port\":8000,\"Name\":\"Gate\",\"Authorized\":true,\"Connected\":true,\"ZoneID\":5,\"ZoneName\":\"Main\"},"
                           + "{\"SN\":1002,\"IP\":\"10.0.0.2\",\"Port\":8000,\"Name\":\"Canteen\",\"Connected\":false,\"ZoneID\":5,\"ZoneName\":\"Main\"}]"
-                        : "OK");
+                        : line.Contains("\"pull\"") ? pullAnswer : "OK");
                 }
             }
             catch (IOException)
@@ -159,6 +160,35 @@ namespace BelviFen.Tests
             }
             Assert.That(push(), Does.Contain("\"action\":1").And.Contain("table=employee;_id=42;pin=7;name=Ann"));
             Assert.That(new ZenlaLorSyncQueueBLL().GetSyncQueuesByZone(5), Is.Empty);
+        }
+
+        [Test]
+        public void APunchPulledFromTheMiddlewareIsStoredOnceAndShownByTheMonitor()
+        {
+            Zone zone = new Zone { zone_code = 1, zoneName = "Main", defaultZone = 1, zoneID = 5, clientID = 5 };
+            new ZoneDAL().Create(zone);
+            new EmployeeBLL().CreateEmployee(new Employee { emp_pin = "7", emp_Name = new EmployeeName { emp_firstname = "Ann" }, emp_active = 1, middleware_id = 42 });
+            new TerminalDAL().Create(new Entities.Terminals.Terminal { terminal_no = 1, terminal_sn = 1001, terminal_name = "Gate", terminal_category = 11, terminal_status = 1 });
+            string time = DateTime.Today.AddHours(8).ToString("yyyy-MM-dd HH:mm:ss");
+            // the same punch twice, and one of a PIN the program does not know
+            pullAnswer = "[{\"op_id\":1,\"action\":1,\"info\":\"table=attendance_log;sn=1001;pin=7;time=" + time + ";verify=1\"},"
+                + "{\"op_id\":2,\"action\":1,\"info\":\"table=attendance_log;sn=1001;pin=7;time=" + time + ";verify=1\"},"
+                + "{\"op_id\":3,\"action\":1,\"info\":\"table=attendance_log;sn=1001;pin=99;time=" + time + ";verify=1\"}]";
+
+            ServicesManager.InitControlServer();
+            Func<bool> done = () => { lock (requests) return requests.Contains("{\"cmd\":\"done\",\"op_id\":3}"); };
+            WaitFor(done);
+
+            Assert.That(done(), Is.True);
+            Assert.That(new PunchesBLL().GetPunchesByDate(DateTime.Now).Select(p => p.employee.emp_pin + " " + p.terminal.terminal_name + " " + p.verifycode), Is.EqualTo(new[] { "7 Gate 1" }));
+            using (TerminalMonitor2 monitor = new TerminalMonitor2())
+            {
+                monitor.Show();
+                monitor.ShowData();
+                ListView punches = (ListView)typeof(TerminalMonitor2).GetField("lvPunches", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(monitor);
+                WaitFor(() => punches.Items.Count > 0);
+                Assert.That(punches.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[2].Text + " " + i.SubItems[3].Text), Is.EqualTo(new[] { "Gate 7 Ann" }));
+            }
         }
 
         [Test]

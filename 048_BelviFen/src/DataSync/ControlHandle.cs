@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
+using BelviFen.BLL.HR;
 using BelviFen.BLL.Terminal;
 using BelviFen.Entities.Terminals;
 using BelviFen.Global.Utilities;
 using BelviFen.Log;
+using BelviFen.PushServer.HttpServerLib;
 using Newtonsoft.Json;
 
 namespace BelviFen.DataSync
@@ -183,6 +186,34 @@ namespace BelviFen.DataSync.ControlServer
                 Thread.Sleep(5000);
             }
         }
+
+        /// <summary>
+        /// The inserts of table attendance_log ("table=attendance_log;sn=..;pin=..;time=..;verify=..")
+        /// as punches of the terminal with that serial number; those of unknown employees and those
+        /// already stored are skipped.
+        /// </summary>
+        private static void SavePunches(List<ZenlaLorSyncQueue> operations)
+        {
+            EmployeeBLL employeeBLL = new EmployeeBLL();
+            TerminalBLL terminalBLL = new TerminalBLL();
+            List<Punches> punches = new List<Punches>();
+            foreach (ZenlaLorSyncQueue operation in operations.Where(o => o.action == 1))
+            {
+                Dictionary<string, string> fields = UtitlyHelpers.GetDictionaryFromSplitSign(operation.info, ';');
+                DateTime time;
+                long sn;
+                if (UtitlyHelpers.GetValueByKeyFromDictionary(fields, "table") == "attendance_log" && DateTime.TryParse(UtitlyHelpers.GetValueByKeyFromDictionary(fields, "time"), out time))
+                {
+                    long.TryParse(UtitlyHelpers.GetValueByKeyFromDictionary(fields, "sn"), out sn);
+                    punches.Add(new Punches { employee = employeeBLL.GetEmployeeByPin(UtitlyHelpers.GetValueByKeyFromDictionary(fields, "pin")), terminal = terminalBLL.GetTerminalBySN(sn),
+                        punch_time = time, punch_type = "0", verifycode = UtitlyHelpers.GetValueByKeyFromDictionary(fields, "verify") });
+                }
+            }
+            PunchesBLL punchesBLL = new PunchesBLL();
+            List<Punches> exist;
+            List<Punches> invalid = punchesBLL.CheckPunches(punches, out exist);
+            punchesBLL.BatchCreatePunhces(punches.Except(invalid).Except(exist).GroupBy(p => new { p.employee.id, p.punch_time }).Select(g => g.First()).ToList());
+        }
     }
 }
 
@@ -190,7 +221,8 @@ namespace BelviFen.DataSync.SyncServer
 {
     /// <summary>
     /// 推送端 of one zone (port ZenlaLorSyncPort): hands the zone's queued changes
-    /// (zenlalor_sync_queue) to the middleware and drops those it takes.
+    /// (zenlalor_sync_queue) to the middleware and drops those it takes, then pulls the
+    /// operations of its terminals (their attendance logs become punches) and acknowledges them.
     /// </summary>
     public class SyncHandle : MiddlewareConnection
     {
@@ -214,9 +246,44 @@ namespace BelviFen.DataSync.SyncServer
                         queueBLL.BatchDeleteSyncQueue(queues.ConvertAll<object>(q => q));
                         notify.Show(zone.zoneName + ": " + queues.Count);
                     }
+                    string pulled = Request(new { cmd = "pull" });
+                    List<ZenlaLorSyncQueue> operations = pulled != null && pulled.StartsWith("[") ? JsonConvert.DeserializeObject<List<ZenlaLorSyncQueue>>(pulled) : new List<ZenlaLorSyncQueue>();
+                    if (operations.Count > 0)
+                    {
+                        SavePunches(operations);
+                        Request(new { cmd = "done", operations[operations.Count - 1].op_id });
+                    }
                 }
                 Thread.Sleep(5000);
             }
+        }
+
+        /// <summary>
+        /// The inserts of table attendance_log ("table=attendance_log;sn=..;pin=..;time=..;verify=..")
+        /// as punches of the terminal with that serial number; those of unknown employees and those
+        /// already stored are skipped.
+        /// </summary>
+        private static void SavePunches(List<ZenlaLorSyncQueue> operations)
+        {
+            EmployeeBLL employeeBLL = new EmployeeBLL();
+            TerminalBLL terminalBLL = new TerminalBLL();
+            List<Punches> punches = new List<Punches>();
+            foreach (ZenlaLorSyncQueue operation in operations.Where(o => o.action == 1))
+            {
+                Dictionary<string, string> fields = UtitlyHelpers.GetDictionaryFromSplitSign(operation.info, ';');
+                DateTime time;
+                long sn;
+                if (UtitlyHelpers.GetValueByKeyFromDictionary(fields, "table") == "attendance_log" && DateTime.TryParse(UtitlyHelpers.GetValueByKeyFromDictionary(fields, "time"), out time))
+                {
+                    long.TryParse(UtitlyHelpers.GetValueByKeyFromDictionary(fields, "sn"), out sn);
+                    punches.Add(new Punches { employee = employeeBLL.GetEmployeeByPin(UtitlyHelpers.GetValueByKeyFromDictionary(fields, "pin")), terminal = terminalBLL.GetTerminalBySN(sn),
+                        punch_time = time, punch_type = "0", verifycode = UtitlyHelpers.GetValueByKeyFromDictionary(fields, "verify") });
+                }
+            }
+            PunchesBLL punchesBLL = new PunchesBLL();
+            List<Punches> exist;
+            List<Punches> invalid = punchesBLL.CheckPunches(punches, out exist);
+            punchesBLL.BatchCreatePunhces(punches.Except(invalid).Except(exist).GroupBy(p => new { p.employee.id, p.punch_time }).Select(g => g.First()).ToList());
         }
     }
 }

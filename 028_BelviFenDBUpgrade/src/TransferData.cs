@@ -786,7 +786,6 @@ namespace BelviFen.DBUpgrade
                                 {
                                     newShiftDetails.dayTypeCode = 3;
                                 }
-                                newShiftDetails.timetable_paycode = item.shift_paycode;
                                 tempShiftDetailsList.Add(newShiftDetails);
                             }
                         }
@@ -1162,14 +1161,16 @@ namespace BelviFen.DBUpgrade
                         }
                         // A temporary shift is found only when a held-back entry has the
                         // schedule's name and a date equal to the schedule's start date. Its pay
-                        // code is looked up in paycodeList, so TransferPaycode must have run first
-                        // or statisticItem stays null.
+                        // code (the older pay code's id) is looked up by that pay code's code in
+                        // paycodeList, so TransferPaycode must have run first or statisticItem
+                        // stays null.
                         DBEntity.Attendance.ShiftDetails tempShift = tempShiftDetailsList.Find(t => t.shift.shift_name == item.schedule.schedule_name&& t.shift_date == item.schedule.start_date);
                         if (tempShift != null)
                         {
                             newEmpTemepShift = new DBEntity.Attendance.EmployeeTempShift();
                             newEmpTemepShift.employee = newEmp;
-                            newEmpTemepShift.statisticItem = paycodeList.Find(p=>p.item_code == tempShift.timetable_paycode);
+                            BelviFen.DomainModel.Entities.Paycode paycode = DBHelper.GetEntity<BelviFen.DomainModel.Entities.Paycode>(_FromSessionFactory, tempShift.timetable_paycode);
+                            newEmpTemepShift.statisticItem = paycode == null ? null : paycodeList.Find(p=>p.item_code == paycode.pc_code);
                             newEmpTemepShift.schDate = tempShift.shift_date;
                             newEmpTemepShift.timetable = tempShift.timetable;
                             tempEmpTempShiftList.Add(newEmpTemepShift);

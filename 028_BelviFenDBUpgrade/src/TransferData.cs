@@ -758,6 +758,7 @@ namespace BelviFen.DBUpgrade
                                 { 
                                     newShiftDetails.dayTypeCode = 3;
                                 }
+                                newShiftDetails.timetable_paycode = item.shift_paycode;
                                 tempShiftDetailsList.Add(newShiftDetails);
                             }
                             else//班次
@@ -786,6 +787,7 @@ namespace BelviFen.DBUpgrade
                                 {
                                     newShiftDetails.dayTypeCode = 3;
                                 }
+                                newShiftDetails.timetable_paycode = item.shift_paycode;
                                 tempShiftDetailsList.Add(newShiftDetails);
                             }
                         }

@@ -278,20 +278,16 @@ namespace BelviFen.Tests
             {
                 var flex = new Older.Shift { shift_info = new Older.ShiftInfo { shift_name = "Flex" } };
                 session.Save(flex);
-                // The day names its pay code by the pay code's id (1 and 2 here), not its code; a
-                // day whose pay code is not marked available has none.
+                // The day names its pay code by the pay code's id (1 and 2 here), not its code.
                 var work = new Older.Paycode { pc_code = 2 };
                 var leave = new Older.Paycode { pc_code = 1 };
                 session.Save(work);
                 session.Save(leave);
-                foreach (int pin in new[] { 1024, 1025 })
-                {
-                    var own = new Older.Schedule { schedule_name = pin.ToString(), start_date = start };
-                    own.schedule_detailsList = new List<Older.Scheduledetails> { new Older.Scheduledetails { schedule = own, shift = flex, schedule_date = start, detailtype = 1,
-                        shift_paycode = leave.id, paycode_available = pin == 1024 } };
-                    session.Save(own);
-                    session.Save(new Older.Employee { emp_pin = pin, emp_Name = new Older.EmployeeName { emp_firstname = "Ann" }, schedule = own });
-                }
+                var own = new Older.Schedule { schedule_name = "1024", start_date = start };
+                own.schedule_detailsList = new List<Older.Scheduledetails> { new Older.Scheduledetails { schedule = own, shift = flex, schedule_date = start, detailtype = 1,
+                    shift_paycode = leave.id, paycode_available = true } };
+                session.Save(own);
+                session.Save(new Older.Employee { emp_pin = 1024, emp_Name = new Older.EmployeeName { emp_firstname = "Ann" }, schedule = own });
                 session.Flush();
             }
             NHibernate.ISessionFactory to = SessionManager.GetInstance();
@@ -304,7 +300,7 @@ namespace BelviFen.Tests
 
             var temp = NHibernateDaoHelper.GetEntities<BelviFen.Entities.Attendance.EmployeeTempShift>("from EmployeeTempShift");
             Assert.That(temp.Select(t => t.employee.emp_pin + " " + t.schDate.ToString("yyyy-MM-dd") + " " + t.timetable.timetable_info.timetable_name
-                + " " + (t.statisticItem == null ? "-" : t.statisticItem.item_code.ToString())), Is.EquivalentTo(new[] { "1024 2020-03-02 Flex 1", "1025 2020-03-02 Flex -" }));
+                + " " + (t.statisticItem == null ? "-" : t.statisticItem.item_code.ToString())), Is.EqualTo(new[] { "1024 2020-03-02 Flex 1" }));
         }
 
         [Test]

@@ -277,9 +277,15 @@ namespace BelviFen.Tests
             using (NHibernate.ISession session = from.OpenSession())
             {
                 var flex = new Older.Shift { shift_info = new Older.ShiftInfo { shift_name = "Flex" } };
-                var own = new Older.Schedule { schedule_name = "1024", start_date = start };
-                own.schedule_detailsList = new List<Older.Scheduledetails> { new Older.Scheduledetails { schedule = own, shift = flex, schedule_date = start, detailtype = 1 } };
                 session.Save(flex);
+                // The day names its pay code by the pay code's id (1 and 2 here), not its code.
+                var work = new Older.Paycode { pc_code = 2 };
+                var leave = new Older.Paycode { pc_code = 1 };
+                session.Save(work);
+                session.Save(leave);
+                var own = new Older.Schedule { schedule_name = "1024", start_date = start };
+                own.schedule_detailsList = new List<Older.Scheduledetails> { new Older.Scheduledetails { schedule = own, shift = flex, schedule_date = start, detailtype = 1,
+                    shift_paycode = leave.id, paycode_available = true } };
                 session.Save(own);
                 session.Save(new Older.Employee { emp_pin = 1024, emp_Name = new Older.EmployeeName { emp_firstname = "Ann" }, schedule = own });
                 session.Flush();
@@ -289,11 +295,12 @@ namespace BelviFen.Tests
             Assert.That(Upgrade.TransferTimetable(to, from));
             Assert.That(Upgrade.TransferShift(to, from));
             Assert.That(Upgrade.TransferShiftDetails(to, from));
+            Assert.That(Upgrade.TransferPaycode(to, from));
             Assert.That(Upgrade.TransferEmployee(to, from));
 
             var temp = NHibernateDaoHelper.GetEntities<BelviFen.Entities.Attendance.EmployeeTempShift>("from EmployeeTempShift");
-            Assert.That(temp.Select(t => t.employee.emp_pin + " " + t.schDate.ToString("yyyy-MM-dd") + " " + t.timetable.timetable_info.timetable_name),
-                Is.EqualTo(new[] { "1024 2020-03-02 Flex" }));
+            Assert.That(temp.Select(t => t.employee.emp_pin + " " + t.schDate.ToString("yyyy-MM-dd") + " " + t.timetable.timetable_info.timetable_name
+                + " " + (t.statisticItem == null ? "-" : t.statisticItem.item_code.ToString())), Is.EqualTo(new[] { "1024 2020-03-02 Flex 1" }));
         }
 
         [Test]

@@ -213,7 +213,7 @@ namespace BelviFen.Tests
         }
 
         [Test]
-        public void HolidaySetOnTheCompaniesScreenIsTheCompanysAndNotAbsent()
+        public void HolidaySetOnTheCompaniesScreenIsTheCompanysShownOnItsDayAndNotAbsent()
         {
             DateTime tuesday = Monday.AddDays(1);
             using (Form form = new Form())
@@ -239,7 +239,10 @@ namespace BelviFen.Tests
                     }
                 };
                 timer.Start();
+                Field<BelviFen.UI.Modules.Calendar.MPK_Calendar>(calendar, "mpK_Calendar1").SelectedDate = tuesday;
                 Field<Button>(calendar, "FrmHodbtnEdit").PerformClick();
+                // the calendar shows the saved holiday on its day
+                Assert.That(calendar.HolidayDetailList.Select(d => d.hod_startdate + " " + d.holiday_type.hor_name), Is.EqualTo(new[] { tuesday + " Founders day" }));
             }
 
             Assert.That(new CompanyBLL().GetCompanyHolidayByCompanyID(new CompanyBLL().GetDefaultCompany().id).Single().hor_name, Is.EqualTo("Founders day"));

@@ -90,6 +90,11 @@ namespace BelviFen.UI.Modules.Setups
         public void SetCompany(BelviFen.Entities.HR.Company cmp)
         {
             company = cmp;
+            holidayDetailList = new List<HolidayDetails>();
+            if (arrDates != null)
+            {
+                RefreshCalendar();
+            }
         }
 
         #region Form EVENTS
@@ -229,6 +234,7 @@ namespace BelviFen.UI.Modules.Setups
         {
             // The grid is always built from the 1st of the month currently shown.
             FillDates2(new DateTime(mpK_Calendar1.intYear, mpK_Calendar1.intMonth, 1));
+            RefreshCompanyHoliday();
             LoadHolidayDetails();
         }
         private void mpK_Calendar1_MonthButtonClick(object sender, EventArgs e)
@@ -268,8 +274,23 @@ namespace BelviFen.UI.Modules.Setups
         void RefreshCompanyHoliday()
         {
             // This does nothing without a company. Otherwise it replaces holidayDetailList with
-            // the stored holidays, so changes applied but not stored are dropped.
-            if (this.currentCompany != null)
+            // the stored holidays (the company's holidays on the shown days), so changes applied
+            // but not stored are dropped.
+            if (this.company != null)
+            {
+                BelviFen.BLL.Attendance.ScheduleBLL schedule = new BelviFen.BLL.Attendance.ScheduleBLL(this.company);
+                this.holidayDetailList = new List<HolidayDetails>();
+                foreach (DateTime day in this.arrDates)
+                {
+                    BelviFen.Entities.Attendance.HolidayDetails holiday = schedule.IsHoliday(day);
+                    if (holiday != null)
+                    {
+                        this.holidayDetailList.Add(new HolidayDetails { hod_startdate = day, holiday_type = new HolidayType { id = holiday.id, hor_name = holiday.hor_name } });
+                    }
+                }
+                this.LoadHolidayDetails();
+            }
+            else if (this.currentCompany != null)
             {
                 DAL.DLL.Employee.holiday2company HolidayList = new DAL.DLL.Employee.holiday2company();
 

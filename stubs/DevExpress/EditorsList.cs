@@ -260,6 +260,22 @@ namespace DevExpress.XtraEditors
             if (isNull) { isNull = false; ApplyFormat(); }
             if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
         }
+
+        /// <summary>Mono's picker selects no part when entered by the keyboard, and moves between parts only by the arrow keys:
+        /// here the first part is selected on such an entry, a digit typed into a cleared editor starts from today's date,
+        /// and a separator moves to the next part, so a date can be typed as it is written.</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            if (MouseButtons == MouseButtons.None) OnKeyDown(new KeyEventArgs(Keys.Right));
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (isNull && char.IsDigit(e.KeyChar)) { EditValue = DateTime.Today; OnKeyDown(new KeyEventArgs(Keys.Right)); }
+            base.OnKeyPress(e);
+            if (!char.IsLetterOrDigit(e.KeyChar) && !char.IsControl(e.KeyChar)) OnKeyDown(new KeyEventArgs(Keys.Right));
+        }
     }
 
     /// <summary>A time editor with up-down buttons; Time is the value.</summary>

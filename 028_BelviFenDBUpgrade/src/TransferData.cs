@@ -1165,7 +1165,7 @@ namespace BelviFen.DBUpgrade
                         // schedule's name and a date equal to the schedule's start date. Its pay
                         // code (the older pay code's id) is looked up by that pay code's code in
                         // paycodeList, so TransferPaycode must have run first or statisticItem
-                        // stays null.
+                        // stays null. Its day type is the held-back day's (NormalWork).
                         DBEntity.Attendance.ShiftDetails tempShift = tempShiftDetailsList.Find(t => t.shift.shift_name == item.schedule.schedule_name&& t.shift_date == item.schedule.start_date);
                         if (tempShift != null)
                         {
@@ -1175,6 +1175,7 @@ namespace BelviFen.DBUpgrade
                             newEmpTemepShift.statisticItem = paycode == null ? null : paycodeList.Find(p=>p.item_code == paycode.pc_code);
                             newEmpTemepShift.schDate = tempShift.shift_date;
                             newEmpTemepShift.timetable = tempShift.timetable;
+                            newEmpTemepShift.dayTypeCode = tempShift.dayTypeCode;
                             tempEmpTempShiftList.Add(newEmpTemepShift);
                         }
                     }

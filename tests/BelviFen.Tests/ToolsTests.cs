@@ -299,8 +299,10 @@ namespace BelviFen.Tests
             Assert.That(Upgrade.TransferEmployee(to, from));
 
             var temp = NHibernateDaoHelper.GetEntities<BelviFen.Entities.Attendance.EmployeeTempShift>("from EmployeeTempShift");
+            // Its day type is one the calculation looks up among the first start's (none has code 0).
             Assert.That(temp.Select(t => t.employee.emp_pin + " " + t.schDate.ToString("yyyy-MM-dd") + " " + t.timetable.timetable_info.timetable_name
-                + " " + (t.statisticItem == null ? "-" : t.statisticItem.item_code.ToString())), Is.EqualTo(new[] { "1024 2020-03-02 Flex 1" }));
+                + " " + (t.statisticItem == null ? "-" : t.statisticItem.item_code.ToString()) + " " + (BelviFen.Entities.Attendance.DayTypeEnum)t.dayTypeCode),
+                Is.EqualTo(new[] { "1024 2020-03-02 Flex 1 NormalWork" }));
         }
 
         [Test]

@@ -203,6 +203,22 @@ namespace BelviFen.Tests
             Assert.That(report.Nodes.Select(n => n.GetValue(0)), Is.EqualTo(new[] { "In and out" }));
         }
 
+        [Test]
+        public void AddOnANewReportScreenUnlocksTheTitleAndTheDates()
+        {
+            BelviFen.Entities.System.Menu.CurrentMenu = null;
+            using (Form form = new Form())
+            {
+                AttendanceReportModel screen = new AttendanceReportModel();
+                form.Controls.Add(screen);
+                form.Show();
+                // the first report is focused with the screen, so Add works at once; the title takes the focus
+                Field<DevExpress.XtraEditors.SimpleButton>(screen, typeof(ReportBaseModel), "btnAddReport").PerformClick();
+                Assert.That(Field<DevExpress.XtraEditors.TextEdit>(screen, typeof(AttendanceReportModel), "txtTitle").Focused, Is.True);
+                Assert.That(Field<DevExpress.XtraEditors.DateEdit>(screen, typeof(AttendanceReportModel), "deFromDate").CanFocus, Is.True);
+            }
+        }
+
         /// <summary>
         /// Runs the action on each modal window the screen opens, from its own message loop.
         /// </summary>

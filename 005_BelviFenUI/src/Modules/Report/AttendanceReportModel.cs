@@ -222,9 +222,9 @@ namespace BelviFen.UI.Modules.Report
         {
             ResetData();
             currentTemplate = new ReportTemplate();
+            groupBox1.Enabled = true;
             txtTitle.Focus();
             btnUpdateReport.Enabled = updateEnabledProperty;
-            groupBox1.Enabled = true;
         }
 
         AttendanceReportTemplateEntity GetTemplateValue()

@@ -275,10 +275,10 @@ namespace BelviFen.UI.Modules.Report
             {
                 _dispalyField.RemoveRange(0, _dispalyField.Count);
             }
-            txtTitle.Focus();
-            btnUpdateReport.Enabled = updateEnabledProperty;
             // Editing is unlocked only here, after a root node locked it.
             groupBox1.Enabled = true;
+            txtTitle.Focus();
+            btnUpdateReport.Enabled = updateEnabledProperty;
         }
 
         /// <summary>

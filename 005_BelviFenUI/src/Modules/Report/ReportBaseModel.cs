@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -14,7 +15,8 @@ namespace BelviFen.UI.Modules.Report
     /// ReportTemplateTreeListModel that the screen adds), the query conditions on the right
     /// (groupBox1) and the buttons that add, save, delete and view a report template.
     /// A report node (first level, tagged ReportTypes) or a template node (second level, tagged
-    /// ReportTemplate) is handed to the screen when focused.
+    /// ReportTemplate) is handed to the screen when focused; the first report is focused when the
+    /// tree is added, so Add is ready on a new screen.
     /// </summary>
     public class ReportBaseModel : BaseModule
     {
@@ -44,6 +46,7 @@ namespace BelviFen.UI.Modules.Report
                 if (tree != null)
                 {
                     tree.treeList1.FocusedNodeChanged += treeList1_FocusedNodeChanged;
+                    tree.treeList1.FocusedNode = tree.treeList1.Nodes.FirstOrDefault();
                 }
             };
             btnAddReport.Click += (s, e) => ProcessAddReport();

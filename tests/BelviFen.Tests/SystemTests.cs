@@ -338,5 +338,24 @@ namespace BelviFen.Tests
             Assert.That(CheckAction.GetRightWithActionButton(LoginManagement.loginUser, "Employees", "BatchUpdate"), Is.True);
             Assert.That(CheckAction.GetRightWithSecondMenu(LoginManagement.loginUser, "DeviceManagement"), Is.False);
         }
+
+        [Test]
+        public void ConfigurationSavedWithTheUserUnchangedHoldsNoChange()
+        {
+            new UserBLL().CreateUser(new User() { UserName = "admin", Password = "pw" });
+            using (Form form = new Form())
+            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer() { Interval = 100 })
+            {
+                SysOptionSetModel screen = new SysOptionSetModel();
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                answer.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
+                answer.Start();
+                screen.savaData();
+                // Saved, the options and the user (its e-mail and remark empty) are as loaded.
+                Assert.That(screen.changedData(), Is.False);
+            }
+        }
     }
 }

@@ -38,10 +38,10 @@ namespace BelviFen.Entities.System
         public bool Equals(User entity)
         {
             //如果非所有属性值都一致，则断定为实体不相等
-            if ((username ?? string.Empty) != entity.username
-                || (user_pwd ?? string.Empty) != entity.user_pwd
-                || (user_email ?? string.Empty) != entity.user_email
-                || (remark ?? string.Empty) != entity.remark)
+            if ((username ?? string.Empty) != (entity.username ?? string.Empty)
+                || (user_pwd ?? string.Empty) != (entity.user_pwd ?? string.Empty)
+                || (user_email ?? string.Empty) != (entity.user_email ?? string.Empty)
+                || (remark ?? string.Empty) != (entity.remark ?? string.Empty))
                 return false;
             //最后判断实体相等
             return true;

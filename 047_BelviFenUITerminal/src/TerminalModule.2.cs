@@ -751,7 +751,7 @@ namespace BelviFen.UI.Terminal
                 _terminal.terminal_tcpip = this.txtTerminalIP.Text;
                 _terminal.terminal_port = int.Parse(this.txtTerminalPort.Text);
                 _terminal.terminal_connectpwd = txtTerminalPassword.Text.Trim();
-                _terminal.terminal_category = cmbTerminalCategory.SelectedIndex;
+                _terminal.terminal_category = cmbTerminalCategory.SelectedIndex + 1;
             }
             else if (cmbTerminalCategory.SelectedIndex == (int)DeviceCategory.mt100)
             {

@@ -188,5 +188,35 @@ namespace BelviFen.Tests
                 Assert.That(screen.ChangedData(out valid) && valid, Is.True);
             }
         }
+
+        [Test]
+        public void TerminalKeepsItsCategoryWhenItsTimeIsSyncedAndThenItsCommunicationSet()
+        {
+            Terminal terminal = TerminalWithEmployees();
+            Directory.CreateDirectory(Path.Combine(folder, "127.0.0.1_4370"));
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            using (System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer() { Interval = 100 })
+            {
+                BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
+                form.Controls.Add(screen);
+                form.Show();
+                screen.LoadData(terminal);
+                answerer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        box.DialogResult = System.Windows.Forms.DialogResult.Yes;
+                    }
+                };
+                answerer.Start();
+                foreach (string[] click in new[] { new[] { "btnSyncTime", "btnSendCommand_Click" }, new[] { "btnSetCommunication", "btnSetAccessOption_Click" } })
+                {
+                    System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+                    typeof(BelviFen.UI.Terminal.TerminalModule).GetMethod(click[1], flags).Invoke(screen, new[] { typeof(BelviFen.UI.Terminal.TerminalModule).GetField(click[0], flags).GetValue(screen), EventArgs.Empty });
+                }
+            }
+            // The Communication tab's Set saves the terminal the Sync Time button had connected with.
+            Assert.That(new TerminalBLL().GetTerminalByID(terminal.id).terminal_category, Is.EqualTo(1));
+        }
     }
 }

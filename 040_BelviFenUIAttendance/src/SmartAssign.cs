@@ -283,7 +283,7 @@ namespace BelviFen.UI.Attendance
                             shift = itemD.shift
                         });
                     }
-                    else
+                    else if (itemD.Inherited)
                     {
                         this.departmentShiftBll.Create(new DepartmentSmartShift()
                         {

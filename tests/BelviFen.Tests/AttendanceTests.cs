@@ -134,6 +134,45 @@ namespace BelviFen.Tests
             Assert.That(days[thursday][(int)StatisticItemEnum.Absence], Is.EqualTo(0m));
         }
 
+        [Test]
+        public void SmartShiftTakenOffADepartmentStaysOffAfterItWasSavedTwice()
+        {
+            using (SmartAssign dialog = new SmartAssign())
+            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                answer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) box.Close(); };
+                answer.Start();
+                dialog.Show();
+                Application.DoEvents();
+                List<SmartAssignObject> left = Field<List<SmartAssignObject>>(dialog, "shiftsLeft"), right = Field<List<SmartAssignObject>>(dialog, "shiftsRight");
+                // Waits until the dialog has reloaded the department's shifts (new row objects).
+                Action<Func<bool>> waitFor = done => { for (int wait = 0; wait < 500 && !done(); wait++) { Thread.Sleep(20); Application.DoEvents(); } };
+                var tree = Field<BelviFen.LorriNo.TreeListModule>(dialog, "treeEmployees");
+                tree.TreeView.SelectedNode = tree.TreeView.Nodes[0].Nodes[0];
+                waitFor(() => left.Count == 1);
+                Field<GridView>(dialog, "gridViewShiftUnassigned").SelectRow(0);
+                Call(dialog, "btnToRight_Click");
+                for (int save = 0; save < 2; save++)
+                {
+                    SmartAssignObject before = right.Single();
+                    Call(dialog, "barbtnSave_Click");
+                    waitFor(() => right.Count == 1 && right[0] != before);
+                }
+                Field<GridView>(dialog, "gridViewShiftAssigned").SelectRow(0);
+                Call(dialog, "btnToLeft_Click");
+                SmartAssignObject moved = left.Single();
+                Call(dialog, "barbtnSave_Click");
+                waitFor(() => left.Count == 1 && left[0] != moved);
+                Assert.That(right, Is.Empty);
+                Assert.That(new DepartmentSmartShiftBLL().GetAll(), Is.Empty);
+            }
+        }
+
+        private static void Call(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, EventArgs.Empty });
+        }
+
         private static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);

@@ -168,6 +168,33 @@ namespace BelviFen.Tests
             }
         }
 
+        [Test]
+        public void MonthlyScheduleOfOneEmployeeShowsTheShiftsOfTheEmployeeSelectedInTheTree()
+        {
+            using (Form form = new Form { Width = 1200, Height = 800 })
+            {
+                MonthlyScheduleReportModule screen = new MonthlyScheduleReportModule { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                Call(screen, "btnSingle_Click");
+                TreeView tree = Field<BelviFen.LorriNo.TreeListModule>(screen, "treeEmployees").TreeView;
+                Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
+                all = nodes => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+                tree.SelectedNode = all(tree.Nodes).Single(n => n.Tag is Employee);
+                Func<Control, IEnumerable<Control>> cells = null;
+                cells = c => c.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(cells(child)));
+                Func<bool> shown = () => cells(screen).OfType<BelviFen.UI.Base.UCMultipleRowsCell>()
+                    .Any(cell => Field<List<BelviFen.UI.Base.SingleRowStyleFun>>(cell, "rows").Any(row => row != null && row.Text == "Default"));
+                for (int wait = 0; wait < 500 && !shown(); wait++)
+                {
+                    Thread.Sleep(20);
+                    Application.DoEvents();
+                }
+                Assert.That(shown(), Is.True);
+            }
+        }
+
         private static void Call(object owner, string handler)
         {
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, EventArgs.Empty });

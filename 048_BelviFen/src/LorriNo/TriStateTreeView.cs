@@ -14,7 +14,7 @@ namespace BelviFen.LorriNo
     /// <summary>
     /// A TreeView whose check boxes follow the tree: checking a node checks its subtree, and a
     /// parent is checked when all its children are. CheckedNodesChanged is raised once per check
-    /// made by the user.
+    /// made by the user, and without check boxes once per selection.
     /// </summary>
     public class TriStateTreeView : TreeView
     {
@@ -48,6 +48,19 @@ namespace BelviFen.LorriNo
                 updating = false;
             }
             if (CheckedNodesChanged != null)
+            {
+                CheckedNodesChanged(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Without check boxes the selected node is the checked set (TreeListModule.CheckedEmps),
+        /// so a new selection changes it.
+        /// </summary>
+        protected override void OnAfterSelect(TreeViewEventArgs e)
+        {
+            base.OnAfterSelect(e);
+            if (!CheckBoxes && CheckedNodesChanged != null)
             {
                 CheckedNodesChanged(this, EventArgs.Empty);
             }

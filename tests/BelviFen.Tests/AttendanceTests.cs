@@ -145,24 +145,37 @@ namespace BelviFen.Tests
                 dialog.Show();
                 Application.DoEvents();
                 List<SmartAssignObject> left = Field<List<SmartAssignObject>>(dialog, "shiftsLeft"), right = Field<List<SmartAssignObject>>(dialog, "shiftsRight");
-                // Waits until the dialog has reloaded the department's shifts (new row objects).
-                Action<Func<bool>> waitFor = done => { for (int wait = 0; wait < 500 && !done(); wait++) { Thread.Sleep(20); Application.DoEvents(); } };
+                // Waits until the dialog's last reload (on its own thread) has put a new row object
+                // into the list and no other reload follows.
+                Action<List<SmartAssignObject>, SmartAssignObject> reloaded = (list, before) =>
+                {
+                    SmartAssignObject seen = before;
+                    for (int wait = 0, still = 0; wait < 500 && still < 15; wait++)
+                    {
+                        Thread.Sleep(20);
+                        Application.DoEvents();
+                        SmartAssignObject now = list.Count == 1 ? list[0] : null;
+                        still = now != null && now != before && now == seen ? still + 1 : 0;
+                        seen = now;
+                    }
+                };
+                reloaded(left, null);
                 var tree = Field<BelviFen.LorriNo.TreeListModule>(dialog, "treeEmployees");
                 tree.TreeView.SelectedNode = tree.TreeView.Nodes[0].Nodes[0];
-                waitFor(() => left.Count == 1);
+                reloaded(left, left.Single());
                 Field<GridView>(dialog, "gridViewShiftUnassigned").SelectRow(0);
                 Call(dialog, "btnToRight_Click");
                 for (int save = 0; save < 2; save++)
                 {
-                    SmartAssignObject before = right.Single();
+                    SmartAssignObject saved = right.Single();
                     Call(dialog, "barbtnSave_Click");
-                    waitFor(() => right.Count == 1 && right[0] != before);
+                    reloaded(right, saved);
                 }
                 Field<GridView>(dialog, "gridViewShiftAssigned").SelectRow(0);
                 Call(dialog, "btnToLeft_Click");
                 SmartAssignObject moved = left.Single();
                 Call(dialog, "barbtnSave_Click");
-                waitFor(() => left.Count == 1 && left[0] != moved);
+                reloaded(left, moved);
                 Assert.That(right, Is.Empty);
                 Assert.That(new DepartmentSmartShiftBLL().GetAll(), Is.Empty);
             }

@@ -134,6 +134,85 @@ namespace BelviFen.Tests
             Assert.That(days[thursday][(int)StatisticItemEnum.Absence], Is.EqualTo(0m));
         }
 
+        [Test]
+        public void SmartShiftTakenOffADepartmentStaysOffAfterItWasSavedTwice()
+        {
+            using (SmartAssign dialog = new SmartAssign())
+            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                answer.Tick += delegate { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) box.Close(); };
+                answer.Start();
+                dialog.Show();
+                Application.DoEvents();
+                List<SmartAssignObject> left = Field<List<SmartAssignObject>>(dialog, "shiftsLeft"), right = Field<List<SmartAssignObject>>(dialog, "shiftsRight");
+                // Waits until the dialog's last reload (on its own thread) has put a new row object
+                // into the list and no other reload follows.
+                Action<List<SmartAssignObject>, SmartAssignObject> reloaded = (list, before) =>
+                {
+                    SmartAssignObject seen = before;
+                    for (int wait = 0, still = 0; wait < 500 && still < 15; wait++)
+                    {
+                        Thread.Sleep(20);
+                        Application.DoEvents();
+                        SmartAssignObject now = list.Count == 1 ? list[0] : null;
+                        still = now != null && now != before && now == seen ? still + 1 : 0;
+                        seen = now;
+                    }
+                };
+                reloaded(left, null);
+                var tree = Field<BelviFen.LorriNo.TreeListModule>(dialog, "treeEmployees");
+                tree.TreeView.SelectedNode = tree.TreeView.Nodes[0].Nodes[0];
+                reloaded(left, left.Single());
+                Field<GridView>(dialog, "gridViewShiftUnassigned").SelectRow(0);
+                Call(dialog, "btnToRight_Click");
+                for (int save = 0; save < 2; save++)
+                {
+                    SmartAssignObject saved = right.Single();
+                    Call(dialog, "barbtnSave_Click");
+                    reloaded(right, saved);
+                }
+                Field<GridView>(dialog, "gridViewShiftAssigned").SelectRow(0);
+                Call(dialog, "btnToLeft_Click");
+                SmartAssignObject moved = left.Single();
+                Call(dialog, "barbtnSave_Click");
+                reloaded(left, moved);
+                Assert.That(right, Is.Empty);
+                Assert.That(new DepartmentSmartShiftBLL().GetAll(), Is.Empty);
+            }
+        }
+
+        [Test]
+        public void MonthlyScheduleOfOneEmployeeShowsTheShiftsOfTheEmployeeSelectedInTheTree()
+        {
+            using (Form form = new Form { Width = 1200, Height = 800 })
+            {
+                MonthlyScheduleReportModule screen = new MonthlyScheduleReportModule { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                Call(screen, "btnSingle_Click");
+                TreeView tree = Field<BelviFen.LorriNo.TreeListModule>(screen, "treeEmployees").TreeView;
+                Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
+                all = nodes => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+                tree.SelectedNode = all(tree.Nodes).Single(n => n.Tag is Employee);
+                Func<Control, IEnumerable<Control>> cells = null;
+                cells = c => c.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(cells(child)));
+                Func<bool> shown = () => cells(screen).OfType<BelviFen.UI.Base.UCMultipleRowsCell>()
+                    .Any(cell => Field<List<BelviFen.UI.Base.SingleRowStyleFun>>(cell, "rows").Any(row => row != null && row.Text == "Default"));
+                for (int wait = 0; wait < 500 && !shown(); wait++)
+                {
+                    Thread.Sleep(20);
+                    Application.DoEvents();
+                }
+                Assert.That(shown(), Is.True);
+            }
+        }
+
+        private static void Call(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, EventArgs.Empty });
+        }
+
         private static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);

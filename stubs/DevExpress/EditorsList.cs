@@ -270,6 +270,13 @@ namespace DevExpress.XtraEditors
             if (MouseButtons == MouseButtons.None) OnKeyDown(new KeyEventArgs(Keys.Right));
         }
 
+        /// <summary>A click focuses the editor, as on Windows; Mono focuses a clicked control only while its form holds the focus, which it no longer does once a dialog has closed.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (!Focused) Focus();
+            base.OnMouseDown(e);
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             if (isNull && char.IsDigit(e.KeyChar)) { EditValue = DateTime.Today; OnKeyDown(new KeyEventArgs(Keys.Right)); }

@@ -157,6 +157,26 @@ namespace BelviFen.Tests
             Assert.That(Directory.GetFiles(Path.Combine(directory, "AttPhoto")).Select(Path.GetFileName), Is.EqualTo(new[] { "20240301010000-7.jpg" }));
         }
 
+        [Test]
+        public void TheDateOfTheClearDataScreenTakesTheFocusWhenClickedAfterItsCountsWereShown()
+        {
+            using (Form form = new Form())
+            {
+                // The screen opens in the shown window and counts in a waiter dialog; once that is closed, the window holds no focus under Mono.
+                form.Show();
+                DeleteLogsDataModule screen = new DeleteLogsDataModule();
+                form.Controls.Add(screen);
+                DateEdit date = Field<DateEdit>(screen, "dateEdit");
+                // a click (press and release) on the date
+                MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (int press in new[] { 0x201, 0x202 })
+                {
+                    wndProc.Invoke(date, new object[] { System.Windows.Forms.Message.Create(date.Handle, press, (IntPtr)(press == 0x201 ? 1 : 0), (IntPtr)((8 << 16) | 8)) });
+                }
+                Assert.That(date.Focused, Is.True);
+            }
+        }
+
         [TestCase(MailKind.NetMail)]
         [TestCase(MailKind.MailKit)]
         public void TheTestMailOfTheEmailSettingsReachesTheirServer(MailKind kind)

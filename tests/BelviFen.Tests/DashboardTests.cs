@@ -1,14 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using BelviFen.BLL.Attendance;
+using BelviFen.BLL.HR;
 using BelviFen.DAL.Base;
+using BelviFen.Entities.Attendance;
 using BelviFen.Entities.HR;
 using BelviFen.Entities.Terminals;
 using BelviFen.Global.Core;
 using BelviFen.LorriNo;
+using DevExpress.XtraEditors;
 using NUnit.Framework;
 
 namespace BelviFen.Tests
@@ -64,6 +69,56 @@ namespace BelviFen.Tests
                 DataTable counts = Field<DataTable>(present, "dt");
                 Assert.That(counts.Rows[0][2], Is.EqualTo(1), "present today");
                 Assert.That(counts.Rows[1][2], Is.EqualTo(2), "absent today");
+            }
+        }
+
+        [Test]
+        public void EmployeeCardsLateAndEarlyFiltersReadTheCheckInAndCheckOutStates()
+        {
+            DateTime now = DateTime.Now;
+            Assume.That(now.TimeOfDay, Is.GreaterThan(TimeSpan.FromHours(1)), "the day's punches must lie before now");
+            Company company = new Company { cmp_code = "1", cmp_name = "Company" };
+            AttendanceRule rule = AttendanceRule.InitDefaultAttendanceRule();
+            rule.activeAttStatus = true;
+            rule.company = company;
+            company.attendanceRuleList = new List<AttendanceRule> { rule };
+            new BaseDAL<Company>().Create(company);
+            Department department = new BaseDAL<Department>().Create(new Department { dept_code = 1, dept_name = "Sales", defaultDepartment = 1, company = company });
+            // on duty 40 minutes ago, off duty 15 minutes ago, every day
+            Timetable timetable = new BaseDAL<Timetable>().Create(new Timetable { timetable_info = new TimetableInfo { timetable_name = "Now", timetable_start = now.AddMinutes(-40), timetable_end = now.AddMinutes(-15) } });
+            Shift shift = new Shift { shift_name = "Daily", cycle_available = true, cycle_type = 0, cycle_parameter = 1, start_date = now.Date.AddDays(-7) };
+            shift.shift_detailsList = new List<ShiftDetails> { new ShiftDetails { shift = shift, timetable = timetable, shift_date = now.Date.AddDays(-7) } };
+            new BaseDAL<Shift>().Create(shift);
+            Func<string, int, int, Employee> employee = (pin, checkIn, checkOut) =>
+            {
+                Employee e = new BaseDAL<Employee>().Create(new Employee { emp_pin = pin, emp_Name = new EmployeeName { emp_firstname = pin }, department = department, emp_active = 1 });
+                new EmployeeShiftBLL().CreateEmployeeShift(new EmployeeShift { employee = e, shift = shift, startDate = now.Date.AddDays(-7), NoEndDate = true, modifyDate = now });
+                new BaseDAL<Punches>().Create(new Punches { employee = e, punch_time = now.AddMinutes(checkIn), workstate = 0 });
+                new BaseDAL<Punches>().Create(new Punches { employee = e, punch_time = now.AddMinutes(checkOut), workstate = 1 });
+                return e;
+            };
+            employee("early", -50, -25);   // in on time, out before the end
+            employee("late", -35, -10);    // in late, out after the end
+
+            Company oldCompany = GlobaVaribles.CurrentCompany;
+            GlobaVaribles.CurrentCompany = company;   // the punch states come from its rule
+            try
+            {
+                using (Form form = new Form())
+                {
+                    EmployeeCardList cards = new EmployeeCardList(new EmployeeBLL().GetMainFields5());
+                    form.Controls.Add(cards);
+                    form.Show();
+                    ComboBoxEdit filter = Field<ComboBoxEdit>(cards, "cmbFilterEmp");
+                    filter.SelectedIndex = 5;
+                    Assert.That(Field<List<Employee>>(cards, "visibledEmp").Select(e => e.emp_pin), Is.EqualTo(new[] { "late" }), "Late");
+                    filter.SelectedIndex = 6;
+                    Assert.That(Field<List<Employee>>(cards, "visibledEmp").Select(e => e.emp_pin), Is.EqualTo(new[] { "early" }), "Early Out");
+                }
+            }
+            finally
+            {
+                GlobaVaribles.CurrentCompany = oldCompany;
             }
         }
     }

@@ -380,7 +380,7 @@ namespace BelviFen.LorriNo
                                         {
                                             foreach (Punches punch in emp.punchesList)
                                             {
-                                                if (punch.workstate == 1)
+                                                if (punch.workstate == 0)
                                                 {
                                                     if (punch.punch_time.TimeOfDay.TotalHours > emp.onDutyTime.Value.TimeOfDay.TotalHours)
                                                     {
@@ -415,7 +415,7 @@ namespace BelviFen.LorriNo
                                         {
                                             for (int i = emp.punchesList.Count - 1; i >= 0; --i)
                                             {
-                                                if (emp.punchesList[i].workstate == 0)
+                                                if (emp.punchesList[i].workstate == 1)
                                                 {
                                                     if (emp.punchesList[i].punch_time.TimeOfDay.TotalHours < emp.offDutyTime.Value.TimeOfDay.TotalHours)
                                                     {

@@ -393,7 +393,8 @@ namespace DevExpress.XtraEditors
     {
         private readonly RepositoryItemPictureEdit properties = new RepositoryItemPictureEdit();
 
-        public PictureEdit() { properties.OwnerEdit = this; }
+        // Not double-buffered: Mono's buffered paint leaves a JPEG picture as large as the box white.
+        public PictureEdit() { properties.OwnerEdit = this; DoubleBuffered = false; }
         public new BorderStyles BorderStyle { get; set; }
         public object MenuManager { get; set; }
         public RepositoryItemPictureEdit Properties { get { return properties; } }

@@ -368,6 +368,35 @@ namespace BelviFen.Tests
             }
         }
         [Test]
+        public void PhotoLoadedFromAFileAsLargeAsTheBoxIsShown()
+        {
+            string file = Path.Combine(directory, "face.jpg");
+            using (System.Drawing.Bitmap red = new System.Drawing.Bitmap(120, 150))
+            {
+                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(red))
+                    g.Clear(System.Drawing.Color.Red);
+                red.Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+            using (Form form = new Form { StartPosition = FormStartPosition.Manual, Bounds = new System.Drawing.Rectangle(0, 0, 1200, 800) })
+            {
+                EmployeeModule screen = new EmployeeModule { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                // What the Load link's dialog hands on when OK is pressed.
+                Call(screen, "LoadEmployeePhoto", EmpPhotoType.Select, file, null);
+                Application.DoEvents();
+                DevExpress.XtraEditors.PictureEdit photo = Field<DevExpress.XtraEditors.PictureEdit>(screen, "picEmpPhoto");
+                using (System.Drawing.Bitmap shown = new System.Drawing.Bitmap(1, 1))
+                {
+                    using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(shown))
+                        g.CopyFromScreen(photo.PointToScreen(new System.Drawing.Point(60, 75)), System.Drawing.Point.Empty, shown.Size);
+                    System.Drawing.Color center = shown.GetPixel(0, 0);
+                    Assert.That(new[] { center.R > 200, center.G < 60, center.B < 60 }, Is.EqualTo(new[] { true, true, true }), center.ToString());
+                }
+            }
+        }
+        [Test]
         public void FingerEnrolledOnATerminalIsSavedAsTheEmployeesTemplate()
         {
             string terminals = Path.Combine(directory, "Terminals");

@@ -186,34 +186,6 @@ namespace BelviFen.DataSync.ControlServer
                 Thread.Sleep(5000);
             }
         }
-
-        /// <summary>
-        /// The inserts of table attendance_log ("table=attendance_log;sn=..;pin=..;time=..;verify=..")
-        /// as punches of the terminal with that serial number; those of unknown employees and those
-        /// already stored are skipped.
-        /// </summary>
-        private static void SavePunches(List<ZenlaLorSyncQueue> operations)
-        {
-            EmployeeBLL employeeBLL = new EmployeeBLL();
-            TerminalBLL terminalBLL = new TerminalBLL();
-            List<Punches> punches = new List<Punches>();
-            foreach (ZenlaLorSyncQueue operation in operations.Where(o => o.action == 1))
-            {
-                Dictionary<string, string> fields = UtitlyHelpers.GetDictionaryFromSplitSign(operation.info, ';');
-                DateTime time;
-                long sn;
-                if (UtitlyHelpers.GetValueByKeyFromDictionary(fields, "table") == "attendance_log" && DateTime.TryParse(UtitlyHelpers.GetValueByKeyFromDictionary(fields, "time"), out time))
-                {
-                    long.TryParse(UtitlyHelpers.GetValueByKeyFromDictionary(fields, "sn"), out sn);
-                    punches.Add(new Punches { employee = employeeBLL.GetEmployeeByPin(UtitlyHelpers.GetValueByKeyFromDictionary(fields, "pin")), terminal = terminalBLL.GetTerminalBySN(sn),
-                        punch_time = time, punch_type = "0", verifycode = UtitlyHelpers.GetValueByKeyFromDictionary(fields, "verify") });
-                }
-            }
-            PunchesBLL punchesBLL = new PunchesBLL();
-            List<Punches> exist;
-            List<Punches> invalid = punchesBLL.CheckPunches(punches, out exist);
-            punchesBLL.BatchCreatePunhces(punches.Except(invalid).Except(exist).GroupBy(p => new { p.employee.id, p.punch_time }).Select(g => g.First()).ToList());
-        }
     }
 }
 

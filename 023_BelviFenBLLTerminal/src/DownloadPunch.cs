@@ -92,10 +92,7 @@ namespace BelviFen.BLL.Terminal
                         continue;
                     }
                     // A log read twice in one download (or already stored) is saved once.
-                    List<Punches> exist;
-                    List<Punches> invalid = punchesBll.CheckPunches(punches, out exist);
-                    List<Punches> newPunches = punches.Except(invalid).Except(exist)
-                        .GroupBy(p => new { p.employee.id, p.punch_time }).Select(g => g.First()).ToList();
+                    List<Punches> newPunches = punchesBll.GetNewPunches(punches);
                     SendMessage(string.Format(downloadedPunches, punches.Count, newPunches.Count), terminal.id);
                     if (punchesBll.BatchCreatePunhces(newPunches))
                     {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using BelviFen.DAL.Terminal;
 using BelviFen.Entities.Terminals;
@@ -43,6 +44,17 @@ namespace BelviFen.BLL.Terminal
         public List<Punches> CheckPunches(List<Punches> source, out List<Punches> existData)
         {
             return punchesDAL.CheckPunches(source, out existData);
+        }
+
+        /// <summary>
+        /// The punches to store of a download: those with an employee, not stored yet, each
+        /// employee's time once.
+        /// </summary>
+        public List<Punches> GetNewPunches(List<Punches> source)
+        {
+            List<Punches> exist;
+            List<Punches> invalid = CheckPunches(source, out exist);
+            return source.Except(invalid).Except(exist).GroupBy(p => new { p.employee.id, p.punch_time }).Select(g => g.First()).ToList();
         }
 
 

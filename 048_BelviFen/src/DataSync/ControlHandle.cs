@@ -253,9 +253,7 @@ namespace BelviFen.DataSync.SyncServer
                 }
             }
             PunchesBLL punchesBLL = new PunchesBLL();
-            List<Punches> exist;
-            List<Punches> invalid = punchesBLL.CheckPunches(punches, out exist);
-            punchesBLL.BatchCreatePunhces(punches.Except(invalid).Except(exist).GroupBy(p => new { p.employee.id, p.punch_time }).Select(g => g.First()).ToList());
+            punchesBLL.BatchCreatePunhces(punchesBLL.GetNewPunches(punches));
         }
     }
 }

@@ -288,9 +288,7 @@ namespace BelviFen.LorriNo
                         return false;
                     }
                     PunchesBLL punchesBLL = new PunchesBLL();
-                    List<Punches> exist;
-                    List<Punches> invalid = punchesBLL.CheckPunches(punches, out exist);
-                    return punchesBLL.BatchCreatePunhces(punches.Except(invalid).Except(exist).GroupBy(p => new { p.employee.id, p.punch_time }).Select(g => g.First()).ToList());
+                    return punchesBLL.BatchCreatePunhces(punchesBLL.GetNewPunches(punches));
             }
             return false;
         }

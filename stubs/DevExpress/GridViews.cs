@@ -176,6 +176,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 focusedRowHandle = value;
                 // As the grid does, the focused row is the current one of the BindingSource it shows.
                 var source = GridControl == null ? null : GridControl.DataSource as System.Windows.Forms.BindingSource;
+                // A list shortened behind it leaves Mono's CurrencyManager past its end, where moving it throws.
+                if (source != null && source.Position >= source.Count) source.CurrencyManager.Refresh();
                 if (source != null && value >= 0 && value < source.Count) source.Position = value;
                 ShowFocus();
                 RaiseFocusedRowChanged(old);

@@ -292,6 +292,34 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void TheSecondOfTwoHolidaysIsDeletedAndTheDialogGoesOn()
+        {
+            using (HolidayTypeEdit dialog = new HolidayTypeEdit())
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                dialog.Show();
+                Application.DoEvents();
+                foreach (string name in new[] { "Founders day", "Harvest day" })
+                {
+                    Click(Field<Control>(dialog, "barbtnAdd"));
+                    Field<Control>(dialog, "edtHolidayName").Text = name;
+                    Click(Field<Control>(dialog, "barbtnSave"));
+                }
+                ClickCell(Field<DevExpress.XtraGrid.GridControl>(dialog, "gridControlHoliday"), 1, Field<GridColumn>(dialog, "colHolidayName"));
+                // Yes to "delete?"
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { box.DialogResult = DialogResult.Yes; box.Close(); }
+                };
+                timer.Start();
+                Click(Field<Control>(dialog, "barbtnDelete"));
+                Assert.That(Field<Control>(dialog, "edtHolidayName").Text, Is.EqualTo("Founders day"));
+            }
+
+            Assert.That(new HolidayDetailBLL().GetAll().Select(h => h.hor_name), Is.EqualTo(new[] { "Founders day" }));
+        }
+
+        [Test]
         public void HolidaySetOnTheCompaniesScreenIsTheCompanysShownOnItsDayAndNotAbsent()
         {
             DateTime tuesday = Monday.AddDays(1);

@@ -18,9 +18,9 @@ namespace BelviFen.Global.Utilities
         {
             errormessage = "";
             DataTable dt = new DataTable();
-            // The comparison is case-sensitive: only ".txt" is read, and any other extension
-            // returns null.
-            if (System.IO.Path.GetExtension(fileName) == ".txt")
+            // The comparison is case-sensitive: only ".txt" and ".csv" are read, and any other
+            // extension returns null.
+            if (System.IO.Path.GetExtension(fileName) == ".txt" || System.IO.Path.GetExtension(fileName) == ".csv")
             {
                 System.IO.StreamReader reader;
                 // When the file does not exist, a message box is shown and null is returned.

@@ -300,6 +300,29 @@ namespace BelviFen.Tests
             Assert.That(bll.GetEmployeeByPin("12").zoneList.Single().zoneName, Is.EqualTo("Main"));
         }
         [Test]
+        public void CsvFileOfEmployeesImportsThroughTheImportWizard()
+        {
+            new DepartmentDAL().Create(new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 });
+            new ZoneDAL().Create(new Zone { zoneName = "Main", defaultZone = 1 });
+            string file = Path.Combine(directory, "employees.csv");
+            File.WriteAllLines(file, new[] { "pin,first,last", "11,Ann,Lee", "12,Bob,King" });
+            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Employees) };
+
+            using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+            using (BelviFen.LorriNo.ImportWizard wizard = new BelviFen.LorriNo.ImportWizard())
+            {
+                wizard.Show();
+                Application.DoEvents();
+                Field<DevExpress.XtraEditors.RadioGroup>(wizard, "rgFileType").SelectedIndex = 2;
+                Field<DevExpress.XtraEditors.TextEdit>(wizard, "edtSourceFile").Text = file;
+                Call(wizard, "GetDataFromFile", file);
+                Call(wizard, "btnAutoFill_Click", wizard, EventArgs.Empty);
+                Assert.That(Call(wizard, "ImportEmployeeData"), Is.True, string.Join(" | ", answerer.Texts));
+            }
+
+            Assert.That(new EmployeeBLL().GetEmployeeByPin("12").emp_Name.Fullname, Does.Contain("Bob"));
+        }
+        [Test]
         public void CompanyEditedOnTheCompanyScreenIsSaved()
         {
             Company company = new Company { cmp_code = "1", cmp_name = "Company", cmp_city = "Lyon" };

@@ -183,14 +183,14 @@ namespace BelviFen.UI.Access
         /// </summary>
         private void AddNewRow()
         {
-            bindingSource1.AddNew();
+            ACGroup added = (ACGroup)bindingSource1.AddNew();
             // The count check is on terminalList, but the value assigned is currentTerminal, which
             // stays null until a tree node is chosen.
             if (terminalList.Count > 0)
             {
-                ((ACGroup)(bindingSource1.Current)).terminal = currentTerminal;
+                added.terminal = currentTerminal;
             }
-            ((ACGroup)(bindingSource1.Current)).acgroup_id = GetMaxGroupID();
+            added.acgroup_id = GetMaxGroupID();
             gvAcGroup.ClearSelection();
             // Assumes AddNew appended the row at the end of the grid.
             gvAcGroup.FocusedRowHandle = gvAcGroup.RowCount - 1;

@@ -135,6 +135,22 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void AccessGroupAddedBesideAStoredOneGetsTheNextIDAndSaves()
+        {
+            new ACGroupBLL().CreateACGroup(new ACGroup { acgroup_id = 1, acgroup_name = "Staff", terminal = door });
+            using (Form form = new Form())
+            {
+                ACGroupModule screen = new ACGroupModule { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                Call(screen, "btnAdd_Click", screen, EventArgs.Empty);
+                Assert.That(Answering(DialogResult.OK, () => Call(screen, "btnSave_Click", screen, EventArgs.Empty)), Is.Empty);
+            }
+            Assert.That(new ACGroupBLL().GetACGroupByTerminal(door.id).Select(g => g.acgroup_id).OrderBy(i => i), Is.EqualTo(new[] { 1, 2 }));
+        }
+
+        [Test]
         public void UploadOfGroupsAndUserRightsLeavesThemOnTheTerminal()
         {
             ACGroup staff = new ACGroup { acgroup_id = 2, acgroup_name = "Staff", acgroup_timezone1 = day, acgroup_verifystytle = 1, terminal = door };

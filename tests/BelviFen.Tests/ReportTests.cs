@@ -110,21 +110,22 @@ namespace BelviFen.Tests
         }
 
         [Test]
-        public void DailyAttendanceSummaryCountsTheFlexibleDaysPresentAndAbsentEmployees()
+        public void DailyAttendanceSummaryCountsPresentAndAbsentEmployeesOnFixedAndFlexibleTimetables()
         {
             Employee ann = NewEmployee("1", "Ann", "Lee"), bob = NewEmployee("2", "Bob", null);
             Company company = new BelviFen.BLL.HR.CompanyBLL().GetFirstCompany();
             new BaseDAL<AttendanceRule>().Create(new AttendanceRule { company = company });
             BelviFen.BLL.System.SystemInitialization.CheckAndInitlizeStatisticsItem();
             Timetable flexible = new BaseDAL<Timetable>().Create(new Timetable { timetable_info = new TimetableInfo { timetable_name = "Flexible" }, timetable_flexible = true });
+            Timetable fixedDay = new BaseDAL<Timetable>().Create(new Timetable { timetable_info = new TimetableInfo { timetable_name = "Default" } });
             var items = new BelviFen.BLL.Attendance.StatisticItemBLL();
             DateTime monday = new DateTime(2024, 3, 4);
             NHibernateDaoHelper.BatchAddEntity(new List<object>
             {
-                // on the flexible timetable Ann worked eight hours, Bob was absent
-                new DayDetails { employee = ann, att_date = monday, timetable = flexible, checkin = monday.AddHours(8), checkout = monday.AddHours(16) },
+                // on a fixed timetable (as Default) Ann worked eight hours; on the flexible one Bob was absent
+                new DayDetails { employee = ann, att_date = monday, timetable = fixedDay, checkin = monday.AddHours(8), checkout = monday.AddHours(16) },
                 new DayDetails { employee = bob, att_date = monday, timetable = flexible },
-                new DaySummary { employee = ann, att_date = monday, timetable = flexible, statisticItem = items.GetPaycodeByCode((int)StatisticItemEnum.ActualWork), item_results = 480 },
+                new DaySummary { employee = ann, att_date = monday, timetable = fixedDay, statisticItem = items.GetPaycodeByCode((int)StatisticItemEnum.ActualWork), item_results = 480 },
                 new DaySummary { employee = bob, att_date = monday, timetable = flexible, statisticItem = items.GetPaycodeByCode((int)StatisticItemEnum.Absence), item_results = 480 },
             });
 

@@ -160,7 +160,7 @@ namespace BelviFen.UI.Report.AttendanceReport
             var exceptionAssignList = exceptionAssignBll.GetExceptions(empList, fromDate, toDate);
 
             var dayDetailBll = new BLL.Attendance.DayDetailsBLL();
-            var dayDetailsDt = dayDetailBll.GetEmployeesDailyDetail(subin, fromDate, toDate, true);
+            var dayDetailsDt = dayDetailBll.GetEmployeesDailyDetail(subin, fromDate, toDate, false);
 
             // setMaxValue and increment must be assigned by the caller first, because a null
             // delegate throws here. increment is called once per day, after that day's rows.

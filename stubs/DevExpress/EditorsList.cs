@@ -201,7 +201,7 @@ namespace DevExpress.XtraEditors
     public class DateEdit : DateTimePicker
     {
         private readonly RepositoryItemDateEdit properties = new RepositoryItemDateEdit();
-        private bool isNull;
+        private bool isNull, clicked;
 
         public DateEdit() { properties.OwnerEdit = this; Format = DateTimePickerFormat.Short; EditorHelper.HookEnter(this, () => EnterMoveNextControl); }
 
@@ -263,6 +263,7 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Mono's picker selects no part when entered by the keyboard, and moves between parts only by the arrow keys:
         /// here the first part is selected on such an entry, a digit typed into a cleared editor starts from today's date,
+        /// the first digit typed after a click starts at the first part (a press on no part, at the corner, selects none; the right arrow then the first),
         /// and a separator moves to the next part, so a date can be typed as it is written.</summary>
         protected override void OnGotFocus(EventArgs e)
         {
@@ -275,11 +276,14 @@ namespace DevExpress.XtraEditors
         {
             if (!Focused) Focus();
             base.OnMouseDown(e);
+            clicked = true;
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             if (isNull && char.IsDigit(e.KeyChar)) { EditValue = DateTime.Today; OnKeyDown(new KeyEventArgs(Keys.Right)); }
+            else if (clicked && char.IsDigit(e.KeyChar)) { base.OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)); OnKeyDown(new KeyEventArgs(Keys.Right)); }
+            clicked = false;
             base.OnKeyPress(e);
             if (!char.IsLetterOrDigit(e.KeyChar) && !char.IsControl(e.KeyChar)) OnKeyDown(new KeyEventArgs(Keys.Right));
         }

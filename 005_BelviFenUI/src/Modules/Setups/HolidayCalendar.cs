@@ -234,8 +234,15 @@ namespace BelviFen.UI.Modules.Setups
         {
             // The grid is always built from the 1st of the month currently shown.
             FillDates2(new DateTime(mpK_Calendar1.intYear, mpK_Calendar1.intMonth, 1));
-            RefreshCompanyHoliday();
-            LoadHolidayDetails();
+            // The company's holidays are read for the days shown; RefreshCompanyHoliday draws them.
+            if (this.company != null)
+            {
+                RefreshCompanyHoliday();
+            }
+            else
+            {
+                LoadHolidayDetails();
+            }
         }
         private void mpK_Calendar1_MonthButtonClick(object sender, EventArgs e)
         {

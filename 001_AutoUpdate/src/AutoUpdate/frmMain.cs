@@ -177,7 +177,8 @@ namespace AutoUpdate
             labDownloadVersion.Text = vi.ToString(Program.order);
             List<StructPath> sp = new List<StructPath>();
             string Url = string.Format("{0}/{1}/{2}/{3}/{4}/", Program.url.TrimEnd(new char[] { '/' }), Program.soft.Trim(new char[] { '/' }), Program.area.Trim(new char[] { '/' }), Program.category.Trim(new char[] { '/' }), Program.order.Trim(new char[] { '/' }));
-            sp.Add(new StructPath(vi.FileList[0].DownPath, Url + vi.FileList[0].FileName.TrimStart(new char[] { '/' })));
+            foreach (var file in vi.FileList)
+                sp.Add(new StructPath(file.DownPath, Url + file.FileName.TrimStart(new char[] { '/' })));
             ucDownloader1.Set(tmpPath, sp);
             ucDownloader1.Indent = 1048576;
             ucDownloader1.Start();

@@ -279,6 +279,8 @@ namespace VelleRo
             int com = 0;
             RegistryKey HKLM = Registry.LocalMachine;
             RegistryKey serialcomm = HKLM.OpenSubKey(comListStr, false);
+            if (serialcomm == null)
+                return com;
             string[] keys = serialcomm.GetValueNames();
             for (int i = 0; i < keys.Length; i++)
             {

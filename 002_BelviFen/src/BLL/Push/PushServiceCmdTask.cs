@@ -266,6 +266,8 @@ namespace BelviFen.BLL.Push
                 Thread.Sleep(3000);
                 while (!IsClosingThread)
                 {
+                    try
+                    {
                     Thread.Sleep(1000);
 
                     // A forced collection about every 60 passes, roughly once a minute.
@@ -418,6 +420,11 @@ namespace BelviFen.BLL.Push
                             }
                         }
                     }
+                    }
+                    catch (Exception ex)
+                    {
+                        LogHelper.Error(MethodInfo.GetCurrentMethod().Name + "\r\n" + ex.ToString(), true);
+                    }
                 }
 
             }
@@ -427,8 +434,8 @@ namespace BelviFen.BLL.Push
             }
             finally
             {
-                // The worker ends here on a normal shutdown, after an error, or when it returns
-                // early.
+                // The worker ends here on a normal shutdown or when it returns early. An error in
+                // one pass is logged inside the loop, and the next pass runs.
                 CmdMainTaskThread.Abort();
                 CmdMainTaskThread = null;
             }
@@ -725,7 +732,7 @@ namespace BelviFen.BLL.Push
                             // key, nothing is appended.
                             bioTmpList = bioTempBll.GetEmployeeTemplate(whereCondiTemp, cmdSupModel.DataName);
 
-                            if (bioTmpList == null || bioTmpList.Count <= 0)
+                            if (bioTmpList == null || bioTmpList.Count <= 0 || bioTmpList.Find(T => T.employee.emp_pin == cmdSupModel.DataName && T.bio_type == cmdSupModel.DataType && T.template_no == cmdSupModel.DataNo && T.template_no_index == cmdSupModel.DataIndex && T.version == cmdSupModel.DataVersion) == null)
                             {
                                 break;
                             }

@@ -124,8 +124,8 @@ namespace BelviFen.PushServer.CacheDataLib
         public static bool UpdateDeviceOperateLog(PushDevice dev, int type, DateTime time, string[] operateList)
         {
 
-            // Returns false when there is no device or no positive database id, and also when the
-            // event lookup comes back empty or the create does not succeed.
+            // Returns false when there is no device or no positive database id, and also when a
+            // matching event already exists or the create does not succeed.
             if (dev == null || dev.DevId < 1)
             {
                 return false;
@@ -142,10 +142,10 @@ namespace BelviFen.PushServer.CacheDataLib
             
             TerminalEvent eventModel = bll.CovertPushOPLogToEvent(monitorDetailModel);
 
-            // Creation is attempted only when matching events already exist; the short-circuit
-            // skips CreateTerminalEvent on an empty result.
+            // Creation is attempted only when no matching event exists; the short-circuit
+            // skips CreateTerminalEvent when one is already recorded.
             List<TerminalEvent> eventList = bll.GetEvents(eventModel.terminal.id, eventModel.actionname, eventModel.occurtime, eventModel.verifymode);
-            if (eventList == null || eventList.Count < 1 || bll.CreateTerminalEvent(eventModel) != ErrorCode.Success)
+            if ((eventList != null && eventList.Count > 0) || bll.CreateTerminalEvent(eventModel) != ErrorCode.Success)
             {
                 return false;
             }

@@ -78,7 +78,7 @@ namespace BelviFen.PushServer.CacheDataLib
 
             // Only devices still obtaining parameters and not yet saved in the database are
             // returned for search.
-            return new List<PushDevice>(list.Values.ToList().FindAll(T => T.Status == DeviceStatusEnum.Obtaining && T.IsDB == false));
+            return new List<PushDevice>(list.Values.ToList().FindAll(T => (T.Status == DeviceStatusEnum.Obtaining || T.Status == DeviceStatusEnum.Obtaining_No) && T.IsDB == false));
 
         }
 

@@ -187,13 +187,13 @@ namespace BelviFen.PushServer.CacheDataLib
             var dev = CD.DeviceAllLsit[device.DeviceSN];
 
             bool changeIp = false;
+            bool changeMac = false;
             bool hasChange = false;
 
             dev.Name = GetDeiveName(dev.Name, device.Name, device.DeviceSN);            
             dev.IPAddress = UpdateSting(dev.IPAddress, device.IPAddress, out changeIp);
-            // The MAC result overwrites the IP change flag, so a database write follows only when
-            // the MAC changed or IsUpdateToDB is set.
-            dev.MAC = UpdateSting(dev.MAC, device.MAC, out changeIp);          
+            // A database write follows when the IP or MAC changed or IsUpdateToDB is set.
+            dev.MAC = UpdateSting(dev.MAC, device.MAC, out changeMac);          
             dev.PushVersion = GetDevicePushVersion(dev.PushVersion, device.PushVersion);
             // These change flags are not read afterwards, so language, key or option changes alone
             // do not trigger a database write.
@@ -203,7 +203,7 @@ namespace BelviFen.PushServer.CacheDataLib
 
             dev.LastRequestTime = device.LastRequestTime;
 
-            if (changeIp || dev.IsUpdateToDB) {
+            if (changeIp || changeMac || dev.IsUpdateToDB) {
                 bll.UpdateModel(dev, false);
             }
         }

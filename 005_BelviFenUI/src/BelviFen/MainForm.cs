@@ -173,7 +173,10 @@ namespace BelviFen
 
                 //Guide是功能模块和菜单之间的重要映射，此处不可删去
                 MenuBLL.CurrentMenu = new Entities.System.Menu() { MenuFlag = "Guide" };
+                Control[] oldControls = pnlMainDetail.Controls.Cast<Control>().ToArray();
                 pnlMainDetail.Controls.Clear();
+                foreach (Control oldControl in oldControls)
+                    oldControl.Dispose();
                 Navigation navigation = new Navigation();
                 navigation.Parent = pnlMainDetail;
                 // The guide is centred horizontally. Because it is anchored only to the top, it
@@ -574,7 +577,10 @@ namespace BelviFen
                         // The old module is cleared before the new one is added, so Controls[0] is
                         // always the active module that CheckDataChanged, SaveNewData and
                         // DeleteData cast to their interfaces.
+                        Control[] oldControls = pnlMainDetail.Controls.Cast<Control>().ToArray();
                         pnlMainDetail.Controls.Clear();
+                        foreach (Control oldControl in oldControls)
+                            oldControl.Dispose();
                         pnlMainDetail.Controls.Add((Control)obj);
                         
                         //备注：加载该模块的grid数据源分别放在了各个模块的LoadData中，对于多grid数据加载的

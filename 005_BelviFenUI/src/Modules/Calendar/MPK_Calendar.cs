@@ -725,13 +725,15 @@ namespace BelviFen.UI.Modules.Calendar
 
 		private void onCellValueDelete(object sender, System.EventArgs e)
 		{
-			this.OnCellValueDelete(sender, e);
+			if (this.OnCellValueDelete != null)
+				this.OnCellValueDelete(sender, e);
 		}
 
 		private void onCurrentDateChanged(object sender, System.EventArgs e)
 		{
 			this.SetDefaultClicked();
-			this.OnCurrentDateChanged(sender, e);
+			if (this.OnCurrentDateChanged != null)
+				this.OnCurrentDateChanged(sender, e);
 		}
 
 		/// <summary>

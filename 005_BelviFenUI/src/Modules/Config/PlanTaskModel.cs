@@ -158,6 +158,10 @@ namespace BelviFen.UI.Modules.Config
                         // updates it instead of creating a second row.
                         LoadData();
                     }
+                    else
+                    {
+                        return;
+                    }
                 }
                 XtraMessageBoxHelper.Information(crm.GetString("MsgSaveSucceed"));
                 // Runs after the row is stored so the background task works from the saved

@@ -124,6 +124,7 @@ namespace BelviFen.UI.Modules.Config
             TerminalMngTxtKey.Text = string.Empty;
             TerminalMngTxtZEM.Text = string.Empty;
             cmbTerminalKind.SelectedIndex = 0;
+            terNumber = 1;
             clone_ter = null;
             pre_ter = null;
             SetButtonEnabled(false);
@@ -220,8 +221,8 @@ namespace BelviFen.UI.Modules.Config
             tempTerminal.terminal_port = int.Parse(TerminalMngTxtPort.Text);
             tempTerminal.terminal_tcpip = TerminalMngTxtIP.Text;
             tempTerminal.terminal_connecttype = 1;
-            // terminal_no is not read from the form. It is whatever the last successful connection
-            // test reported, or 1 if no test has succeeded since this screen was created.
+            // terminal_no is not read from the form. It is the loaded record's number, replaced by
+            // whatever a successful connection test reports; a reset form starts at 1.
             tempTerminal.terminal_no = terNumber;
             tempTerminal.terminal_status = TerminalMngTerStatus.SelectedIndex;
             tempTerminal.terminal_port = int.Parse(TerminalMngTxtPort.Text);
@@ -402,6 +403,7 @@ namespace BelviFen.UI.Modules.Config
                 TerminalMngTxtKey.Text = current_ter.terminal_connectpwd;
                 TerminalMngTxtZEM.Text = current_ter.terminal_zem;
                 cmbTerminalKind.SelectedIndex = current_ter.terminal_kind;
+                terNumber = current_ter.terminal_no;
                 oldIP = current_ter.terminal_tcpip;
             }
             else
@@ -479,6 +481,10 @@ namespace BelviFen.UI.Modules.Config
         {
             bool result = false;
             DevExpress.XtraEditors.SimpleButton btn = (DevExpress.XtraEditors.SimpleButton)sender;
+            if (!ValidateInputData())
+            {
+                return;
+            }
             // One handler serves every management button and branches on the control name. Only
             // the four clearing actions ask for confirmation; date format, time sync and clearing
             // the administrator run at once.

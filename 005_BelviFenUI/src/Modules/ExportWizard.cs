@@ -347,8 +347,9 @@ namespace BelviFen.LorriNo
                 }
                 XtraMessageBoxHelper.Information(string.Format(crm.GetString("SucceedExportEmployees", string.Empty), table.Rows.Count));
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBoxHelper.Error(ex.Message);
             }
             finally
             {
@@ -397,8 +398,9 @@ namespace BelviFen.LorriNo
                 // set it up.
                 XtraMessageBoxHelper.Information(string.Format(crm.GetString("SucceedExportPunches", string.Empty), gv.RowCount));
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBoxHelper.Error(ex.Message);
             }
             finally
             {

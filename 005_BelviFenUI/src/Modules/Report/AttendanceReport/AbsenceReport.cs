@@ -127,7 +127,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             DepartmentAmount.DataBindings.Add("Text", data, "emp_pin");
             //统计
             TotalAmount.Summary.Func = SummaryFunc.Count;
-            TotalAmount.Summary.Running = SummaryRunning.Page;
+            TotalAmount.Summary.Running = SummaryRunning.Report;
             TotalAmount.DataBindings.Add("Text", data, "emp_pin");
             //时数小计
             Hours.Summary.Func = SummaryFunc.Sum;
@@ -143,7 +143,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
 
             //时数统计
             TotalHours.Summary.Func = SummaryFunc.Sum;
-            TotalHours.Summary.Running = SummaryRunning.Page;
+            TotalHours.Summary.Running = SummaryRunning.Report;
             TotalHours.DataBindings.Add("Text", data, "pc_results");
 
             this.Text = crm.GetString("AbsenceReportPageTitle", "");

@@ -188,44 +188,44 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
 
 
             TotalREG.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalREG.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalREG.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalREG.Summary.FormatString = "{0:#0.00}";
             // No format is given here because TotalREG_SummaryCalculated replaces the text of
             // every summed cell.
             TotalREG.DataBindings.Add("Text", data, "[work]");
 
             TotalOT1.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalOT1.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalOT1.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalOT1.Summary.FormatString = "{0:#0.00}";
             TotalOT1.DataBindings.Add("Text", data, "[overtime1]");
 
             TotalOT2.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalOT2.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalOT2.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalOT2.Summary.FormatString = "{0:#0.00}";
             TotalOT2.DataBindings.Add("Text", data, "[overtime2]");
 
             TotalBREAK.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalBREAK.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalBREAK.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalBREAK.Summary.FormatString = "{0:#0.00}";
             TotalBREAK.DataBindings.Add("Text", data, "[break]");
 
             TotalABS.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalABS.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalABS.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalABS.Summary.FormatString = "{0:#0.00}";
             TotalABS.DataBindings.Add("Text", data, "[absence]");
 
             TotalTOTAL.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalTOTAL.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalTOTAL.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalTOTAL.Summary.FormatString = "{0:#0.00}";
             TotalTOTAL.DataBindings.Add("Text", data, "[total]");
 
             TotalLATE.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalLATE.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalLATE.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalLATE.Summary.FormatString = "{0:#0.00}";
             TotalLATE.DataBindings.Add("Text", data, "[lateCome]");
 
             TotalEARLY.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalEARLY.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalEARLY.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalEARLY.Summary.FormatString = "{0:#0.00}";
             TotalEARLY.DataBindings.Add("Text", data, "[earlyOut]");
 

@@ -119,8 +119,8 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                 // group filter are set, they are combined with AND.
                 String strGroupSql = string.Format("select distinct employee_id from att_employee_group where groupitem_id in ({0})", string.Join(",", templateEntity.SelectedGroupList));
                 DataSet dataTemp = NHibernateDaoHelper.ExecuteDataSet(strGroupSql, null);
-                // If the selected groups have no members, no filter is added here, so punches of
-                // every employee remain.
+                // If the selected groups have no members, the filter matches no employee, so no
+                // punches remain.
                 if (dataTemp.Tables[0].Rows.Count > 0)
                 {
                     int[] iEmployeeIds = new int[dataTemp.Tables[0].Rows.Count];
@@ -129,6 +129,10 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                         iEmployeeIds[i] = Convert.ToInt32(dataTemp.Tables[0].Rows[i][0].ToString());
                     }
                     strSQL = strSQL + string.Format(" and employee.id in ({0} ) ", string.Join(",", iEmployeeIds));
+                }
+                else
+                {
+                    strSQL = strSQL + " and 1=0 ";
                 }
             }
             Hashtable htbl = new Hashtable();

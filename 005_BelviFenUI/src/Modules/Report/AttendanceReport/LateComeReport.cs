@@ -225,6 +225,14 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                             // Seconds were cut off above, so TotalMinutes is already whole.
                             table.Rows[i]["iuser3"] = (int)Math.Floor(Math.Round(ts.TotalMinutes));
                         }
+                        else
+                        {
+                            table.Rows[i--].Delete();
+                            beforcompany = beforPIN;
+                            prevAttdate = beforAttdate;
+                            prevsort = beforsort;
+                            continue;
+                        }
                         table.Rows[i]["fullname"] = string.Format("{0} {1}", table.Rows[i]["emp_firstname"], table.Rows[i]["emp_lastname"]);
 
                         if (table.Rows[i]["schedule_name"].ToString() != string.Empty)

@@ -42,7 +42,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                 sql1.Append(string.Format(", sum(case b.id when  {0}  then a.pc_results  else 0 end ) as '[{1}]' ", p_paycode.id, (p_paycode.pc_desc ?? "").Replace("'", "''")));
             }
             string SqlFrom = "from att_day_summary a left outer join att_paycode b on a.paycode_id=b.id left outer join hr_employee c on a.employee_id=c.id ";
-            string SqlExceptionJoin = " left join att_exceptionassign ex on a.employee_id=ex.employee_id and a.att_date=ex.exception_date ";
+            string SqlExceptionJoin = " left join (select distinct employee_id, exception_date from att_exceptionassign) ex on a.employee_id=ex.employee_id and a.att_date=ex.exception_date ";
             string SqlWhere = " where a.att_date>=@FromDate and a.att_date<=@ToDate ";
             // An empty criteria string leaves out the employee filter, so every employee with data
             // in the range is included.

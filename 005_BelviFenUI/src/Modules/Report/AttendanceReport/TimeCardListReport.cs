@@ -184,7 +184,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             }
             string tab = @"from att_day_summary a left outer join att_paycode b on a.paycode_id=b.id left outer join hr_employee c on a.employee_id=c.id ";
 
-            string ex = " left join att_exceptionassign ex on a.employee_id=ex.employee_id and a.att_date=ex.exception_date ";
+            string ex = " left join (select distinct employee_id, exception_date from att_exceptionassign) ex on a.employee_id=ex.employee_id and a.att_date=ex.exception_date ";
 
             // Both ends of the range are inclusive.
             string where = " where a.att_date>=@FromDate and a.att_date<=@ToDate ";

@@ -132,6 +132,8 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     }
                     sqlString = sqlString + " and employee.id in (" + string.Join<int>(",", employee_ids) + " ) ";
                 }
+                else
+                    sqlString = sqlString + " and 1=0 ";
             }
             // This test must match the one that adds @FromDate below, so every placeholder gets a
             // value. Both date bounds are inclusive.

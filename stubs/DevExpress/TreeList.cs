@@ -184,6 +184,7 @@ namespace DevExpress.XtraTreeList
         }
 
         public TreeListNodes Nodes { get { return nodes; } }
+        public void DeleteNode(TreeListNode node) { nodes.Remove(node); }
         public TreeListMultiSelection Selection { get; private set; }
         public TreeListColumnCollection Columns { get; private set; }
         public TreeListOptionsView OptionsView { get; private set; }

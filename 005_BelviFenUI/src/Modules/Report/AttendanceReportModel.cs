@@ -300,7 +300,7 @@ namespace BelviFen.UI.Modules.Report
                 {
                     ResetData();
                     // The tree node is removed only when the delete succeeds.
-                    treeListModel.treeList1.Nodes.Remove(treeListModel.treeList1.FocusedNode);
+                    treeListModel.treeList1.DeleteNode(treeListModel.treeList1.FocusedNode);
                 }
             }
         }

@@ -247,8 +247,9 @@ namespace BelviFen.UI.Modules.Setups
             FrmBreakedtMaxlong.Value = currentBreak.break_maxlong;
             FrmBreakedtMinlong.Value = currentBreak.break_minlong;
             FrmBreakchkOvercount.Checked = currentBreak.break_overcount;
-            // Stops at the first paycode whose id matches. With no match, the combo keeps its
-            // previous selection.
+            // Stops at the first paycode whose id matches. With no match, the combo is left with
+            // no selection.
+            FrmBreakcmbPaycode.SelectedIndex = -1;
             for (int i = 0; i < FrmBreakcmbPaycode.Properties.Items.Count; i++)
             {
                 Paycode aPaycode = (Paycode)(FrmBreakcmbPaycode.Properties.Items[i] as ComboxDataExtension).Value;

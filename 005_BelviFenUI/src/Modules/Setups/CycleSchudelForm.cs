@@ -270,6 +270,7 @@ namespace BelviFen.UI.Modules.Setups
         {
             // Setting edtCycles raises its EditValueChanged when the value changes, and that
             // handler rebuilds the rows.
+            decimal oldCycles = this.edtCycles.Value;
             if (this.cmbCycleType.SelectedIndex == (int)BelviFen.Global.ScheduleCycleType.Weekly)
             {
                 this.edtCycles.Value = 7;
@@ -277,6 +278,10 @@ namespace BelviFen.UI.Modules.Setups
             else if (this.cmbCycleType.SelectedIndex == (int)BelviFen.Global.ScheduleCycleType.NoFixedWeek)
             {
                 this.edtCycles.Value = 1;
+            }
+            if (this.edtCycles.Value == oldCycles)
+            {
+                this.AddDetail();
             }
         }
 
@@ -308,8 +313,8 @@ namespace BelviFen.UI.Modules.Setups
                 // Only CycleShiftByDate rows dated from the start date to start + DDD, both ends
                 // inclusive, are shown. With Weekly 7 and a start on the 1st, that is the 1st to
                 // the 7th. Other detail types stay in sch.schedule_detailsList untouched.
-                DateTime str = ((DateTime)this.sch.start_date).Date;
-                DateTime end = ((DateTime)this.sch.start_date).Date.AddDays(DDD);
+                DateTime str = ((DateTime)(this.sch.start_date ?? DateTime.MinValue)).Date;
+                DateTime end = ((DateTime)(this.sch.start_date ?? DateTime.MinValue)).Date.AddDays(DDD);
 
                 if (lst.Count > 0)
                 {

@@ -72,6 +72,7 @@ namespace BelviFen.UI.Modules.Setups
             // as the weekend.
             spinEditDaysReg.Value = 8;
             spinEditDayOT2.Value = 11;
+            spinEditDaysReg.Value = 8;
             spinEditDayOT3.Value = 14;
             spinEditPeriodReg.Value = 40;
             spinEditPeriodOT2.Value = 55;
@@ -256,6 +257,7 @@ namespace BelviFen.UI.Modules.Setups
                 dtCurPayPerEnd.DateTime = currentPayclass.PeriodEndDate;
                 spinEditDaysReg.Value = currentPayclass.DailyOT1Limit;
                 spinEditDayOT2.Value = currentPayclass.DailyOT2Limit;
+                spinEditDaysReg.Value = currentPayclass.DailyOT1Limit;
                 spinEditDayOT3.Value = currentPayclass.DailyOT3Limit;
                 spinEditPeriodReg.Value = currentPayclass.WeeklyOT1Limit;
                 spinEditPeriodOT2.Value = currentPayclass.WeeklyOT2Limit;

@@ -164,6 +164,25 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void NewShiftNamedAsTheShiftShownBeforeIsNotSavedTwice()
+        {
+            new BelviFen.DAL.DLL.Setups.Shift().Create(new Shift { shift_info = new ShiftInfo { shift_name = "Day", shift_start = new DateTime(1900, 1, 1, 8, 0, 0), shift_end = new DateTime(1900, 1, 1, 17, 0, 0) }, checkInRoundDown = 5, checkInRoundValue = 10, checkOutRoundDown = 5, checkOutRoundValue = 10, shift_color = -1 });
+            using (Form form = new Form())
+            {
+                ShiftModel screen = new ShiftModel { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                IActionBase actions = screen;
+                actions.LoadData(new BelviFen.DAL.DLL.Setups.Shift().GetMainFields().Single());
+                Assert.That(actions.AppendNewData(), Is.True);
+                Field<Control>(screen, "FrmShiftedtShiftName").Text = "Day";
+                bool isNew;
+                Assert.That(actions.SaveData(out isNew), Is.Null);
+            }
+            Assert.That(new BelviFen.DAL.DLL.Setups.Shift().GetMainFields().Count, Is.EqualTo(1));
+        }
+
+        [Test]
         public void ShiftSavedWithoutACycleIsStoredAndShownAgain()
         {
             using (Form form = new Form())

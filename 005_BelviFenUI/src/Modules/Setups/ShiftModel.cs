@@ -23,7 +23,7 @@ namespace BelviFen.UI.Modules.Setups
         private string shouldInput = string.Empty;
         private string NameRepeat = string.Empty;
         /// <summary>
-        /// Set only in LoadData and compared with the trimmed name in ValidateInputData.
+        /// Set in LoadData, cleared in AppendNewData, and compared with the trimmed name in ValidateInputData.
         /// </summary>
         private string OldShiftName = string.Empty;     //存放数据库中的名称，用于修改记录时不改名称则不必要判断名称是否重复：
         /// <summary>
@@ -165,7 +165,7 @@ namespace BelviFen.UI.Modules.Setups
                 else
                 {
                     errorProvider1.Clear();
-                    return true;
+                    return CheckGroupItem();
                 }
             }
             else
@@ -199,7 +199,7 @@ namespace BelviFen.UI.Modules.Setups
         private void LoadAssignedBreak()
         {
             FrmShiftlstBreak.UnCheckAll();
-            if (currentShift.break_shiftList != null)
+            if (currentShift != null && currentShift.break_shiftList != null)
             {
                 for (int i = 0, j = currentShift.break_shiftList.Count; i < j; i++)
                 {
@@ -231,6 +231,7 @@ namespace BelviFen.UI.Modules.Setups
 
             xtraTabControl1.SelectedTabPageIndex = 0;
             ResetData();
+            OldShiftName = string.Empty;
             if (currentShift != null)
             {
                 // The previous shift is kept so that deleting this still unsaved one can bring it
@@ -262,7 +263,8 @@ namespace BelviFen.UI.Modules.Setups
             {
                 if (roundruleList[0].timefrom.TimeOfDay > roundruleList[0].timeto.TimeOfDay)
                 {
-                    roundruleList = null;
+                    cloneRoundruleList = new List<ShiftRoundRule>();
+                    return;
                 }
             }
 

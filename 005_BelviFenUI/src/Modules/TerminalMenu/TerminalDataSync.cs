@@ -41,10 +41,14 @@ namespace BelviFen.UI.Modules.TerminalMenu
         private bool needUploadEmployees = true;
         /// <summary>
         /// Static, so every instance of this screen shares one terminal list. Each action clears it
-        /// and rebuilds it from the currently checked terminals before use, and Save then reuses
-        /// whatever the last action left here.
+        /// and rebuilds it from the currently checked terminals before use, and Save refills it
+        /// from the terminals of the last download.
         /// </summary>
         private static List<BelviFen.Terminal.Terminal> zkter_lst = new List<BelviFen.Terminal.Terminal>();
+        /// <summary>
+        /// The terminals the download grid's users were fetched from.
+        /// </summary>
+        private List<BelviFen.Terminal.Terminal> download_lst = new List<BelviFen.Terminal.Terminal>();
 
         public TerminalDataSync()
         {
@@ -251,6 +255,7 @@ namespace BelviFen.UI.Modules.TerminalMenu
                     connectCode = int.Parse(terminalList.terminal.terminal_connectpwd);
                 zkter_lst.Add(new BelviFen.Terminal.Terminal(terminalList.terminal.terminal_tcpip, terminalList.terminal.terminal_port, false, connectCode));
             }
+            download_lst = new List<BelviFen.Terminal.Terminal>(zkter_lst);
             //下载考勤机里面的数据
             StringBuilder errorInfo = downloadData();
             baseGridControl1.ShowUserData(all_user);
@@ -473,6 +478,8 @@ namespace BelviFen.UI.Modules.TerminalMenu
                 // Templates are fetched again from the terminals in zkter_lst, but only for the
                 // users just saved. The returned text holds only connection failures and replaces
                 // the saveFailed message.
+                zkter_lst.Clear();
+                zkter_lst.AddRange(download_lst);
                 strErrorInfo = downloadselectTemplate(ref temp_template, ref temp_face, foundedEmps);
                 TerminalData.SaveTemplate2DB(temp_template, overwrite);
                 TerminalData.SaveTemplate2DB(temp_face, overwrite);

@@ -133,7 +133,7 @@ namespace BelviFen.UI.Modules.Tools
                 }
                 else
                 {
-                    this.FrmFuncbtnAdd.Visible = true;
+                    this.FrmFuncbtnAdd.Visible = MenuUpdate;
                 }
             }
         }

@@ -92,7 +92,10 @@ namespace BelviFen.UI.Modules.Tools
 			}
 			set
 			{
-				this._selectedEmp.Clear();
+				if (!object.ReferenceEquals(this._selectedEmp, value))
+				{
+					this._selectedEmp.Clear();
+				}
 				this._selectedEmp = value;
 				// Sets every employee node's checkbox to match the new list: checked if its id is
 				// in it, unchecked otherwise.

@@ -339,10 +339,15 @@ namespace BelviFen.UI.Modules.attendance
             // grid is bound to a List<DayDetails>. Binding anything else throws here while the
             // grid paints.
             this.details = (List<DayDetails>)view.DataSource;
+            int index = view.GetDataSourceRowIndex(e.RowHandle);
+            if (index < 0)
+            {
+                return;
+            }
             if (e.Column.FieldName == "checkin")
             {
                 // When iuser2 is 1, the check-in time is shown in red.
-                if (this.details[e.RowHandle].iuser2 == 1)
+                if (this.details[index].iuser2 == 1)
                 {
                     e.Appearance.ForeColor = Color.Red;
                 }
@@ -355,15 +360,15 @@ namespace BelviFen.UI.Modules.attendance
             {
                 // Set to black first, because the red case below is the only override.
                 e.Appearance.ForeColor = Color.Black;
-                int id = this.details[e.RowHandle].employee.id;
-                DateTime att_date = this.details[e.RowHandle].att_date;
-                int sortindex = this.details[e.RowHandle].sortindex;
-                if (this.details.Count > (e.RowHandle + 1))
+                int id = this.details[index].employee.id;
+                DateTime att_date = this.details[index].att_date;
+                int sortindex = this.details[index].sortindex;
+                if (this.details.Count > (index + 1))
                 {
-                    int idNext = this.details[e.RowHandle + 1].employee.id;
-                    DateTime att_dateNext = this.details[e.RowHandle + 1].att_date;
-                    int sortindexNext = this.details[e.RowHandle + 1].sortindex;
-                    int autoinout = this.details[e.RowHandle + 1].iuser1;
+                    int idNext = this.details[index + 1].employee.id;
+                    DateTime att_dateNext = this.details[index + 1].att_date;
+                    int sortindexNext = this.details[index + 1].sortindex;
+                    int autoinout = this.details[index + 1].iuser1;
                     // The check-out cell turns red only when the next entry in the list is for the
                     // same employee and date, has the next sortindex, and has iuser1 set to 1.
                     // Adjacent entries are compared by list position, so this depends on the order
@@ -377,7 +382,7 @@ namespace BelviFen.UI.Modules.attendance
             if (e.Column.FieldName == "lunchin")
             {
                 // When iuser3 is 1, the break value is shown in red.
-                if (this.details[e.RowHandle].iuser3 == 1)
+                if (this.details[index].iuser3 == 1)
                 {
                     e.Appearance.ForeColor = Color.Red;
                 }

@@ -509,7 +509,7 @@ namespace BelviFen.UI.Modules.attendance
                             break;
                         }
                     }
-                    bw.userPwd = new string(tp);
+                    bw.userPwd = new string(tp).TrimEnd('\0');
 
                     //Name
                     char[] ttp = new char[8];
@@ -521,7 +521,7 @@ namespace BelviFen.UI.Modules.attendance
                             break;
                         }
                     }
-                    bw.Name = new string(ttp);
+                    bw.Name = new string(ttp).TrimEnd('\0');
                     //card
                     byte[] ca = new byte[5];
                     for (int i = 0; i < 5; i++)
@@ -585,7 +585,7 @@ namespace BelviFen.UI.Modules.attendance
                             break;
                         }
                     }
-                    bw.userPwd = new string(tp);
+                    bw.userPwd = new string(tp).TrimEnd('\0');
 
                     //Name
                     char[] ttp = new char[24];
@@ -597,7 +597,7 @@ namespace BelviFen.UI.Modules.attendance
                             break;
                         }
                     }
-                    bw.Name = new string(ttp);
+                    bw.Name = new string(ttp).TrimEnd('\0');
 
                     //card
                     byte[] ca = new byte[4];
@@ -621,10 +621,10 @@ namespace BelviFen.UI.Modules.attendance
                     {
                         tz[i] = bytes[i + 40];
                     }
-                    // Bytes 40-47 are read as an IEEE double and rounded to an int by
-                    // Convert.ToInt32; a value outside the int range throws and the user is
+                    // Bytes 40-47 are read as a little-endian 64-bit integer and converted to an
+                    // int by Convert.ToInt32; a value outside the int range throws and the user is
                     // skipped.
-                    bw.timeZones = Convert.ToInt32(System.BitConverter.ToDouble(tz, 0));
+                    bw.timeZones = Convert.ToInt32(System.BitConverter.ToInt64(tz, 0));
 
                     //Pin2
                     char[] pinStr = new char[24];

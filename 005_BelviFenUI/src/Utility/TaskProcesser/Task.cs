@@ -75,7 +75,12 @@ namespace BelviFen.UI.Utility.TaskProcesser
                 {
                     // The IsAlive check is needed because Start on a thread that is already
                     // running throws.
-                    if (!taskThread.IsAlive) taskThread.Start();
+                    if (!taskThread.IsAlive)
+                    {
+                        taskThread = new Thread(DataParse);
+                        taskThread.IsBackground = true;
+                        taskThread.Start();
+                    }
                 }
                 else
                 {
@@ -117,9 +122,9 @@ namespace BelviFen.UI.Utility.TaskProcesser
                 {
                     weekdays += (1).ToString();
                 }
-                if (cde.isSaturday)
+                if (cde.isTuesday)
                 {
-                    weekdays += (6).ToString();
+                    weekdays += (2).ToString();
                 }
                 if (cde.isWednesday)
                 {
@@ -191,7 +196,7 @@ namespace BelviFen.UI.Utility.TaskProcesser
                             {
                                 Process();
                             }
-                            Thread.Sleep(57000);
+                            Thread.Sleep(60000);
                         }
                     }
                 }

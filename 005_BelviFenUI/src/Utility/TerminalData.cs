@@ -208,7 +208,7 @@ namespace BelviFen.UI.Utility
 
                 // Terminal strings may be padded with \0. The name is cut at the first \0, and a
                 // leading \0 leaves it empty.
-                int index = name[0].IndexOf("\0");
+                int index = name[0].IndexOf('\0');
                 if (index < 0)
                 {
                     tmpFN = name[0];
@@ -220,7 +220,7 @@ namespace BelviFen.UI.Utility
 
                 if (name.Length >= 2)
                 {
-                    index = name[1].IndexOf("\0");
+                    index = name[1].IndexOf('\0');
                     if (index < 0)
                     {
                         tmpLN = name[1];
@@ -254,7 +254,7 @@ namespace BelviFen.UI.Utility
                     emp.emp_privilege = tuser.privilege.ToString();
                     emp.emp_cardNumber = tuser.card;
                     //as the database can't storage the \0,we should delete the \0
-                    index = tuser.password.IndexOf("\0");
+                    index = tuser.password.IndexOf('\0');
                     if (index < 0)
                     {
                         emp.emp_pwd = tuser.password;
@@ -271,7 +271,7 @@ namespace BelviFen.UI.Utility
                     entityName.emp_firstname = tmpFN;
                     entityName.emp_lastname = tmpLN;
                     emp.emp_Name = entityName;
-                    newEmp.emp_active = 1;
+                    emp.emp_active = 1;
                     //to add the emp to the list,it will be updated later
                     list_updateEmp.Add(emp);
                 }
@@ -283,7 +283,7 @@ namespace BelviFen.UI.Utility
                     newEmp.emp_privilege = tuser.privilege.ToString();
                     newEmp.emp_cardNumber = tuser.card;
                     //as the database can't storage the \0,we should delete the \0
-                    index = tuser.password.IndexOf("\0");
+                    index = tuser.password.IndexOf('\0');
                     if (index < 0)
                     {
                         newEmp.emp_pwd = tuser.password;

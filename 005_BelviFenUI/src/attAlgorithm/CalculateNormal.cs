@@ -704,21 +704,23 @@ namespace BelviFen.UI.attAlgorithm
                                     calcOTH4 = worked;
                                 }
                             }
-                            // Unlike the first weekend day, this branch leaves the tiers it does
-                            // not name untouched. For example, OT3 and OT4 keep their split values
-                            // when SundayWorkAs maps to allPaycode[2].
+                            // Like the first weekend day, this branch moves all of worked into the
+                            // named tier and clears the others.
                             if (payclass.WeekendSet.Length >= 2 && string.Compare(weekendDay.ToString(), payclass.WeekendSet.Substring(1, 1), false) == 0)
                             {
                                 if (payclass.SundayWorkAs == allPaycode[2].pc_code)
                                 {
                                     calcOTH2 = worked;
                                     calcOTH1 = 0;
+                                    calcOTH3 = 0;
+                                    calcOTH4 = 0;
                                 }
                                 else if (payclass.SundayWorkAs == allPaycode[3].pc_code)
                                 {
                                     calcOTH1 = 0;
                                     calcOTH2 = 0;
                                     calcOTH3 = worked;
+                                    calcOTH4 = 0;
                                 }
                                 else if (payclass.SundayWorkAs == allPaycode[4].pc_code)
                                 {
@@ -1095,12 +1097,16 @@ namespace BelviFen.UI.attAlgorithm
             int calcEarlyMinutes = 0;
 
             // Mirrors CalculateLate against the shift end on current. Example: with a 17:00 end
-            // and 5 grace minutes, 16:50 gives 10. For a night shift the end time is still placed
-            // on current, not on the checkout day.
+            // and 5 grace minutes, 16:50 gives 10. For a night shift the end time is placed on the
+            // day after current.
             if (sh.shift_early)
             {
                 DateTime shiftTime = new DateTime(current.Year, current.Month, current.Day,
                     sh.shift_info.shift_end.Hour, sh.shift_info.shift_end.Minute, sh.shift_info.shift_end.Second);
+                if (sh.shift_info.shift_start >= sh.shift_info.shift_end)
+                {
+                    shiftTime = shiftTime.AddDays(1);
+                }
 
                 if (punch >= shiftTime)
                 {

@@ -52,7 +52,7 @@ namespace BelviFen.BLL.Access
             {
                 return 0;
             }
-            terminal_ids += "-1";
+            terminal_ids += ",-1";
             List<string> idList = new List<string>();
             // Each piece is parsed as an integer and written back from that integer, so only
             // numeric text reaches the SQL built below; pieces that fail to parse are dropped.

@@ -52,7 +52,7 @@ namespace BelviFen.BLL.Access
             {
                 return 0;
             }
-            terminal_ids += "-1";
+            terminal_ids += ",-1";
             List<string> idList = new List<string>();
             // Pieces that do not parse as integers are dropped, so only numeric text is joined
             // into the SQL below.

@@ -167,13 +167,13 @@ namespace BelviFen.BLL.Payroll
                     Employee emp = obj as Employee;
                     // A department whose parent code equals its own code is treated as a root with
                     // nothing to inherit, which also stops the recursion.
-                    if (emp.department != null && emp.department.dept_parentcode != emp.department.dept_code)
+                    if (emp.department != null)
                     {
                         if (dicDWorkCode.ContainsKey(emp.department.dept_code) && dicDWorkCode[emp.department.dept_code] != null)
                         {
                             return dicDWorkCode[emp.department.dept_code];
                         }
-                        else if (emp.department.dept_parentcode != 0 && departs != null && departs.Count > 0)
+                        else if (emp.department.dept_parentcode != emp.department.dept_code && emp.department.dept_parentcode != 0 && departs != null && departs.Count > 0)
                         {
                             // Find returns null when the parent is not in departs; the recursive
                             // call then returns an empty list.
@@ -187,13 +187,13 @@ namespace BelviFen.BLL.Payroll
                 else if (obj is Department)
                 {
                     Department dep = obj as Department;
-                    if (dep.dept_parentcode != dep.dept_code)
+                    if (dep != null)
                     {
                         if (dicDWorkCode.ContainsKey(dep.dept_code) && dicDWorkCode[dep.dept_code] != null)
                         {
                             return dicDWorkCode[dep.dept_code];
                         }
-                        else if (dep.dept_parentcode != 0 && departs != null && departs.Count > 0)
+                        else if (dep.dept_parentcode != dep.dept_code && dep.dept_parentcode != 0 && departs != null && departs.Count > 0)
                         {
                             Department parentDep = departs.Find(tmpItem => tmpItem.dept_code == dep.dept_parentcode);
                             return this.GetInheritedWorkCode(dicDWorkCode, departs, parentDep);

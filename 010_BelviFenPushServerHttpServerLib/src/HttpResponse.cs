@@ -52,7 +52,7 @@ namespace BelviFen.PushServer.HttpServerLib
                     // Any CJK ideograph in this range selects ChineseEncoding for the whole body;
                     // otherwise OtherLanguageEncoding is used. The check runs on the content as
                     // passed in, before any empty-body substitution.
-                    if (System.Text.RegularExpressions.Regex.IsMatch(content, @"[\u4e00-\u9fbb]+"))
+                    if (content != null && System.Text.RegularExpressions.Regex.IsMatch(content, @"[\u4e00-\u9fbb]+"))
                     {
                         ecd = CommonConstString.ChineseEncoding;
                     }
@@ -124,7 +124,7 @@ namespace BelviFen.PushServer.HttpServerLib
         //响应请求回复200 OK
         public void AnswerRequest_OK_Content(string content, Encoding ecd = null)
         {
-            AnswerRequest(StatusCode_200, Answer_OK, content);
+            AnswerRequest(StatusCode_200, Answer_OK, content, ecd);
         }
         #endregion
 

@@ -240,7 +240,10 @@ namespace BelviFen.PushServer.HttpServerLib
             lock (this)
             {
                 if (this.AttLogEvent == null) { return; }
-                this.AttLogEvent.BeginInvoke(attLogList, null, null);
+                foreach (DeviceRealTimeAttLogHandler h in this.AttLogEvent.GetInvocationList())
+                {
+                    h.BeginInvoke(attLogList, ar => { try { ((DeviceRealTimeAttLogHandler)ar.AsyncState).EndInvoke(ar); } catch (Exception ex) { LogHelper.AllException("HttpServer|AttLogEvent\r\n" + ex.ToString()); } }, h);
+                }
 
             }
         }
@@ -249,7 +252,10 @@ namespace BelviFen.PushServer.HttpServerLib
             lock (this)
             {
                 if (this.AttPhotoEvent == null) { return; }
-                this.AttPhotoEvent.BeginInvoke(Pin, photo, null, null);
+                foreach (PushDeviceAttPhotoHandler h in this.AttPhotoEvent.GetInvocationList())
+                {
+                    h.BeginInvoke(Pin, photo, ar => { try { ((PushDeviceAttPhotoHandler)ar.AsyncState).EndInvoke(ar); } catch (Exception ex) { LogHelper.AllException("HttpServer|AttPhotoEvent\r\n" + ex.ToString()); } }, h);
+                }
             }
         }
 
@@ -258,7 +264,10 @@ namespace BelviFen.PushServer.HttpServerLib
             lock (this)
             {
                 if (this.PushDeviceEvent == null) { return; }
-                this.PushDeviceEvent.BeginInvoke(dev, null, null);
+                foreach (PushDeviceHandler h in this.PushDeviceEvent.GetInvocationList())
+                {
+                    h.BeginInvoke(dev, ar => { try { ((PushDeviceHandler)ar.AsyncState).EndInvoke(ar); } catch (Exception ex) { LogHelper.AllException("HttpServer|PushDeviceEvent\r\n" + ex.ToString()); } }, h);
+                }
             }
         }
 

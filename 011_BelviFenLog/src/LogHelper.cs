@@ -29,9 +29,11 @@ namespace BelviFen.Log
         /// </summary>
         public static log4net.ILog GetInstance()
         {
-            // Passing null skips the configuration file, and because logHelper is then set, a
-            // later Error call will not load it either.
-            logHelper = new LogHelper(null);
+            // The configuration file is loaded on first use, and a later Error call reuses it.
+            if (logHelper == null)
+            {
+                logHelper = new LogHelper(configPath);
+            }
             return _logFile;
         }
 

@@ -332,6 +332,7 @@ namespace BelviFen.UI.Systems
                         edtSDatabaseName.Text = arr[1];
                         edtSDBUsername.Text = arr[2];
                         edtSDBPassword.Text = arr[3];
+                        edtSPort.Text = arr.Length > 4 ? arr[4] : "";
                     }
                     else if (cfg.Properties["connection.driver_class"] == "NHibernate.Driver.SqlClientDriver")   //Microsoft SQL Server
                     {
@@ -369,12 +370,12 @@ namespace BelviFen.UI.Systems
             pwd = edtSDBPassword.Text;
             // Setting SelectedIndex fires SelectedIndexChanged, which overwrites the port with the
             // default for the engine. The port parsed from the config is saved here and put back
-            // for MySQL.
+            // for MySQL and PostgreSQL.
             string port = edtSPort.Text;
             // The cast only works while the DatabaseKind values equal the combo item order: SQLite
             // 0, PostgreSQL 1, SQL Server 2, MySQL 3.
             cmbSourceDBType.SelectedIndex = (int)DBKind;
-            if (DBKind == DatabaseKind.MySQL && !string.IsNullOrEmpty(port))
+            if ((DBKind == DatabaseKind.MySQL || DBKind == DatabaseKind.PostgreSQL) && !string.IsNullOrEmpty(port))
             {
                 edtSPort.Text = port;
             }

@@ -60,14 +60,24 @@ namespace BelviFen.CheckUpdate
         {
             string[] currentVers = currentVer.Split(versionSplitStr.ToCharArray());
             string[] newVers = newRelease.Split(versionSplitStr.ToCharArray());
-            //当当前版本号和是新版本一样的时候
-            if (string.Compare(currentVer, newRelease, false) == 0)
+            //逐段比较版本号
+            for (int i = 0; i < System.Math.Max(currentVers.Length, newVers.Length); i++)
             {
-                return 0;
-            }
-            else if (string.Compare(currentVer, newRelease, false) < 0)
-            {
-                return 1;
+                string c = i < currentVers.Length ? currentVers[i] : "0";
+                string n = i < newVers.Length ? newVers[i] : "0";
+                int ci, ni, cmp;
+                if (int.TryParse(c, out ci) && int.TryParse(n, out ni))
+                    cmp = ci.CompareTo(ni);
+                else
+                    cmp = string.Compare(c, n, false);
+                if (cmp < 0)
+                {
+                    return 1;
+                }
+                if (cmp > 0)
+                {
+                    return 0;
+                }
             }
             return 0;
         }

@@ -40,7 +40,7 @@ namespace BelviFen
             //修正设备命令表字段名
             CheckPushDeviceCmd();
 
-            String NewVersion = string.Format("{0}.{0}", BelviFen.Global.Core.BaseConstant.Soft_Version3.Trim(), BelviFen.Global.Core.BaseConstant.Soft_Version4.Trim());
+            String NewVersion = string.Format("{0}.{1}", BelviFen.Global.Core.BaseConstant.Soft_Version3.Trim(), BelviFen.Global.Core.BaseConstant.Soft_Version4.Trim());
             if (NewVersion != Global.Utilities.AppSettingHelper.GetSoftwareVersion() && BelviFen.Global.Core.BaseConstant.Soft_Version3.Trim() == "3.3.0.0" && BelviFen.Global.Core.BaseConstant.Soft_Version4.Trim() == "0")
             {
                 //3.3版本  新增 内置报表 - 基本考勤信息汇总表、详细考勤信息报表、全勤奖报表
@@ -118,10 +118,9 @@ namespace BelviFen
 
                         #region 当前部门：上级部门编码->【部门ID->部门信息】
                         Dictionary<int, Department> row_o = new Dictionary<int, Department>();
-                        // Every department with a code of at least 1 is queued here. As a result
-                        // the renumbering pass reassigns codes for all of them, not only the
-                        // faulty ones.
-                        AddUpadteDepartment(ref model, ref updateList, bll, true);
+                        // isAdd is false here, so a department with a code of at least 1 is not
+                        // queued. The renumbering pass only reassigns codes for the faulty ones.
+                        AddUpadteDepartment(ref model, ref updateList, bll, false);
                         // The map groups departments by parent code. The deadlock and orphan
                         // passes below walk the tree through this map.
                         if (!depParentCode_depIdAndInfoList.ContainsKey(model.dept_parentcode))
@@ -208,12 +207,12 @@ namespace BelviFen
                 for (int i = 0; i < dep_codeToInfo.Count; i++)
                 {
                     // Codes are visited in the dictionary's enumeration order, which is not
-                    // guaranteed to be sorted. Every code above the running max_Code first marks
+                    // guaranteed to be sorted. Every code at or above the running max_Code first marks
                     // the gap below it as free, and later codes remove themselves from that free
                     // set.
                     int code = dep_codeToInfo.Keys.ElementAt(i);//按键序号取出对应的部门编码
 
-                    if (code > max_Code)
+                    if (code >= max_Code)
                     {                            
                         // Example: with max_Code at 0 and code 3, entries 0, 1 and 2 go into flag
                         // as unused, and max_Code becomes 4. A later code 1 then removes 1 from

@@ -1121,6 +1121,10 @@ namespace BelviFen
                     {
                         for (int i = 0; i < arrayVersion.Length; i++)
                         {
+                            if (arrayDllVersion[i].ToInt() > arrayVersion[i].ToInt())
+                            {
+                                break;
+                            }
                             if (arrayDllVersion[i].ToInt() < arrayVersion[i].ToInt())
                             {
                                 GlobaVaribles.IsNewSDK = false;

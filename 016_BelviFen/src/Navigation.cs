@@ -615,8 +615,8 @@ namespace BelviFen
             // 
             // btnTimetable
             // 
-            this.btnTimetable.Appearance.HoverImageIndex = 7;
-            this.btnTimetable.Appearance.ImageIndex = 6;
+            this.btnTimetable.Appearance.HoverImageIndex = 9;
+            this.btnTimetable.Appearance.ImageIndex = 8;
             this.btnTimetable.Appearance.ImageList = this.imageCollection1;
             this.btnTimetable.AutoSizeMode = LabelAutoSizeMode.None;
             this.btnTimetable.Dock = DockStyle.Fill;
@@ -640,8 +640,8 @@ namespace BelviFen
             // 
             // btnShift
             // 
-            this.btnShift.Appearance.HoverImageIndex = 9;
-            this.btnShift.Appearance.ImageIndex = 8;
+            this.btnShift.Appearance.HoverImageIndex = 11;
+            this.btnShift.Appearance.ImageIndex = 10;
             this.btnShift.Appearance.ImageList = this.imageCollection1;
             this.btnShift.AutoSizeMode = LabelAutoSizeMode.None;
             this.btnShift.Dock = DockStyle.Fill;
@@ -665,8 +665,8 @@ namespace BelviFen
             // 
             // btnSchedule
             // 
-            this.btnSchedule.Appearance.HoverImageIndex = 11;
-            this.btnSchedule.Appearance.ImageIndex = 10;
+            this.btnSchedule.Appearance.HoverImageIndex = 7;
+            this.btnSchedule.Appearance.ImageIndex = 6;
             this.btnSchedule.Appearance.ImageList = this.imageCollection1;
             this.btnSchedule.AutoSizeMode = LabelAutoSizeMode.None;
             this.btnSchedule.Dock = DockStyle.Fill;

@@ -39,12 +39,12 @@ namespace BelviFen.BLL.Attendance
         {
             try
             {
-                // A failed query yields an empty list, indistinguishable from no data.
+                // A failed query is passed on to the caller, so it is not mistaken for no data.
                 return new List<DayDetails>(this.dayDetailDal.GetEmployeesDailyDetail(employeeList, startDate, endDate).ToListExt());
             }
             catch 
             {
-                return new List<DayDetails>();
+                throw;
             }
         }
         /// <summary>

@@ -100,6 +100,11 @@ namespace BelviFen.BLL.Attendance
                 detailList = new List<AssignDetail>();
             }
 
+            if (smartDetailList == null)
+            {
+                smartDetailList = new List<SmartAssignDetail>();
+            }
+
             if (obj is Employee && (obj as Employee).id > 0)
             {
                 // Temp shifts are loaded only for employees; the field is also read by
@@ -232,13 +237,14 @@ namespace BelviFen.BLL.Attendance
         /// <summary>
         /// Checks a "Nth weekday of a month" holiday: hor_weeks_cycleDate is the week count,
         /// hor_week_cycleDate the DayOfWeek number (0 is Sunday). m1 is the date the holiday would
-        /// have started if it covers date; m2 is the first of date's month.
+        /// have started if it covers date; m2 is the first of the holiday's month, date's month or,
+        /// for a holiday that runs into the next month, m1's.
         /// </summary>
         private bool IsCycleDateHoliday(HolidayDetails hor, DateTime date)
         {
             DateTime m1 = date.AddDays(-hor.hor_days + 1);
-            DateTime m2 = date.AddDays(1 - date.Day);
-            if (hor.hor_month_cycleDate != m1.Month)
+            DateTime m2 = hor.hor_month_cycleDate == date.Month ? date.AddDays(1 - date.Day) : m1.AddDays(1 - m1.Day);
+            if (hor.hor_month_cycleDate != m2.Month)
             {
                 return false;
             }
@@ -291,7 +297,11 @@ namespace BelviFen.BLL.Attendance
                 {
                     // The yearly start is built in date's own year, so a span crossing into the
                     // next year does not match its January days. A day that does not exist in that
-                    // year, such as 29 February, throws.
+                    // year, such as 29 February, is skipped.
+                    if (hor.hor_day_cycleYear > DateTime.DaysInMonth(date.Year, hor.hor_month_cycleYear))
+                    {
+                        continue;
+                    }
                     firstCycleDate = new DateTime(date.Year, hor.hor_month_cycleYear, hor.hor_day_cycleYear);
                     if (date >= firstCycleDate && date <= firstCycleDate.AddDays(hor.hor_days - 1))
                     {

@@ -208,6 +208,17 @@ namespace BelviFen.Tests
             }
         }
 
+        [Test]
+        public void ScheduleOfAYearWithoutTheTwentyNinthOfFebruaryIsBuiltDespiteAYearlyHolidayOnIt()
+        {
+            Company company = new CompanyBLL().GetDefaultCompany();
+            new BaseDAL<HolidayDetails>().Create(new HolidayDetails { hor_code = 1, hor_name = "Leap day", hor_cycleType = 1, hor_month_cycleYear = 2, hor_day_cycleYear = 29, hor_days = 1, company = company });
+
+            List<ScheduleDetail> days = new BelviFen.BLL.Attendance.ScheduleBLL(company).GetEmployeeSchedule(employee, Monday.AddYears(1), Monday.AddYears(1));
+
+            Assert.That(days.Single().detail, Is.Not.Null.And.Not.InstanceOf<HolidayDetails>());
+        }
+
         private static void Call(object owner, string handler)
         {
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, EventArgs.Empty });

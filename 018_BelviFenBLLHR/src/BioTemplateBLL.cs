@@ -108,9 +108,8 @@ namespace BelviFen.BLL.HR
                     return 0;
                 }
                 bool result = templateDAL.BatchAddEntity(tempList);
-                // The queue receives the whole input list, including items that were filtered out
-                // and never saved.
-                pushQueue.SaveData(templateList, EnumCRUD.Add, needpush, result);
+                // The queue receives only the filtered items that were sent to the data layer.
+                pushQueue.SaveData(tempList, EnumCRUD.Add, needpush, result);
                 // The count is of the filtered items sent, not of rows the data layer reports.
                 return result ? tempList.Count : 0;
             }
@@ -239,14 +238,17 @@ namespace BelviFen.BLL.HR
         /// <returns>符合条件的指纹</returns>
         public BioTemplate GetTemplateByIndex(int employee_id, int bio_type, string version, int template_no, int template_no_index)
         {
-            // Version is compared with equality, so a null version is passed as a parameter and
-            // depends on how the query layer treats null; a template stored with "10" is not
-            // matched by null here.
-            string hql = " from BioTemplate t where t.employee.id=:employee_id and t.bio_type=:bio_type  and t.version=:version and t.template_no=:template_no and t.template_no_index=:template_no_index ";
+            // Version is compared with equality, and a null version is matched with "is null";
+            // a template stored with "10" is not matched by null here.
+            string versionClause = version == null ? "t.version is null" : "t.version=:version";
+            string hql = " from BioTemplate t where t.employee.id=:employee_id and t.bio_type=:bio_type  and " + versionClause + " and t.template_no=:template_no and t.template_no_index=:template_no_index ";
             Hashtable condition = new Hashtable();
             condition.Add("employee_id", employee_id);
             condition.Add("bio_type", bio_type);
-            condition.Add("version", version);
+            if (version != null)
+            {
+                condition.Add("version", version);
+            }
             condition.Add("template_no", template_no);
             condition.Add("template_no_index", template_no_index);
             return templateDAL.GetEntities(hql, condition).FirstOrDefault();

@@ -213,9 +213,10 @@ namespace BelviFen.BLL.HR
             departmentIDs = ToSafeIdList(departmentIDs);
             string sql = string.Empty;
             // Staff are moved before the departments are deleted so no employee points at a
-            // removed row. With no default department they are left without one.
+            // removed row. With no default department, or when it is deleted too, they are left
+            // without one.
             Department defaultDepartment = GetDefaultDepartment();
-            if (defaultDepartment == null)
+            if (defaultDepartment == null || ("," + departmentIDs + ",").Contains("," + defaultDepartment.id + ","))
             {
                 sql = string.Format(" update hr_employee set department_id = null where department_id in({0}) ", departmentIDs);
             }
@@ -404,6 +405,7 @@ namespace BelviFen.BLL.HR
                     if (dept.dept_parentcode == 0) {
                         result.Remove(item.Value.Key);
                         List<int> deptsQueue = new List<int>() { dept.dept_code };
+                        HashSet<int> visited = new HashSet<int>() { dept.dept_code };
                         // Depth-first walk using the list as a stack. A code is pushed only if it
                         // has children of its own.
                         while (deptsQueue.Count > 0) {
@@ -412,7 +414,7 @@ namespace BelviFen.BLL.HR
                             foreach (int index in chartDept[deptKey].Value) {
                                 result.Remove(index);
                                 int childKey = departments[index].dept_code;
-                                if (chartDept[childKey].Value.Count > 0)
+                                if (chartDept[childKey].Value.Count > 0 && visited.Add(childKey))
                                 { deptsQueue.Add(childKey); }
                             }
                         }

@@ -423,9 +423,10 @@ namespace BelviFen.BLL.Push
             catch (Exception ex)
             {
                 if (BelviFen.Global.Utils.CommonConstString.PushServiceIsWriteLog) BelviFen.Global.Utils.LogHelper.Log(ex.ToString(), true);
-                // On an error the employee's zones are replaced with the device zones and false is
-                // still returned, so the caller reports NoZone.
+                // On an error the employee's zones are replaced with the device zones and the
+                // error is passed on, so the caller reports failed.
                 softEmp.zoneList = zoneList;
+                throw;
             }
             return false;
         }

@@ -51,14 +51,19 @@ namespace BelviFen.BLL.Push
         {
             try
             {
+                CmdState failureState = CmdState.Failure_CmdState;
                 StringBuilder strSql = new StringBuilder();
                 strSql.Append(" UPDATE att_pushdevicecmd t  SET ");
-                strSql.Append(" State = " + CmdState.Failure_CmdState); //返回失败
-                strSql.Append(" And LastEditTime =:" + DateTime.Now); //修改时间
+                strSql.Append(" StateType = :stateType , StateValue = :stateValue "); //返回失败
+                strSql.Append(" , LastEditTime = :lastEditTime "); //修改时间
                 strSql.Append(" Where t.DevSN IS NULL OR t.DevSN ='' "); //设备信息缺少
                 strSql.Append(" OR  CmdType = " + (int)DeviceCmdType.None); //指令类型丢失
                 strSql.Append(" OR StateType = " + (int)CmdState.None); //消息类型丢失
-                pushDeviceCmdDAL.CreateSQLQuery(strSql.ToString(), null);
+                Hashtable ht = new Hashtable();
+                ht.Add("stateType", (int)failureState);
+                ht.Add("stateValue", failureState.ToString());
+                ht.Add("lastEditTime", DateTime.Now);
+                pushDeviceCmdDAL.ExcuteUpdateResult(strSql.ToString(), ht);
             }
             catch (Exception ex)
             {

@@ -41,6 +41,8 @@ namespace BelviFen.BLL.System
 
         private static List<Department> departmentList = new List<Department>();
 
+        private static Dictionary<int, Department> departmentIdMap = new Dictionary<int, Department>();
+
         private static List<Position> positionList = new List<Position>();
 
         private static List<Employee> employeeList = new List<Employee>();
@@ -253,11 +255,11 @@ namespace BelviFen.BLL.System
                     {
                         df.id = 0;
                         // Rows with datafilter_desc "cmp" are kept as they are. Every other row
-                        // holds a department id in data_ranger and is rewritten from the matching
-                        // entry in departmentList, so TransferDepartment must run first.
+                        // holds a department id in data_ranger and is rewritten from the copy that
+                        // TransferDepartment made of that department, so TransferDepartment must run first.
                         if (!df.datafilter_desc.Equals("cmp"))
                         {
-                            d = departmentList.Find(tmp => { return tmp.id == df.data_ranger.ToInt(); });
+                            departmentIdMap.TryGetValue(df.data_ranger.ToInt(), out d);
                             // A row whose department is not found is left out of the insert.
                             if (d == null) continue;
                             df.data_ranger = d.id.ToString();
@@ -280,7 +282,7 @@ namespace BelviFen.BLL.System
                 }
                 // TransferRoleDataFilter matches entries of this list by data_ranger and
                 // datafilter_desc together.
-                if (isSuccess) dataFilterList.AddRange(dataList);
+                if (isSuccess) dataFilterList.AddRange(datafilters.Cast<Datafilter>());
                 return true;
             }
             catch (Exception ex)
@@ -803,6 +805,7 @@ namespace BelviFen.BLL.System
             try
             {
                 departmentList.Clear();
+                departmentIdMap.Clear();
                 DepartmentBLL departmentBll = new DepartmentBLL();
                 List<Department> departments = new List<Department>();
                 if (IsRestore)
@@ -832,6 +835,7 @@ namespace BelviFen.BLL.System
                         // must already have run, otherwise every default shift becomes null.
                         d.defaultShift = shiftList.Find(s => { return s.shift_name == d.defaultShift.shift_name; });
                     }
+                    int srcDeptId = d.id;
                     d.id = 0;
                     if (IsRestore)
                     {
@@ -844,7 +848,10 @@ namespace BelviFen.BLL.System
                     // Departments are written one at a time. Only those written successfully are
                     // available to the dept_code lookups that follow.
                     if (isSuccess)
+                    {
                         departmentList.Add(d);
+                        departmentIdMap[srcDeptId] = d;
+                    }
                 }
                 return true;
             }
@@ -880,8 +887,8 @@ namespace BelviFen.BLL.System
                 }
                 bool isSuccess=false;
                 // This is the lookup cache used in most methods below. tmpDeptID holds the id of
-                // the last department found in departmentList, and an employee whose department id
-                // equals it is given that object without a search. Departments are matched by
+                // the last department found in departmentList, and an employee whose department
+                // code equals that department's is given that object without a search. Departments are matched by
                 // dept_code. A code missing from departmentList makes Find return null, and
                 // reading its id then throws, so the catch returns false and no employee is
                 // written.
@@ -893,7 +900,7 @@ namespace BelviFen.BLL.System
                 {
                     if (e.department != null)
                     {
-                        if (e.department.id == tmpDeptID)
+                        if (tmpDeptID != 0 && e.department.dept_code == tmpDepartment.dept_code)
                         {
                             e.department = tmpDepartment;
                         }
@@ -1022,7 +1029,7 @@ namespace BelviFen.BLL.System
                     // Every template must have an employee. A null employee, or a pin missing from
                     // employeeList, throws, and the method returns false with no template written.
                     // Uses the same cache pattern as TransferEmployee.
-                    if (t.employee.id == tmpEmployeeId)
+                    if (tmpEmployeeId != 0 && t.employee.emp_pin == tmpEmployee.emp_pin)
                     {
                         t.employee =tmpEmployee;
                     }
@@ -1081,7 +1088,7 @@ namespace BelviFen.BLL.System
                     t.id = 0;
                     // Same rule as TransferTemplate: each biometric template needs an employee
                     // whose emp_pin is in employeeList.
-                    if (t.employee.id == tmpEmployeeId)
+                    if (tmpEmployeeId != 0 && t.employee.emp_pin == tmpEmployee.emp_pin)
                     {
                         t.employee = tmpEmployee;
                     }
@@ -1287,7 +1294,7 @@ namespace BelviFen.BLL.System
                     // matched by emp_pin, and a pin missing from employeeList throws.
                     if (m.employee != null)
                     {
-                        if (m.employee.id == tmpEmployeeId)
+                        if (tmpEmployeeId != 0 && m.employee.emp_pin == tempEmployee.emp_pin)
                         {
                             m.employee = tempEmployee;
                         }
@@ -1469,7 +1476,7 @@ namespace BelviFen.BLL.System
                             string sql = string.Empty;
                             for (int i = 0; i < msgList.Count; i++)
                             {
-                                tempMsg = messageList.Find(m => { return m.id == msgList[i].id; });
+                                tempMsg = messageList.Find(m => { return m.code == msgList[i].code; });
                                 if (tempMsg != null)
                                 {
                                     sql = string.Format("insert into message_zone(message_id,zone_id) values({0},{1})", tempMsg.id, z.id);
@@ -1499,7 +1506,7 @@ namespace BelviFen.BLL.System
                             string sql = string.Empty;
                             for (int i = 0; i < wcList.Count; i++)
                             {
-                                tempWarkCode= workcodeList.Find(w => { return w.id == wcList[i].id; });
+                                tempWarkCode= workcodeList.Find(w => { return w.wc_code == wcList[i].wc_code; });
                                 if (tempWarkCode != null)
                                 {
                                     sql = string.Format("insert into workcode_zone(workcode_id,zone_id) values({0},{1})", tempWarkCode.id, z.id);
@@ -1628,7 +1635,7 @@ namespace BelviFen.BLL.System
                 {
                     if (m2e.employee != null)
                     {
-                        if (m2e.employee.id == tmpEmployeeId)
+                        if (tmpEmployeeId != 0 && m2e.employee.emp_pin == tempEmployee.emp_pin)
                         {
                             m2e.employee = tempEmployee;
                         }
@@ -1707,7 +1714,7 @@ namespace BelviFen.BLL.System
                     // and the cache key goes back to 0.
                     if (te.terminal != null)
                     {
-                        if (te.terminal.id == tmpTerId)
+                        if (tmpTerId != 0 && CompareTerminal(tmpTerminal, te.terminal))
                         {
                             te.terminal = tmpTerminal;
                         }
@@ -1916,7 +1923,7 @@ namespace BelviFen.BLL.System
                     // throws, and no row is written.
                     if (dp.department != null)
                     {
-                        if (dp.department.id == tmpDeptID)
+                        if (tmpDeptID != 0 && dp.department.dept_code == department.dept_code)
                         {
                             dp.department = department;
                         }
@@ -1978,7 +1985,7 @@ namespace BelviFen.BLL.System
                     // one.
                     if (elt.employee != null)
                     {
-                        if (elt.employee.id == tmpEmpID)
+                        if (tmpEmpID != 0 && elt.employee.emp_pin == tmpEmployee.emp_pin)
                         {
                             elt.employee = tmpEmployee;
                         }
@@ -2041,7 +2048,7 @@ namespace BelviFen.BLL.System
                     h.id = 0;
                     // Every holiday must have a company. It is matched by cmp_code, and an
                     // unmatched code throws.
-                    if (h.company.id == tmpCmpId)
+                    if (tmpCmpId != 0 && h.company.cmp_code == company.cmp_code)
                     {
                         h.company = company;
                     }
@@ -2274,7 +2281,7 @@ namespace BelviFen.BLL.System
                 Employee tmpEmp = new Employee();
                 int tmpShiftId = 0;
                 // The timetable cache starts as a default timetable object, not null. It is handed
-                // out only when a timetable id equals the cache key, which starts at 0.
+                // out only after a lookup has set the cache key, which starts at 0.
                 Timetable tmpShift = Timetable.InitDefaultTimetable("Default",false);int tmpPcId = 0;
                 StatisticItem tmpPc = new StatisticItem();
                 DayType tmpDt = new DayType();
@@ -2284,7 +2291,7 @@ namespace BelviFen.BLL.System
                     pa.id = 0;
                     if (pa.employee != null)
                     {
-                        if (pa.employee.id == tmpEmpId)
+                        if (tmpEmpId != 0 && pa.employee.emp_pin == tmpEmp.emp_pin)
                         {
                             pa.employee = tmpEmp;
                         }
@@ -2297,7 +2304,7 @@ namespace BelviFen.BLL.System
                     }
                     if (pa.timetable != null)
                     {
-                        if (pa.timetable.id == tmpShiftId)
+                        if (tmpShiftId != 0 && pa.timetable.timetable_info.timetable_name == tmpShift.timetable_info.timetable_name)
                         {
                             pa.timetable = tmpShift;
                         }
@@ -2312,7 +2319,7 @@ namespace BelviFen.BLL.System
                     // first.
                     if (pa.statisticItem != null)
                     {
-                        if (pa.statisticItem.id == tmpPcId)
+                        if (tmpPcId != 0 && pa.statisticItem.item_code == tmpPc.item_code)
                         {
                             pa.statisticItem = tmpPc;
                         }
@@ -2461,7 +2468,7 @@ namespace BelviFen.BLL.System
                     es.id = 0;
                     if (es.employee != null)
                     {
-                        if (es.employee.id == tmpEmpId)
+                        if (tmpEmpId != 0 && es.employee.emp_pin == tempEmployee.emp_pin)
                         {
                             es.employee = tempEmployee;
                         }
@@ -2476,7 +2483,7 @@ namespace BelviFen.BLL.System
                     // and no assignment is written.
                     if (es.shift != null)
                     {
-                        if (es.shift.id == tmpShiftId)
+                        if (tmpShiftId != 0 && es.shift.shift_name == tmpShift.shift_name)
                         {
                             es.shift = tmpShift;
                         }
@@ -2544,7 +2551,7 @@ namespace BelviFen.BLL.System
                     es.id = 0;
                     if (es.employee != null)
                     {
-                        if (es.employee.id == tmpEmpId)
+                        if (tmpEmpId != 0 && es.employee.emp_pin == tempEmployee.emp_pin)
                         {
                             es.employee = tempEmployee;
                         }
@@ -2557,7 +2564,7 @@ namespace BelviFen.BLL.System
                     }
                     if (es.timetable != null)
                     {
-                        if (es.timetable.id == tmpShiftId)
+                        if (tmpShiftId != 0 && es.timetable.timetable_info.timetable_name == tmpShift.timetable_info.timetable_name)
                         {
                             es.timetable = tmpShift;
                         }
@@ -2572,7 +2579,7 @@ namespace BelviFen.BLL.System
                     // same way in both directions.
                     if (es.statisticItem != null)
                     {
-                        if (es.statisticItem.id == tmpPcId)
+                        if (tmpPcId != 0 && es.statisticItem.item_code == tmpPc.item_code)
                         {
                             es.statisticItem = tmpPc;
                         }
@@ -2681,7 +2688,7 @@ namespace BelviFen.BLL.System
                     ds.id = 0;
                     if (ds.department != null)
                     {
-                        if (ds.department.id == tmpDeptID)
+                        if (tmpDeptID != 0 && ds.department.dept_code == tmpDept.dept_code)
                         {
                             ds.department = tmpDept;
                         }
@@ -2694,7 +2701,7 @@ namespace BelviFen.BLL.System
                     }
                     if (ds.shift != null)
                     {
-                        if (ds.shift.id == tmpShiftId)
+                        if (tmpShiftId != 0 && ds.shift.shift_name == tmpShift.shift_name)
                         {
                             ds.shift = tmpShift;
                         }
@@ -2756,7 +2763,7 @@ namespace BelviFen.BLL.System
                     es.id = 0;
                     if (es.employee != null)
                     {
-                        if (es.employee.id == tmpEmpID)
+                        if (tmpEmpID != 0 && es.employee.emp_pin == tmpEmployee.emp_pin)
                         {
                             es.employee = tmpEmployee;
                         }
@@ -2769,7 +2776,7 @@ namespace BelviFen.BLL.System
                     }
                     if (es.shift != null)
                     {
-                        if (es.shift.id == tmpShiftId)
+                        if (tmpShiftId != 0 && es.shift.shift_name == tmpShift.shift_name)
                         {
                             es.shift = tmpShift;
                         }
@@ -2831,7 +2838,7 @@ namespace BelviFen.BLL.System
                     ds.id = 0;
                     if (ds.department != null)
                     {
-                        if (ds.department.id == tmpDeptID)
+                        if (tmpDeptID != 0 && ds.department.dept_code == tmpDept.dept_code)
                         {
                             ds.department = tmpDept;
                         }
@@ -2844,7 +2851,7 @@ namespace BelviFen.BLL.System
                     }
                     if (ds.shift != null)
                     {
-                        if (ds.shift.id == tmpShiftId)
+                        if (tmpShiftId != 0 && ds.shift.shift_name == tmpShift.shift_name)
                         {
                             ds.shift = tmpShift;
                         }
@@ -2908,7 +2915,7 @@ namespace BelviFen.BLL.System
                     dd.id = 0;
                     if (dd.employee != null)
                     {
-                        if (dd.employee.id == tmpEmpID)
+                        if (tmpEmpID != 0 && dd.employee.emp_pin == tmpEmployee.emp_pin)
                         {
                             dd.employee = tmpEmployee;
                         }
@@ -2922,7 +2929,7 @@ namespace BelviFen.BLL.System
                     
                     if (dd.timetable != null)
                     {
-                        if (dd.timetable.id == tmpTtId)
+                        if (tmpTtId != 0 && dd.timetable.timetable_info.timetable_name == tmpTimetable.timetable_info.timetable_name)
                         {
                            dd.timetable = tmpTimetable;
                         }
@@ -2937,7 +2944,7 @@ namespace BelviFen.BLL.System
                     // The work code is matched by wc_code in workcodeList.
                     if (dd.workcode != null)
                     {
-                        if (dd.workcode.id == tmpWId)
+                        if (tmpWId != 0 && dd.workcode.wc_code == tmpWorkcode.wc_code)
                         {
                             dd.workcode = tmpWorkcode;
                         }
@@ -3005,7 +3012,7 @@ namespace BelviFen.BLL.System
                     ds.id = 0;
                     if (ds.employee != null)
                     {
-                        if (ds.employee.id == tmpEmpID)
+                        if (tmpEmpID != 0 && ds.employee.emp_pin == tmpEmployee.emp_pin)
                         {
                             ds.employee = tmpEmployee;
                         }
@@ -3018,7 +3025,7 @@ namespace BelviFen.BLL.System
                     }
                      if (ds.timetable != null)
                     {
-                        if (ds.timetable.id == tmpTimetableId)
+                        if (tmpTimetableId != 0 && ds.timetable.timetable_info.timetable_name == tmpTimetable.timetable_info.timetable_name)
                         {
                             ds.timetable = tmpTimetable;
                         }
@@ -3031,7 +3038,7 @@ namespace BelviFen.BLL.System
                     }
                      if (ds.statisticItem != null)
                     {
-                        if (ds.statisticItem.id == tmpPaycodeId)
+                        if (tmpPaycodeId != 0 && ds.statisticItem.item_code == tmpPaycode.item_code)
                         {
                             ds.statisticItem = tmpPaycode;
                         }
@@ -3046,7 +3053,7 @@ namespace BelviFen.BLL.System
                      // references use the same cache pattern.
                      if (ds.daytype != null)
                     {
-                        if (ds.daytype.id == tmpDaytypeId)
+                        if (tmpDaytypeId != 0 && ds.daytype.dt_code == tmpDaytype.dt_code)
                         {
                             ds.daytype = tmpDaytype;
                         }
@@ -3173,7 +3180,7 @@ namespace BelviFen.BLL.System
                     // null, and the cache key goes back to 0.
                     if (acGroup.terminal != null)
                     {
-                        if (acGroup.terminal.id == terminalId)
+                        if (terminalId != 0 && CompareTerminal(terminal, acGroup.terminal))
                         {
                             acGroup.terminal = terminal;
                         }
@@ -3353,6 +3360,7 @@ namespace BelviFen.BLL.System
 
                                 if (acLst.ToListExt().Find(ac => { return ac.unlockComb_id == acu.unlockComb_id; }) == null)
                                 {
+                                    acu.terminal = terminal;
                                     terminal.acUnlockCombList.Add(acu);
                                 }
                             }
@@ -3515,7 +3523,7 @@ namespace BelviFen.BLL.System
                     // terminal tolerates a missing match; the others throw.
                     if (acu.terminal != null)
                     {
-                        if (acu.terminal.id == tmpTerminalID)
+                        if (tmpTerminalID != 0 && CompareTerminal(terminal, acu.terminal))
                         {
                             acu.terminal = terminal;
                         }
@@ -3535,7 +3543,7 @@ namespace BelviFen.BLL.System
                     }
                     if (acu.employee != null)
                     {
-                        if (acu.employee.id == tmpEmployeeId)
+                        if (tmpEmployeeId != 0 && acu.employee.emp_pin == employee.emp_pin)
                         {
                             acu.employee = employee;
                         }
@@ -3548,7 +3556,7 @@ namespace BelviFen.BLL.System
                     }
                     if (acu.acGroup != null)
                     {
-                        if (acu.acGroup.id == tmpACGroupId)
+                        if (tmpACGroup != null && acu.acGroup.acgroup_id == tmpACGroup.acgroup_id)
                         {
                             acu.acGroup = tmpACGroup;
                         }
@@ -3659,7 +3667,7 @@ namespace BelviFen.BLL.System
                         p.id = 0;
                         if (p.employee!=null)
                         {
-                            if (p.employee.id == tmpEmployeeId)
+                            if (tmpEmployeeId != 0 && p.employee.emp_pin == employee.emp_pin)
                             {
                                 p.employee = employee;
                             }
@@ -3674,7 +3682,7 @@ namespace BelviFen.BLL.System
                         }
                         if (p.terminal!=null)
                         {
-                            if (p.terminal.id == tmpTerminalId)
+                            if (tmpTerminalId != 0 && CompareTerminal(terminal, p.terminal))
                             {
                                 p.terminal = terminal;
                             }
@@ -3907,7 +3915,7 @@ namespace BelviFen.BLL.System
                     reportField.id = 0;
                     if (reportField.report != null)
                     {
-                        if (reportField.report.id == tableId)
+                        if (tableId != 0 && table.Equals(reportField.report))
                         {
                             reportField.report = table;
                         }
@@ -3982,7 +3990,7 @@ namespace BelviFen.BLL.System
                     // same throw on an unknown code.
                     if (dw.department != null)
                     {
-                        if (dw.department.id == tmpDeptID)
+                        if (tmpDeptID != 0 && dw.department.dept_code == tmpDept.dept_code)
                         {
                             dw.department = tmpDept;
                         }
@@ -4045,7 +4053,7 @@ namespace BelviFen.BLL.System
                     // written.
                     if (ew.employee != null)
                     {
-                        if (ew.employee.id == tmpEmpID)
+                        if (tmpEmpID != 0 && ew.employee.emp_pin == tmpEmp.emp_pin)
                         {
                             ew.employee = tmpEmp;
                         }
@@ -4149,7 +4157,7 @@ namespace BelviFen.BLL.System
                 {
                     if (pd.employee != null)
                     {
-                        if (pd.employee.id == tmpEmpID)
+                        if (tmpEmpID != 0 && pd.employee.emp_pin == tmpEmp.emp_pin)
                         {
                             pd.employee = tmpEmp;
                         }
@@ -4436,7 +4444,7 @@ namespace BelviFen.BLL.System
                 {
                     if (rdm.employee != null)
                     {
-                        if (rdm.employee.id == tmpEmpID)
+                        if (tmpEmpID != 0 && rdm.employee.emp_pin == tmpEmp.emp_pin)
                         {
                             rdm.employee = tmpEmp;
                         }
@@ -4501,7 +4509,7 @@ namespace BelviFen.BLL.System
                 {
                     if (ls.employee != null)
                     {
-                        if (ls.employee.id == tmpEmpID)
+                        if (tmpEmpID != 0 && ls.employee.emp_pin == tmpEmp.emp_pin)
                         {
                             ls.employee = tmpEmp;
                         }
@@ -4544,7 +4552,7 @@ namespace BelviFen.BLL.System
                     }).ForEach(item => tagetlist.Add(item));
                     if (IsRestore)
                     {
-                        rbll.BatchAddEntity(rlist.ToListExt());
+                        rbll.BatchAddEntity(tagetlist.ConvertAll(o => o as BelviFen.Entities.Payroll.LoanRepayment));
                     }
                     else
                     {
@@ -4574,6 +4582,7 @@ namespace BelviFen.BLL.System
             userList.ClearListEx<User>();
             companyList.ClearListEx<Company>();
             departmentList.ClearListEx<Department>();
+            departmentIdMap.Clear();
             positionList.ClearListEx<Position>();
             employeeList.ClearListEx<Employee>();
             workcodeList.ClearListEx<Workcode>();

@@ -189,8 +189,12 @@ namespace BelviFen.BLL.Terminal
                         }
                         byte[] bRecv = new byte[0x200000];
                         int available = s.Receive(bRecv);
+                        while (available < bRecv.Length && s.Poll(500000, SelectMode.SelectRead) && s.Available > 0)
+                        {
+                            available += s.Receive(bRecv, available, bRecv.Length - available, SocketFlags.None);
+                        }
                         byte[] receiveData = new byte[available];
-                        receiveData = bRecv;
+                        Array.Copy(bRecv, receiveData, available);
                         Analysis(receiveData, s);
                     }
                     catch (Exception)
@@ -298,7 +302,7 @@ namespace BelviFen.BLL.Terminal
         private void Analysis(byte[] bReceive, Socket endsocket)
         {
             string sBuffer = Encoding.ASCII.GetString(bReceive);
-            string sTmp = sBuffer.Substring(0, 70);
+            string sTmp = sBuffer.Substring(0, Math.Min(70, sBuffer.Length));
 
             //设备监控系统分析解码命令
             if (sBuffer.IndexOf("cdata?") > 0)
@@ -421,9 +425,10 @@ namespace BelviFen.BLL.Terminal
                     }
                 }
 
-                if (!string.IsNullOrEmpty(numberstr))
+                string terminalSN = getsn(sBufferASCII);
+                if (!string.IsNullOrEmpty(terminalSN))
                 {
-                    UpdateTerminalStamp(numberstr, PhotoStampString, ATTPHOTOStamp);
+                    UpdateTerminalStamp(terminalSN, PhotoStampString, ATTPHOTOStamp);
                 }
             }
         }
@@ -474,8 +479,7 @@ namespace BelviFen.BLL.Terminal
                 string sHTTP_realtime = "";
                 string sHTTP_encrypt = "";
 
-                string sNumberSN = sBuffer.Substring(sBuffer.IndexOf("SN=") + 3);
-                getnumber(sNumberSN, ref sHTTP_errormsg);
+                sHTTP_errormsg = getsn(sBuffer);
 
                 ///更新IP地址，以防IP跟SN号不配
                 string sGetIP = string.Empty;
@@ -544,6 +548,17 @@ namespace BelviFen.BLL.Terminal
                 && name != "..";
         }
 
+        /// <summary>
+        /// The serial number after "SN=", up to the next parameter, space or line end; it may hold
+        /// letters, as in SN=10BB072360024.
+        /// </summary>
+        private static string getsn(string sBuffer)
+        {
+            string sn = sBuffer.Substring(sBuffer.IndexOf("SN=") + 3);
+            int snEnd = sn.IndexOfAny(new char[] { '&', ' ', '\r', '\n' });
+            return snEnd >= 0 ? sn.Substring(0, snEnd) : sn;
+        }
+
         private void getnumber(string sBuffer, ref string numberstr)
         {
             numberstr = "";
@@ -578,9 +593,7 @@ namespace BelviFen.BLL.Terminal
             sHttpVersion = sBuffer.Substring(sBuffer.IndexOf("HTTP", 1), 8);
 
             //对于新设备的接入，也产生一个getrequest，从这个函数里取出SN，判断是否是本终端授权...
-            string sErrorMsg = null;
-            string NumberSN = sBuffer.Substring(sBuffer.IndexOf("SN=") + 3);
-            getnumber(NumberSN, ref sErrorMsg);
+            string sErrorMsg = getsn(sBuffer);
             sSendString = "OK";
 
             string sGetIP = string.Empty;

@@ -416,7 +416,7 @@ namespace BelviFen.BLL.Terminal
             DateTime end = time.Date.AddDays(1);
             // Groups by employee and counts that employee's punches for the day; the count in
             // column 2 decides whether the total is odd.
-            string hql = "SELECT DISTINCT id,max(punch_time),count(id) FROM Punches WHERE punch_time>=:start and punch_time<:end GROUP BY employee_id ORDER BY punch_time";
+            string hql = "SELECT employee.id,max(punch_time),count(id) FROM Punches WHERE punch_time>=:start and punch_time<:end GROUP BY employee.id ORDER BY employee.id";
             Hashtable ht = new Hashtable();
             ht.Add("start", start);
             ht.Add("end", end);
@@ -443,7 +443,7 @@ namespace BelviFen.BLL.Terminal
                         && int.TryParse(numStr, out num)
                         && 1 == num % 2)
                     {
-                        // Appends the id returned in column 0 of the grouped row to the IN list,
+                        // Appends the employee id returned in column 0 of the grouped row to the IN list,
                         // giving e.g. "-1,12,40".
                         idS = string.Format("{0},{1}", idS, (int)punchObjs[0]);
                     }
@@ -455,9 +455,9 @@ namespace BelviFen.BLL.Terminal
                 return new List<Punches>();
             }
 
-            hql = string.Format(" from Punches a where a.id in ({0})", idS);
+            hql = string.Format(" from Punches a where a.employee.id in ({0}) and a.punch_time>=:start and a.punch_time<:end order by a.punch_time", idS);
 
-            IList<Punches> oddPunches = punchesDAL.GetEntities(hql, null);
+            IList<Punches> oddPunches = punchesDAL.GetEntities(hql, ht);
 
             return new List<Punches>(oddPunches);
         }

@@ -27,10 +27,10 @@ namespace BelviFen.DAL.DLL.Config
         {
             // Operator log rows within the inclusive date range, ordered by user; the left join
             // keeps entries whose user no longer exists, with a null username.
-            string strSql = @" select e.id,e.system_opDate,e.Description,e.user_id,u.username from sys_OPLog e left join sys_user u on e.user_id=u.id  where e.system_opDate>=@FromDate and e.system_opDate<=@ToDate order by e.user_id";
+            string strSql = @" select e.id,e.system_opDate,e.Description,e.user_id,u.username from sys_OPLog e left join sys_user u on e.user_id=u.id  where e.system_opDate>=@FromDate and e.system_opDate<@ToDate order by e.user_id";
             Hashtable list = new Hashtable();
             list.Add("@FromDate", Convert.ToDateTime(Convert.ToDateTime(templateEntity.FormDate).ToString(Global.SystemConst.DBDATE)));
-            list.Add("@ToDate", Convert.ToDateTime(Convert.ToDateTime(templateEntity.ToDate).ToString(Global.SystemConst.DBDATE)));
+            list.Add("@ToDate", Convert.ToDateTime(Convert.ToDateTime(templateEntity.ToDate).ToString(Global.SystemConst.DBDATE)).AddDays(1));
             return NHibernateDaoHelper.ExecuteDataSet(strSql, list);
         }
     }

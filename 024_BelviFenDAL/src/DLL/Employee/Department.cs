@@ -134,7 +134,7 @@ namespace BelviFen.DAL.DLL.Employee
         {
             string hql = " from Department a where a.dept_parentcode=:deptID";
             Hashtable ht = new Hashtable();
-            ht.Add("deptID", dept.id);
+            ht.Add("deptID", dept.dept_code);
             return NHibernateDaoHelper.GetEntities<BelviFen.DomainModel.Entities.Department>(hql, ht);
         }
         /// <summary>
@@ -202,7 +202,7 @@ namespace BelviFen.DAL.DLL.Employee
                 }
                 ht.Add("currentID", current.id);
                 row = NHibernateDaoHelper.CreateSQLQuery(hql, ht);
-                if (row < 1)
+                if (row < 0)
                 {
                     return false;
                 }

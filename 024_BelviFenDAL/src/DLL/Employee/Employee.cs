@@ -268,10 +268,11 @@ namespace BelviFen.DAL.DLL.Employee
             // into SQL, which drops any non-numeric part.
             selfScheduleEmps = ToIdList(selfScheduleEmps);
             publicScheduleEmps = ToIdList(publicScheduleEmps);
-            // Clears the shift for everyone not listed in selfScheduleEmps. If that list is empty
-            // the SQL becomes "in()", which most databases reject.
-            string sql = string.Format(" update hr_employee set shift_id=null where not id in({0})", selfScheduleEmps);
-            NHibernateDaoHelper.CreateSQLQuery(sql, null);
+            // Clears the shift for the employees listed in selfScheduleEmps. The step is skipped
+            // when that list is empty.
+            string sql = string.Format(" update hr_employee set shift_id=null where id in({0})", selfScheduleEmps);
+            if (!string.IsNullOrEmpty(selfScheduleEmps))
+                NHibernateDaoHelper.CreateSQLQuery(sql, null);
 
             // Runs after the clear step so that the public schedule is set last for the listed
             // employees.

@@ -124,7 +124,7 @@ namespace BelviFen.DAL.DLL.Setups
         {
             // The condition on e.id discards rows with no employee, so the left join behaves like
             // an inner join.
-            String hql = " from ShiftAssign2Emp a left join a.employee e where e.id = :employee_id";
+            String hql = " select a from ShiftAssign2Emp a left join a.employee e where e.id = :employee_id";
             Hashtable param = new Hashtable();
             param["employee_id"] = emp_id;
             return NHibernateDaoHelper.GetEntities<ShiftAssign2Emp>(hql, param);
@@ -139,7 +139,7 @@ namespace BelviFen.DAL.DLL.Setups
         {
             // The condition on e.id discards rows with no department, so only assignments to that
             // department are returned.
-            String hql = " from ShiftAssign2Dept a left join a.department e where e.id = :dept_id";
+            String hql = " select a from ShiftAssign2Dept a left join a.department e where e.id = :dept_id";
             Hashtable param = new Hashtable();
             param["dept_id"] = dept_id;
             return NHibernateDaoHelper.GetEntities<ShiftAssign2Dept>(hql, param);

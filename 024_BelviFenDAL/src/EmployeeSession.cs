@@ -13,28 +13,37 @@ namespace BelviFen.DAL
         /// </summary>
         private static ISession _employeeSession;
 
+        private static readonly object _sessionLock = new object();
+
         private EmployeeSession()
         {
         }
 
         public static ISession GetInstance()
         {
-            if (_employeeSession == null)
+            lock (_sessionLock)
             {
-                // The session is created lazily on first use.
-                _employeeSession = SessionManager.GetSession();
-            }
+                if (_employeeSession == null)
+                {
+                    // The session is created lazily on first use.
+                    _employeeSession = SessionManager.GetSession();
+                }
 
-            return _employeeSession;
+                return _employeeSession;
+            }
         }
 
         public static void CloseSession()
         {
-            if (_employeeSession != null)
+            lock (_sessionLock)
             {
-                // The field is not set back to null here, so a later GetInstance call returns this
-                // closed session rather than opening a new one.
-                _employeeSession.Close(); //会话关闭
+                if (_employeeSession != null)
+                {
+                    // The field is set back to null here, so a later GetInstance call opens a new
+                    // session rather than returning this closed one.
+                    _employeeSession.Close(); //会话关闭
+                    _employeeSession = null;
+                }
             }
         }
     }

@@ -163,7 +163,8 @@ namespace BelviFen.DAL
                 var modifyValue = item.GetValue(originalEntity, null);
                 if (modifyValue is ValueType)
                 {
-                    var dbValue = item.GetValue(databaseEntity, null);
+                    int stateIndex = Array.IndexOf(propertyNames, item.Name);
+                    var dbValue = (previousState != null && stateIndex >= 0) ? previousState[stateIndex] : item.GetValue(databaseEntity, null);
                     if (!object.Equals(modifyValue, dbValue))
                         sb.Append(string.Format("oldValue:{0},newValue{1};", dbValue, modifyValue));
                 }
@@ -237,10 +238,10 @@ namespace BelviFen.DAL
                     {
                         session.Save(e);
                     }
-                    list.Clear();
                 }
                 finally
                 {
+                    list.Clear();
                     session.Flush();
                 }
             }

@@ -241,9 +241,9 @@ namespace BelviFen.DAL.Base
                 {
                     try
                     {
-                        // QueryOver Skip(page) offsets by rows in SQL, so page works as a row
-                        // offset here despite the doc comment.
-                        IList<T> results = session.QueryOver<T>().Skip(page).Take(count).List<T>();
+                        // QueryOver Skip offsets by rows in SQL, so the page number is turned
+                        // into a row offset of page * count.
+                        IList<T> results = session.QueryOver<T>().Skip(page * count).Take(count).List<T>();
                         return results;
                     }
                     catch (HibernateException e)

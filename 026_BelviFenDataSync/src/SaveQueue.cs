@@ -252,7 +252,7 @@ namespace BelviFen.DataSync
 
             foreach (Template temp in tempList)
             {
-                if (temp.template_type == 99) return;
+                if (temp.template_type == 99) continue;
                 operation = new OperationQueue();
                 operation.action = INSERT;
                 operation.info = GetTempInfo(temp).Replace("_id_", "id_");
@@ -793,9 +793,9 @@ namespace BelviFen.DataSync
             {
                 // When the parent code matches no department, the id_parent field is left out
                 // entirely.
-                if (deptDAL.GetModelByID(dept.dept_parentcode).Count > 0)
+                if (deptDAL.GetModelByCode(dept.dept_parentcode.ToString()).Count > 0)
                 {
-                    info += ";id_parent=" + deptDAL.GetModelByID(dept.dept_parentcode)[0].middleware_id;
+                    info += ";id_parent=" + deptDAL.GetModelByCode(dept.dept_parentcode.ToString())[0].middleware_id;
                 }
             }
             return info;

@@ -161,13 +161,15 @@ namespace BelviFen.DBUpgrade
                     else if (cfgSource.Properties[NHibernate.Cfg.Environment.ConnectionDriver] == "NHibernate.Driver.MySqlDataDriver")
                     {
                         SourceDBKind = DatabaseKind.MySQL;
-                        // The MySQL branch reads five positions, in the order Database, Server,
-                        // Port, Uid, Pwd that BuildSourceConfiguration writes back.
+                        // The MySQL branch reads the positions in the order Database, Server,
+                        // Port, Uid, Pwd that BuildSourceConfiguration writes back. Without the
+                        // Port entry there are four, and MySQL's port 3306 is used.
+                        int port = conSections.Length >= 5 ? 1 : 0;
                         DBName = conSections[0];
                         DBServer = conSections[1];
-                        DBPort = conSections[2];
-                        DBUsername = conSections[3];
-                        DBPassword = conSections[4];
+                        DBPort = port == 1 ? conSections[2] : "3306";
+                        DBUsername = conSections[2 + port];
+                        DBPassword = conSections[3 + port];
                     }
                 }
             }

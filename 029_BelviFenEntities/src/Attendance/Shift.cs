@@ -158,9 +158,12 @@ namespace BelviFen.Entities.Attendance
                 //如果是按周循环的转换为天数
                 cycleNum = this.cycle_parameter * 7;
             }
-            // cycle_parameter must be non-zero here; this line sits outside the try, so a zero
-            // value throws DivideByZeroException. Example: a two-week cycle is 14 days, and a date
-            // 20 days after start_date gives index 6.
+            // A zero cycle length has no valid index, so null is returned. Example: a two-week
+            // cycle is 14 days, and a date 20 days after start_date gives index 6.
+            if (cycleNum == 0)
+            {
+                return null;
+            }
             int index = totalDays % cycleNum;
             // The index is taken on the list in stored order, not sorted by shift_date, so the
             // list order must match the days of the cycle. A shorter list gives null for the days

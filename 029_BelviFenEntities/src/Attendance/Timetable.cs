@@ -350,7 +350,17 @@ namespace BelviFen.Entities.Attendance
                 return false;
             }
 
+            if (o.countEarlyComeExceedMins != countEarlyComeExceedMins)
+            {
+                return false;
+            }
+
             if (o.lateOutAsWork != lateOutAsWork)
+            {
+                return false;
+            }
+
+            if (o.countLateOutExceedMins != countLateOutExceedMins)
             {
                 return false;
             }

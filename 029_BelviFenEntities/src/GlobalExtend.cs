@@ -212,9 +212,9 @@ public static class GlobalExtend
         {
             try
             {
-                // Property types that DataTable refuses, such as Nullable<T>, are skipped without
-                // any error, leaving no column for them.
-                dt.Columns.Add(item.Name, item.PropertyType);
+                // Nullable<T> properties get a column of the underlying type; property types that
+                // DataTable refuses are skipped without any error, leaving no column for them.
+                dt.Columns.Add(item.Name, Nullable.GetUnderlyingType(item.PropertyType) ?? item.PropertyType);
             }
             catch
             {

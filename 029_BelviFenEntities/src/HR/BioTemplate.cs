@@ -89,16 +89,18 @@ namespace BelviFen.Entities.HR
         {
             string majorver = string.Empty;
             string minorver = string.Empty;
-            // Throws if version is null, and appends ".0" to version itself, so ToString changes
-            // the stored value.
-            if (version.IndexOf('.') < 0)
+            // A null version is read as "0.0"; otherwise appends ".0" to version itself, so ToString
+            // changes the stored value.
+            if (version != null && version.IndexOf('.') < 0)
             {
                 version = version + ".0";
             }
 
+            string ver = version ?? "0.0";
+
             // "9.0" gives major 9 and minor 0; everything after the first dot is the minor part.
-            majorver = version.Substring(0, version.IndexOf('.'));
-            minorver = version.Substring(version.IndexOf('.') + 1);
+            majorver = ver.Substring(0, ver.IndexOf('.'));
+            minorver = ver.Substring(ver.IndexOf('.') + 1);
             return string.Format(
                 "Pin={0}\tValid={1}\tDuress={2}\tType={3}\tMajorVer={4}\tMinorVer={5}\tFormat={6}\tNo={7}\tIndex={8}\tTmp={9}\r\n",
                 employee.emp_pin,

@@ -348,6 +348,23 @@ namespace BelviFen.Tests
             Assert.That(saved.cmp_city, Is.EqualTo("Lyon"));
         }
         [Test]
+        public void CompanyWithEmptyFieldsShownOnTheCompanyScreenIsUnchangedUntilEdited()
+        {
+            new CompanyDAL().Create(new Company { cmp_code = "1", cmp_name = "Company" });
+
+            using (Form form = new Form())
+            {
+                BelviFen.UI.Modules.Employees.CompanyModel screen = new BelviFen.UI.Modules.Employees.CompanyModel();
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                screen.LoadData(new CompanyBLL().GetMainFields().Single());
+                Assert.That(screen.ChangedData(), Is.False);
+                Field<DevExpress.XtraEditors.TextEdit>(screen, "edtFax").Text = "123";
+                Assert.That(screen.ChangedData(), Is.True);
+            }
+        }
+        [Test]
         public void FingerprintsClearedOnTheScreenLeaveTheDatabaseAndTheTerminal()
         {
             string terminals = Path.Combine(directory, "Terminals");

@@ -73,20 +73,20 @@ namespace BelviFen.Entities.HR
         /// </summary>
         public bool Equals(Company entity)
         {
-            // Only this side's nulls become empty, so a null field here equals an empty one on the
-            // other entity but not a null one there.
-            bool NotEqual = (this.cmp_code ?? string.Empty) != (entity.cmp_code) ||
-                            (this.cmp_name ?? string.Empty) != (entity.cmp_name) ||
-                            (this.cmp_address1 ?? string.Empty) != (entity.cmp_address1) ||
-                            (this.cmp_address2 ?? string.Empty) != (entity.cmp_address2) ||
-                            (this.cmp_city ?? string.Empty) != (entity.cmp_city) ||
-                            (this.cmp_state ?? string.Empty) != (entity.cmp_state) ||
-                            (this.cmp_country ?? string.Empty) != (entity.cmp_country) ||
-                            (this.cmp_postal ?? string.Empty) != (entity.cmp_postal) ||
-                            (this.cmp_phone ?? string.Empty) != (entity.cmp_phone) ||
-                            (this.cmp_fax ?? string.Empty) != (entity.cmp_fax) ||
-                            (this.cmp_email ?? string.Empty) != (entity.cmp_email) ||
-                            (this.cmp_website ?? string.Empty) != (entity.cmp_website) ||
+            // Nulls on both sides become empty, so a null field here equals an empty or null one on
+            // the other entity.
+            bool NotEqual = (this.cmp_code ?? string.Empty) != (entity.cmp_code ?? string.Empty) ||
+                            (this.cmp_name ?? string.Empty) != (entity.cmp_name ?? string.Empty) ||
+                            (this.cmp_address1 ?? string.Empty) != (entity.cmp_address1 ?? string.Empty) ||
+                            (this.cmp_address2 ?? string.Empty) != (entity.cmp_address2 ?? string.Empty) ||
+                            (this.cmp_city ?? string.Empty) != (entity.cmp_city ?? string.Empty) ||
+                            (this.cmp_state ?? string.Empty) != (entity.cmp_state ?? string.Empty) ||
+                            (this.cmp_country ?? string.Empty) != (entity.cmp_country ?? string.Empty) ||
+                            (this.cmp_postal ?? string.Empty) != (entity.cmp_postal ?? string.Empty) ||
+                            (this.cmp_phone ?? string.Empty) != (entity.cmp_phone ?? string.Empty) ||
+                            (this.cmp_fax ?? string.Empty) != (entity.cmp_fax ?? string.Empty) ||
+                            (this.cmp_email ?? string.Empty) != (entity.cmp_email ?? string.Empty) ||
+                            (this.cmp_website ?? string.Empty) != (entity.cmp_website ?? string.Empty) ||
                             this.cmp_showlogoInreport != (entity.cmp_showlogoInreport) ||
                             !SerializationHelper.CompareByteArray(this.cmp_logo, entity.cmp_logo);
             if (NotEqual)

@@ -435,8 +435,10 @@ namespace BelviFen.Entities.HR
                 && GlobalExtend.StringEquals(emp_ssn, e.emp_ssn)
                 && GlobalExtend.StringEquals(emp_firereason, e.emp_firereason)
                 && GlobalExtend.StringEquals(emp_payroll_id, e.emp_payroll_id)
-                && GlobalExtend.StringEquals(emp_Name.emp_firstname, e.emp_Name.emp_firstname)
-                && GlobalExtend.StringEquals(emp_Name.emp_lastname, e.emp_Name.emp_lastname)
+                && ((emp_Name == null || e.emp_Name == null)
+                    ? (emp_Name == null && e.emp_Name == null)
+                    : (GlobalExtend.StringEquals(emp_Name.emp_firstname, e.emp_Name.emp_firstname)
+                       && GlobalExtend.StringEquals(emp_Name.emp_lastname, e.emp_Name.emp_lastname)))
                 && GlobalExtend.StringEquals(emp_Verify, e.emp_Verify)
                 && GlobalExtend.StringEquals(emp_ViceCard, e.emp_ViceCard)
                 && emp_pin == e.emp_pin

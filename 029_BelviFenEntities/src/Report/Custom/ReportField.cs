@@ -24,7 +24,7 @@ namespace BelviFen.Entities.Report.Custom
 
         /// <summary>
         /// Compares the owning report by id only, so two unsaved reports (both id 0) look the same;
-        /// report must be set on both sides or this throws.
+        /// a missing report on either side makes them unequal.
         /// </summary>
         public bool Equals(ReportField entity)
         {
@@ -35,7 +35,7 @@ namespace BelviFen.Entities.Report.Custom
                 Checked == entity.Checked &&
                 columnWidth == entity.columnWidth))
                 return false;
-            else if (report.id != entity.report.id)
+            else if (report == null || entity.report == null || report.id != entity.report.id)
                 return false;
             else
                 return true;

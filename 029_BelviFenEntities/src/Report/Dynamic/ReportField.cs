@@ -61,10 +61,11 @@ namespace BelviFen.Entities.Report.Dynamic
             if (this.columnWidth != entity.columnWidth) return false;
 
             //Compare referenced objects.
-            if (!(this.report.id == entity.report.id)) return false;
+            if ((this.report == null) != (entity.report == null)) return false;
+            if (this.report != null && !(this.report.id == entity.report.id)) return false;
 
-            // Reaching here requires report to be non-null on both sides. The report.id access
-            // above throws when either side has no report.
+            // Reaching here requires report to be null on both sides or to have the same id on
+            // both sides.
             return true;
         }
         #endregion

@@ -70,10 +70,9 @@ namespace BelviFen.Entities.System
         {
             //Compare all properties
             if (this.role_name != entity.role_name) return false;
-            // A null remark on this side is treated as empty, but a null remark on the other side
-            // is not. So a null compared with a null is unequal, and an empty string compared with
-            // an empty string is equal.
-            if ((this.remark == null ? string.Empty :this.remark) != entity.remark) return false;
+            // A null remark on either side is treated as empty. So a null compared with a null is
+            // equal, and an empty string compared with an empty string is equal.
+            if ((this.remark == null ? string.Empty :this.remark) != (entity.remark == null ? string.Empty : entity.remark)) return false;
             // id and role_type are not compared.
             if (this.defaultRole != entity.defaultRole) return false;
 

@@ -25,6 +25,8 @@ namespace BelviFen.Entities.Terminals
                     if (value.ToString() != userNo)
                         value = -1;
                 }
+                else
+                    value = -1;
                 return value;
             }
         }

@@ -91,7 +91,7 @@ namespace BelviFen.Global.Utilities
             aMonth = hejrimon[m];
             if (aMonth <= 2)
                 aYear = aYear + 1;
-            aDay = Convert.ToInt32(days - hejrilen[m - 1]);
+            aDay = Convert.ToInt32(days - (m > 1 ? hejrilen[m - 2] : 0));
         }
 
         /// <summary>
@@ -105,8 +105,8 @@ namespace BelviFen.Global.Utilities
             int AYear, AMonth, ADay, aYear, aMonth, aDay, newdate;
             string newdatestr;
             GetTimeOf(ADatestr, out AYear, out AMonth, out ADay);
-            // Days are capped at 29 here, so the 30th of any month is rejected.
-            if (((AMonth > 12) || (AMonth < 1) || (ADay < 1) || (ADay > 29)))
+            // Days are capped at 30 here, the longest an Islamic month runs.
+            if (((AMonth > 12) || (AMonth < 1) || (ADay < 1) || (ADay > 30)))
             {
                 NewDate = new DateTime();
                 return false;
@@ -202,7 +202,7 @@ namespace BelviFen.Global.Utilities
                     cmonth = cmonth - 12;
             }
 
-            dd = new DateTime(cyear, cmonth, 1);
+            dd = new DateTime(cyear, 1, 1);
             // This overwrites entry 1 of cstday with a value picked by year mod 7, and in leap
             // years by the following year instead.
             cstday[1] = cstday[cyear % 7];
@@ -263,12 +263,9 @@ namespace BelviFen.Global.Utilities
         {
             string temp;
 
-            // This relies on the short date pattern for the current culture being year-first with
-            // a four-digit year.
-            temp = ADate.ToString("d");
-            if (Convert.ToInt32(temp.Substring(5, 2)) < 10)
-                temp = string.Format("{0}-0{1}-{2}", temp.Substring(0, 4), temp.Substring(5, 1),
-                    Convert.ToInt32(temp.Substring(7)) < 10 ? "0" + temp.Substring(7, 1) : temp.Substring(7));
+            // The text is built from the date's own year, month and day, so it does not depend
+            // on the current culture.
+            temp = FormatDatestr(ADate.Year, ADate.Month, ADate.Day);
             return temp;
         }
 

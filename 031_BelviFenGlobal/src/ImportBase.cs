@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using System.Data;
 using System.Data.OleDb;
+using System.Data.Odbc;
 
 namespace BelviFen.Global.Utilities
 {
@@ -89,21 +90,21 @@ namespace BelviFen.Global.Utilities
         protected static DataTable GetDataSet(string connStr)
         {
             DataTable dt = null;
-            // This branch runs only when the lowercased connection string contains "(*.txt)" after
+            // This branch runs only when the lowercased connection string contains "(*.txt" after
             // its first character.
-            if (connStr.ToLower().IndexOf("(*.txt)") > 0)
+            if (connStr.ToLower().IndexOf("(*.txt") > 0)
             {
-                OleDbConnection Conn = new OleDbConnection(connStr);
-                // The table name is the file name after ";Dbq=", without its extension, plus
+                OdbcConnection Conn = new OdbcConnection(connStr);
+                // The table name is the file name after "Dbq=" (any case), without its extension, plus
                 // ".txt"; "]" is doubled so it stays inside the bracketed name.
-                string tableName = System.IO.Path.GetFileNameWithoutExtension(connStr.Substring(connStr.IndexOf(";Dbq=") + 5)) + ".txt";
+                string tableName = System.IO.Path.GetFileNameWithoutExtension(connStr.Substring(connStr.IndexOf("dbq=", StringComparison.OrdinalIgnoreCase) + 4)) + ".txt";
                 // Only positive pins are read, in ascending order, so equal pins end up in
                 // adjacent rows.
                 string qtt = "select * from [" + tableName.Replace("]", "]]") + "] where pin>0 order by pin";
-                OleDbCommand Command = new OleDbCommand(qtt, Conn);
-                OleDbDataAdapter da = new OleDbDataAdapter(Command);
+                OdbcCommand Command = new OdbcCommand(qtt, Conn);
+                OdbcDataAdapter da = new OdbcDataAdapter(Command);
                 DataSet ds = new DataSet();
-                ds.ReadXmlSchema((System.IO.Path.GetDirectoryName(connStr.Substring(connStr.IndexOf(";Dbq=") + 5)) + "\\schema.ini").Replace(@"\", @"\\"));
+                ds.ReadXmlSchema((System.IO.Path.GetDirectoryName(connStr.Substring(connStr.IndexOf("dbq=", StringComparison.OrdinalIgnoreCase) + 4)) + "\\schema.ini").Replace(@"\", @"\\"));
                 da.Fill(ds);
                 if (ds.Tables[0].Rows.Count > 0)
                 {
@@ -121,6 +122,7 @@ namespace BelviFen.Global.Utilities
                         if (i == 0)
                         {
                             len = ds.Tables[0].Rows[i]["pin"].ToString().Length;
+                            row["Badgenumber"] = ds.Tables[0].Rows[i]["pin"].ToString().PadLeft(4, '0');
                         }
                         else
                         {
@@ -153,9 +155,9 @@ namespace BelviFen.Global.Utilities
                     }
                 }
             }
-            // This branch runs only when the lowercased connection string contains "(*.xls)" after
+            // This branch runs only when the lowercased connection string contains "excel 8.0" after
             // its first character.
-            if (connStr.ToLower().IndexOf("(*.xls)") > 0)
+            if (connStr.ToLower().IndexOf("excel 8.0") > 0)
             {
                 OleDbConnection Conn = new OleDbConnection(connStr);
                 OleDbDataAdapter da = null;

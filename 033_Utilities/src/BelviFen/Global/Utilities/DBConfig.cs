@@ -216,7 +216,7 @@ namespace BelviFen.Global.Utilities
             {
                 // The password runs to the next ";" or to the end of the string.
                 int pidx_ = pwd.IndexOf(";");
-                string existPwd = pidx_ > 0 ? pwd.Substring(0, pidx_) : pwd;
+                string existPwd = pidx_ >= 0 ? pwd.Substring(0, pidx_) : pwd;
                 string newPwd = DESEncryption.Encrypt(newPassword == null ? existPwd : newPassword, "KEY_HERE");
                 string encryptedConnstr = connectionStr.Substring(index);
 
@@ -320,7 +320,7 @@ namespace BelviFen.Global.Utilities
             if (index >= 0)
             {
                 int pidx_ = pwd.IndexOf(";");
-                return pidx_ > 0 ? pwd.Substring(0, pidx_) : pwd;
+                return pidx_ >= 0 ? pwd.Substring(0, pidx_) : pwd;
             }
 
             return "";

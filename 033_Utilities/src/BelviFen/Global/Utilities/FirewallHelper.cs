@@ -97,7 +97,7 @@ namespace BelviFen.Global.Utilities
         {
             foreach (INetFwOpenPort port in netFwMgr.LocalPolicy.CurrentProfile.GloballyOpenPorts)
             {
-                if (objPort == port)
+                if (objPort.Port == port.Port && objPort.Protocol == port.Protocol)
                 {
                     return true;
                 }
@@ -129,7 +129,7 @@ namespace BelviFen.Global.Utilities
             Type firewallType = Type.GetTypeFromProgID(FwMgr);
             //创建实例化实例
             INetFwMgr firewall = (INetFwMgr)Activator.CreateInstance(firewallType);
-            if (protocol == "TCP")
+            if (protocol.ToUpper() == "TCP")
             {
                 firewall.LocalPolicy.CurrentProfile.GloballyOpenPorts.Remove(port, NET_FW_IP_PROTOCOL_.NET_FW_IP_PROTOCOL_TCP);
             }
@@ -183,7 +183,7 @@ namespace BelviFen.Global.Utilities
         {
             foreach (INetFwAuthorizedApplication app in netFwMgr.LocalPolicy.CurrentProfile.AuthorizedApplications)
             {
-                if (objApp == app)
+                if (string.Equals(objApp.ProcessImageFileName, app.ProcessImageFileName, StringComparison.OrdinalIgnoreCase))
                 {
                     return true;
                 }
@@ -203,7 +203,7 @@ namespace BelviFen.Global.Utilities
             //创建实例化实例
             INetFwMgr firewall = (INetFwMgr)Activator.CreateInstance(firewallType);
             INetFwAuthorizedApplication objApp = ConstituteFwApp(executablePath);
-            return !ExistApp(firewall, objApp);
+            return ExistApp(firewall, objApp);
         }
 
         /// <summary>

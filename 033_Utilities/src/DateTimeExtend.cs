@@ -72,11 +72,11 @@ public static class DateTimeExtend
         }
         TimeSpan ts = TimeSpan.FromMinutes(minutes);
         string formatStr = GlobaVaribles.DurationFormatStr;
-        // Only a "d" after the first character takes the TimeSpan path; escaping after "d" and
-        // "HH" makes the following separator a literal.
-        if (GlobaVaribles.DurationFormatStr.IndexOf("d") > 0)
+        // A "d" anywhere in the format takes the TimeSpan path, where hours are "hh"; escaping
+        // after "d" and "hh" makes the following separator a literal.
+        if (GlobaVaribles.DurationFormatStr.IndexOf("d") >= 0)
         {
-            formatStr = formatStr.Replace("d", "d\\").Replace("HH", "HH\\");
+            formatStr = formatStr.Replace("d", "d\\").Replace("HH", "hh\\");
             return ts.ToString(formatStr);
         }
         else

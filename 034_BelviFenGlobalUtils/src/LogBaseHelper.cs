@@ -429,6 +429,7 @@ namespace BelviFen.Global.Utils
         {
             // Goes through GetLogsFile, so it may create an empty file and reports the file for
             // the current FileIndex.
+            CheckLogsFile(DebugPushConnDetails);
             return new FileInfo(GetLogsFile(DebugPushConnDetails)).Length;
         }
         #endregion

@@ -175,9 +175,9 @@ namespace BelviFen.Global.Utils
                 byte[] mac = new byte[6];
                 int dest = inet_addr(ip);
                 Int32 macLen = 6;
-                // The return code of SendARP is not checked, so the formatted text is built from
-                // whatever the 6-byte buffer holds.
-                SendARP(dest, 0, mac, ref macLen);
+                // An empty string comes back when SendARP reports a failure.
+                if (SendARP(dest, 0, mac, ref macLen) != 0)
+                    return macAddress;
                 // BitConverter formats the bytes as six hyphen-separated hex pairs, e.g.
                 // "AA-BB-CC-DD-EE-FF".
                 macAddress = BitConverter.ToString(mac, 0, 6);

@@ -173,6 +173,7 @@ namespace BelviFen.SDKFactory {
         public TerminalOperationDetails(List<Terminal> _terminalList) {
             monitorList = new Dictionary<int, TerminalMonitorThread>();
             threadList = new Dictionary<int, Thread>();
+            StopState = false;
             if (_terminalList != null && _terminalList.Count > 0) {
                 // Monitors start on a separate thread so the constructor returns at once.
                 Thread thr = new Thread(new ParameterizedThreadStart(InitTerminalMoitorThread));
@@ -264,10 +265,12 @@ namespace BelviFen.SDKFactory {
             {
                 // Throws KeyNotFoundException for an id that has no monitor.
                 StopThread(monitorList[id]);
+                monitorList.Remove(id);
+                threadList.Remove(id);
+                return;
             }
 
-            // Both maps are cleared even when only one id was stopped, so the other monitors are
-            // no longer tracked.
+            // Both maps are cleared once every monitor has been stopped.
             monitorList.Clear();
             threadList.Clear();
         }

@@ -172,6 +172,19 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void DeletingAnEmployeeFromTheUsbTerminalDeletesOnlyHim()
+        {
+            // Device PIN 7 holds employee 12; device PIN 12 holds employee 99.
+            BaseSDK sdk = Connected(2, "USB", "user.txt", "7\tAnn\t0\t12\n12\tBob\t0\t99\n");
+            string message;
+            List<string> pins;
+
+            sdk.DelEmps(sdk.GetEmps().FindAll(e => e.emp_pin == "12"), out message, out pins);
+
+            Assert.That(sdk.GetEmps().Select(e => e.emp_pin), Is.EqualTo(new[] { "99" }));
+        }
+
+        [Test]
         public void TerminalWhoseSNAloneIsEditedOnTheDeviceScreenHasChanged()
         {
             Terminal terminal = TerminalWithEmployees();

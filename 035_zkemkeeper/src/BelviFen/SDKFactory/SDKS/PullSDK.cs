@@ -16,10 +16,10 @@ namespace BelviFen.SDKFactory.SDKS
         #region MyRegion
 
         /// <summary>
-        /// Static, so every PullSDK instance in the process shares one device handle. A value of 0
+        /// Each PullSDK instance holds its own device handle. A value of 0
         /// or below means not connected.
         /// </summary>
-        static int CONNECT_DEVICE_HANDLE = -1;
+        int CONNECT_DEVICE_HANDLE = -1;
         private bool _ReachedMaxConnection;
         private bool _UnSupportedPlatform;
         private  Terminal terminal { get; set; }
@@ -203,7 +203,7 @@ namespace BelviFen.SDKFactory.SDKS
             {
                 // Templates are sent one call at a time, each marked Valid=1. The return value
                 // counts only the calls that succeeded.
-                string sTemplate = string.Format(fmt,tmp.employee.emp_pin2.ToString(), tmp.template_index.ToString(), 1, tmp.template_str);
+                string sTemplate = string.Format(fmt, string.IsNullOrEmpty(tmp.employee.emp_pin2) ? tmp.employee.id.ToString() : tmp.employee.emp_pin2, tmp.template_index.ToString(), 1, tmp.template_str);
 
                 if (BelviFen.PullSDK.PullSDK.SetDeviceData(CONNECT_DEVICE_HANDLE, "template", sTemplate, sOptions) >= 0)
                     i++;
@@ -222,13 +222,13 @@ namespace BelviFen.SDKFactory.SDKS
             }
             int result = -1;
             string sOptions = "";
-            // Deletion is keyed by emp_pin. An empty employee list builds no text, so nothing is
+            // Deletion is keyed by the device PIN, as written by SetEmps. An empty employee list builds no text, so nothing is
             // sent and -1 is returned.
             string temp = "PIN={0}\r\n";
             string sDelinfos=string.Empty;
             foreach (var emp in emps)
             {
-                sDelinfos += (string.Format(temp, emp.emp_pin));
+                sDelinfos += (string.Format(temp, string.IsNullOrEmpty(emp.emp_pin2) ? emp.id.ToString() : emp.emp_pin2));
             }
             
             if(!string.IsNullOrEmpty(sDelinfos))

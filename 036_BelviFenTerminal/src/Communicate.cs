@@ -82,11 +82,20 @@ namespace BelviFen.Terminal
         }
 
         /// <summary>
-        /// EndInvoke is never called here, so an exception thrown by Connect is not observed and
-        /// OnConnect fires whether or not the connection succeeded.
+        /// EndInvoke observes any exception thrown by Connect; OnConnect fires only when Connect
+        /// completes without throwing.
         /// </summary>
         private void MethodProcessCompleted(IAsyncResult asyncResult)
         {
+            try
+            {
+                target_method.EndInvoke(asyncResult);
+            }
+            catch (Exception)
+            {
+                return;
+            }
+
             if (OnConnect != null)
                 OnConnect(this, new EventArgs());
         }

@@ -498,9 +498,9 @@ namespace BelviFen.UI.Access
         {
             bool IsAdd = false;
 
-            // btnDelete.Tag starts as "0" from the designer; a value of 1 re-enables Add after the
-            // delete.
-            if (int.Parse(btnDelete.Tag.ToString()) == 1)
+            // barbtnDelete.Tag is set to 1 when a row is added; a value of 1 re-enables Add after
+            // the delete.
+            if (Convert.ToInt32(barbtnDelete.Tag) == 1)
             {
                 IsAdd = true;
             }
@@ -508,7 +508,7 @@ namespace BelviFen.UI.Access
             if (IsAdd)
             {
                 barbtnAdd.Enabled = true;
-                btnDelete.Tag = 0;
+                barbtnDelete.Tag = 0;
             }
         }
 

@@ -151,6 +151,21 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void AddIsOfferedAgainAfterAnAddedGroupIsDeletedUnsaved()
+        {
+            using (Form form = new Form())
+            {
+                ACGroupModule screen = new ACGroupModule { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                Call(screen, "btnAdd_Click", screen, EventArgs.Empty);
+                Answering(DialogResult.Yes, () => Call(screen, "btnDelete_Click", screen, EventArgs.Empty));
+                Assert.That(Field<Control>(screen, "barbtnAdd").Enabled, Is.True);
+            }
+        }
+
+        [Test]
         public void UploadOfGroupsAndUserRightsLeavesThemOnTheTerminal()
         {
             ACGroup staff = new ACGroup { acgroup_id = 2, acgroup_name = "Staff", acgroup_timezone1 = day, acgroup_verifystytle = 1, terminal = door };

@@ -555,7 +555,7 @@ namespace BelviFen.UI.AttAlgorithm.Algorithm
 
             // Breaks outside the shift are taken off before splitting into work and OT, and are
             // reported with the break total in the summary.
-            Hashtable workOTs = calWorkOT123Mins(totalWorkMins - afterBreak, payclasses.FirstOrDefault(), currentDate, timetable);
+            Hashtable workOTs = calWorkOT123Mins(totalWorkMins - afterBreak, payclasses.FirstOrDefault() ?? Payclass.InitDefaultPayclass(), currentDate, timetable);
             workMins = Convert.ToDouble(workOTs[PCWorkID]);
             ot1Mins = Convert.ToDouble(workOTs[PCOT1ID]);
             ot2Mins = Convert.ToDouble(workOTs[PCOT2ID]);
@@ -1312,12 +1312,12 @@ namespace BelviFen.UI.AttAlgorithm.Algorithm
                             if (brk.break_overcount && brk.break_overcount_paycode > 0 && brk.break_overcount_paycode < 13)
                             {
                                 exceedCode = brk.break_overcount_paycode;
-                                breakExceedMins = Convert.ToInt32(breakSpan.TotalMinutes) - brk.break_deductminute;
+                                breakExceedMins = Math.Max(0, Convert.ToInt32(breakSpan.TotalMinutes) - brk.break_deductminute);
                             }
-                            if (brk.break_earlycount && brk.break_overcount_paycode > 0 && brk.break_overcount_paycode < 13)
+                            if (brk.break_earlycount && brk.break_earlycount_paycode > 0 && brk.break_earlycount_paycode < 13)
                             {
                                 surplusCode = brk.break_earlycount_paycode;
-                                breakSurplusMins = Convert.ToInt32((brk.break_end.TimeOfDay - breakIn.TimeOfDay).TotalMinutes);
+                                breakSurplusMins = Math.Max(0, Convert.ToInt32((brk.break_end.TimeOfDay - breakIn.TimeOfDay).TotalMinutes));
                             }
                         }
                     }
@@ -1373,6 +1373,12 @@ namespace BelviFen.UI.AttAlgorithm.Algorithm
                     checkoutstandardtime = checkoutstandardtime.AddHours(brk.break_end.Hour).AddMinutes(brk.break_end.Minute);
                     if (checkoutstandardtime < checkinstandardtime)
                     {
+                        checkoutstandardtime = checkoutstandardtime.AddDays(1);
+                    }
+                    // A break after midnight in an overnight shift belongs to the next day.
+                    if (checkinstandardtime < timetablestart && checkinstandardtime.AddDays(1) < timetableend)
+                    {
+                        checkinstandardtime = checkinstandardtime.AddDays(1);
                         checkoutstandardtime = checkoutstandardtime.AddDays(1);
                     }
                     if (checkIn <= checkinstandardtime && checkOut >= checkoutstandardtime)

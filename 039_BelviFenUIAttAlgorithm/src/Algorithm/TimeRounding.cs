@@ -15,19 +15,19 @@ namespace BelviFen.UI.AttAlgorithm.Algorithm
         /// <param name="roundDown">下界 相当于需要减去的值  dt-roundDown  roundto-roundDown</param>
         public static DateTime Round(this DateTime dt, int roundto, int roundDown)
         {
-            // Fractional seconds are dropped only when no rounding happens; both rounding branches
-            // start from dt itself.
-            DateTime newDt = new DateTime(dt.Year, dt.Month, dt.Day, dt.Hour, dt.Minute, dt.Second);
+            // Seconds and fractional seconds are dropped first; both rounding branches
+            // start from the truncated value.
+            DateTime newDt = new DateTime(dt.Year, dt.Month, dt.Day, dt.Hour, dt.Minute, 0, dt.Kind);
             // Example with roundto 15 and roundDown 7: 8:07 gives x 7 and rounds down to 8:00,
             // while 8:08 gives x 8 and rounds up to 8:15.
             int x = dt.Minute % roundto;
             if (x <= roundDown)
             {
-                newDt = dt.AddMinutes(-x);
+                newDt = newDt.AddMinutes(-x);
             }
             else
             {
-                newDt = dt.AddMinutes(roundto - x);
+                newDt = newDt.AddMinutes(roundto - x);
             }
             return newDt;
         }

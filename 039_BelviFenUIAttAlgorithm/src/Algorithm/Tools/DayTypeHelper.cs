@@ -87,8 +87,10 @@ namespace BelviFen.UI.AttAlgorithm.Algorithm.Tools
                 else if (hor.hor_cycleType == Convert.ToInt32(HolidayCycleType.Annual))
                 {
                     // An Annual holiday repeats on the same month and day each year, counted from
-                    // currentDate's own year.
+                    // the latest start on or before currentDate.
                     objdt = new DateTime(currentDate.Year, hor.hor_month_cycleYear, hor.hor_day_cycleYear);
+                    if (currentDate < objdt)
+                        objdt = objdt.AddYears(-1);
 
                     // This compares full DateTime values, so a time of day on currentDate can
                     // shift the range check.

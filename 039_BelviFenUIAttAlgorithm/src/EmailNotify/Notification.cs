@@ -107,21 +107,21 @@ namespace BelviFen.UI.AttAlgorithm.EmailNotify
             // Any other event type code adds nothing.
             if (EventType == 0)//迟到
             {
-                NotifyBody.Add(new NotificationBody() { Info = info, EventType = LateEvent });
+                lock (NotifyBody) NotifyBody.Add(new NotificationBody() { Info = info, EventType = LateEvent });
             }
             else if (EventType == 1)//早退
             {
-                NotifyBody.Add(new NotificationBody() { Info = info, EventType = EarlyOutEvent });
+                lock (NotifyBody) NotifyBody.Add(new NotificationBody() { Info = info, EventType = EarlyOutEvent });
             }
             else if (EventType == 2)//缺勤
             {
-                NotifyBody.Add(new NotificationBody() { Info = info, EventType = AbsenceEvent });
+                lock (NotifyBody) NotifyBody.Add(new NotificationBody() { Info = info, EventType = AbsenceEvent });
             }
         }
 
         public static void RemoveAllEvent()
         {
-            NotifyBody.Clear();
+            lock (NotifyBody) NotifyBody.Clear();
         }
 
         /// <summary>
@@ -274,13 +274,19 @@ namespace BelviFen.UI.AttAlgorithm.EmailNotify
 
             try
             {
-                List<NotificationBody> msgs = ComposeNotification(ese.sendLate, ese.sendEarlyOut, ese.sendAbsent);
+                List<NotificationBody> msgs;
+                List<NotificationBody> pending;
+                lock (NotifyBody)
+                {
+                    pending = new List<NotificationBody>(NotifyBody);
+                    msgs = ComposeNotification(ese.sendLate, ese.sendEarlyOut, ese.sendAbsent);
+                }
                 List<NotificationInfo> list_notification = ConvertToNotificationInfo(msgs, NotificationFileName);
 
                 DoSend(list_notification, "BelviFen Notification");
-                // All collected events are cleared after sending, including types that were
-                // filtered out and not mailed.
-                NotifyBody.Clear();
+                // All events collected before composing are cleared after sending, including types
+                // that were filtered out and not mailed.
+                lock (NotifyBody) NotifyBody.RemoveAll(delegate(NotificationBody nb) { return pending.Contains(nb); });
                 msgs.Clear();
                 list_notification.Clear();
             }

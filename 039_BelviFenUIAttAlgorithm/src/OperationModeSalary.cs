@@ -63,7 +63,7 @@ namespace BelviFen.UI.AttAlgorithm
                     DateTime end = basicData.period.End;
 
                     List<ScheduleDetail> scheduleList = sbll.GetEmployeeSchedule(emp,start,end);
-                    if (scheduleList != null || scheduleList.Count > 0)
+                    if (scheduleList != null && scheduleList.Count > 0)
                     {
                         // 创建以日期为key的字典
                         Dictionary<DateTime, object> dicSchedules = new Dictionary<DateTime, object>();
@@ -119,7 +119,7 @@ namespace BelviFen.UI.AttAlgorithm
             }
 
             // Clearing the list sets Total to 0 once the run is finished.
-            this.empList.Clear();
+            this.empList = new List<Employee>();
             Notification.Publish();
             return ret;
         }

@@ -32,11 +32,20 @@ namespace BelviFen.UI.AttAlgorithm
             var round = new DateTime(dt.Year, dt.Month, dt.Day, roundTime.Hour, roundTime.Minute, roundTime.Second);
 
             // For a window that crosses midnight, such as 22:00–06:00, the end moves to the next
-            // day, and a roundTime earlier than start moves with it.
+            // day, and a roundTime earlier than start moves with it; a time up to the end on its
+            // own date belongs to the window that began the previous day.
             if (end < start)
             {
-                finish = finish.AddDays(1);
-                if (roundTime < start) round = round.AddDays(1);
+                if (rdt <= finish)
+                {
+                    begin = begin.AddDays(-1);
+                    if (roundTime >= start) round = round.AddDays(-1);
+                }
+                else
+                {
+                    finish = finish.AddDays(1);
+                    if (roundTime < start) round = round.AddDays(1);
+                }
             }
 
             if (rdt >= begin && rdt <= finish)

@@ -83,6 +83,15 @@ namespace BelviFen.UI.Attendance
                 dr["break_end"] = ReportDateTimeFormat.convertToDateTime(dr["break_end"]).ToString(GlobaVaribles.TimeFormatStr);
             }
             gridControlBreak.DataSource = dataTable;
+            for (int i = 0; i < gridViewMain.RowCount; i++)
+            {
+                int id;
+                var row = gridViewMain.GetDataRow(i);
+                if (row != null && row["id"] != null && int.TryParse(row["id"].ToString(), out id) && SelectedBreaks.Contains(id))
+                {
+                    gridViewMain.SelectRow(i);
+                }
+            }
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -56,6 +56,8 @@ namespace BelviFen.UI.Attendance
         //初始化表格
         private List<AssignDetail> dtByShift = new List<AssignDetail>();
         private List<AssignDetail> dtByEmployee = new List<AssignDetail>();
+        private int shiftLoadVersion = 0;
+        private int employeeLoadVersion = 0;
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PanelControl pnlView;
         private System.Windows.Forms.Panel pnlOperateArea;
@@ -367,9 +369,11 @@ namespace BelviFen.UI.Attendance
         {
             // The queries run on a pool thread so the form stays responsive. The grid may only be
             // touched through Invoke on the UI thread. If the selection changes again before this
-            // finishes, the later run overwrites dtByShift.
+            // finishes, only the latest run updates dtByShift.
+            int version = ++shiftLoadVersion;
             System.Threading.ThreadPool.QueueUserWorkItem((obj) =>
             {
+                List<AssignDetail> result;
                 if (vselectedShifts != null && vselectedShifts.Count > 0)
                 {
                     List<Department> dlDepartments = departmentBll.GetAllDepartment();
@@ -379,15 +383,15 @@ namespace BelviFen.UI.Attendance
                     var dlAllShifts = AssignDetail.Combine(dlDepartments, dlDepartShifts, dlEmployees, dlEmpShifts);
                     // A row is kept when its shift id matches any checked shift. Duplicate entries
                     // in vselectedShifts do not change the result.
-                    dtByShift = dlAllShifts.FindAll(item => vselectedShifts.FindAll(itemShift =>
+                    result = dlAllShifts.FindAll(item => vselectedShifts.FindAll(itemShift =>
                                                                                            item.shift.id == itemShift.id
                         ).Count > 0);
                 }
                 else
                 {
-                    // With no shift checked, the list is emptied and the grid is still rebound, so
+                    // With no shift checked, an empty list is used and the grid is still rebound, so
                     // it shows no rows.
-                    dtByShift.Clear();
+                    result = new List<AssignDetail>();
                 }
                 if (this != null)
                 {
@@ -412,6 +416,11 @@ namespace BelviFen.UI.Attendance
                                 ColSaveByShift.FieldName = "canSave";
                                 ColDelByShift.FieldName = "readOnly";
 
+                                if (version != shiftLoadVersion)
+                                {
+                                    return;
+                                }
+                                dtByShift = result;
                                 gridAssignDetailsByShifts.DataSource = dtByShift;
                                 gridViewAssignDetailsByShifts.BestFitColumns();
                             }));
@@ -566,8 +575,10 @@ namespace BelviFen.UI.Attendance
         /// </summary>
         private void LoadBySelectedEmployees()
         {
+            int version = ++employeeLoadVersion;
             System.Threading.ThreadPool.QueueUserWorkItem((obj) =>
             {
+                List<AssignDetail> result;
                 // Either a checked department or a checked employee is enough to query. With
                 // neither, the grid is emptied.
                 if ((vselectedDepartments != null && vselectedDepartments.Count > 0) || (vselectedEmployees != null && vselectedEmployees.Count > 0))
@@ -580,7 +591,7 @@ namespace BelviFen.UI.Attendance
                     // Department rows are matched against checked departments by department id,
                     // and all other rows against checked employees by employee id. Duplicates in
                     // either list do not change the result.
-                    dtByEmployee = dlAllShifts.FindAll(item =>
+                    result = dlAllShifts.FindAll(item =>
                     {
                         if (item.type == (int)EnumAssignType.Department)
                         {
@@ -594,7 +605,7 @@ namespace BelviFen.UI.Attendance
                 }
                 else
                 {
-                    dtByEmployee.Clear();
+                    result = new List<AssignDetail>();
                 }
                 if (this != null)
                 {
@@ -613,6 +624,11 @@ namespace BelviFen.UI.Attendance
                                 ColSaveByEmployee.FieldName = "canSave";
                                 ColDelByEmployee.FieldName = "readOnly";
 
+                                if (version != employeeLoadVersion)
+                                {
+                                    return;
+                                }
+                                dtByEmployee = result;
                                 gridAssignDetailsByEmployees.DataSource = dtByEmployee;
                                 gridViewAssignDetailsByEmployees.BestFitColumns();
                             }));

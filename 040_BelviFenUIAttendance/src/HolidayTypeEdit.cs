@@ -290,7 +290,8 @@ namespace BelviFen.UI.Attendance
                     curHoliday = new HolidayDetails();
                 }
 
-                curHoliday.hor_code = holidayBll.GetMaxCode();
+                if (curHoliday.id.Equals(0))
+                    curHoliday.hor_code = holidayBll.GetMaxCode();
                 curHoliday.company = company;
                 curHoliday.hor_name = edtHolidayName.Text;
                 curHoliday.HolidaysOTMode = (chkHolidayOTMode.Checked ? 1 : 0);

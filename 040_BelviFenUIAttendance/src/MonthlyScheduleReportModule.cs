@@ -504,12 +504,19 @@ namespace BelviFen.UI.Attendance
             try
             {
                 Dictionary<int, List<BelviFen.Entities.HR.Employee>> dictNewEmp = GetNewShowEmployeeList();
+                bool isSingle = IsSingle;
+                UCSinglePersonSchedule singleView = ucSinglePersonSchedule;
+                UCMultiplayerSchedule multiView = ucMultiplayerSchedule;
+                if (isSingle ? singleView == null : multiView == null)
+                {
+                    return;
+                }
 
                 // Multi mode covers exactly the calendar month. Example: February 2024 runs from
                 // the 1st to the 29th.
                 DateTime dtStart = new DateTime(IntYear, IntMonth, 1);
                 DateTime dtEnd = (new DateTime(IntYear, IntMonth, 1).AddMonths(1).AddDays(-1)).Date;
-                if (IsSingle)
+                if (isSingle)
                 {
                     GetDateTime(ref dtStart, ref dtEnd);
                 }
@@ -525,22 +532,22 @@ namespace BelviFen.UI.Attendance
                 // multi mode is cleared for the month.
                 if (dictNewEmp == null || dictNewEmp.Count < 1)
                 {
-                    if (IsSingle && ucSinglePersonSchedule != null)
+                    if (isSingle && singleView != null)
                     {
-                        ucSinglePersonSchedule.SetData(IntYear, IntMonth, null);
+                        singleView.SetData(IntYear, IntMonth, null);
                     }
-                    else if (!IsSingle && ucMultiplayerSchedule != null)
+                    else if (!isSingle && multiView != null)
                     {
-                        ucMultiplayerSchedule.ClearData(IntYear, IntMonth);
+                        multiView.ClearData(IntYear, IntMonth);
                     }
                     return;
                 }
 
                 // Multi mode is cleared once before the batches, because each batch is appended
                 // with AddData.
-                if (!IsSingle)
+                if (!isSingle)
                 {
-                    ucMultiplayerSchedule.ClearData(IntYear, IntMonth);
+                    multiView.ClearData(IntYear, IntMonth);
                 }
 
                 foreach (List<BelviFen.Entities.HR.Employee> empList in dictNewEmp.Values)
@@ -565,22 +572,22 @@ namespace BelviFen.UI.Attendance
                             // adds the hourly row to every day.
                             dictAtts.Add(item.emp_pin, GetEmployeeSchedulsInfo(dtStart, dtEnd, empExList, scheduleBLL.GetEmployeeSchedule(item, dtStart, dtEnd), item.emp_operationmode == 1));
 
-                            if (!IsSingle && !dictEmpInfoList.ContainsKey(item.emp_pin))
+                            if (!isSingle && !dictEmpInfoList.ContainsKey(item.emp_pin))
                             {
                                 dictEmpInfoList.Add(item.emp_pin, GetEmployeeInfoList(item));
                             }
                         }
                     }
 
-                    if (IsSingle)
+                    if (isSingle)
                     {
                         // Single mode shows only the first employee's days, even if the batch
                         // holds more.
-                        ucSinglePersonSchedule.SetData(IntYear, IntMonth, dictAtts.Values.FirstOrDefault());
+                        singleView.SetData(IntYear, IntMonth, dictAtts.Values.FirstOrDefault());
                     }
                     else
                     {
-                        this.ucMultiplayerSchedule.AddData(dictEmpInfoList, dictAtts);
+                        multiView.AddData(dictEmpInfoList, dictAtts);
                     }
                 }
             }
@@ -1314,29 +1321,32 @@ namespace BelviFen.UI.Attendance
             // startDate is the earliest day a holiday of hor_days days could have started and
             // still cover this date. Example: 3 days back from the 12th gives the 10th.
             DateTime startDate = date.AddDays(-hor.hor_days + 1);
-            DateTime monthFirstDay = date.AddDays(1 - date.Day);
-            // The month is checked on the window start, not on the date itself. A holiday that
-            // starts in its month and runs into the next still matches.
-            if (hor.hor_month_cycleDate != startDate.Month)
+            // The cycle day may fall in the window start's month or any later month up to the
+            // date, so each of those months is checked. A holiday that starts in its month and
+            // runs into the next still matches.
+            for (DateTime monthFirstDay = startDate.AddDays(1 - startDate.Day); monthFirstDay <= date; monthFirstDay = monthFirstDay.AddMonths(1))
             {
-                return false;
-            }
-            DateTime firstWeek;
-            // Weekday on or after the 1st in the same week: step forward by the gap. Otherwise
-            // wrap to the following week.
-            if ((int)monthFirstDay.DayOfWeek <= hor.hor_week_cycleDate)
-            {
-                firstWeek = monthFirstDay.AddDays(hor.hor_week_cycleDate - (int)monthFirstDay.DayOfWeek);
-            }
-            else
-            {
-                firstWeek = monthFirstDay.AddDays(7 - (int)monthFirstDay.DayOfWeek + hor.hor_week_cycleDate);
-            }
+                if (hor.hor_month_cycleDate != monthFirstDay.Month)
+                {
+                    continue;
+                }
+                DateTime firstWeek;
+                // Weekday on or after the 1st in the same week: step forward by the gap. Otherwise
+                // wrap to the following week.
+                if ((int)monthFirstDay.DayOfWeek <= hor.hor_week_cycleDate)
+                {
+                    firstWeek = monthFirstDay.AddDays(hor.hor_week_cycleDate - (int)monthFirstDay.DayOfWeek);
+                }
+                else
+                {
+                    firstWeek = monthFirstDay.AddDays(7 - (int)monthFirstDay.DayOfWeek + hor.hor_week_cycleDate);
+                }
 
-            DateTime cycleDay = firstWeek.AddDays((hor.hor_weeks_cycleDate - 1) * 7);
-            if (startDate <= cycleDay && cycleDay <= date)
-            {
-                return true;
+                DateTime cycleDay = firstWeek.AddDays((hor.hor_weeks_cycleDate - 1) * 7);
+                if (startDate <= cycleDay && cycleDay <= date)
+                {
+                    return true;
+                }
             }
             return false;
         }

@@ -42,12 +42,12 @@ namespace BelviFen.UI.Attendance
             {
                 SetYearlyLimit(obj.yearlyLimit);
 
-                chkBoxEnable.Checked = obj.yearlyLimit > 0;
+                chkBoxEnable.Checked = obj.yearlyLimit != 0;
             }
             else
             {
                 SetYearlyLimit(paycode.yearlyLimit);
-                chkBoxEnable.Checked = paycode != null && paycode.yearlyLimit > 0;
+                chkBoxEnable.Checked = paycode != null && paycode.yearlyLimit != 0;
             }
         }
         #region Event Methord

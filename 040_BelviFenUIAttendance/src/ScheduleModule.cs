@@ -369,7 +369,7 @@ namespace BelviFen.UI.Attendance
                 }
                 else
                 {
-                    this.dtByShift.Clear();
+                    this.dtByShift = new List<AssignDetail>();
                 }
                 // Invoke fails on a disposed control, so the load result is dropped once the
                 // module is closing. Errors thrown by Invoke are ignored for the same reason.
@@ -612,7 +612,7 @@ namespace BelviFen.UI.Attendance
                 }
                 else
                 {
-                    this.dtByEmployee.Clear();
+                    this.dtByEmployee = new List<AssignDetail>();
                 }
                 // As in LoadBySelectedShifts, the result is dropped once the module is being
                 // disposed.
@@ -1330,6 +1330,7 @@ namespace BelviFen.UI.Attendance
             this.gridViewShift.OptionsView.ShowGroupPanel = false;
             this.gridViewShift.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gridViewShift_RowCellClick);
             this.gridViewShift.SelectionChanged += new DevExpress.Data.SelectionChangedEventHandler(this.gridViewShift_SelectionChanged);
+            this.gridViewShift.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gridViewShift_CustomDrawRowIndicator);
             // 
             // ColCheck
             // 

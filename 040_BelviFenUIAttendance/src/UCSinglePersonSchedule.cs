@@ -122,8 +122,11 @@ namespace BelviFen.UI.Attendance
             }
             finally
             {
-                tableLayoutPanel1.ResumeLayout();
-                this.ResumeLayout(true);
+                if (!this.InvokeRequired)
+                {
+                    tableLayoutPanel1.ResumeLayout();
+                    this.ResumeLayout(true);
+                }
                 // This is cleared in finally even after an error or a stop. Otherwise the wait
                 // loop in SetData would never end.
                 IsLoading = false;

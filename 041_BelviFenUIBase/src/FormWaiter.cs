@@ -43,11 +43,21 @@ namespace BelviFen.UI.Base
                 if (currentTask.Wait(1))
                 {
                     tt.Stop();
+                    bool succeeded = currentTask.Result;
                     this.BeginInvoke(new Action(() =>
                     {
                         StopProgressBar();
-                        SetMessage(dicText["TextCompleted"]);
-                        SwitchButton(true);
+                        if (succeeded)
+                        {
+                            SetMessage(dicText["TextCompleted"]);
+                            SwitchButton(true);
+                        }
+                        else
+                        {
+                            // Failed work keeps the Cancel button; nothing is left to cancel.
+                            this.CancelMethod = null;
+                            SetMessage(dicText["TextError"]);
+                        }
                     }));
                 }
             }
@@ -155,9 +165,9 @@ namespace BelviFen.UI.Base
                     return;
                 }
 
-                // A cancel task is started when a cancel method exists or the work is still alive;
-                // the loop below runs only while the work is alive.
-                if (this.CancelMethod != null || IsWorking)
+                // A cancel task is started when a cancel method exists; the loop below runs only
+                // while the work is alive.
+                if (this.CancelMethod != null)
                 {
                     Task<int> cancelTask = Task.Factory.StartNew<int>(this.CancelMethod);
 

@@ -56,9 +56,8 @@ namespace BelviFen.UI.Base
         /// </summary>
         private void UCMultipleRowsCellBase_Load(object sender, EventArgs e)
         {
-            // Load replaces any earlier size, including one set by a derived constructor, with 150
-            // × 150.
-            this.Size = new Size(150, 150);
+            // The default 150 × 150 size is set in InitializeComponent, so a size set by a derived
+            // constructor or designer is kept.
         }
         #endregion
         /// <summary>
@@ -184,7 +183,7 @@ namespace BelviFen.UI.Base
             objGraphicsPath.AddArc(arcRect, 270, 90);
 
             // 右下角
-            arcRect.Y = clientRect.Bottom + iRadius;
+            arcRect.Y = clientRect.Bottom - iRadius;
             arcRect.Width += 1;
             arcRect.Height += 1;
             objGraphicsPath.AddArc(arcRect, 360, 90);
@@ -224,6 +223,7 @@ namespace BelviFen.UI.Base
             this.AutoScaleDimensions = new SizeF(7F, 14F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.Name = "UCMultipleRowsCellBase";
+            this.Size = new Size(150, 150);
             this.Load += new EventHandler(this.UCMultipleRowsCellBase_Load);
             this.ResumeLayout(false);
         }

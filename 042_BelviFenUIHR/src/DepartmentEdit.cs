@@ -526,9 +526,12 @@ namespace BelviFen.UI.HR
                 {
                     if (XtraMessageBoxHelper.ConfirmYesNo(crm.GetString("MsgBeSureToDelete")) == DialogResult.Yes)
                     {
-                        // The result of DeleteDepartment is ignored, and the node is removed and
-                        // true returned either way. The caller then logs a delete.
-                        deptBll.DeleteDepartment(selDept, true);
+                        // The node is removed and true returned only when DeleteDepartment
+                        // reports success. The caller then logs a delete.
+                        if (!deptBll.DeleteDepartment(selDept, true).Equals(BelviFen.Global.Core.ErrorCode.SUCCESS))
+                        {
+                            return false;
+                        }
                         if (treeListModule.TreeView.SelectedNode != null)
                         {
                             // Nodes.Remove on the root collection only removes a top-level node,

@@ -169,8 +169,12 @@ namespace BelviFen.UI.HR
             {
                 // The record is only written here when normalisation actually changed something,
                 // so a normal load does not save.
+                Employee loaded = _employee;
                 empBLL.UpdateEmployee(_employee, true);
                 _employee = empBLL.GetEmployeeByID(_employee.id);
+                _employee.zoneList = loaded.zoneList;
+                _employee.templateList = loaded.templateList;
+                _employee.bioTemplateList = loaded.bioTemplateList;
             }
         }
 

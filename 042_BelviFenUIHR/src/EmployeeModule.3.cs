@@ -432,25 +432,29 @@ namespace BelviFen.UI.HR
                                     aZKFPEngX.AddRegTemplateStrToFPCacheDB(fpcHandle, template.id, StrTemplate);
 
                                 }
+                                // Lists are created on first use so that the Add below never meets
+                                // null.
+                                if (_employee.templateList == null)
+                                {
+                                    this._employee.templateList = new System.Collections.Generic.List<BelviFen.Entities.HR.Template>();
+                                }
+                                if (_employee.bioTemplateList == null)
+                                {
+                                    this._employee.bioTemplateList = new System.Collections.Generic.List<BioTemplate>();
+                                }
+                                _employee.bioTemplateList.Add(template);
+                                // Status 2 marks an enrolled finger and 0 an empty one, both in
+                                // FingersStatus and in the finger picture.
+                                this.FingersStatus[curFinger] = 2;
+                                this.ChangeFingerPic(curFinger, 2);
+                                position_step = 0;
+                                SetControlPosition(0);
+                                SetlblFPMessageStr(crm.GetString("MsgEnrollSucceed"));
                             }
-                            // Lists are created on first use so that the Add below never meets
-                            // null.
-                            if (_employee.templateList == null)
+                            else
                             {
-                                this._employee.templateList = new System.Collections.Generic.List<BelviFen.Entities.HR.Template>();
+                                successed = false;
                             }
-                            if (_employee.bioTemplateList == null)
-                            {
-                                this._employee.bioTemplateList = new System.Collections.Generic.List<BioTemplate>();
-                            }
-                            _employee.bioTemplateList.Add(template);
-                            // Status 2 marks an enrolled finger and 0 an empty one, both in
-                            // FingersStatus and in the finger picture.
-                            this.FingersStatus[curFinger] = 2;
-                            this.ChangeFingerPic(curFinger, 2);
-                            position_step = 0;
-                            SetControlPosition(0);
-                            SetlblFPMessageStr(crm.GetString("MsgEnrollSucceed"));
                         }
                         else
                         {
@@ -611,6 +615,7 @@ namespace BelviFen.UI.HR
                         {
                             return new Template
                             {
+                                id = bio.id,
                                 employee = bio.employee,
                                 effective = bio.valid_flag,
                                 flag = 1,
@@ -651,6 +656,7 @@ namespace BelviFen.UI.HR
             catch
             {
                 SDK = null;
+                return false;
             }
             // Connect returning a positive value counts as success.
             bool ok = (SDK.Connect(true) > 0);
@@ -902,7 +908,14 @@ namespace BelviFen.UI.HR
                         LogBLL.CreateLog("Template", "Delete", string.Format(crm.GetString("logDeleteFP"), this._employee.emp_Name.Fullname));
                         if (isAndroid)
                         {
-                            SyncQueue.DTemp(_employee.templateList[i], _employee.zoneList);
+                            // Fingerprints go to the terminals as flag 2 rows, as in DownNewTemplate.
+                            SyncQueue.DTemp(new Template
+                            {
+                                employee = _employee,
+                                flag = 2,
+                                template_index = FingerID,
+                                template_str = _employee.bioTemplateList[i].template_data
+                            }, _employee.zoneList);
                         }
                         FingersStatus[FingerID] = 0;
                         ChangeFingerPic(FingerID, 0);

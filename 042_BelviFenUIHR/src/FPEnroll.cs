@@ -99,6 +99,7 @@ namespace BelviFen.UI.HR
             catch
             {
                 SDK = null;
+                return false;
             }
             // Connect returns a value above zero on success.
             bool ret = SDK.Connect(true) > 0;
@@ -365,6 +366,7 @@ namespace BelviFen.UI.HR
                         string ver = bio.version ?? "10.0";
                         return new Template()
                         {
+                            id = bio.id,
                             employee = bio.employee,
                             effective = bio.valid_flag,
                             flag = 1,
@@ -450,20 +452,22 @@ namespace BelviFen.UI.HR
                                 // succeeds, so later duplicate checks include it.
                                 if (fpcHandle > 0)
                                     aZKFPEngX.AddRegTemplateStrToFPCacheDB(fpcHandle, bio.id, templateStr);
-                            }
-                            if (emp.templateList == null)
-                                emp.templateList = new List<Template>();
-                            if (emp.bioTemplateList == null)
-                                emp.bioTemplateList = new List<BioTemplate>();
-                            emp.bioTemplateList.Add(bio);
-                            // Marks the finger enrolled so the next click on it offers deletion
-                            // instead of capture.
-                            FingersStatus[curFinger] = 2;
-                            ChangeFingerPic(curFinger, 2);
+                                if (emp.templateList == null)
+                                    emp.templateList = new List<Template>();
+                                if (emp.bioTemplateList == null)
+                                    emp.bioTemplateList = new List<BioTemplate>();
+                                emp.bioTemplateList.Add(bio);
+                                // Marks the finger enrolled so the next click on it offers deletion
+                                // instead of capture.
+                                FingersStatus[curFinger] = 2;
+                                ChangeFingerPic(curFinger, 2);
 
-                            position_step = 0;
-                            SetControlPosition(position_step);
-                            SetlblFPMessageStr(crm.GetString("MsgEnrollSucceed"));
+                                position_step = 0;
+                                SetControlPosition(position_step);
+                                SetlblFPMessageStr(crm.GetString("MsgEnrollSucceed"));
+                            }
+                            else
+                                result = false;
                         }
                         else
                         {

@@ -81,9 +81,10 @@ namespace BelviFen.UI.HR
 
             ExpandTreeView();
             this.treeView1.Focus();
-            // The first child of the first company is selected at start. This assumes at least one
-            // company that has at least one position, otherwise the indexer throws.
-            this.treeView1.SelectedNode = this.treeView1.Nodes[0].Nodes[0];
+            // The first child of the first company is selected at start, or the company itself
+            // when it has no positions.
+            if (this.treeView1.Nodes.Count > 0)
+                this.treeView1.SelectedNode = this.treeView1.Nodes[0].Nodes.Count > 0 ? this.treeView1.Nodes[0].Nodes[0] : this.treeView1.Nodes[0];
         }
         Company company;
 
@@ -768,7 +769,8 @@ namespace BelviFen.UI.HR
                 selPosition = new Position();
             if (this.ValidataInputData())
             {
-                selPosition.company = company;
+                if (selPosition.id.Equals(0))
+                    selPosition.company = company;
                 // Any value other than 1 is normalised to 0. A new record always gets 0, so only
                 // existing built-in positions keep the flag.
                 selPosition.defaultPosition = (selPosition.defaultPosition == 1) ? 1 : 0;

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Linq;
 using System.Globalization;
+using System.Text.RegularExpressions;
 
 namespace BelviFen.UI.PayAlgorithm
 {
@@ -151,6 +152,14 @@ namespace BelviFen.UI.PayAlgorithm
             string varibaleCode = variables == null ? string.Empty : variables.ToCodeString();
             string parameterCode = variables == null ? string.Empty : variables.ToParameterString();
             expression = variables == null ? expression : variables.ParseExpression(expression);
+            if (!IsSafeExpression(expression, variables)) return null;
+            if (variables != null)
+            {
+                foreach (Variable item in variables)
+                {
+                    if (item.expression != null && !IsSafeExpression(string.Format(CultureInfo.InvariantCulture, "{0}", item.expression), variables)) return null;
+                }
+            }
             string returnCode = string.Format(" return (double)({0});", expression);
             string code = "using System;\r\n" +
                 string.Format("namespace {0}\r\n", NAMESPACE) +
@@ -163,6 +172,18 @@ namespace BelviFen.UI.PayAlgorithm
                 returnCode +
                 ";\r\n}\r\n}\r\n}\r\n";
             return code;
+        }
+
+        private static bool IsSafeExpression(string text, VariableCollection variables)
+        {
+            if (text == null) return false;
+            int pos = 0;
+            foreach (Match m in Regex.Matches(text, @"\G(?:\s+|(?<num>[0-9]*\.?[0-9]+(?:[eE][+-]?[0-9]+)?[dDfFmM]?)|(?<id>[A-Za-z_][A-Za-z0-9_]*)|[-+*/()])"))
+            {
+                if (m.Groups["id"].Success && (variables == null || !variables.Cast<Variable>().Any(v => v != null && v.name == m.Value))) return false;
+                pos += m.Length;
+            }
+            return pos == text.Length;
         }
 
         private static CompilerResults Compile(string code, out string errMsg)
@@ -206,6 +227,7 @@ namespace BelviFen.UI.PayAlgorithm
         public static double CalculateExpression(VariableCollection vari, string expression)
         {
             string fullCode = CombinationCode(vari, expression, false);
+            if (fullCode == null) return 0;
             string errMsg = string.Empty;
             CompilerResults compileRet = Compile(fullCode, out errMsg);
             if (CompilePass(compileRet))

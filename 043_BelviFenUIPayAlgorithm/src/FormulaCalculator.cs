@@ -126,6 +126,8 @@ namespace BelviFen.UI.PayAlgorithm
             this.btnWorkDays.Text = this.crm.GetString("btnWorkDays.Text", "Schedule Days");
             this.btnTrueDays.Text = this.crm.GetString("btnTrueDays.Text", "Schedule Period");
             this.btnCheck.Text = this.crm.GetString("btnCheck.Text", "Check");
+            this.btnClear.Text = this.crm.GetString("btnClear", "Clear");
+            this.btnSave.Text = this.crm.GetString("btnSave.Text", "Save");
             this.btnParenthesesLeft.Text = "(";
             this.btnParenthesesRight.Text = ")";
             this.btnDecimalSeparator.Text = ".";

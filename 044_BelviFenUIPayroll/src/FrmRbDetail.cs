@@ -271,7 +271,7 @@ namespace BelviFen.UI.Payroll
 			this.sedAmount.TabIndex = 59;
 			this.btnSave.Appearance.BackColor = Color.Transparent;
 			this.btnSave.Appearance.Options.UseBackColor = true;
-			this.btnSave.DialogResult = DialogResult.OK;
+			this.btnSave.DialogResult = DialogResult.None;
 			this.btnSave.Location = new Point(351, 275);
 			this.btnSave.Name = "btnSave";
 			this.btnSave.Size = new Size(90, 25);

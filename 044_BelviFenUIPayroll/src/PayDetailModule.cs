@@ -185,11 +185,18 @@ namespace BelviFen.UI.Payroll
         public bool ChangedData(out bool valid)
         {
             valid = true;
-            // With no record loaded there is nothing to compare, so the screen is reported as
-            // unchanged even if fields were typed into after AppendNewData.
+            // With no record loaded the screen is compared with the empty state that
+            // ClearTextEditValue leaves, so values typed after AppendNewData count as a change.
             if (null == _paydetail)
             {
-                return false;
+                if (string.IsNullOrEmpty(this.txtAgentAccount.Text) && string.IsNullOrEmpty(this.txtAgentID.Text)
+                    && string.IsNullOrEmpty(this.txtBankAccount.Text) && string.IsNullOrEmpty(this.txtBankName.Text)
+                    && string.IsNullOrEmpty(this.txtNationalID.Text) && this.rdgPaymentType.SelectedIndex == 0)
+                {
+                    return false;
+                }
+                valid = BindModel();
+                return true;
             }
 
             // The snapshot is taken before BindModel, because BindModel writes the screen values

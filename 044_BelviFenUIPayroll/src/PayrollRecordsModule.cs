@@ -577,6 +577,7 @@ namespace BelviFen.UI.Payroll
                     }
                     // Rows are removed from the highest index down, so that each removal does not
                     // shift the rows still to be removed.
+                    Array.Sort(indexs);
                     for (int i = indexs.Length - 1; i >= 0; i--)
                     {
                         gvPayperiod.DeleteRow(indexs[i]);

@@ -26,11 +26,12 @@ namespace BelviFen.UI.Payroll
 
             if (selectedObj is Department)
             {
-                // Department reset runs only when the model has both hourly and salary settings;
-                // otherwise nothing is deleted but success is still shown.
-                if (selectedModel != null && selectedModel.Hourlys != null && selectedModel.SS != null)
+                // Department reset deletes the salary setting when present and clears the hourly
+                // work codes of the department.
+                if (selectedModel != null)
                 {
-                    new SalarySettingBLL().DeleteSalarySetting(selectedModel.SS);
+                    if (selectedModel.SS != null)
+                        new SalarySettingBLL().DeleteSalarySetting(selectedModel.SS);
 
                     new DepartmentWorkCodeBLL().DeleteDWorckCodeByDepartId((selectedObj as Department).id);
                     // Both department grids are reloaded from the full department list so the

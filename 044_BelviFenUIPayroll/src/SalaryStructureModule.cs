@@ -505,9 +505,9 @@ namespace BelviFen.UI.Payroll
             if (selectedObj != null)
             {
                 FrmSalaryStructurePopUp frmSS = new FrmSalaryStructurePopUp();
-                // The list is emptied before the dialog opens, so the dialog receives the entity
-                // with no existing setup. The Edit path passes exactly one.
-                selectedObj.salaryStructures.Clear();
+                // A new empty list is assigned before the dialog opens, so the dialog receives the
+                // entity with no existing setup. The Edit path passes exactly one.
+                selectedObj.salaryStructures = new List<SalaryStructure>();
 
                 if (frmSS.ShowDialog(selectedObj) == DialogResult.OK)
                 {

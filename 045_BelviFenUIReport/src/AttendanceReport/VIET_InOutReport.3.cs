@@ -275,12 +275,9 @@ namespace BelviFen.UI.Report.AttendanceReport
             {
                 if (ds.DisplayDecimals)
                 {
-                    // When EnabledInLocalizedReports is set, the minute number is formatted as it
-                    // stands without conversion; otherwise 90 minutes becomes 1.5 hours before
-                    // formatting with fmt.
-                    if (ds.EnabledInLocalizedReports)
-                        e.Value = d.ToString(fmt);
-                    else e.Value = TimeSpan.FromMinutes(d).TotalHours.ToString(fmt);
+                    // Whether or not EnabledInLocalizedReports is set, 90 minutes becomes 1.5 hours
+                    // before formatting with fmt.
+                    e.Value = TimeSpan.FromMinutes(d).TotalHours.ToString(fmt);
                 }
                 else e.Value = ReportDateTimeFormat.ToStr(TimeSpan.FromMinutes(d), ds.TimeSpanFormat);
             }

@@ -288,6 +288,21 @@ namespace BelviFen.Tests
             Assert.That(lines, Is.EqualTo(new[] { "Hours", "ID | Name | Rounded Work", "1 | Ann.Lee | 930", "1 | 1 | " }));
         }
 
+        [Test]
+        public void CustomReportFieldsStayInPlaceWhenMovedDownWithNoneSelected()
+        {
+            using (FrmModifyReport dialog = new FrmModifyReport())
+            {
+                dialog.Show();
+                DevExpress.XtraEditors.CheckedListBoxControl fields = Field<DevExpress.XtraEditors.CheckedListBoxControl>(dialog, typeof(FrmModifyReport), "chkListBoxFields");
+                object[] before = fields.Items.Cast<object>().ToArray();
+                fields.SelectedIndex = -1;
+                typeof(FrmModifyReport).GetMethod("btnMoveDown_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                Assert.That(before, Is.Not.Empty);
+                Assert.That(fields.Items.Cast<object>(), Is.EqualTo(before));
+            }
+        }
+
         private static AttendanceReportTemplateEntity Days(DateTime from, int days, params Employee[] employees)
         {
             return new AttendanceReportTemplateEntity

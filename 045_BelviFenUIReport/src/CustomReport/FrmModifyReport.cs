@@ -363,7 +363,7 @@ namespace BelviFen.UI.Report.CustomReport
         {
             int up = setUp ? -1 : 1;
             int index = checkedListBoxControl.SelectedIndex;
-            if ((setUp && index > 0) || (!setUp && index < checkedListBoxControl.Items.Count - 1))
+            if ((setUp && index > 0) || (!setUp && index >= 0 && index < checkedListBoxControl.Items.Count - 1))
             {
                 up = index + up;
                 DevExpress.XtraEditors.Controls.CheckedListBoxItem item = checkedListBoxControl.Items[index];

@@ -773,10 +773,9 @@ namespace BelviFen.UI.Report.CustomReport
                                     {
                                         continue;
                                     }
-                                    // The lookup assumes every summary entry for the date has a
-                                    // statisticItem. An entry without one would throw here, unlike
-                                    // the null-checked lookup in Statistics mode.
-                                    var daySum = daySumForDate.Find(edsu =>edsu.statisticItem.item_code.ToString() == kv.Value.RelationField);
+                                    // Summary entries for the date without a statisticItem are
+                                    // ignored, as in the null-checked lookup in Statistics mode.
+                                    var daySum = daySumForDate.Find(edsu => edsu != null && edsu.statisticItem != null && edsu.statisticItem.item_code.ToString() == kv.Value.RelationField);
                                     // A missing day counts as 0 minutes, so days without data
                                     // still add a row and count under NotEmpty and Bool.
                                     decimal curDecimal = daySum == null ? 0 : daySum.item_results;

@@ -124,7 +124,7 @@ namespace BelviFen.UI.Report
             // The Absent status goes through the daily status data of all employees, not through
             // DaySummaryBLL.
             if (pc_code == (int)StatisticItemEnum.Absence) {
-                getSummaryInfo = GetAbsenceReportData(date);
+                getSummaryInfo = GetAbsenceReportData(date, dept_id);
             } else {
                 getSummaryInfo = new DaySummaryBLL().GetGenerateEmployee(dept_id, date.Date, pc_code);
                 // Columns.Add throws if the BLL table already has an emp_fullname column.
@@ -164,7 +164,7 @@ namespace BelviFen.UI.Report
         }
 
         //Get absence report data
-        private DataTable GetAbsenceReportData(DateTime date) {
+        private DataTable GetAbsenceReportData(DateTime date, int dept_id) {
             AttendanceReportTemplateEntity att_te = new AttendanceReportTemplateEntity();
 
             //Period
@@ -181,7 +181,7 @@ namespace BelviFen.UI.Report
                 // The filter reads like EmpID='42' and status='A'. Any number of matching rows
                 // yields a single result row for that employee.
                 DataRow[] AbsenceRows = dtReportData.Select("EmpID='" + emp.id + "' and status='A'");
-                if (AbsenceRows.Length > 0) {
+                if (AbsenceRows.Length > 0 && (dept_id <= 0 || (emp.department != null && emp.department.id == dept_id))) {
                     DataRow rowTemp = dtResult.NewRow();
 
                     rowTemp["emp_pin"] = emp.emp_pin;

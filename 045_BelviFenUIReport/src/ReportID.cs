@@ -15,7 +15,7 @@ namespace BelviFen.UI.Report
         /// <summary>
         /// 考勤模块报表ID的 固定前缀
         /// </summary>
-        public const string AttendanceReortPrefix = "AttendanceReort";
+        public const string AttendanceReortPrefix = "AttendanceReport";
 
         /// <summary>
         /// 个性化报表ID的 固定前缀

@@ -327,13 +327,17 @@ namespace BelviFen.UI.Report.SalaryReport
                     if (e.employee.emp_pin == data.Rows[i]["emp_pin"].ToString())
                     {
                         decimal temppresent = 1;
+                        bool partial = false;
                         templ.ForEach(delegate(ExceptionAssign item)
                         {
                             if (item.exception_date.ToString("yyyyMMdd").Equals(e.att_date.ToString("yyyyMMdd")))
                             {
                                 temppresent = (1 - item.exceptionDays);
+                                partial = true;
                             }
                         });
+                        if (partial && e.paycode.pc_code == 2 && e.pc_results > 0)
+                            present += temppresent;
 
                         return true;
                     }
@@ -354,8 +358,9 @@ namespace BelviFen.UI.Report.SalaryReport
                                     // The employee's present count rises only on a day that is
                                     // neither weekend nor holiday and has no exception of any
                                     // kind. A half-day exception therefore drops the whole day
-                                    // here; it reaches the paid days only through pl, and only if
-                                    // its paycode does not deduct.
+                                    // here; a deducting one is counted as a partial day in the
+                                    // walk above, and a non-deducting one reaches the paid days
+                                    // through pl.
                                     if (!GenerateSubCriteria.isWeekend(company, item.att_date)
                         && GenerateSubCriteria.isHoliday(scheduleBll, item.att_date) == null
                         && ExceptBLL.GetExceptionsByEmp(item.employee.id, item.att_date, item.att_date.AddDays(1).AddSeconds(-1)).Count <= 0)

@@ -119,7 +119,7 @@ namespace BelviFen.UI.Report.SalaryReport
 
         private void txtSalary_EvaluateBinding(object sender, DevExpress.XtraReports.UI.BindingEventArgs e)
         {
-            if (e.Value != null)
+            if (e.Value != null && !(e.Value is System.DBNull))
             {
                 decimal netpay = System.Math.Round(decimal.Parse(e.Value.ToString()), 2);
                 e.Value = netpay.ToString();

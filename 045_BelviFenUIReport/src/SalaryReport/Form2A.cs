@@ -307,7 +307,7 @@ namespace BelviFen.UI.Report.SalaryReport
         /// </summary>
         private void NetPay_EvaluateBinding(object sender, BindingEventArgs e)
         {
-            if (e.Value != null)
+            if (e.Value != null && e.Value != DBNull.Value)
             { 
                 decimal netPay = Math.Round(decimal.Parse(e.Value.ToString()), 2, MidpointRounding.ToEven);
                 e.Value = netPay.ToString();

@@ -213,7 +213,7 @@ namespace BelviFen.UI.Report.SalaryReport
             // This handler is shared by Amount, PrincipalAmount, AmountPaid and BalAmount.
             // Math.Round uses banker's rounding, so 1234.567 becomes 1234.57 and 2.345 becomes
             // 2.34.
-            if (e.Value != null)
+            if (e.Value != null && !string.IsNullOrEmpty(e.Value.ToString()))
             {
                 decimal realValue = Math.Round(decimal.Parse(e.Value.ToString()),2);
                 e.Value = realValue.ToString();

@@ -101,62 +101,62 @@ namespace BelviFen.UI.Report.SalaryReport
             totalDeductions.DataBindings.Add("Text", data, "totalDeductions");
             netPay.DataBindings.Add("Text", data, "netPay");
             // Every footer total is a Sum bound to the same column as its detail cell. Running =
-            // Page restarts each sum on every page, so a footer shows only the rows printed on
-            // that page. The column names must match the detail bindings above.
+            // Report sums every row of the report, so the footer shows the grand totals.
+            // The column names must match the detail bindings above.
             TotalBasic.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalBasic.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalBasic.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalBasic.DataBindings.Add("Text", data, "basic");
 
             TotalHRA.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalHRA.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalHRA.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalHRA.DataBindings.Add("Text", data, "HRA");
 
             TotalDA.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalDA.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalDA.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalDA.DataBindings.Add("Text", data, "DA");
 
             TotalConveyance.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalConveyance.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalConveyance.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalConveyance.DataBindings.Add("Text", data, "Conveyance");
 
             TotalOT.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalOT.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalOT.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalOT.DataBindings.Add("Text", data, "TotalOT");
 
             TotalEarn.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalEarn.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalEarn.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalEarn.DataBindings.Add("Text", data, "totalEarnings");
 
             TotalTDS.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalTDS.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalTDS.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalTDS.DataBindings.Add("Text", data, "TDS");
 
             TotalPT.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalPT.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalPT.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalPT.DataBindings.Add("Text", data, "PT");
 
 
             TotalPF.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalPF.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalPF.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalPF.DataBindings.Add("Text", data, "EmpPF");
 
             TotalESIC.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalESIC.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalESIC.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalESIC.DataBindings.Add("Text", data, "EmpESIC");
 
 
 
 
             TotalLoan.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalLoan.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalLoan.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalLoan.DataBindings.Add("Text", data, "Loan");
 
             TotalDedu.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalDedu.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalDedu.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalDedu.DataBindings.Add("Text", data, "totalDeductions");
 
             TotalNetPay.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Sum;
-            TotalNetPay.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            TotalNetPay.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             TotalNetPay.DataBindings.Add("Text", data, "netPay");
 
             // paramters is dynamic, so a missing fromDate fails only at run time. Month is 1-based
@@ -228,7 +228,7 @@ namespace BelviFen.UI.Report.SalaryReport
         /// </summary>
         void netPay_EvaluateBinding(object sender, DevExpress.XtraReports.UI.BindingEventArgs e)
         {
-            if (e.Value != null)
+            if (e.Value != null && e.Value != DBNull.Value)
             {
                 decimal val = Math.Round(Decimal.Parse(e.Value.ToString()), 2);
                 e.Value = val.ToString();

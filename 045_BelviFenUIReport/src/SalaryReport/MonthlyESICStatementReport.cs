@@ -126,7 +126,7 @@ namespace BelviFen.UI.Report.SalaryReport
         /// </summary>
         private void Basic_EvaluateBinding(object sender, DevExpress.XtraReports.UI.BindingEventArgs e)
         {
-            if (e.Value != null)
+            if (e.Value != null && e.Value != DBNull.Value)
             {
                 // Round to two places before display, e.g. 1234.567 becomes 1234.57. Decimal
                 // Math.Round rounds midpoints to even, so 2.345 gives 2.34. Parsing uses the

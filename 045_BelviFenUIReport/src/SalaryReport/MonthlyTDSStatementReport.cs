@@ -180,7 +180,7 @@ namespace BelviFen.UI.Report.SalaryReport
         /// </summary>
         private void Basic_EvaluateBinding(object sender, BindingEventArgs e)
         {
-            if (e.Value != null)
+            if (e.Value != null && !(e.Value is DBNull))
             {
                 decimal d = Math.Round(decimal.Parse(e.Value.ToString()), 2);
                 e.Value = d.ToString();

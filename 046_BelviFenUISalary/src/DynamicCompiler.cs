@@ -317,6 +317,7 @@ namespace BelviFen.UI.Salary
         public static Dictionary<string, double> GetValuesViaPayrollItems(List<PayrollItems> items, double annualCTC, decimal absentDaysPF = 0, double payDays = 1, double paidDays = 1)
         {
             Dictionary<string, double> values = new Dictionary<string, double>();
+            items = new List<PayrollItems>(items);
             if (items.Exists(t => { if (t.itemCode == 12) { return true; } return false; }) == false)
             {
                 // 将月总计薪酬天数和月实际薪酬天数添加到薪酬项目

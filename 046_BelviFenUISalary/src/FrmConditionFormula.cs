@@ -91,11 +91,10 @@ namespace BelviFen.UI.Salary
             // Maps the focused grid row to its index in the bound list; with no focused row the
             // index is negative and the check passes.
             int Row = gvItemCondition.GetDataSourceRowIndex(gvItemCondition.FocusedRowHandle);
-            // itemConditions is only filled on save, so before that the list is empty and this
-            // check always reports the row as valid.
-            if (Row >= 0 && itemConditions.Count > Row)
+            // Reads the rows bound to the grid, so the check sees the values being edited.
+            if (Row >= 0 && bindingSrcItemCondition.List.Count > Row)
             {
-                ItemCondition earling = itemConditions[Row];
+                ItemCondition earling = bindingSrcItemCondition.List[Row] as ItemCondition;
                 if (earling != null)
                 {
                     isValid = true;

@@ -263,6 +263,11 @@ namespace BelviFen.UI.Salary
             // This must run before the checks below, which read the Sqrt/Sin/Cos button tags. A
             // tag that has not been set is null, and calling ToString on it would throw.
             SetTagForKeyboard();
+            if (!string.IsNullOrEmpty(formulaValue))
+            {
+                clickedBtn.Add(i, formulaValue);
+                i++;
+            }
 
             // An incoming formula uses the full System.Math names. They are shortened only for
             // display in the editor.
@@ -296,6 +301,7 @@ namespace BelviFen.UI.Salary
             if (keyASCII == 127 || keyASCII == 8)
             {
                 btnFormulaBackspace_Click(btnFormulaBackspace, null);
+                e.Handled = true;
                 return;
             }
             // Find returns 0 when nothing matches, so key > 0 means a match. This only works
@@ -318,6 +324,10 @@ namespace BelviFen.UI.Salary
                 clickedBtn.Add(i, e.KeyChar.ToString());
 
                 i++;
+            }
+            else if (!char.IsControl(e.KeyChar))
+            {
+                e.Handled = true;
             }
             if (isAdd)
             {

@@ -158,6 +158,18 @@ namespace BelviFen.Tests
             Assert.That(new SalaryStructureBLL().GetSalaryStructuresByEmpPin("1").Single().BasicSalary, Is.EqualTo(3000m));
         }
 
+        [Test]
+        public void FormulaBuilderOpenedOnAFormulaGivesItBackOnOK()
+        {
+            using (BelviFen.UI.Salary.FrmFormulaBuilder builder = new BelviFen.UI.Salary.FrmFormulaBuilder("FrmSSBtnHRA") { FormulaValue = "Basic*0.4" })
+            {
+                builder.Show();
+                typeof(BelviFen.UI.Salary.FrmFormulaBuilder).GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(builder, new object[] { null, EventArgs.Empty });
+
+                Assert.That(builder.FormulaValue, Is.EqualTo("Basic*0.4"));
+            }
+        }
+
         private static bool Verify(string expression)
         {
             int start, length;

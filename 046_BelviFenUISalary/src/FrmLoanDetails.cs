@@ -114,6 +114,7 @@ namespace BelviFen.UI.Salary
             // Localising the lists must happen before anything compares cmbStatus.Text with the
             // translated "Sanctioned" string.
             ReloadLanguage();
+            if (!isNew) GetValueFormEntity();
             SetDTControlDateFormat();
             // CurrentEmployee must be set before the form loads. This line reads its hire date,
             // and the cast throws if that date is null.
@@ -126,12 +127,8 @@ namespace BelviFen.UI.Salary
             empLoanDetails.loanDate = dteLAppliedDate.DateTime;
             // With nothing selected, the loan type, status and approver are all stored as index 0.
             empLoanDetails.loanType = cmbLoanType.SelectedIndex == -1 ? 0 : cmbLoanType.SelectedIndex;
-            // The salary advance flag is only ever set to true here. Unticking the box leaves an
-            // earlier true value on the entity.
-            if (ckIsSalary.Checked)
-            {
-                empLoanDetails.isSalaryAdvance = true;
-            }
+            // The salary advance flag always follows the check box.
+            empLoanDetails.isSalaryAdvance = ckIsSalary.Checked;
             empLoanDetails.appliedAmount = sedAppliedAmount.Value;
             empLoanDetails.reasonFLoan = mEdit_Reson.Text;
             empLoanDetails.loanStatus = cmbStatus.SelectedIndex == -1 ? 0 : cmbStatus.SelectedIndex;
@@ -1013,7 +1010,7 @@ namespace BelviFen.UI.Salary
             // 
             this.btnSave.Appearance.BackColor = System.Drawing.Color.Transparent;
             this.btnSave.Appearance.Options.UseBackColor = true;
-            this.btnSave.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnSave.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnSave.Location = new System.Drawing.Point(233, 311);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(90, 25);

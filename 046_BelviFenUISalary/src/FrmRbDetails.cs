@@ -84,9 +84,7 @@ namespace BelviFen.UI.Salary
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // The save button's DialogResult is also OK, so the dialog closes after this handler
-            // whether the save succeeds or fails.
-            DialogResult = DialogResult.OK;
+            // The dialog closes with OK only when the save succeeds.
             if (isNew)
             {
                 if (AddData())
@@ -94,6 +92,7 @@ namespace BelviFen.UI.Salary
                     // A later click on the same dialog updates the record just added instead of
                     // adding a second one.
                     this.isNew = false;
+                    DialogResult = DialogResult.OK;
                     XtraMessageBoxHelper.Information(crm.GetString("MsgSaveRbSucceed"));
                     LogBLL.CreateLog("ReimbursementDetails", "Delete", string.Format(crm.GetString("logAddReimbursementDetails"), rbsDetails.empId.emp_Name));
                 }
@@ -108,6 +107,7 @@ namespace BelviFen.UI.Salary
                 SetValueToEntity();
                 if (rbsBLL.UpdataRbsDetails(rbsDetails))
                 {
+                    DialogResult = DialogResult.OK;
                     XtraMessageBoxHelper.Information(crm.GetString("MsgRbUpdateSucceed"));
                     LogBLL.CreateLog("ReimbursementDetails", "Update", string.Format(crm.GetString("logUpdateReimbursementDetails"), rbsDetails.empId.emp_Name));
                 }
@@ -124,7 +124,7 @@ namespace BelviFen.UI.Salary
         void SetValueToEntity()
         {
             rbsDetails.date = dteTime.DateTime;
-            if (ckApprove.Checked) rbsDetails.isApproved = true;
+            rbsDetails.isApproved = ckApprove.Checked;
             // Choices are stored as list positions, not texts. An index of -1 (nothing selected)
             // is stored as 0, the first entry.
             rbsDetails.investType = cmbType.SelectedIndex == -1 ?0:cmbType.SelectedIndex;
@@ -197,6 +197,7 @@ namespace BelviFen.UI.Salary
             // Runs on Load, after the constructors have already set the combo texts from the
             // designer strings.
             ReloadLanguage();
+            if (!isNew) GetValueFormEntity();
         }
 
         protected override void Dispose(bool disposing)
@@ -332,7 +333,7 @@ namespace BelviFen.UI.Salary
             // 
             this.btnSave.Appearance.BackColor = Color.Transparent;
             this.btnSave.Appearance.Options.UseBackColor = true;
-            this.btnSave.DialogResult = DialogResult.OK;
+            this.btnSave.DialogResult = DialogResult.None;
             this.btnSave.Location = new Point(349, 298);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new Size(90, 25);

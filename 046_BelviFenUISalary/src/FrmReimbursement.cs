@@ -210,6 +210,10 @@ namespace BelviFen.UI.Salary
 
         private void gvReimbursement_DoubleClick(object sender, EventArgs e)
         {
+            if (!CheckAction.GetRightWithActionButton(LoginManagement.loginUser, EnumSecondMenu.Reimbursement.ToString(), "Update"))
+            {
+                return;
+            }
             EditRbsDetails();
         }
 

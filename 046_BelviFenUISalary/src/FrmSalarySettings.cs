@@ -36,14 +36,15 @@ namespace BelviFen.UI.Salary
         }
 
         /// <summary>
-        /// Each combo is left with exactly one entry, the localized "formula" text, so index 0 is
-        /// the only index it holds and it means formula mode. SaveData keeps a formula only when
+        /// Each combo is left with two entries, the localized "formula" text at index 0 and the
+        /// localized "manual" text at index 1. SaveData keeps a formula only when
         /// index 0 is selected.
         /// </summary>
         private void ResetComboBoxItems(DevExpress.XtraEditors.ComboBoxEdit cbx)
         {
             cbx.Properties.Items.Clear();
             cbx.Properties.Items.Add(strFormula);
+            cbx.Properties.Items.Add(strManual);
         }
 
         /// <summary>
@@ -52,7 +53,7 @@ namespace BelviFen.UI.Salary
         private void ReloadLanguage()
         {
             // The strings must be loaded before the combos are reset, because ResetComboBoxItems
-            // adds strFormula as the only entry.
+            // adds strFormula and strManual as the entries.
             strManual = crm.GetString("PunchTypeManual");
             strFormula = crm.GetString("FrmSalarySettingsFormula");
             saveSuccess = crm.GetString("SaveSuccuss");
@@ -424,6 +425,10 @@ namespace BelviFen.UI.Salary
             else
             {
                 flag = SSBLL.batchCreateItems(list_obj);
+                if (flag)
+                {
+                    this.PayItems = GetDataFromDB();
+                }
             }
 
             if (flag)
@@ -449,7 +454,7 @@ namespace BelviFen.UI.Salary
             bool retValue = false;
             if (a.Count != b.Count)
             {
-                retValue = false;
+                retValue = true;
             }
             else
             {

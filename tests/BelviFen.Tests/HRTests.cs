@@ -51,7 +51,7 @@ namespace BelviFen.Tests
         /// Answers every modal dialog the screen opens (message boxes) with the given result and
         /// keeps their texts.
         /// </summary>
-        private sealed class DialogAnswerer : IDisposable
+        internal sealed class DialogAnswerer : IDisposable
         {
             private readonly Timer timer = new Timer { Interval = 100 };
             public readonly List<string> Texts = new List<string>();

@@ -159,6 +159,22 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void SalarySettingsSavedTwiceKeepOneRowPerItem()
+        {
+            using (HRTests.DialogAnswerer answerer = new HRTests.DialogAnswerer(System.Windows.Forms.DialogResult.OK))
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                BelviFen.UI.Salary.FrmSalarySettings screen = new BelviFen.UI.Salary.FrmSalarySettings();
+                form.Controls.Add(screen);
+                form.Show();
+                screen.SaveData();
+                screen.SaveData();
+            }
+
+            Assert.That(new BelviFen.BLL.Salary.SalarySettingsBLL().GetAllItems().Select(i => i.itemCode).OrderBy(c => c), Is.EqualTo(Enumerable.Range(1, 10)));
+        }
+
+        [Test]
         public void FormulaBuilderOpenedOnAFormulaGivesItBackOnOK()
         {
             using (BelviFen.UI.Salary.FrmFormulaBuilder builder = new BelviFen.UI.Salary.FrmFormulaBuilder("FrmSSBtnHRA") { FormulaValue = "Basic*0.4" })

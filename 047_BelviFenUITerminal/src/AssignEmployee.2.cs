@@ -74,7 +74,7 @@ namespace BelviFen.UI.Terminal
             {
                 // The "Code@Id" node name is the key that GetDepartmentNode searches for.
                 TreeNode departmentNode = this.AddTreeNode(this.treeViewZone, pNode1, string.Concat(current.Code, "@", current.Id), current.DepartmentName, current, 0);
-                TreeNode treeNode = this.AddTreeNode(this.treeViewZone, pNode2, string.Concat(current.Code, "@", current.Id), current.DepartmentName, current, 0);
+                TreeNode treeNode = pNode2 == pNode1 ? departmentNode : this.AddTreeNode(this.treeViewZone, pNode2, string.Concat(current.Code, "@", current.Id), current.DepartmentName, current, 0);
                 if (Type == 7)
                 {
                     foreach (var emp in from p in emplist
@@ -82,7 +82,7 @@ namespace BelviFen.UI.Terminal
                                         select p)
                     {
                         this.AddTreeNode(this.treeViewZone, departmentNode, emp.id.ToString(), emp.ZKName, emp, 2);
-                        this.AddTreeNode(this.treeViewZone, treeNode, emp.id.ToString(), emp.ZKName, emp, 2);
+                        if (treeNode != departmentNode) this.AddTreeNode(this.treeViewZone, treeNode, emp.id.ToString(), emp.ZKName, emp, 2);
                     }
                     this.GetChildNode(7, current.Id, departmentNode, treeNode);
                 }
@@ -134,9 +134,10 @@ namespace BelviFen.UI.Terminal
             TreeNodeCollection treeListNodes = this.treeViewZone.Nodes[0].Nodes;
             foreach (var current in this.GetDepartmentNodes(treeListNodes))
             {
-                foreach (var current2 in this.GetCheckedEmpNodes(current.Nodes))
+                foreach (var current2 in this.GetCheckedEmpNodes(current.Nodes.Count == 0 ? current.Parent.Nodes : current.Nodes))
                 {
-                    Employee tag = (Employee)current2.Tag;
+                    Employee tag = current2.Tag as Employee;
+                    if (tag == null) continue;
                     tag.DepartmentName = current2.Parent.Text;
                     this.UpdateEmpList("add", tag);
                     current2.Tag = tag;
@@ -164,9 +165,10 @@ namespace BelviFen.UI.Terminal
             TreeNodeCollection treeListNodes = this.treeViewZone.Nodes[0].Nodes;
             foreach (var current in this.GetDepartmentNodes(treeListNodes))
             {
-                foreach (var current2 in this.GetCheckedEmpNodes(current.Nodes))
+                foreach (var current2 in this.GetCheckedEmpNodes(current.Nodes.Count == 0 ? current.Parent.Nodes : current.Nodes))
                 {
-                    Employee tag = (Employee)current2.Tag;
+                    Employee tag = current2.Tag as Employee;
+                    if (tag == null) continue;
                     tag.DepartmentName = current2.Parent.Text;
                     this.UpdateEmpList("remove", tag);
                     current2.Tag = tag;

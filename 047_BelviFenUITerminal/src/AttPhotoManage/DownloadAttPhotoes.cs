@@ -109,6 +109,7 @@ namespace BelviFen.UI.Terminal.AttPhotoManage
                                      fileNames = GetFileNames(replypacket);
                                      if (fileNames.Count > 0)
                                      {
+                                         bool allSaved = true;
                                          foreach (string file in fileNames)
                                          {
                                              fileName = file + FileExtendName;
@@ -118,6 +119,7 @@ namespace BelviFen.UI.Terminal.AttPhotoManage
                                              if (!IsPlainFileName(fileName))
                                              {
                                                  LogHelper.Error("Invalid photo file name: " + fileName);
+                                                 allSaved = false;
                                                  continue;
                                              }
                                              try
@@ -145,11 +147,14 @@ namespace BelviFen.UI.Terminal.AttPhotoManage
                                                  LogHelper.Error(e.Message);
                                                  res = false;
                                              }
+                                             if (!res)
+                                             {
+                                                 allSaved = false;
+                                             }
                                          }
-                                         // res holds the outcome of the last photo attempted, and
-                                         // a skipped name leaves it unchanged. Deletion clears by
-                                         // time range, not by the names downloaded.
-                                         if (res && deletePhoto)
+                                         // Deletion happens only when every listed photo was saved.
+                                         // Deletion clears by time range, not by the names downloaded.
+                                         if (allSaved && deletePhoto)
                                          {
                                              sdk.ClearAttPhotoByTime(start, end, iFlag);
                                          }

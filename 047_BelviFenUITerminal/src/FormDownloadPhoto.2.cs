@@ -237,7 +237,8 @@ namespace BelviFen.UI.Terminal
                 entities = entities.Where(delegate (PhotoEntity photo)
                 {
                     num++;
-                    this.progressBar.Value = num;
+                    int current = num;
+                    base.BeginInvoke(new Action(delegate { this.progressBar.Value = current; }));
                     return true;
                 }).ToList<PhotoEntity>();
                 if (base.InvokeRequired)

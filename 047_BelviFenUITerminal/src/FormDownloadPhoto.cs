@@ -123,7 +123,8 @@ namespace BelviFen.UI.Terminal
 
         /// <summary>
         /// Static, so the flag is shared by every open instance of this form: only one download job
-        /// runs at a time. Only OnFinished and OnErrored clear it, on the UI thread.
+        /// runs at a time. Only OnFinished and OnErrored clear it, on the UI thread, or directly
+        /// when the form's handle is gone.
         /// </summary>
         private static bool isDownloading = false;
         private void btnDownloadPhoto_Click(object sender, EventArgs e)
@@ -179,7 +180,7 @@ namespace BelviFen.UI.Terminal
                     btnSearchPhoto_Click(btnSearchPhoto, null);
                 }));
             }
-            catch { }
+            catch { isDownloading = false; }
         }
 
         private void OnErrored(string message)
@@ -193,7 +194,7 @@ namespace BelviFen.UI.Terminal
                     this.showErrorMessage(message);
                 }));
             }
-            catch { }
+            catch { isDownloading = false; }
         }
 
         private void showErrorMessage(string message)

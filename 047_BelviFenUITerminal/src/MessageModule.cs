@@ -359,6 +359,8 @@ namespace BelviFen.UI.Terminal
                 isNew = _message.id.Equals(0);
                 if (SaveDataToDB(_message))
                 {
+                    AddedEmpList.Clear();
+                    RemovedEmpList.Clear();
                     _message = messageBLL.GetMessage(_message.id);
                     return _message;
                 }
@@ -481,7 +483,7 @@ namespace BelviFen.UI.Terminal
             // errors are shown beside the time editors.
             if ((dateStartTime.DateTime.Date > dateEndTime.DateTime.Date)
                 || ((dateStartTime.DateTime.Date == dateEndTime.DateTime.Date)
-                && timeStart.Time >= timeEnd.Time))
+                && timeStart.Time.TimeOfDay >= timeEnd.Time.TimeOfDay))
             {
                 errorProvider1.SetError(timeEnd, crm.GetString("DateTimeInvalid"));
                 return false;

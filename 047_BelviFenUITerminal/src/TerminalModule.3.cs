@@ -396,6 +396,10 @@ namespace BelviFen.UI.Terminal
                     LogHelper.Error(ex.Message, ex);
                     XtraMessageBoxHelper.Error(crm.GetString("GetOptionFailed"));
                 }
+                finally
+                {
+                    mSdk.Disconnect();
+                }
             }
             else
             {
@@ -579,32 +583,44 @@ namespace BelviFen.UI.Terminal
             {
                 try
                 {
+                    bool result = true;
                     if (strName.IndexOf("Door") >= 0)
                     {
-                        SetDoorOption();
+                        result = SetDoorOption();
                         LogBLL.CreateLog(string.Empty, string.Empty, string.Format(crm.GetString("logSetDoorOption"), _terminal.terminal_name));
                     }
                     else if (strName.IndexOf("Wiegand") >= 0)
                     {
-                        SetWiegandOption();
+                        result = SetWiegandOption();
                         LogBLL.CreateLog(string.Empty, string.Empty, string.Format(crm.GetString("logSetDoorOption"), _terminal.terminal_name));
                     }
                     else if (strName.IndexOf("Duress") >= 0)//胁迫参数设置
                     {
-                        SetDuressOption();
+                        result = SetDuressOption();
                         LogBLL.CreateLog(string.Empty, string.Empty, string.Format(crm.GetString("logSetDoorOption"), _terminal.terminal_name));
                     }
                     else if (strName.IndexOf("Communication") >= 0)
                     {
-                        SetCommOption();
+                        result = SetCommOption();
                         LogBLL.CreateLog(string.Empty, string.Empty, string.Format(crm.GetString(""), _terminal.terminal_name));
                     }
-                    XtraMessageBoxHelper.Information(crm.GetString("SuccessfullyString"));
+                    if (result)
+                    {
+                        XtraMessageBoxHelper.Information(crm.GetString("SuccessfullyString"));
+                    }
+                    else
+                    {
+                        XtraMessageBoxHelper.Error(crm.GetString("SetOptionFailed"));
+                    }
                 }
                 catch (Exception ex)
                 {
                     LogHelper.Error(ex.Message, ex);
                     XtraMessageBoxHelper.Error(crm.GetString("SetOptionFailed"));
+                }
+                finally
+                {
+                    mSdk.Disconnect();
                 }
             }
             else

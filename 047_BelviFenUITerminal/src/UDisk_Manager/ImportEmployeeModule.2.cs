@@ -148,20 +148,18 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
             List<byte[]> infolist;
             if (isTFT)
             {
-                // Every character is narrowed to one byte and each line gets a trailing line feed
-                // (10), so the records match the List<byte[]> shape the binary reader returns.
+                // Every line is encoded as UTF-8 and gets a trailing line feed (10), so the records
+                // match the List<byte[]> shape the binary reader returns.
                 var infolist1 = File.ReadAllText(fi.FullName);
                 var str = Encoding.UTF8.GetString(Encoding.Convert(Encoding.GetEncoding("utf-16"), Encoding.UTF8, Encoding.Unicode.GetBytes(infolist1)));
                 var tmp = str.Split("\n".ToCharArray());
                 infolist = new List<byte[]>();
                 foreach (var s in tmp)
                 {
-                    byte[] bytes = new byte[s.Length + 1];
-                    bytes[s.Length] = 10;
-                    for (int i = 0; i < s.Length; i++)
-                    {
-                        bytes[i] = (byte)s[i];
-                    }
+                    byte[] encoded = Encoding.UTF8.GetBytes(s);
+                    byte[] bytes = new byte[encoded.Length + 1];
+                    bytes[encoded.Length] = 10;
+                    Array.Copy(encoded, bytes, encoded.Length);
                     infolist.Add(bytes);
                 }
             }
@@ -209,7 +207,7 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
                     // character per byte pair.
                     ui.Name = ((char)(bytes[0])).ToString() + ((char)(bytes[2])).ToString() + ((char)(bytes[4])).ToString() + ((char)(bytes[6])) +
                               ((char)(bytes[8])) + ((char)(bytes[10]));
-                    for (int i = 12; i < 57; i++)
+                    for (int i = 12; i < 55 && bytes[i + 1] != 0; i++)
                     {
                         ui.Pwd = ui.Pwd + ((char)(bytes[i + 1]));
                     }
@@ -377,12 +375,12 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
                     mInfo.UserSN = emp.UserSN;
 
                     // The template number is queried from the database for each template, so it
-                    // follows what earlier saves in this loop wrote. It stays 0 when the table is
-                    // empty.
+                    // follows what earlier saves in this loop wrote; each template takes the next
+                    // number after the maximum. It stays 0 when the table is empty.
                     int templateNumber = 0;
                     var cnt = new BelviFen.BLL.HR.Template().GetTemplateCount();
                     if (cnt > 0)
-                        templateNumber = (int) new BelviFen.BLL.HR.Template().GetMaxTemplateNumber();
+                        templateNumber = (int) new BelviFen.BLL.HR.Template().GetMaxTemplateNumber() + 1;
 
 
                     mInfo.TemplateNumber = templateNumber;
@@ -452,10 +450,10 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
                     mInfo.FaceVer = 0;
 
                     // The face number defaults to 1 when the face table is empty; otherwise it is
-                    // the current maximum from the database.
+                    // the number after the current maximum from the database.
                     int FaceNumber=1;
                     if (new BelviFen.BLL.HR.Face().GetFaceCount() > 0)
-                      FaceNumber = (int) new BelviFen.BLL.HR.Face().GetMaxFaceNumber();
+                      FaceNumber = (int) new BelviFen.BLL.HR.Face().GetMaxFaceNumber() + 1;
                     mInfo.FaceNumber = FaceNumber;
 
                     if (new BelviFen.BLL.HR.Face().SaveFaceInfo(mInfo) > 0)

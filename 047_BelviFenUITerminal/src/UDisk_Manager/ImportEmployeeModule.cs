@@ -505,6 +505,7 @@ namespace BelviFen.UI.Terminal.UDisk_Manager {
                     list_bio.Add(bt);
                 }
             }
+            sr.Close();
             return list_bio;
         }
 

@@ -96,11 +96,11 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
                 }
 
                 Byte[] bytes;
-                // The message depends only on whether WriteFile succeeds. An empty user list
-                // writes a zero-length user.dat and reports 0 users.
-                UserInfoToByteArray(list_NewUsers, out bytes, unitLength);
+                // The message depends on the conversion and on whether WriteFile succeeds. An
+                // empty user list writes a zero-length user.dat and reports 0 users.
+                bool converted = UserInfoToByteArray(list_NewUsers, out bytes, unitLength) || list_NewUsers.Count == 0;
                 //创建用户数据文件
-                if (WriteFile(bytes, uDiskDriver + "user.dat"))
+                if (converted && WriteFile(bytes, uDiskDriver + "user.dat"))
                 {
                     strInfo = string.Format(ExportUserInfoSuccess, list_NewUsers.Count);
                 }
@@ -156,9 +156,9 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
                 try
                 {
                     Byte[] bytes;
-                    ti2b(list_NewTemps, out bytes);
+                    bool converted = ti2b(list_NewTemps, out bytes) || list_NewTemps.Count == 0;
                     //创建用户指纹数据文件
-                    if (WriteFile(bytes, uDiskDriver + templateFile))
+                    if (converted && WriteFile(bytes, uDiskDriver + templateFile))
                     {
                         // The count shown is of the stored fingerprint templates, not of the
                         // converted records.

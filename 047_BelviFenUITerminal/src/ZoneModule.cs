@@ -311,10 +311,10 @@ namespace BelviFen.UI.Terminal
 
         private void txtCode_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits and Enter (13) pass; setting KeyChar to 0 drops any other key.
+            // Only digits, Backspace (8) and Enter (13) pass; setting KeyChar to 0 drops any other key.
             if (e.KeyChar != '0' && e.KeyChar != '1' && e.KeyChar != '2' && e.KeyChar != '3' && e.KeyChar != '4'
                && e.KeyChar != '5' && e.KeyChar != '6' && e.KeyChar != '7' && e.KeyChar != '8' && e.KeyChar != '9'
-               && e.KeyChar != Convert.ToChar(13))
+               && e.KeyChar != Convert.ToChar(13) && e.KeyChar != Convert.ToChar(8))
             {
                 e.KeyChar = Convert.ToChar(0);
             }

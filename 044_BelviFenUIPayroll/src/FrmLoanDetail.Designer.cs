@@ -287,7 +287,7 @@ namespace BelviFen.UI.Payroll
             // 
             this.btnSave.Appearance.BackColor = System.Drawing.Color.Transparent;
             this.btnSave.Appearance.Options.UseBackColor = true;
-            this.btnSave.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnSave.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnSave.Location = new System.Drawing.Point(500, 355);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(90, 25);

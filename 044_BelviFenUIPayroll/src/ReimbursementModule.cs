@@ -235,6 +235,10 @@ namespace BelviFen.UI.Payroll
 
         private void gvReimbursement_DoubleClick(object sender, EventArgs e)
         {
+            if (!CheckAction.GetRightWithActionButton(LoginManagement.loginUser, EnumSecondMenu.ReimbursementsManagement.ToString(), "Update"))
+            {
+                return;
+            }
             EditRbsDetails();
         }
 

@@ -1283,9 +1283,14 @@ namespace BelviFen.UI.Attendance
                 }
 
                 // Yearly holiday on a fixed month and day, applied to the year being shown. It
-                // runs hor_days days from that day.
+                // runs hor_days days from that day; a day that year lacks, such as 29 February, is
+                // skipped.
                 if (hor.hor_cycleType == Convert.ToInt32(BelviFen.Global.Core.HolidayCycleType.CycleDay))
                 {
+                    if (hor.hor_day_cycleYear > DateTime.DaysInMonth(currentDate.Year, hor.hor_month_cycleYear))
+                    {
+                        continue;
+                    }
                     DateTime length = new DateTime(currentDate.Year, hor.hor_month_cycleYear, hor.hor_day_cycleYear);
                     if (currentDate < length)
                     {

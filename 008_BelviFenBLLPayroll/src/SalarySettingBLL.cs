@@ -157,9 +157,9 @@ namespace BelviFen.BLL.Payroll
 				if (obj is Employee)
 				{
 					Employee emp = obj as Employee;
-					// A department whose parent code equals its own code is treated as a root and
-					// is not looked up; the default is used instead.
-					if (emp.department != null && emp.department.dept_parentcode != emp.department.dept_code)
+					// A department whose parent code equals its own code is treated as a root with
+					// nothing to inherit; its own setting is still used.
+					if (emp.department != null)
 					{
 						if (dSalarySettings.ContainsKey(emp.department.dept_code)
 							&& dSalarySettings[emp.department.dept_code] != null)
@@ -169,7 +169,7 @@ namespace BelviFen.BLL.Payroll
 						}
 						else
 						{
-							if (emp.department.dept_parentcode != 0 && departs != null && departs.Count > 0)
+							if (emp.department.dept_parentcode != emp.department.dept_code && emp.department.dept_parentcode != 0 && departs != null && departs.Count > 0)
 							{
 								// The walk moves to the parent department, and the parent's own
 								// setting or an ancestor's is inherited.
@@ -186,7 +186,7 @@ namespace BelviFen.BLL.Payroll
 				else if (obj is Department)
 				{
 					Department dep = obj as Department;
-					if (dep.dept_parentcode != dep.dept_code)
+					if (dep != null)
 					{
 						if (dSalarySettings.ContainsKey(dep.dept_code)
 							&& dSalarySettings[dep.dept_code] != null)
@@ -195,7 +195,7 @@ namespace BelviFen.BLL.Payroll
 							return salarySettings;
 						}
 						else
-						if (dep.dept_parentcode != 0)
+						if (dep.dept_parentcode != 0 && dep.dept_parentcode != dep.dept_code)
 						{
 							if (dep.dept_parentcode != 0 && departs != null && departs.Count > 0)
 							{

@@ -9,12 +9,12 @@ namespace BelviFen.UI.AttAlgorithm
         /// </summary>
         public static DateTime Round(this DateTime dt, int roundto, int roundDown)
         {
-            DateTime rdt = new DateTime(dt.Year, dt.Month, dt.Day, dt.Hour, dt.Minute, dt.Second);
+            DateTime rdt = new DateTime(dt.Year, dt.Month, dt.Day, dt.Hour, dt.Minute, 0, dt.Kind);
             int i = dt.Minute % roundto;
             if (i <= roundDown)
-                rdt = dt.AddMinutes(-i);
+                rdt = rdt.AddMinutes(-i);
             else
-                rdt = dt.AddMinutes(roundto - i);
+                rdt = rdt.AddMinutes(roundto - i);
 
             return rdt;
         }

@@ -48,10 +48,22 @@ namespace BelviFen.UI.AttAlgorithm.Algorithm
             DateTime tmpRoundTime = new DateTime(dt.Year, dt.Month, dt.Day, roundTime.Hour, roundTime.Minute, roundTime.Second);
             if (end < start)
             {
-                tmpEnd = tmpEnd.AddDays(1);
-                if (roundTime < start)
+                // A time up to the end on its own date is in the window begun the day before.
+                if (tmpDt <= tmpEnd)
                 {
-                    tmpRoundTime = tmpRoundTime.AddDays(1);
+                    tmpStart = tmpStart.AddDays(-1);
+                    if (roundTime >= start)
+                    {
+                        tmpRoundTime = tmpRoundTime.AddDays(-1);
+                    }
+                }
+                else
+                {
+                    tmpEnd = tmpEnd.AddDays(1);
+                    if (roundTime < start)
+                    {
+                        tmpRoundTime = tmpRoundTime.AddDays(1);
+                    }
                 }
             }
             // Both bounds are inclusive; outside the window dt is returned unchanged, fractional

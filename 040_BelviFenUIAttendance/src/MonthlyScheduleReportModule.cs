@@ -1282,9 +1282,9 @@ namespace BelviFen.UI.Attendance
                     break;
                 }
 
-                // Yearly holiday on a fixed month and day, applied to the year being shown. It
-                // runs hor_days days from that day; a day that year lacks, such as 29 February, is
-                // skipped.
+                // Yearly holiday on a fixed month and day, counted from its latest start on or
+                // before the date. It runs hor_days days from that day; a day that year lacks,
+                // such as 29 February, is skipped.
                 if (hor.hor_cycleType == Convert.ToInt32(BelviFen.Global.Core.HolidayCycleType.CycleDay))
                 {
                     if (hor.hor_day_cycleYear > DateTime.DaysInMonth(currentDate.Year, hor.hor_month_cycleYear))
@@ -1294,7 +1294,7 @@ namespace BelviFen.UI.Attendance
                     DateTime length = new DateTime(currentDate.Year, hor.hor_month_cycleYear, hor.hor_day_cycleYear);
                     if (currentDate < length)
                     {
-                        continue;
+                        length = length.AddYears(-1);
                     }
                     if (currentDate > length.AddDays((double)(hor.hor_days - 1)))
                     {

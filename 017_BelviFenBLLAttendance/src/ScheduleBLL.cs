@@ -295,14 +295,18 @@ namespace BelviFen.BLL.Attendance
                 }
                 else if (hor.hor_cycleType == Convert.ToInt32(HolidayCycleType.YearCycle))//as same as the system year cycle
                 {
-                    // The yearly start is built in date's own year, so a span crossing into the
-                    // next year does not match its January days. A day that does not exist in that
-                    // year, such as 29 February, is skipped.
+                    // The yearly start is the latest one on or before date, so a span crossing into
+                    // the next year also matches its January days. A day that does not exist in
+                    // date's year, such as 29 February, is skipped.
                     if (hor.hor_day_cycleYear > DateTime.DaysInMonth(date.Year, hor.hor_month_cycleYear))
                     {
                         continue;
                     }
                     firstCycleDate = new DateTime(date.Year, hor.hor_month_cycleYear, hor.hor_day_cycleYear);
+                    if (date < firstCycleDate)
+                    {
+                        firstCycleDate = firstCycleDate.AddYears(-1);
+                    }
                     if (date >= firstCycleDate && date <= firstCycleDate.AddDays(hor.hor_days - 1))
                     {
                         hd = hor;

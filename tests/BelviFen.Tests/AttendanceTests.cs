@@ -135,6 +135,17 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void AnnualHolidayFromLateDecemberIsNotAbsentOnItsJanuaryDays()
+        {
+            DateTime thursday = new DateTime(2025, 1, 2);
+            new BaseDAL<HolidayDetails>().Create(new HolidayDetails { hor_code = 1, hor_name = "Year end", hor_cycleType = 1, hor_date = new DateTime(2024, 12, 30), hor_month_cycleYear = 12, hor_day_cycleYear = 30, hor_days = 5, company = new CompanyBLL().GetDefaultCompany() });
+
+            var days = CalculateAndSave(thursday, thursday.AddDays(1).AddSeconds(-1));
+
+            Assert.That(days.ContainsKey(thursday) ? days[thursday].Where(r => r.Key == (int)StatisticItemEnum.Absence).Sum(r => r.Value) : 0m, Is.EqualTo(0m));
+        }
+
+        [Test]
         public void SmartShiftTakenOffADepartmentStaysOffAfterItWasSavedTwice()
         {
             using (SmartAssign dialog = new SmartAssign())

@@ -302,10 +302,14 @@ namespace BelviFen.BLL.HR
                 }
                 else if (hor.hor_cycleType == Convert.ToInt32(HolidayCycleType.CycleDate))
                 {
-                    // The yearly holiday is rebuilt in the year of the date being checked, so a
-                    // span that crosses New Year is only matched from its start date. An invalid
-                    // month/day pair throws.
+                    // The yearly holiday is counted from its latest start on or before the date
+                    // being checked, so a span that crosses New Year also matches its January
+                    // days. An invalid month/day pair throws.
                     DateTime dt = new DateTime(date.Year, hor.hor_month_cycleYear, hor.hor_day_cycleYear);
+                    if (date < dt)
+                    {
+                        dt = dt.AddYears(-1);
+                    }
                     // Compares the full date with its time part, unlike the fixed-date branch,
                     // which uses date.Date.
                     if (date >= dt && date <= dt.AddDays(hor.hor_days - 1))

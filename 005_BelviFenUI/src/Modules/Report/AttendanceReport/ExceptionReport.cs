@@ -168,7 +168,7 @@ namespace  BelviFen.UI.Modules.Report.AttendanceReport
 
                 DataSet ds = NHibernateDaoHelper.ExecuteDataSet(sql, null);
 
-                // When the selected groups have no members, no employee restriction is added.
+                // When the selected groups have no members, no employee matches.
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     int[] targetNos = new int[ds.Tables[0].Rows.Count];
@@ -178,6 +178,8 @@ namespace  BelviFen.UI.Modules.Report.AttendanceReport
                     }
                     subQuery.Add(Restrictions.In("a.id", targetNos));
                 }
+                else
+                    subQuery.Add(Expression.Sql("1=0"));
             }
             // Both date bounds are inclusive, and an empty string skips that bound.
             if (!templateEntity.FormDate.Equals(String.Empty))

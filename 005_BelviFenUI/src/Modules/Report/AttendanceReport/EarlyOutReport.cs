@@ -250,6 +250,8 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     }
                     subQurey.Add(NHibernate.Criterion.Restrictions.In("a.id", emidlst));
                 }
+                else
+                    subQurey.Add(NHibernate.Criterion.Expression.Sql("1=0"));
             }
             if (!templateEntity.FormDate.Equals(string.Empty))
             {

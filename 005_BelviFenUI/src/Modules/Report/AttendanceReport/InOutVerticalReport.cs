@@ -250,8 +250,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                 sbCommand
                     .AppendFormat(" and  employee.id in ({0} )", string.Join(",", templateEntity.SelectedEmployeesList.ToArray()));
             }
-            // If the chosen groups contain no employees, no filter is added and punches of all
-            // employees are returned.
+            // If the chosen groups contain no employees, no punches are returned.
             if (templateEntity.SelectGroupChecked && templateEntity.SelectedGroupList.Count > 0)
             {
                 string groupCommand = string.Format("select distinct employee_id from att_employee_group where groupitem_id in ({0})", string.Join(",", templateEntity.SelectedGroupList));
@@ -266,6 +265,8 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     sbCommand
                         .AppendFormat(" and employee.id in ({0} ) ", string.Join(",", groupEmpIds));
                 }
+                else
+                    sbCommand.Append(" and 1=0 ");
             }
 
             Hashtable parameters = new Hashtable();

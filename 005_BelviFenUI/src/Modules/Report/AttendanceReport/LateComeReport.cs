@@ -399,6 +399,8 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                         // restrictions hold, so only employees in both sets remain.
                         criteria.Add(Restrictions.In("a.id", ids));  //用户组的查询条件
                     }
+                    else
+                        criteria.Add(Expression.Sql("1=0"));
                 }
             }
             // FormDate and ToDate must not be null; an empty string leaves that end of the range

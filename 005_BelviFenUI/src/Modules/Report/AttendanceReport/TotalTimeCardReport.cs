@@ -224,8 +224,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             //修复,人员组bug
             if (templateEntity.SelectGroupChecked && templateEntity.SelectedGroupList.Count > 0)
             {
-                // When the groups hold no employees, no restriction is added here, so the report
-                // is not limited by group.
+                // When the groups hold no employees, no employee matches.
                 string strSQL = String.Format("select distinct employee_id from att_employee_group where groupitem_id in ({0})",
                     String.Join(",", templateEntity.SelectedGroupList));
                 //T_ATT_EMPLOYEE_GROUP
@@ -241,6 +240,8 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     // Criteria are ANDed, so with both lists set only employees in both remain.
                     queryDetachedc.Add(Restrictions.In("a.id", strArr));
                 }
+                else
+                    queryDetachedc.Add(Expression.Sql("1=0"));
             }
 
             if (!templateEntity.FormDate.Equals(string.Empty))

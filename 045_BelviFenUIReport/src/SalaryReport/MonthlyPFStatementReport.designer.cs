@@ -226,7 +226,7 @@ namespace BelviFen.UI.Report.SalaryReport
 
         private void PFSalary_EvaluateBinding(object sender, BindingEventArgs e)
         {
-            if (e.Value != null)
+            if (e.Value != null && e.Value != DBNull.Value)
             {
                 Decimal dd = Math.Round(Decimal.Parse(e.Value.ToString()), 2);
                 e.Value = dd.ToString();

@@ -185,7 +185,7 @@ namespace BelviFen.UI.Report.SalaryReport
             // The value is rounded to two places with the default even-midpoint rule, so 12.345
             // prints as 12.34. Shorter values are not padded, so 5 stays "5" and 12.3 stays
             // "12.3".
-            if (e.Value != null)
+            if (e.Value != null && e.Value != DBNull.Value)
             {
                 Decimal result = Math.Round(Decimal.Parse(e.Value.ToString() ), 2);
 

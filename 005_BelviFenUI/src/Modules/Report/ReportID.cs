@@ -7,7 +7,7 @@ namespace BelviFen.UI.Modules.Report
     public class ReportID
     {
         public const string EmployeeReortPrefix = "EmployeeReport";
-        public const string AttendanceReortPrefix = "AttendanceReort";
+        public const string AttendanceReortPrefix = "AttendanceReport";
         public const string EmployeeReport = "EmployeeReport_01";
         public const string EmployeeInformationReport = "EmployeeReport_02";
 

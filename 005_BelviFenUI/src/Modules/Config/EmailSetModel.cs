@@ -111,6 +111,10 @@ namespace BelviFen.UI.Modules.Config
                     {
                         LoadData();
                     }
+                    else
+                    {
+                        return;
+                    }
                 }
                 dxErrorProvider1.ClearErrors();
                 XtraMessageBoxHelper.Information(crm.GetString("MsgSaveSucceed"));

@@ -135,6 +135,17 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void AnnualHolidayFromLateDecemberIsNotAbsentOnItsJanuaryDays()
+        {
+            DateTime thursday = new DateTime(2025, 1, 2);
+            new BaseDAL<HolidayDetails>().Create(new HolidayDetails { hor_code = 1, hor_name = "Year end", hor_cycleType = 1, hor_date = new DateTime(2024, 12, 30), hor_month_cycleYear = 12, hor_day_cycleYear = 30, hor_days = 5, company = new CompanyBLL().GetDefaultCompany() });
+
+            var days = CalculateAndSave(thursday, thursday.AddDays(1).AddSeconds(-1));
+
+            Assert.That(days.ContainsKey(thursday) ? days[thursday].Where(r => r.Key == (int)StatisticItemEnum.Absence).Sum(r => r.Value) : 0m, Is.EqualTo(0m));
+        }
+
+        [Test]
         public void SmartShiftTakenOffADepartmentStaysOffAfterItWasSavedTwice()
         {
             using (SmartAssign dialog = new SmartAssign())
@@ -206,6 +217,17 @@ namespace BelviFen.Tests
                 }
                 Assert.That(shown(), Is.True);
             }
+        }
+
+        [Test]
+        public void ScheduleOfAYearWithoutTheTwentyNinthOfFebruaryIsBuiltDespiteAYearlyHolidayOnIt()
+        {
+            Company company = new CompanyBLL().GetDefaultCompany();
+            new BaseDAL<HolidayDetails>().Create(new HolidayDetails { hor_code = 1, hor_name = "Leap day", hor_cycleType = 1, hor_month_cycleYear = 2, hor_day_cycleYear = 29, hor_days = 1, company = company });
+
+            List<ScheduleDetail> days = new BelviFen.BLL.Attendance.ScheduleBLL(company).GetEmployeeSchedule(employee, Monday.AddYears(1), Monday.AddYears(1));
+
+            Assert.That(days.Single().detail, Is.Not.Null.And.Not.InstanceOf<HolidayDetails>());
         }
 
         private static void Call(object owner, string handler)

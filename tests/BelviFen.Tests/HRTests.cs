@@ -51,7 +51,7 @@ namespace BelviFen.Tests
         /// Answers every modal dialog the screen opens (message boxes) with the given result and
         /// keeps their texts.
         /// </summary>
-        private sealed class DialogAnswerer : IDisposable
+        internal sealed class DialogAnswerer : IDisposable
         {
             private readonly Timer timer = new Timer { Interval = 100 };
             public readonly List<string> Texts = new List<string>();
@@ -346,6 +346,23 @@ namespace BelviFen.Tests
             Company saved = new CompanyBLL().GetCompanyByID(company.id);
             Assert.That(saved.cmp_name, Is.EqualTo("Acme"));
             Assert.That(saved.cmp_city, Is.EqualTo("Lyon"));
+        }
+        [Test]
+        public void CompanyWithEmptyFieldsShownOnTheCompanyScreenIsUnchangedUntilEdited()
+        {
+            new CompanyDAL().Create(new Company { cmp_code = "1", cmp_name = "Company" });
+
+            using (Form form = new Form())
+            {
+                BelviFen.UI.Modules.Employees.CompanyModel screen = new BelviFen.UI.Modules.Employees.CompanyModel();
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                screen.LoadData(new CompanyBLL().GetMainFields().Single());
+                Assert.That(screen.ChangedData(), Is.False);
+                Field<DevExpress.XtraEditors.TextEdit>(screen, "edtFax").Text = "123";
+                Assert.That(screen.ChangedData(), Is.True);
+            }
         }
         [Test]
         public void FingerprintsClearedOnTheScreenLeaveTheDatabaseAndTheTerminal()

@@ -158,6 +158,34 @@ namespace BelviFen.Tests
             Assert.That(new SalaryStructureBLL().GetSalaryStructuresByEmpPin("1").Single().BasicSalary, Is.EqualTo(3000m));
         }
 
+        [Test]
+        public void SalarySettingsSavedTwiceKeepOneRowPerItem()
+        {
+            using (HRTests.DialogAnswerer answerer = new HRTests.DialogAnswerer(System.Windows.Forms.DialogResult.OK))
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                BelviFen.UI.Salary.FrmSalarySettings screen = new BelviFen.UI.Salary.FrmSalarySettings();
+                form.Controls.Add(screen);
+                form.Show();
+                screen.SaveData();
+                screen.SaveData();
+            }
+
+            Assert.That(new BelviFen.BLL.Salary.SalarySettingsBLL().GetAllItems().Select(i => i.itemCode).OrderBy(c => c), Is.EqualTo(Enumerable.Range(1, 10)));
+        }
+
+        [Test]
+        public void FormulaBuilderOpenedOnAFormulaGivesItBackOnOK()
+        {
+            using (BelviFen.UI.Salary.FrmFormulaBuilder builder = new BelviFen.UI.Salary.FrmFormulaBuilder("FrmSSBtnHRA") { FormulaValue = "Basic*0.4" })
+            {
+                builder.Show();
+                typeof(BelviFen.UI.Salary.FrmFormulaBuilder).GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(builder, new object[] { null, EventArgs.Empty });
+
+                Assert.That(builder.FormulaValue, Is.EqualTo("Basic*0.4"));
+            }
+        }
+
         private static bool Verify(string expression)
         {
             int start, length;

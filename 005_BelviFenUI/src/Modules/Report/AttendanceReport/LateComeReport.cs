@@ -225,6 +225,14 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                             // Seconds were cut off above, so TotalMinutes is already whole.
                             table.Rows[i]["iuser3"] = (int)Math.Floor(Math.Round(ts.TotalMinutes));
                         }
+                        else
+                        {
+                            table.Rows[i--].Delete();
+                            beforcompany = beforPIN;
+                            prevAttdate = beforAttdate;
+                            prevsort = beforsort;
+                            continue;
+                        }
                         table.Rows[i]["fullname"] = string.Format("{0} {1}", table.Rows[i]["emp_firstname"], table.Rows[i]["emp_lastname"]);
 
                         if (table.Rows[i]["schedule_name"].ToString() != string.Empty)
@@ -391,6 +399,8 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                         // restrictions hold, so only employees in both sets remain.
                         criteria.Add(Restrictions.In("a.id", ids));  //用户组的查询条件
                     }
+                    else
+                        criteria.Add(Expression.Sql("1=0"));
                 }
             }
             // FormDate and ToDate must not be null; an empty string leaves that end of the range

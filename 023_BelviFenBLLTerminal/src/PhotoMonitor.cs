@@ -912,9 +912,7 @@ namespace BelviFen.BLL.Terminal
         /// <param name="sBuffer"></param>
         private void AttLog(string sBuffer)
         {
-            string NumberSN = sBuffer.Substring(sBuffer.IndexOf("SN=") + 3);
-            string sErrorMsg = "";
-            getnumber(NumberSN, ref sErrorMsg);
+            string sErrorMsg = getsn(sBuffer);
 
             //get photo Stamp
             string sStamp = sBuffer.Substring(sBuffer.IndexOf("Stamp=") + 6);

@@ -313,8 +313,8 @@ namespace BelviFen.UI.Modules.Setups
                 // Only CycleShiftByDate rows dated from the start date to start + DDD, both ends
                 // inclusive, are shown. With Weekly 7 and a start on the 1st, that is the 1st to
                 // the 7th. Other detail types stay in sch.schedule_detailsList untouched.
-                DateTime str = ((DateTime)(this.sch.start_date ?? DateTime.MinValue)).Date;
-                DateTime end = ((DateTime)(this.sch.start_date ?? DateTime.MinValue)).Date.AddDays(DDD);
+                DateTime str = (this.sch.start_date ?? DateTime.MinValue).Date;
+                DateTime end = str.AddDays(DDD);
 
                 if (lst.Count > 0)
                 {

@@ -419,7 +419,7 @@ namespace BelviFen.LorriNo
 
         private void InitializeComponent()
         {
-            if (CommonManager.CheckUserOperationRight(36))
+            if (!CommonManager.CheckUserOperationRight(36))
             {
                 return;
             }

@@ -149,7 +149,7 @@ namespace BelviFen.LorriNo
                     dash.Name = "dashBioData_" + type.ToString();
                     dash.Size = new Size(180, 193);
                     dash.Margin = new Padding(0, 0, 5, 0);
-                    dash.Location = new System.Drawing.Point(count * dash.Width + (count = count + 1) * 5, 0);
+                    dash.Location = new System.Drawing.Point(count * dash.Width + (count + 1) * 5, 0);
                     dash.ShowWaitingLayer = false;
                     count = count + 1;
                 }

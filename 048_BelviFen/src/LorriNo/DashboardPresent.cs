@@ -78,6 +78,8 @@ namespace BelviFen.LorriNo
             if (e.AdditionalObject == null)
                 return;
             SeriesPoint point = e.AdditionalObject as SeriesPoint;
+            if (point == null)
+                return;
             DashboardPersentCard dash = new DashboardPersentCard();
             // The slice is identified by its localized name, so it matches only the names most
             // recently set by LoadText.

@@ -105,8 +105,8 @@ namespace BelviFen.LorriNo
             DevExpress.XtraCharts.XYDiagram diagram = chart.Diagram as DevExpress.XtraCharts.XYDiagram;
             if (diagram != null)
             {
-                diagram.AxisX.DateTimeMeasureUnit = DevExpress.XtraCharts.DateTimeMeasurementUnit.Month;
-                diagram.AxisX.DateTimeGridAlignment = DevExpress.XtraCharts.DateTimeMeasurementUnit.Month;
+                diagram.AxisX.DateTimeMeasureUnit = dateTimeMeasureUnit;
+                diagram.AxisX.DateTimeGridAlignment = dateTimeGridAlignment;
             }
         }
 
@@ -139,9 +139,9 @@ namespace BelviFen.LorriNo
             if (diagram != null)
             {
                 //设置刻度主线单位  
-                diagram.AxisX.DateTimeScaleOptions.MeasureUnit = DateTimeMeasureUnit.Day;
+                diagram.AxisX.DateTimeScaleOptions.MeasureUnit = (DateTimeMeasureUnit)System.Enum.Parse(typeof(DateTimeMeasureUnit), dateTimeMeasureUnit.ToString());
                 //细网刻度类型的设置  
-                diagram.AxisX.DateTimeScaleOptions.GridAlignment = DateTimeGridAlignment.Day;
+                diagram.AxisX.DateTimeScaleOptions.GridAlignment = (DateTimeGridAlignment)System.Enum.Parse(typeof(DateTimeGridAlignment), dateTimeGridAlignment.ToString());
                 // With Auto off, the visible range is not recalculated from the data, so the
                 // maximum set below stays fixed.
                 diagram.AxisX.VisualRange.Auto = false;

@@ -91,6 +91,7 @@ namespace BelviFen.LorriNo
             {
                 apt = schedulerStorage.Appointments[i];
                 if (apt.StatusId != Convert.ToInt32(ScheduleCategory.Temporary)) continue;
+                if (apt.Start.Date < startDate.Date || apt.Start.Date >= endDate.Date) continue;
 
                 tempShift = new EmployeeTempShift();
                 tempShift.employee = emp;

@@ -37,9 +37,10 @@ namespace BelviFen.LorriNo
                     option = new XlsExportOptions();
                 }
 
-                // Always single file, whatever mode the combo shows; this overwrites the mode of
-                // an option passed in.
-                option.ExportMode = XlsExportMode.SingleFile;
+                // Takes the mode shown in the combo, falling back to single file when none is
+                // chosen; this overwrites the mode of an option passed in.
+                XlsExportMode? exportMode = (XlsExportMode?)ExportMode;
+                option.ExportMode = exportMode ?? XlsExportMode.SingleFile;
                 option.SheetName = this.SheetName;
                 option.TextExportMode = this.TextExportMode;
                 option.ShowGridLines = this.ShowGridLines;

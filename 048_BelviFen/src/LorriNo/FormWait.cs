@@ -175,6 +175,12 @@ namespace BelviFen.LorriNo
             if (e.CloseReason == CloseReason.UserClosing)
             {
                 CheckAcionType();
+                // Only the watcher thread closes the dialog, once the state is Closed, or an
+                // error in the confirmation or the cancel action, which sets Ignore.
+                if (FrmActionType != FormWait.ActionType.Closed && this.DialogResult != DialogResult.Ignore)
+                {
+                    e.Cancel = true;
+                }
             }
         }
 
@@ -229,12 +235,12 @@ namespace BelviFen.LorriNo
                             {
                                 IsCancel = true;
                                 // The worker's read of IsCancel clears the flag and ends this
-                                // wait. In percentage mode it returns at once and leaves the state
-                                // at Cancel.
-                                while (_isCancel)
+                                // wait, as does the end of the job. In percentage mode it stops
+                                // waiting at once.
+                                while (_isCancel && !IsEndTask)
                                 {
                                     if (IsShowProgress)
-                                         return;
+                                         break;
                                     System.Threading.Thread.Sleep(100);
                                 }
                             }
@@ -492,10 +498,10 @@ namespace BelviFen.LorriNo
                     return;
                 }
 
-                // This starts a share: allCount is the number of items, and shareCount is a
-                // percentage scaled to a fraction.
+                // This starts a share: allCount is the number of items, and shareCount is the
+                // percentage of the bar that the share covers.
                 ProgressBarCurrentShareCount = allCount;//总资料数
-                ProgressBarCurrentSharePercent = Convert.ToDouble(shareCount) / Convert.ToDouble(100);
+                ProgressBarCurrentSharePercent = Convert.ToDouble(shareCount);
                 return;
             }
             #endregion

@@ -11,6 +11,10 @@ namespace BelviFen.LorriNo
     /// </summary>
     public class SimpleButton : BelviFen.UI.Base.SimpleButton
     {
+        public SimpleButton()
+        {
+            InitializeComponent();
+        }
         private void InitializeComponent()
         {
             //

@@ -231,5 +231,28 @@ namespace BelviFen.Tests
             // The Communication tab's Set saves the terminal the Sync Time button had connected with.
             Assert.That(new TerminalBLL().GetTerminalByID(terminal.id).terminal_category, Is.EqualTo(1));
         }
+
+        [Test]
+        public void CardOfAnActiveTerminalThatIsOfflineOffersConnectButNotReboot()
+        {
+            TerminalWithEmployees(); // no simulated terminal at its address
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                form.Show();
+                BelviFen.LorriNo.TerminalCardList list = new BelviFen.LorriNo.TerminalCardList() { Parent = form };
+                BelviFen.LorriNo.TerminalCard card = list.Controls.OfType<System.Windows.Forms.FlowLayoutPanel>().Single().Controls.OfType<BelviFen.LorriNo.TerminalCard>().Single();
+                // the monitor's failed connect reaches the card through BeginInvoke
+                DateTime end = DateTime.Now.AddSeconds(20);
+                while (DateTime.Now < end && card.TerminalCardModel.status != TerminalStatus.Disconnected)
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+                Func<string, bool> enabled = name => ((DevExpress.XtraBars.BarItem)typeof(BelviFen.LorriNo.TerminalCard).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(card)).Enabled;
+
+                Assert.That(new[] { enabled("barBtnConnect"), enabled("barBtnReboot") }, Is.EqualTo(new[] { true, false }));
+                list.ExitRealTimeMonitor();
+            }
+        }
     }
 }

@@ -175,7 +175,8 @@ namespace BelviFen.LorriNo
                         this.barBtnSyncTime.Enabled = false;
                     }
                     break;
-                // While connecting, Connect and Disable stay usable and Enable is blocked.
+                // While connecting or disconnected, Connect and Disable stay usable and Enable is blocked.
+                case TerminalStatus.Disconnected:
                 case TerminalStatus.Connecting:
                 case TerminalStatus.ConnectionAttempt:
                     {

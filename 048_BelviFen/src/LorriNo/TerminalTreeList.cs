@@ -112,6 +112,7 @@ namespace BelviFen.LorriNo
             // The check cascade is kept off while the tree is filled, and turned back on before
             // the first selection.
             treeView1.AfterCheck -= new TreeViewEventHandler(this.treeView1_AfterCheck);
+            treeView1.Nodes.Clear();
             getChildNode(1, 0, null);
             treeView1.AfterCheck += new TreeViewEventHandler(this.treeView1_AfterCheck);
 

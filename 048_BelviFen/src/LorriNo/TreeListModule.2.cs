@@ -687,11 +687,11 @@ namespace BelviFen.LorriNo
 
         private List<Department> allDepartmentList;
         private List<Employee> allDBEmployeeList;
-        List<Employee> checkedEmployeeList;
-        List<Entities.HR.Department> checkedDepartmentList;
+        List<Employee> checkedEmployeeList = new List<Employee>();
+        List<Entities.HR.Department> checkedDepartmentList = new List<Entities.HR.Department>();
 
         private string departmentIDs;
-        private bool first;
+        private bool first = true;
         public bool canChecked = false;
 
         /// <summary>
@@ -969,8 +969,8 @@ namespace BelviFen.LorriNo
 
         private void treeView1_BeforeLabelEdit(object sender, NodeLabelEditEventArgs e)
         {
-            // Company nodes cannot be renamed.
-            if (treeView1.SelectedNode.Tag.GetType().Name == "Company")
+            // Company nodes and the no-department node cannot be renamed.
+            if (treeView1.SelectedNode.Tag == null || treeView1.SelectedNode.Tag.GetType().Name == "Company")
             {
                 e.CancelEdit = true;
             }

@@ -236,11 +236,12 @@ namespace BelviFen.LorriNo
         {
             // Appends this node's id and then its descendants' ids depth-first. The list starts
             // from the "-1" seed, so it is never empty and every id can take a leading comma.
-            // Every node in the subtree must hold a Department in Tag.
+            // Only child nodes that hold a Department in Tag are visited.
             departmentIDs += "," + (node.Tag as Department).id;
             foreach (TreeNode childNode in node.Nodes)
             {
-                GetDepartmentIDs(childNode);
+                if (childNode.Tag is Department)
+                    GetDepartmentIDs(childNode);
             }
         }
         /// <summary>
@@ -616,7 +617,7 @@ namespace BelviFen.LorriNo
                     }
                     break;
                 case 3:
-                    List<Department> childDeptList = this.allDepartmentList.FindAll(d => d.dept_parentcode == parentNo);
+                    List<Department> childDeptList = this.allDepartmentList.FindAll(d => d.dept_parentcode == parentNo && d.dept_code != parentNo);
 
                     foreach (Department dept in childDeptList)
                     {
@@ -1066,8 +1067,8 @@ namespace BelviFen.LorriNo
 
         private void treeView1_BeforeLabelEdit(object sender, NodeLabelEditEventArgs e)
         {
-            // Company nodes cannot be renamed.
-            if (TreeView.SelectedNode.Tag.GetType().Name == "Company")
+            // Company nodes and the no-department node cannot be renamed.
+            if (TreeView.SelectedNode.Tag == null || TreeView.SelectedNode.Tag.GetType().Name == "Company")
             {
                 e.CancelEdit = true;
             }

@@ -62,7 +62,12 @@ namespace BelviFen.RenneTec
 
         void StartToTransfer()
         {
-            string filename = this.btnSelectMssqlDBConnectionString.EditValue.ToString();
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(this.StartToTransfer));
+                return;
+            }
+            string filename = Convert.ToString(this.btnSelectMssqlDBConnectionString.EditValue);
 
             // Both paths must be non-blank; otherwise the user is told and no transfer manager is
             // created.

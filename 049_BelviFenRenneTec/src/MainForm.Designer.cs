@@ -149,7 +149,7 @@ namespace BelviFen.RenneTec
             this.edtUser.Name = "edtUser";
             this.edtUser.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(243)))), ((int)(((byte)(245)))), ((int)(((byte)(240)))));
             this.edtUser.Properties.Appearance.Options.UseBackColor = true;
-            this.edtUser.Properties.PasswordChar = '*';
+            this.edtUser.Properties.PasswordChar = '\0';
             this.edtUser.Size = new System.Drawing.Size(213, 20);
             this.edtUser.TabIndex = 3;
             // 

@@ -683,7 +683,7 @@ namespace BelviFen.RenneTec
 
                 List<object> objList = new List<object>();
                 // sdays holds the day offset of the previous row. The value -1 marks the first
-                // row, and it is not reset when a new shift begins.
+                // row of a shift, and it is reset when a new shift begins.
                 int sdays = -1;
 
                 BelviFen.Entities.Attendance.Timetable timetable = new BelviFen.Entities.Attendance.Timetable()
@@ -700,12 +700,17 @@ namespace BelviFen.RenneTec
                     {
                         if (!string.IsNullOrEmpty(shift.shift_name))
                         {
+                            CloseShift(shift, shiftDetail, timetable, sftDList, shiftdates);
                             if (shiftList.Find(s => s.shift_name == shift.shift_name) == null) 
                             {
                                 shiftListT.Add(shift);
                                 objList.Add(shift);
                             }
                             shift = new BelviFen.Entities.Attendance.Shift();
+                            shiftDetail = new BelviFen.Entities.Attendance.ShiftDetails();
+                            sftDList = new List<BelviFen.Entities.Attendance.ShiftDetails>();
+                            shiftdates = new List<int>();
+                            sdays = -1;
                         }
                         
                         shift.shift_name = dr["shift_name"].ToString();
@@ -865,59 +870,11 @@ namespace BelviFen.RenneTec
                     SetProgressBarIncrement();
                 }
 
-                // Closes the last day after the loop ends. Unlike the other days, its timetable is
-                // only looked up by name and never saved here.
-                if (sftDList.Find(d=>d.shift_date == shiftDetail.shift_date) == null) 
+                // Closes the shift still open after the loop ends.
+                if (!string.IsNullOrEmpty(shift.shift_name))
                 {
-                    if (timetable != null)
-                    {
-                        shiftDetail.timetable = timetableList.Find(t => t.timetable_info.timetable_name == timetable.timetable_info.timetable_name);
-                    }
-                    else
-                    {
-                        shiftDetail.timetable = null;
-                    }
-                    sftDList.Add(shiftDetail);
+                    CloseShift(shift, shiftDetail, timetable, sftDList, shiftdates);
                 }
-
-                // Every day of the cycle that had no row gets a detail with no timetable. It is
-                // inserted in date order among the existing details.
-                foreach (int sd in shiftdates) 
-                {
-                    shiftDetail = new BelviFen.Entities.Attendance.ShiftDetails();
-
-                    shiftDetail.shift = shift;
-                    shiftDetail.timetable = null;
-
-                    if (shift.cycle_type != 1)
-                    {
-                        shiftDetail.shift_date = shift.start_date.AddDays(sd);
-                    }
-                    else
-                    {
-                        shiftDetail.shift_date = GetShiftDate(sd, shift.start_date);
-                    }
-
-                    bool added = false;
-                    for (int i = 0; i < sftDList.Count; i++)
-                    {
-                        BelviFen.Entities.Attendance.ShiftDetails d = sftDList[i];
-                        if (d.shift_date.Date > shiftDetail.shift_date.Date)
-                        {
-                            sftDList.Insert(i, shiftDetail);
-                            added = true;
-                            break;
-                        }
-                    }
-                    if (!added)
-                    {
-                        sftDList.Add(shiftDetail);
-                    }
-                }
-
-                // Only the shift still open at the end of the loop is given the collected details.
-                // The details list is not reset between shifts.
-                shift.shift_detailsList = sftDList;
 
                 if (shiftListT.Find(s => s.shift_name == shift.shift_name) == null && !string.IsNullOrEmpty(shift.shift_name)) 
                 {
@@ -939,13 +896,82 @@ namespace BelviFen.RenneTec
         }
 
         /// <summary>
-        /// The number of days to add is the distance between the weekday of the start date and the
-        /// offset. Example: a start on Wednesday (DayOfWeek 3) with offset 1 gives 3 − 1 = 2, so
-        /// the start date plus 2 days.
+        /// Closes the last open day of a shift, gives every day of its cycle that had no row a
+        /// detail with no timetable, and gives the shift its collected details.
+        /// </summary>
+        private static void CloseShift(BelviFen.Entities.Attendance.Shift shift, BelviFen.Entities.Attendance.ShiftDetails shiftDetail, BelviFen.Entities.Attendance.Timetable timetable, List<BelviFen.Entities.Attendance.ShiftDetails> sftDList, List<int> shiftdates)
+        {
+            // The last day is closed like the other days: its timetable is looked up by name, and
+            // saved when it is not found.
+            if (sftDList.Find(d => d.shift_date == shiftDetail.shift_date) == null)
+            {
+                if (timetable != null)
+                {
+                    shiftDetail.timetable = timetableList.Find(t => t.timetable_info.timetable_name == timetable.timetable_info.timetable_name);
+                    if (shiftDetail.timetable == null)
+                    {
+                        timetable.id = 0;
+                        if (DBHelper.AddEntity(session, timetable))
+                        {
+                            shiftDetail.timetable = timetable;
+                            timetableList.Add(timetable);
+                        }
+                    }
+                }
+                else
+                {
+                    shiftDetail.timetable = null;
+                }
+                sftDList.Add(shiftDetail);
+            }
+
+            // Every day of the cycle that had no row gets a detail with no timetable. It is
+            // inserted in date order among the existing details.
+            foreach (int sd in shiftdates)
+            {
+                shiftDetail = new BelviFen.Entities.Attendance.ShiftDetails();
+
+                shiftDetail.shift = shift;
+                shiftDetail.timetable = null;
+
+                if (shift.cycle_type != 1)
+                {
+                    shiftDetail.shift_date = shift.start_date.AddDays(sd);
+                }
+                else
+                {
+                    shiftDetail.shift_date = GetShiftDate(sd, shift.start_date);
+                }
+
+                bool added = false;
+                for (int i = 0; i < sftDList.Count; i++)
+                {
+                    BelviFen.Entities.Attendance.ShiftDetails d = sftDList[i];
+                    if (d.shift_date.Date > shiftDetail.shift_date.Date)
+                    {
+                        sftDList.Insert(i, shiftDetail);
+                        added = true;
+                        break;
+                    }
+                }
+                if (!added)
+                {
+                    sftDList.Add(shiftDetail);
+                }
+            }
+
+            shift.shift_detailsList = sftDList;
+        }
+
+        /// <summary>
+        /// The number of days to add places the weekday of the offset (offset % 7) on or after the
+        /// start date, in the week given by offset / 7. Example: a start on Wednesday (DayOfWeek 3)
+        /// with offset 1 gives (1 − 3 + 7) % 7 = 5, so the following Monday.
         /// </summary>
         private static DateTime GetShiftDate(int spanDays, DateTime shift_startDate) 
         {
-            return shift_startDate.AddDays(Math.Abs(Convert.ToInt32(shift_startDate.DayOfWeek) - spanDays));
+            int weekDay = Convert.ToInt32(shift_startDate.DayOfWeek);
+            return shift_startDate.AddDays((spanDays % 7 - weekDay + 7) % 7 + spanDays / 7 * 7);
         }
 
         #endregion
@@ -1061,6 +1087,7 @@ namespace BelviFen.RenneTec
                 SetProgressBarMax(dt.Rows.Count);
 
                 List<object> objList = new List<object>();
+                int horCode = DBHelper.CreateQuery(" select Max(h.hor_code) from HolidayDetails h ", session, 1);
                 BelviFen.Entities.Attendance.HolidayDetails hd;
                 foreach (DataRow dr in dt.Rows)
                 {
@@ -1074,9 +1101,10 @@ namespace BelviFen.RenneTec
                     hd.hor_date = Convert.ToDateTime(dr["starttime"].ToString());
                     hd.company = company;
                     hd.hor_cycleType = 0;
-                    // The code comes from the current maximum in the target. It is queried for
-                    // each row, while all the rows are saved in one batch afterwards.
-                    hd.hor_code = DBHelper.CreateQuery(" select Max(h.hor_code) from HolidayDetails h ", session, 1);
+                    // The code comes from the current maximum in the target. It is queried once
+                    // and counted up for each row, because all the rows are saved in one batch afterwards.
+                    hd.hor_code = horCode;
+                    horCode++;
                     objList.Add(hd);
                     SetProgressBarIncrement();
                 }
@@ -1463,6 +1491,7 @@ namespace BelviFen.RenneTec
                 List<BelviFen.Entities.Terminals.Message> messageListT = new List<BelviFen.Entities.Terminals.Message>();
 
                 int smstype = 0;
+                int messageCode = DBHelper.CreateQuery("select Max(m.code) from Message m", session, 1);
                 BelviFen.Entities.Terminals.Message message;
                 foreach (DataRow dr in dt.Rows)
                 {
@@ -1486,7 +1515,8 @@ namespace BelviFen.RenneTec
                     message.end_time = message.start_time.AddMinutes(Convert.ToInt32(dr["smstmleng"]));
                     message.content = dr["smscontent"].ToString();
                     message.title = dr["smsid"].ToString();
-                    message.code = DBHelper.CreateQuery("select Max(m.code) from Message m", session, 1);
+                    message.code = messageCode;
+                    messageCode++;
                     messageListT.Add(message);
                     objList.Add(message);
                     SetProgressBarIncrement();
@@ -1713,9 +1743,9 @@ namespace BelviFen.RenneTec
                             // The time zones are found among those loaded or saved by
                             // TransferAcTimezone. An id that is not known there leaves the slot
                             // null.
-                            acgroup.acgroup_timezone1 = acTimezoneList.Find(ac => ac.timezone_id == Convert.ToInt32(dr["TimeZone1"]));
-                            acgroup.acgroup_timezone2 = acTimezoneList.Find(ac => ac.timezone_id == Convert.ToInt32(dr["TimeZone2"]));
-                            acgroup.acgroup_timezone3 = acTimezoneList.Find(ac => ac.timezone_id == Convert.ToInt32(dr["TimeZone3"]));                            
+                            acgroup.acgroup_timezone1 = string.IsNullOrEmpty(dr["TimeZone1"].ToString()) ? null : acTimezoneList.Find(ac => ac.timezone_id == Convert.ToInt32(dr["TimeZone1"]));
+                            acgroup.acgroup_timezone2 = string.IsNullOrEmpty(dr["TimeZone2"].ToString()) ? null : acTimezoneList.Find(ac => ac.timezone_id == Convert.ToInt32(dr["TimeZone2"]));
+                            acgroup.acgroup_timezone3 = string.IsNullOrEmpty(dr["TimeZone3"].ToString()) ? null : acTimezoneList.Find(ac => ac.timezone_id == Convert.ToInt32(dr["TimeZone3"]));
 
                             if (acgroup.id == 0)
                             {

@@ -93,6 +93,15 @@ namespace BelviFen.Tests
             source.Run("insert into userinfo (userid, badgenumber, name, gender, defaultdeptid, hiredday) values (1, '11', 'Ann', 'F', 1, '2020-01-06'), (2, '12', 'Bob', 'M', 1, null)");
             source.Run("create table checkinout (userid int, checktime datetime, checktype varchar, verifycode int, workcode int, sn varchar)");
             source.Run("insert into checkinout values (1, '2024-03-04 08:59:00', 'I', 1, 0, 'A1'), (1, '2024-03-04 17:01:00', 'O', 1, 0, 'A1'), (2, '2024-03-04 09:10:00', 'I', 1, 0, 'A1')");
+            // Two shifts: a daily one, and a weekly one from a Wednesday whose Monday holds two timetables.
+            source.Run("create table SchClass (schclassid int, schName varchar, StartTime datetime, EndTime datetime, LateMinutes int, EarlyMinutes int)");
+            source.Run("insert into SchClass values (1, 'Morning', '2000-01-01 08:00:00', '2000-01-01 12:00:00', 0, 0), (2, 'Afternoon', '2000-01-01 13:00:00', '2000-01-01 17:00:00', 0, 0)");
+            source.Run("create table Num_Run (Num_RunID int, Name varchar, startdate datetime, cyle int, units int)");
+            source.Run("insert into Num_Run values (1, 'Early', '2024-03-04', 1, 0), (2, 'Split', '2024-03-06', 1, 1)");
+            source.Run("create table Num_Run_Deil (Num_RunID int, sdays int, edays int, SchClassID int)");
+            source.Run("insert into Num_Run_Deil values (1, 0, 0, 1), (2, 1, 1, 1), (2, 1, 1, 2)");
+            source.Run("create table holidays (holidayname varchar, starttime datetime, duration int)");
+            source.Run("insert into holidays values ('New Year', '2024-01-01', 1), ('Labour Day', '2024-05-01', 1)");
 
             string error = null;
             bool finished = false;
@@ -109,6 +118,12 @@ namespace BelviFen.Tests
             var punches = new PunchesDAL().FindAll();
             Assert.That(punches.Select(p => p.employee.emp_pin + " " + p.punch_time.ToString("HH:mm") + " " + p.workstate),
                 Is.EquivalentTo(new[] { "11 08:59 0", "11 17:01 1", "12 09:10 0" }));
+            var shifts = new BelviFen.DAL.Attendance.ShiftDAL().FindAll();
+            Assert.That(shifts.Select(s => s.shift_name + " " + s.shift_detailsList.Count), Is.EquivalentTo(new[] { "Early 1", "Split 7" }));
+            Assert.That(shifts.SelectMany(s => s.shift_detailsList.Where(d => d.timetable != null).Select(d => s.shift_name + " " + d.shift_date.ToString("yyyy-MM-dd") + " " + d.timetable.timetable_info.timetable_name)),
+                Is.EquivalentTo(new[] { "Early 2024-03-04 Morning", "Split 2024-03-11 Morning_2" }));
+            Assert.That(DBHelper.GetEntityAll<BelviFen.Entities.Attendance.HolidayDetails>(SessionManager.GetInstance()).Select(h => h.hor_name + " " + h.hor_code),
+                Is.EquivalentTo(new[] { "New Year 1", "Labour Day 2" }));
         }
     
         [Test]

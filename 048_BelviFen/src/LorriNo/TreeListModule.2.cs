@@ -150,12 +150,13 @@ namespace BelviFen.LorriNo
         /// </summary>
         void GetDepartmentIDs(TreeNode node)
         {
-            // Appends the node and then its whole subtree depth-first, reading every visited
-            // node's Tag as a Department.
+            // Appends the node and then its department subtree depth-first; only child nodes
+            // that hold a Department in Tag are visited.
             departmentIDs += "," + (node.Tag as BelviFen.Entities.HR.Department).id;
             foreach (TreeNode n in node.Nodes)
             {
-                GetDepartmentIDs(n);
+                if (n.Tag is BelviFen.Entities.HR.Department)
+                    GetDepartmentIDs(n);
             }
         }
         /// <summary>

@@ -85,6 +85,7 @@ namespace BelviFen.LorriNo
             // The tree is built with the cascade handler detached, so creating nodes cannot
             // trigger check propagation.
             this.treeView1.AfterCheck -= new TreeViewEventHandler(treeView1_AfterCheck);
+            this.treeView1.Nodes.Clear();
             getChildNode(1, 0, null);
             this.treeView1.AfterCheck += new TreeViewEventHandler(treeView1_AfterCheck);
             this.treeView1.ExpandAll();

@@ -167,6 +167,23 @@ namespace BelviFen.Tests
 
             Assert.That(new DepartmentBLL().GetAllDepartmentWithourFilter().Select(d => d.dept_name), Is.EquivalentTo(new[] { "Main", "Sales" }));
         }
+        [Test, Timeout(30000)]
+        public void DepartmentNamingItselfAsParentShowsOnceUnderItsCompany()
+        {
+            Company company = new Company { cmp_code = "1", cmp_name = "Company" };
+            new CompanyDAL().Create(company);
+            new DepartmentDAL().Create(new Department { dept_code = 2, dept_parentcode = 2, dept_name = "Sales", company = company });
+
+            using (Form form = new Form())
+            {
+                DepartmentEdit screen = new DepartmentEdit { Dock = DockStyle.Fill };
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                TreeNode companyNode = Field<BelviFen.LorriNo.TreeListModule>(screen, "treeListModule").TreeView.Nodes[0];
+                Assert.That(companyNode.Nodes.Cast<TreeNode>().Select(n => n.Text + "/" + n.Nodes.Count), Is.EqualTo(new[] { "Sales/0" }));
+            }
+        }
         [Test]
         public void EmployeeAddedOnTheScreenIsSavedAndOnePastTheLicenceLimitIsRefused()
         {

@@ -175,7 +175,7 @@ namespace BelviFen.LorriNo
                     // The card is 3 px shorter than the host panel.
                     tempBioData.Size = new System.Drawing.Size(180, panBioData.Height - 3);
                     tempBioData.Margin = new Padding(0, 0, 5, 0);
-                    tempBioData.Location = new System.Drawing.Point(tabIndex * tempBioData.Width + ((tabIndex += 1) * 5), 0);
+                    tempBioData.Location = new System.Drawing.Point(tabIndex * tempBioData.Width + ((tabIndex + 1) * 5), 0);
                     tempBioData.ShowWaitingLayer = false;
                     tabIndex++;
                 }

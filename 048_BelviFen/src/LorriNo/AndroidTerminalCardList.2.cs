@@ -391,7 +391,7 @@ namespace BelviFen.LorriNo
         }
         public void ReloadLanguage()
         {
-            if (CommonManager.CheckUserOperationRight(32))
+            if (!CommonManager.CheckUserOperationRight(32))
             {
                 return;
             }

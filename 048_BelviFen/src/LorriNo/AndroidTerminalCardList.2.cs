@@ -391,7 +391,7 @@ namespace BelviFen.LorriNo
         }
         public void ReloadLanguage()
         {
-            if (CommonManager.CheckUserOperationRight(32))
+            if (!CommonManager.CheckUserOperationRight(32))
             {
                 return;
             }
@@ -419,7 +419,7 @@ namespace BelviFen.LorriNo
 
         private void InitializeComponent()
         {
-            if (CommonManager.CheckUserOperationRight(36))
+            if (!CommonManager.CheckUserOperationRight(36))
             {
                 return;
             }

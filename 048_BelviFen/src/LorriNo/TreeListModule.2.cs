@@ -150,12 +150,13 @@ namespace BelviFen.LorriNo
         /// </summary>
         void GetDepartmentIDs(TreeNode node)
         {
-            // Appends the node and then its whole subtree depth-first, reading every visited
-            // node's Tag as a Department.
+            // Appends the node and then its department subtree depth-first; only child nodes
+            // that hold a Department in Tag are visited.
             departmentIDs += "," + (node.Tag as BelviFen.Entities.HR.Department).id;
             foreach (TreeNode n in node.Nodes)
             {
-                GetDepartmentIDs(n);
+                if (n.Tag is BelviFen.Entities.HR.Department)
+                    GetDepartmentIDs(n);
             }
         }
         /// <summary>
@@ -687,11 +688,11 @@ namespace BelviFen.LorriNo
 
         private List<Department> allDepartmentList;
         private List<Employee> allDBEmployeeList;
-        List<Employee> checkedEmployeeList;
-        List<Entities.HR.Department> checkedDepartmentList;
+        List<Employee> checkedEmployeeList = new List<Employee>();
+        List<Entities.HR.Department> checkedDepartmentList = new List<Entities.HR.Department>();
 
         private string departmentIDs;
-        private bool first;
+        private bool first = true;
         public bool canChecked = false;
 
         /// <summary>
@@ -969,8 +970,8 @@ namespace BelviFen.LorriNo
 
         private void treeView1_BeforeLabelEdit(object sender, NodeLabelEditEventArgs e)
         {
-            // Company nodes cannot be renamed.
-            if (treeView1.SelectedNode.Tag.GetType().Name == "Company")
+            // Company nodes and the no-department node cannot be renamed.
+            if (treeView1.SelectedNode.Tag == null || treeView1.SelectedNode.Tag.GetType().Name == "Company")
             {
                 e.CancelEdit = true;
             }

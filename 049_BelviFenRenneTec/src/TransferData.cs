@@ -800,22 +800,7 @@ namespace BelviFen.RenneTec
                     }
                     else if (sdays >= 0)
                     {
-                        BelviFen.Entities.Attendance.Timetable timetableT = timetableList.Find(t=>t.timetable_info.timetable_name == timetable.timetable_info.timetable_name);
-                        if (timetableT != null)
-                        {
-                            shiftDetail.timetable = timetableT;
-                        }
-                        else
-                        {
-                            // The id is reset because this object may be a deep clone of a stored
-                            // timetable. With id 0 it is saved as a new row.
-                            timetable.id = 0;
-                            if (DBHelper.AddEntity(session, timetable)) 
-                            {
-                                shiftDetail.timetable = timetable;
-                                timetableList.Add(timetable);
-                            }
-                        }
+                        shiftDetail.timetable = FindOrSaveTimetable(timetable);
 
                         sftDList.Add(shiftDetail);
 
@@ -907,16 +892,7 @@ namespace BelviFen.RenneTec
             {
                 if (timetable != null)
                 {
-                    shiftDetail.timetable = timetableList.Find(t => t.timetable_info.timetable_name == timetable.timetable_info.timetable_name);
-                    if (shiftDetail.timetable == null)
-                    {
-                        timetable.id = 0;
-                        if (DBHelper.AddEntity(session, timetable))
-                        {
-                            shiftDetail.timetable = timetable;
-                            timetableList.Add(timetable);
-                        }
-                    }
+                    shiftDetail.timetable = FindOrSaveTimetable(timetable);
                 }
                 else
                 {
@@ -961,6 +937,28 @@ namespace BelviFen.RenneTec
             }
 
             shift.shift_detailsList = sftDList;
+        }
+
+        /// <summary>
+        /// Gives the stored timetable of the same name, or saves this one as a new row and gives
+        /// it; null when the save fails.
+        /// </summary>
+        private static BelviFen.Entities.Attendance.Timetable FindOrSaveTimetable(BelviFen.Entities.Attendance.Timetable timetable)
+        {
+            BelviFen.Entities.Attendance.Timetable timetableT = timetableList.Find(t=>t.timetable_info.timetable_name == timetable.timetable_info.timetable_name);
+            if (timetableT != null)
+            {
+                return timetableT;
+            }
+            // The id is reset because this object may be a deep clone of a stored
+            // timetable. With id 0 it is saved as a new row.
+            timetable.id = 0;
+            if (DBHelper.AddEntity(session, timetable)) 
+            {
+                timetableList.Add(timetable);
+                return timetable;
+            }
+            return null;
         }
 
         /// <summary>

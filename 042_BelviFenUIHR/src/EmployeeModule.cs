@@ -328,10 +328,10 @@ namespace BelviFen.UI.HR
             progressBarControl1.Properties.Maximum = EmEnrollCount;
             try
             {
-                // Creates the fingerprint engine as a COM object from its class ID. Any failure is
-                // swallowed, so on a machine without that component aZKFPEngX stays null and the
-                // rest of the screen still loads.
-                aZKFPEngX = (ZKFPEngXControl.ZKFPEngX)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("CA69969C-2F27-41D3-954D-A48B941C3BA7")));
+                // Creates the fingerprint engine (under Mono a COM object can't be made from its
+                // class ID: on x86-64 the runtime aborts). Any failure is swallowed, so aZKFPEngX
+                // stays null and the rest of the screen still loads.
+                aZKFPEngX = new ZKFPEngXControl.ZKFPEngX();
                 // Runs only when the COM object was created; an exception here is swallowed by the
                 // same catch.
                 aZKFPEngX.SetOneToOnePara(0, 2);

@@ -28,7 +28,7 @@ namespace BelviFen.RenneTec
 
         private static bool connected = false;
 
-        private static NHibernate.ISessionFactory session = null;
+        private static NHibernate.ISessionFactory sessionFactory = null;
 
         /// <summary>
         /// This is static, so setting Cancel on any instance stops every transfer. Each step checks
@@ -83,7 +83,7 @@ namespace BelviFen.RenneTec
         public static void BeginTransfer(IDBConnection connection, NHibernate.ISessionFactory sessionFactory)
         {
 
-            session = sessionFactory;
+            TransferData.sessionFactory = sessionFactory;
 
             conn = connection;
 
@@ -169,7 +169,7 @@ namespace BelviFen.RenneTec
         {
             // Takes the first company row. It stays null when none exists, and later steps then
             // store null as the company.
-            company = DBHelper.GetEntityAll<BelviFen.Entities.HR.Company>(session).FirstOrDefault();
+            company = DBHelper.GetEntityAll<BelviFen.Entities.HR.Company>(sessionFactory).FirstOrDefault();
         }
 
         private static void GetDefaultDepartment()
@@ -178,7 +178,7 @@ namespace BelviFen.RenneTec
             // source department is 1 or less are placed in it.
             string hql = " from Department d where d.defaultDepartment=1 ";
 
-            defaultDepartment = DBHelper.GetEntities<BelviFen.Entities.HR.Department>(session, hql, null).FirstOrDefault();
+            defaultDepartment = DBHelper.GetEntities<BelviFen.Entities.HR.Department>(sessionFactory, hql, null).FirstOrDefault();
 
         }
 
@@ -187,7 +187,7 @@ namespace BelviFen.RenneTec
             // The default zone is attached to every new employee and terminal.
             string hql = " from Zone z where z.defaultZone=1 ";
 
-            defaultZone = DBHelper.GetEntities<BelviFen.Entities.Terminals.Zone>(session, hql, null).FirstOrDefault();
+            defaultZone = DBHelper.GetEntities<BelviFen.Entities.Terminals.Zone>(sessionFactory, hql, null).FirstOrDefault();
         }
 
         /// <summary>
@@ -211,7 +211,7 @@ namespace BelviFen.RenneTec
         {
             // All existing statistic items are loaded so that TransferLeave can skip leave names
             // that already exist, ignoring case.
-            statisticItems = DBHelper.GetEntityAll<BelviFen.Entities.Attendance.StatisticItem>(session).ToListExt();
+            statisticItems = DBHelper.GetEntityAll<BelviFen.Entities.Attendance.StatisticItem>(sessionFactory).ToListExt();
         }
 
         #region 转换部门
@@ -233,7 +233,7 @@ namespace BelviFen.RenneTec
             {
                 departmentDic.Clear();
                 departmentList.Clear();
-                departmentList = DBHelper.GetEntityAll<BelviFen.Entities.HR.Department>(session).ToList();
+                departmentList = DBHelper.GetEntityAll<BelviFen.Entities.HR.Department>(sessionFactory).ToList();
 
                 string sql = " select d.deptid,d.deptname,d.supdeptid,s.name as shift_name from departments d left join Num_Run s on d.defaultschid=s.num_runid ";
 
@@ -252,7 +252,7 @@ namespace BelviFen.RenneTec
                         if (company != null)
                         {
                             company.cmp_name = dr["deptname"].ToString();
-                            DBHelper.BatchUpdateEntity(session, new List<object>() { company });
+                            DBHelper.BatchUpdateEntity(sessionFactory, new List<object>() { company });
                         }
                     }
                     else
@@ -267,7 +267,7 @@ namespace BelviFen.RenneTec
                         // The code is taken from the current maximum in the target through
                         // DBHelper.CreateQuery, with 1 as the last argument, and it is read again
                         // for each new department.
-                        department.dept_code = DBHelper.CreateQuery("select Max(d.dept_code) from Department d ", session, 1);
+                        department.dept_code = DBHelper.CreateQuery("select Max(d.dept_code) from Department d ", sessionFactory, 1);
 
                         department.dept_name = dr["deptname"].ToString();
                         department.company = company;
@@ -290,7 +290,7 @@ namespace BelviFen.RenneTec
                         // The department is saved one by one and not in a batch, because its
                         // generated id is needed in departmentDic before the next row can name it
                         // as a parent.
-                        if (DBHelper.AddEntity(session, department)) 
+                        if (DBHelper.AddEntity(sessionFactory, department)) 
                         {
                             departmentList.Add(department);
                             departmentDic.Add(deptid, department.id);
@@ -313,7 +313,7 @@ namespace BelviFen.RenneTec
             if (connected && !cancel)
             {
                 employeeList.Clear();
-                employeeList = DBHelper.GetEntityAll<BelviFen.Entities.HR.Employee>(session).ToList();
+                employeeList = DBHelper.GetEntityAll<BelviFen.Entities.HR.Employee>(sessionFactory).ToList();
 
                 string sql = " select badgenumber as emp_pin,name as emp_name,gender as emp_gender,ssn as emp_ssn,minzu as emp_state,pager as emp_phone, title as emp_title,privilege as emp_privilege,birthday as emp_birthday,hiredday as emp_hiredate, cardno as emp_cardNumber,street as emp_address ,photo as emp_photo,defaultdeptid from userinfo";
 
@@ -410,7 +410,7 @@ namespace BelviFen.RenneTec
                     // The employees are added to employeeList only when the batch save succeeds.
                     // Later steps can only match employees from a successful save, or employees
                     // that already existed.
-                    if (DBHelper.BatchAddEntity(session, empListT)) 
+                    if (DBHelper.BatchAddEntity(sessionFactory, empListT)) 
                     {
                         employeeList.AddRange(employeeListT);
                     }
@@ -432,7 +432,7 @@ namespace BelviFen.RenneTec
             if (connected && !cancel)
             {
                 bioTemplateList.Clear();
-                bioTemplateList = DBHelper.GetEntityAll<BelviFen.Entities.HR.BioTemplate>(session).ToList();
+                bioTemplateList = DBHelper.GetEntityAll<BelviFen.Entities.HR.BioTemplate>(sessionFactory).ToList();
 
                 string sql = " select e.badgenumber as emp_pin,fingerid,flag,divisionfp,template3,template4 from template t,userinfo e where t.userid=e.userid ";
 
@@ -579,7 +579,7 @@ namespace BelviFen.RenneTec
 
                 if (objList.Count > 0)
                 {
-                    DBHelper.BatchAddEntity(session, objList);
+                    DBHelper.BatchAddEntity(sessionFactory, objList);
                 }
             }
         }
@@ -597,7 +597,7 @@ namespace BelviFen.RenneTec
             if (connected && !cancel)
             {
                 timetableList.Clear();
-                timetableList = DBHelper.GetEntityAll<BelviFen.Entities.Attendance.Timetable>(session).ToList();
+                timetableList = DBHelper.GetEntityAll<BelviFen.Entities.Attendance.Timetable>(sessionFactory).ToList();
 
                 BelviFen.Entities.Attendance.Timetable timetable = new BelviFen.Entities.Attendance.Timetable();
                 List<object> objList = new List<object>();
@@ -638,7 +638,7 @@ namespace BelviFen.RenneTec
 
                 if (objList.Count > 0) 
                 {
-                    if (DBHelper.BatchAddEntity(session, objList)) 
+                    if (DBHelper.BatchAddEntity(sessionFactory, objList)) 
                     {
                         timetableList.AddRange(timetableListT);
                     }
@@ -661,11 +661,11 @@ namespace BelviFen.RenneTec
             if (connected && !cancel)
             {
                 shiftList.Clear();
-                shiftList = DBHelper.GetEntityAll<BelviFen.Entities.Attendance.Shift>(session).ToList();
+                shiftList = DBHelper.GetEntityAll<BelviFen.Entities.Attendance.Shift>(sessionFactory).ToList();
 
 
                 breakList.Clear();
-                breakList = DBHelper.GetEntityAll<BelviFen.Entities.Attendance.Break>(session).ToList();
+                breakList = DBHelper.GetEntityAll<BelviFen.Entities.Attendance.Break>(sessionFactory).ToList();
 
 
                 string sql = " select d.sdays,d.edays,t.schName as timetable_name,t.schclassid as timetable_id,s.Name as shift_name,s.startdate,s.cyle,s.units from (Num_Run_Deil d  left join Num_Run s on d.Num_RunID = s.Num_RunID)  left join SchClass t on d.SchClassID = t.schclassid ";
@@ -779,7 +779,7 @@ namespace BelviFen.RenneTec
                             {
                                 abreak.break_deductminute = (abreak.break_end.AddDays(1) - abreak.break_start).Hours * 60 + (abreak.break_end.AddDays(1) - abreak.break_start).Minutes;
                             }
-                            if (DBHelper.AddEntity(session, abreak)) 
+                            if (DBHelper.AddEntity(sessionFactory, abreak)) 
                             {
                                 breakList.Add(abreak);
                             }
@@ -872,7 +872,7 @@ namespace BelviFen.RenneTec
 
                 if (shiftListT.Count > 0)
                 {
-                    if (DBHelper.BatchAddEntity(session, objList))
+                    if (DBHelper.BatchAddEntity(sessionFactory, objList))
                     {
                         shiftList.AddRange(shiftListT);
                     }
@@ -953,7 +953,7 @@ namespace BelviFen.RenneTec
             // The id is reset because this object may be a deep clone of a stored
             // timetable. With id 0 it is saved as a new row.
             timetable.id = 0;
-            if (DBHelper.AddEntity(session, timetable)) 
+            if (DBHelper.AddEntity(sessionFactory, timetable)) 
             {
                 timetableList.Add(timetable);
                 return timetable;
@@ -984,7 +984,7 @@ namespace BelviFen.RenneTec
         {
             if (connected && !cancel)
             {
-                List<EmployeeShift> empShiftList = DBHelper.GetEntityAll<EmployeeShift>(session).ToList();
+                List<EmployeeShift> empShiftList = DBHelper.GetEntityAll<EmployeeShift>(sessionFactory).ToList();
 
                 string sql = " select e.badgenumber as emp_pin,s.name as shift_name,u.startdate,u.enddate from (USER_OF_RUN u left join userinfo e on u.userid=e.userid) left join Num_Run s on u.num_of_run_id=s.num_runid ";
 
@@ -1011,7 +1011,7 @@ namespace BelviFen.RenneTec
 
                 if (objList.Count > 0)
                 {
-                    DBHelper.BatchAddEntity(session, objList);
+                    DBHelper.BatchAddEntity(sessionFactory, objList);
                 }
             }
         }
@@ -1027,7 +1027,7 @@ namespace BelviFen.RenneTec
         {
             if (connected && !cancel)
             {
-                List<EmployeeTempShift> tempShiftList = DBHelper.GetEntityAll<EmployeeTempShift>(session).ToList();
+                List<EmployeeTempShift> tempShiftList = DBHelper.GetEntityAll<EmployeeTempShift>(sessionFactory).ToList();
 
                 string sql = " select e.badgenumber as emp_pin,t.schName as timetable_name,u.cometime from (USER_TEMP_SCH u left join userinfo e on u.userid=e.userid) left join SchClass t on u.schclassid=t.schclassid ";
 
@@ -1056,7 +1056,7 @@ namespace BelviFen.RenneTec
 
                 if (objList.Count > 0)
                 {
-                    DBHelper.BatchAddEntity(session, objList);
+                    DBHelper.BatchAddEntity(sessionFactory, objList);
                 }
             }
         }
@@ -1075,7 +1075,7 @@ namespace BelviFen.RenneTec
             if (connected && !cancel)
             {
                 holidayList.Clear();
-                holidayList = DBHelper.GetEntityAll<BelviFen.Entities.Attendance.HolidayDetails>(session).ToList();
+                holidayList = DBHelper.GetEntityAll<BelviFen.Entities.Attendance.HolidayDetails>(sessionFactory).ToList();
 
 
                 string sql = " select holidayname,starttime,duration from holidays ";
@@ -1085,7 +1085,7 @@ namespace BelviFen.RenneTec
                 SetProgressBarMax(dt.Rows.Count);
 
                 List<object> objList = new List<object>();
-                int horCode = DBHelper.CreateQuery(" select Max(h.hor_code) from HolidayDetails h ", session, 1);
+                int horCode = DBHelper.CreateQuery(" select Max(h.hor_code) from HolidayDetails h ", sessionFactory, 1);
                 BelviFen.Entities.Attendance.HolidayDetails hd;
                 foreach (DataRow dr in dt.Rows)
                 {
@@ -1109,7 +1109,7 @@ namespace BelviFen.RenneTec
 
                 if (objList.Count>0) 
                 {
-                    DBHelper.BatchAddEntity(session, objList);
+                    DBHelper.BatchAddEntity(sessionFactory, objList);
                 }
             }
         }
@@ -1147,7 +1147,7 @@ namespace BelviFen.RenneTec
                 List<object> objList = new List<object>();
                 // New leave codes start above 50. Example: when the current maximum is 12, codes
                 // are given out as 51, 52 and so on; when it is 60, the first code is 60.
-                int itemCode = DBHelper.CreateQuery(" select Max(p.item_code) from StatisticItem p ", session, 1);
+                int itemCode = DBHelper.CreateQuery(" select Max(p.item_code) from StatisticItem p ", sessionFactory, 1);
                 if (itemCode <= 50) 
                 {
                     itemCode = 51;
@@ -1179,7 +1179,7 @@ namespace BelviFen.RenneTec
 
                 if (itemListT.Count > 0)
                 {
-                    if (DBHelper.BatchAddEntity(session, objList)) 
+                    if (DBHelper.BatchAddEntity(sessionFactory, objList)) 
                     {
                         statisticItems.AddRange(itemListT);
                     }
@@ -1199,7 +1199,7 @@ namespace BelviFen.RenneTec
         {
             if (connected && !cancel)
             {
-                List<ExceptionAssign> exceptionList = DBHelper.GetEntityAll<ExceptionAssign>(session).ToList();
+                List<ExceptionAssign> exceptionList = DBHelper.GetEntityAll<ExceptionAssign>(sessionFactory).ToList();
 
                 string sql = " select e.badgenumber as emp_pin,l.leavename,u.startspecday,u.endspecday from (USER_SPEDAY u left join userinfo e on u.userid=e.userid) left join leaveclass l on u.dateid=l.leaveid ";
 
@@ -1228,7 +1228,7 @@ namespace BelviFen.RenneTec
 
                 if (objList.Count > 0)
                 {
-                    DBHelper.BatchAddEntity(session, objList);
+                    DBHelper.BatchAddEntity(sessionFactory, objList);
                 }
             }
         }
@@ -1305,7 +1305,7 @@ namespace BelviFen.RenneTec
             {
 
                 terminalList.Clear();
-                terminalList = DBHelper.GetEntityAll<BelviFen.Entities.Terminals.Terminal>(session).ToList();
+                terminalList = DBHelper.GetEntityAll<BelviFen.Entities.Terminals.Terminal>(sessionFactory).ToList();
 
 
                 string sql = " select * from machines ";
@@ -1384,7 +1384,7 @@ namespace BelviFen.RenneTec
 
                 if (objList.Count > 0) 
                 {
-                    if (DBHelper.BatchAddEntity(session, objList)) 
+                    if (DBHelper.BatchAddEntity(sessionFactory, objList)) 
                     {
                         terminalList.AddRange(terminalListT);
                     }
@@ -1407,7 +1407,7 @@ namespace BelviFen.RenneTec
             if (connected && !cancel)
             {
                 punchesList.Clear();
-                punchesList = DBHelper.GetEntityAll<BelviFen.Entities.Terminals.Punches>(session).ToList();
+                punchesList = DBHelper.GetEntityAll<BelviFen.Entities.Terminals.Punches>(sessionFactory).ToList();
 
 
                 string sql = " select p.*,u.badgenumber from checkinout p left join userinfo u on p.userid=u.userid ";
@@ -1459,7 +1459,7 @@ namespace BelviFen.RenneTec
 
                 if (objList.Count > 0) 
                 {
-                    DBHelper.BatchAddEntity(session, objList);
+                    DBHelper.BatchAddEntity(sessionFactory, objList);
                 }
             }
         }
@@ -1477,7 +1477,7 @@ namespace BelviFen.RenneTec
             if (connected && !cancel)
             {
                 messageList.Clear();
-                messageList = DBHelper.GetEntityAll<BelviFen.Entities.Terminals.Message>(session).ToList();
+                messageList = DBHelper.GetEntityAll<BelviFen.Entities.Terminals.Message>(sessionFactory).ToList();
 
                 string sql = " select * from tbsmsinfo ";
 
@@ -1489,7 +1489,7 @@ namespace BelviFen.RenneTec
                 List<BelviFen.Entities.Terminals.Message> messageListT = new List<BelviFen.Entities.Terminals.Message>();
 
                 int smstype = 0;
-                int messageCode = DBHelper.CreateQuery("select Max(m.code) from Message m", session, 1);
+                int messageCode = DBHelper.CreateQuery("select Max(m.code) from Message m", sessionFactory, 1);
                 BelviFen.Entities.Terminals.Message message;
                 foreach (DataRow dr in dt.Rows)
                 {
@@ -1522,7 +1522,7 @@ namespace BelviFen.RenneTec
 
                 if (objList.Count > 0)
                 {
-                    if (DBHelper.BatchAddEntity(session, objList))
+                    if (DBHelper.BatchAddEntity(sessionFactory, objList))
                     {
                         messageList.AddRange(messageListT);
 
@@ -1540,7 +1540,7 @@ namespace BelviFen.RenneTec
                         }
                         if (msg2EntityObjs.Count > 0) 
                         {
-                            DBHelper.BatchAddEntity(session, msg2EntityObjs);
+                            DBHelper.BatchAddEntity(sessionFactory, msg2EntityObjs);
                         }
                     }
                 }
@@ -1561,7 +1561,7 @@ namespace BelviFen.RenneTec
             {
 
                 message2EntityList.Clear();
-                message2EntityList = DBHelper.GetEntityAll<BelviFen.Entities.Terminals.Message2Entity>(session).ToList();
+                message2EntityList = DBHelper.GetEntityAll<BelviFen.Entities.Terminals.Message2Entity>(sessionFactory).ToList();
 
 
                 string sql = " select e.badgenumber,m.smsid from (tbsmsallot t left join userinfo e on e.userid=t.userref)  left join tbsmsinfo m on m.reference = t.smsref ";
@@ -1598,7 +1598,7 @@ namespace BelviFen.RenneTec
 
                 if (objList.Count > 0) 
                 {
-                    DBHelper.BatchAddEntity(session, objList);
+                    DBHelper.BatchAddEntity(sessionFactory, objList);
                 }
             }
         }
@@ -1618,7 +1618,7 @@ namespace BelviFen.RenneTec
             {
 
                 acTimezoneList.Clear();
-                acTimezoneList = DBHelper.GetEntityAll<BelviFen.Entities.Access.ACTimezone>(session).ToList();
+                acTimezoneList = DBHelper.GetEntityAll<BelviFen.Entities.Access.ACTimezone>(sessionFactory).ToList();
 
                 string sql = " select * from actimezones ";
 
@@ -1670,7 +1670,7 @@ namespace BelviFen.RenneTec
 
                 if (objList.Count > 0) 
                 {
-                    if (DBHelper.BatchAddEntity(session, objList)) 
+                    if (DBHelper.BatchAddEntity(sessionFactory, objList)) 
                     {
                         acTimezoneList.AddRange(acTimezoneListT);
                     }
@@ -1693,7 +1693,7 @@ namespace BelviFen.RenneTec
             {
 
                 acGroupList.Clear();
-                acGroupList = DBHelper.GetEntityAll<BelviFen.Entities.Access.ACGroup>(session).ToList();
+                acGroupList = DBHelper.GetEntityAll<BelviFen.Entities.Access.ACGroup>(sessionFactory).ToList();
 
                 string sql = " select * from acgroup ";
 
@@ -1709,7 +1709,7 @@ namespace BelviFen.RenneTec
                 if (dt.Rows.Count > 0) 
                 {
                     string hql = " select distinct a from Terminal as a left join fetch a.acGroupList b ";
-                    terList = DBHelper.GetEntities<BelviFen.Entities.Terminals.Terminal>(session, hql, null).ToList();
+                    terList = DBHelper.GetEntities<BelviFen.Entities.Terminals.Terminal>(sessionFactory, hql, null).ToList();
                 }
                 if (terList.Count > 0)
                 {
@@ -1765,7 +1765,7 @@ namespace BelviFen.RenneTec
 
                 if (acgroupListT.Count > 0)
                 {
-                    if (DBHelper.BatchAddEntity(session, objList)) 
+                    if (DBHelper.BatchAddEntity(sessionFactory, objList)) 
                     {
                         acGroupList.AddRange(acgroupListT);
                     }
@@ -1774,7 +1774,7 @@ namespace BelviFen.RenneTec
                 {
                     objList.Clear();
                     acgroupListTU.ForEach(a => objList.Add(a));
-                    if (DBHelper.BatchUpdateEntity(session, objList))
+                    if (DBHelper.BatchUpdateEntity(sessionFactory, objList))
                     {
                         acGroupList.AddRange(acgroupListTU);
                     }
@@ -1795,7 +1795,7 @@ namespace BelviFen.RenneTec
             if (connected && !cancel)
             {                
                 acUnlockCombList.Clear();
-                acUnlockCombList = DBHelper.GetEntityAll<BelviFen.Entities.Access.ACUnlockComb>(session).ToList();
+                acUnlockCombList = DBHelper.GetEntityAll<BelviFen.Entities.Access.ACUnlockComb>(sessionFactory).ToList();
 
                 string sql = " select * from acunlockcomb ";
 
@@ -1808,7 +1808,7 @@ namespace BelviFen.RenneTec
                 if (dt.Rows.Count > 0)
                 {
                     string hql = " select distinct a from Terminal as a left join fetch a.acUnlockCombList b ";
-                    terList = DBHelper.GetEntities<BelviFen.Entities.Terminals.Terminal>(session, hql, null).ToList();
+                    terList = DBHelper.GetEntities<BelviFen.Entities.Terminals.Terminal>(sessionFactory, hql, null).ToList();
                 }
                 if (terList.Count > 0)
                 {
@@ -1866,11 +1866,11 @@ namespace BelviFen.RenneTec
 
                 if (objList.Count > 0)
                 {
-                    DBHelper.BatchAddEntity(session, objList);
+                    DBHelper.BatchAddEntity(sessionFactory, objList);
                 }
                 if (objListU.Count > 0)
                 {
-                    DBHelper.BatchUpdateEntity(session, objListU);
+                    DBHelper.BatchUpdateEntity(sessionFactory, objListU);
                 }
             }
         }
@@ -1888,7 +1888,7 @@ namespace BelviFen.RenneTec
             if (connected && !cancel)
             {
                 userAcPrivilegeList.Clear();
-                userAcPrivilegeList = DBHelper.GetEntityAll<BelviFen.Entities.Access.UserACPrivilege>(session).ToList();
+                userAcPrivilegeList = DBHelper.GetEntityAll<BelviFen.Entities.Access.UserACPrivilege>(sessionFactory).ToList();
 
                 string sql = " select uac.*,t.ip,e.badgenumber from (useracprivilege uac left join machines t on uac.deviceid=t.id) left join userinfo e on uac.userid=e.userid ";
 
@@ -1946,7 +1946,7 @@ namespace BelviFen.RenneTec
                 }
                 if (objList.Count > 0) 
                 {
-                    DBHelper.BatchAddEntity(session, objList);
+                    DBHelper.BatchAddEntity(sessionFactory, objList);
                 }
             }
         }

@@ -1332,7 +1332,7 @@ namespace BelviFen.RenneTec
                         // or the serial number is equal.
                         if (int.Parse(dr["ConnectType"].ToString()) == 2)
                         {
-                            if (terminalList.Find(t => t.terminal_no.ToString() == dr["MachineNumber"].ToString() && t.connection_model == 1) != null)
+                            if (terminalList.Find(t => t.terminal_no.ToString() == dr["MachineNumber"].ToString() && t.connection_model == (int)CommonString.ConnectionMode.USB) != null)
                             {
                                 continue;
                             }
@@ -1359,7 +1359,7 @@ namespace BelviFen.RenneTec
                     // The target connection model is the source ConnectType minus 1, so type 1
                     // gives 0, which is a network device with an IP address, and type 2 gives 1.
                     terminal.connection_model = int.Parse(dr["ConnectType"].ToString())-1;
-                    if (terminal.connection_model == 0)
+                    if (terminal.connection_model == (int)CommonString.ConnectionMode.TCPIP)
                     {
                         terminal.terminal_tcpip = dr["ip"].ToString();
                     }

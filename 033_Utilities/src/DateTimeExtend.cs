@@ -18,9 +18,7 @@ public static class DateTimeExtend
     //扩展方法
     public static string ToStringInvariantCulture(this DateTime value, string format, IFormatProvider provider = null)
     {
-        string format2 = format;
-        IFormatProvider provider2 = (provider == null) ? System.Globalization.CultureInfo.InvariantCulture : provider;
-        return value.ToString(format2, provider2);
+        return value.ToString(format, (provider == null) ? System.Globalization.CultureInfo.InvariantCulture : provider);
     }
 
     /// <summary>

@@ -20,11 +20,11 @@ namespace BelviFen.Global.Utilities
             // Taking the smaller ratio makes the result fit inside both bounds, e.g. 800x600 into
             // 400x400 gives 0.5 and 400x300.
             float val = (scale2 < scale) ? scale2 : scale;
-            float num = (float)image.Width * val;
-            float num2 = (float)image.Height * val;
+            float scaledWidth = (float)image.Width * val;
+            float scaledHeight = (float)image.Height * val;
             // Sizes are truncated, so a tiny source or bound can give zero width and make the
             // Bitmap constructor throw.
-            Rectangle destRect = new Rectangle(0, 0, (int)num, (int)num2);
+            Rectangle destRect = new Rectangle(0, 0, (int)scaledWidth, (int)scaledHeight);
             Bitmap bitmap = new Bitmap(destRect.Width, destRect.Height);
             bitmap.SetResolution(image.HorizontalResolution, image.VerticalResolution);
             using (Graphics graphics = Graphics.FromImage(bitmap))

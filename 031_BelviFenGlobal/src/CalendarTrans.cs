@@ -212,13 +212,13 @@ namespace BelviFen.Global.Utilities
                 newcyear = cyear + 1;
                 cstday[1] = cstday[newcyear % 7];
             }
-            for (int newcyear2 = 0; newcyear2 <= 6; newcyear2++)
+            for (int i = 0; i <= 6; i++)
             {
                 // The first days of three Gregorian months are worked out from cstday and then
                 // wrapped into 1 to 30.
-                dmonthdays[newcyear2] = 11 - newcyear2 + cstday[newcyear2];
-                while (dmonthdays[newcyear2] > 30)
-                    dmonthdays[newcyear2] = dmonthdays[newcyear2] - 30;
+                dmonthdays[i] = 11 - i + cstday[i];
+                while (dmonthdays[i] > 30)
+                    dmonthdays[i] = dmonthdays[i] - 30;
             }
             switch (cmonth)
             {

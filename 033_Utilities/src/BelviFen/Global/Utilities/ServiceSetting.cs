@@ -44,28 +44,28 @@ namespace BelviFen.Global.Utilities
 
                 if (configObj != null && configObj.HasValues)
                 {
-                    JProperty val1 = configObj.Properties().FirstOrDefault(j => j.Name == @"PruductEmail");
-                    if (val1 != null)
+                    JProperty productEmailProperty = configObj.Properties().FirstOrDefault(j => j.Name == @"PruductEmail");
+                    if (productEmailProperty != null)
                     {
-                        k6Email = val1.Value.ToString();
+                        k6Email = productEmailProperty.Value.ToString();
                     }
 
-                    JProperty val2 = configObj.Properties().FirstOrDefault(j => j.Name == @"ProductPassword");
-                    if (val2 != null)
+                    JProperty productPasswordProperty = configObj.Properties().FirstOrDefault(j => j.Name == @"ProductPassword");
+                    if (productPasswordProperty != null)
                     {
-                        k6Password = val2.Value.ToString();
+                        k6Password = productPasswordProperty.Value.ToString();
                     }
 
-                    JProperty val3 = configObj.Properties().FirstOrDefault(j => j.Name == @"IssueEmail");
-                    if (val3 != null)
+                    JProperty issueEmailProperty = configObj.Properties().FirstOrDefault(j => j.Name == @"IssueEmail");
+                    if (issueEmailProperty != null)
                     {
-                        issueEmail = val3.Value.ToString();
+                        issueEmail = issueEmailProperty.Value.ToString();
                     }
 
-                    JProperty val4 = configObj.Properties().FirstOrDefault(j => j.Name == @"IssuePassword");
-                    if (val4 != null)
+                    JProperty issuePasswordProperty = configObj.Properties().FirstOrDefault(j => j.Name == @"IssuePassword");
+                    if (issuePasswordProperty != null)
                     {
-                        issuePassword = val4.Value.ToString();
+                        issuePassword = issuePasswordProperty.Value.ToString();
                     }
                 }
                 if (!string.IsNullOrWhiteSpace(k6Email))

@@ -261,12 +261,9 @@ namespace BelviFen.Global.Utilities
         /// <returns>格式化后的日期字符串</returns>
         public static string GetDateStr(DateTime ADate)
         {
-            string temp;
-
             // The text is built from the date's own year, month and day, so it does not depend
             // on the current culture.
-            temp = FormatDatestr(ADate.Year, ADate.Month, ADate.Day);
-            return temp;
+            return FormatDatestr(ADate.Year, ADate.Month, ADate.Day);
         }
 
         /// <summary>

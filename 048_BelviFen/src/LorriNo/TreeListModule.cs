@@ -171,14 +171,12 @@ namespace BelviFen.LorriNo
                 string typeName = selectedNode.Tag.GetType().Name;
                 if (typeName.ToUpper().Equals("Employee".ToUpper()))
                 {
-                    Employee emp = selectedNode.Tag as Employee;
-                    return emp;
+                    return selectedNode.Tag as Employee;
                 }
                 else
                     if (typeName.ToUpper().Equals("Department".ToUpper()))
                     {
-                        Department dept = selectedNode.Tag as Department;
-                        return dept;
+                        return selectedNode.Tag as Department;
                     }
             }
             return null;

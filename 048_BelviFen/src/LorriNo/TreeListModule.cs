@@ -513,23 +513,23 @@ namespace BelviFen.LorriNo
                     // For example, with matches A and B and the selection S between them, found
                     // becomes [A, S, B] and the walk stops at B. If S is after the last match,
                     // found is [A, S] and the whole tree is walked.
-                    bool flag = selected == null || (found.Count > 0 && found.Last() == selected);
+                    bool pastSelection = selected == null || (found.Count > 0 && found.Last() == selected);
                     found.Add(tn);
-                    if (flag) return true;
+                    if (pastSelection) return true;
                 }
                 return false;
             });
             if (found.Count > 0)
             {
-                // num ends one past the selected entry. For [A, S, B] that is 2, which gives B.
+                // next ends one past the selected entry. For [A, S, B] that is 2, which gives B.
                 // For [A, S] it is 2, which wraps to 0 and gives A.
-                int num = 0;
-                while (num < found.Count && found[num++] != selected) ;
-                if (num >= found.Count)
-                    num = 0;
+                int next = 0;
+                while (next < found.Count && found[next++] != selected) ;
+                if (next >= found.Count)
+                    next = 0;
                 // Only the selection itself is left, so the selection stays put and the text is
                 // not highlighted.
-                if (selected == found[num])
+                if (selected == found[next])
                 {
                     this.ClearSearchBoxSelection();
                     return;
@@ -537,7 +537,7 @@ namespace BelviFen.LorriNo
                 // The search text is highlighted so the next typing replaces it, while Enter moves
                 // to the next match.
                 this.edtSearch.SelectAll();
-                this.TreeView.SelectedNode = found[num];
+                this.TreeView.SelectedNode = found[next];
             }
             else
             {

@@ -270,11 +270,9 @@ namespace BelviFen.LorriNo
         /// <returns>true:have employee false:no employee</returns>
         private bool HaveEmployee()
         {
-            bool bHave = false;
             EmployeeBLL bll = new EmployeeBLL();
             List<Employee> empList = bll.GetMainFields("where e.department.id in(" + string.Format("{0})", departmentIDs));
-            bHave = empList.Count > 0 ? true : false;
-            return bHave;
+            return empList.Count > 0;
         }
         #endregion
 

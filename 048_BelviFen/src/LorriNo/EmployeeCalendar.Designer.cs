@@ -86,8 +86,7 @@ namespace BelviFen.LorriNo
             Appointment apt = new Appointment();
             tempShift = new EmployeeTempShift();
 
-            int j = 0;
-            for (int i = j; i < schedulerStorage.Appointments.Count; i++)
+            for (int i = 0; i < schedulerStorage.Appointments.Count; i++)
             {
                 apt = schedulerStorage.Appointments[i];
                 if (apt.StatusId != Convert.ToInt32(ScheduleCategory.Temporary)) continue;
@@ -337,8 +336,7 @@ namespace BelviFen.LorriNo
         {
             AppointmentLabelBase appLabel;
             appLabel = schedulerStorage.Appointments.Labels.Find(label => label.MenuCaption == timeTableId.ToString());
-            int i = schedulerStorage.Appointments.Labels.IndexOf(appLabel);
-            return i;
+            return schedulerStorage.Appointments.Labels.IndexOf(appLabel);
         }
 
         /// <summary>

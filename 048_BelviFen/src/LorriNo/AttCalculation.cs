@@ -421,7 +421,7 @@ namespace BelviFen.LorriNo
 
         private AttCalculationEmployeeTemplateEntity GetAttCalculationEmployeeTemplateEntity(Employee employee)
         {
-            AttCalculationEmployeeTemplateEntity employeeTemplateEntity = new AttCalculationEmployeeTemplateEntity
+            return new AttCalculationEmployeeTemplateEntity
             {
                 Emp_Id = employee.id,
                 Emp_Pin = employee.emp_pin,
@@ -437,8 +437,6 @@ namespace BelviFen.LorriNo
                 AttStateNum = 0,
                 Emp_CardNumber = employee.emp_cardNumber
             };
-
-            return employeeTemplateEntity;
         }
 
         /// <summary>

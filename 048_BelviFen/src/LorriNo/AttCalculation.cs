@@ -449,19 +449,19 @@ namespace BelviFen.LorriNo
             switch (workState)
             {
                 //CheckIn 
-                case 0:
+                case (int)BelviFen.Entities.Data.EnumAttState.CheckIn:
                 //BreakIn 
-                case 3:
+                case (int)BelviFen.Entities.Data.EnumAttState.BreakIn:
                 //OverTimeIn 
-                case 4:
+                case (int)BelviFen.Entities.Data.EnumAttState.OT_In:
                     attStateNum = 1;
                     break;
                 //CheckOut 
-                case 1:
+                case (int)BelviFen.Entities.Data.EnumAttState.CheckOut:
                 //BreakOut 
-                case 2:
+                case (int)BelviFen.Entities.Data.EnumAttState.BreakOut:
                 //OverTimeOut 
-                case 5:
+                case (int)BelviFen.Entities.Data.EnumAttState.OT_Out:
                     attStateNum = 2;
                     break;
                 default:

@@ -144,7 +144,7 @@ namespace BelviFen.LorriNo
         /// <summary>
         /// 需要执行的方法
         /// </summary>
-        private CustomWorkHandler cm = null ;
+        private CustomWorkHandler customWorkHandler = null ;
 
 
         public FormWait(int _minShowTime=500)
@@ -329,19 +329,19 @@ namespace BelviFen.LorriNo
         {
             add
             {
-                // This adds to cm, but every ShowDialog overload replaces cm, which drops handlers
-                // added here.
-                cm = (CustomWorkHandler)System.Delegate.Combine(cm, value);
+                // This adds to customWorkHandler, but every ShowDialog overload replaces
+                // customWorkHandler, which drops handlers added here.
+                customWorkHandler = (CustomWorkHandler)System.Delegate.Combine(customWorkHandler, value);
             }
             remove
             {
-                cm = (CustomWorkHandler)System.Delegate.Remove(cm, value);
+                customWorkHandler = (CustomWorkHandler)System.Delegate.Remove(customWorkHandler, value);
             }
         }
 
         public void ShowDialog(CustomWorkHandler CustomWork)
         {
-            cm = CustomWork;
+            customWorkHandler = CustomWork;
             //不使用cancelAction
             IsNotCancelEvent = true;
             // The job receives objParamList as it stands, null unless it was set earlier.
@@ -350,7 +350,7 @@ namespace BelviFen.LorriNo
 
         public void ShowDialog(CustomWorkHandler CustomWork, params object[] paramList)
         {
-            cm = CustomWork;
+            customWorkHandler = CustomWork;
             objParamList = paramList;
             //不使用cancelAction
             IsNotCancelEvent = true;
@@ -359,7 +359,7 @@ namespace BelviFen.LorriNo
 
         public void ShowDialog(CustomWorkHandler CustomWork, Action CancelAction)
         {
-            cm = CustomWork;
+            customWorkHandler = CustomWork;
             cancelAction = CancelAction;
             IsNotCancelEvent = false;
             this.ShowDialog();
@@ -367,7 +367,7 @@ namespace BelviFen.LorriNo
 
         public void ShowDialog(CustomWorkHandler CustomWork, Action CancelAction, params object[] paramList)
         {
-            cm = CustomWork;
+            customWorkHandler = CustomWork;
             objParamList = paramList;
             cancelAction = CancelAction;
             IsNotCancelEvent = false;
@@ -388,9 +388,9 @@ namespace BelviFen.LorriNo
                 IsAbortStop = false;//初始化中断任务为否
                 System.Windows.Forms.Application.DoEvents();
 
-                if (cm != null)
+                if (customWorkHandler != null)
                 {
-                    cm(this, objParamList);
+                    customWorkHandler(this, objParamList);
                 }
 
                 //若被人为中断则不显示任务完成

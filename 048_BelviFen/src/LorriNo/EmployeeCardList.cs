@@ -33,9 +33,9 @@ namespace BelviFen.LorriNo
         /// <summary>
         /// Cards per row, always 1 to 4, set by AutoSize.
         /// </summary>
-        private int num;
+        private int cardsPerRow;
         /// <summary>
-        /// Zero-based page index into visibledEmp, num * 3 employees per page.
+        /// Zero-based page index into visibledEmp, cardsPerRow * 3 employees per page.
         /// </summary>
         private int currentPage;
         private List<EmployeeCard> empCardList = new List<EmployeeCard>();
@@ -123,8 +123,8 @@ namespace BelviFen.LorriNo
         /// </summary>
         private void panelControl1_SizeChanged(object sender, EventArgs e)
         {
-            // ShowCard touches only the first num * 3 cards, so cards from a wider layout would
-            // otherwise stay visible after shrinking.
+            // ShowCard touches only the first cardsPerRow * 3 cards, so cards from a wider layout
+            // would otherwise stay visible after shrinking.
             foreach (EmployeeCard card in empCardList)
             {
                 card.Visible = false;
@@ -520,26 +520,27 @@ namespace BelviFen.LorriNo
             int locationY = 0;
             int locationX = 0;
             // Centers the rows. The 15 px gap sits between cards, so the width gets 15 added back.
-            // With a 979 px panel and a 230 px card: num = 4 and border = (994 - 4 * 245) / 2 = 7.
-            int border = (this.panelControl1.Width + 15 - (num * (this.empCardList[0].Width + 15))) / 2;
+            // With a 979 px panel and a 230 px card: cardsPerRow = 4 and
+            // border = (994 - 4 * 245) / 2 = 7.
+            int border = (this.panelControl1.Width + 15 - (cardsPerRow * (this.empCardList[0].Width + 15))) / 2;
             locationX = border;
 
-            // Each page holds num columns by 3 rows, so num * 3 must never exceed the 12 pooled
-            // cards; AutoSize caps num at 4 to keep it at 12 at most. Slots past the end of
-            // visibledEmp are hidden but still positioned.
-            for (int i = 0; i < num * 3; ++i)
+            // Each page holds cardsPerRow columns by 3 rows, so cardsPerRow * 3 must never exceed
+            // the 12 pooled cards; AutoSize caps cardsPerRow at 4 to keep it at 12 at most. Slots
+            // past the end of visibledEmp are hidden but still positioned.
+            for (int i = 0; i < cardsPerRow * 3; ++i)
             {
                 empCardList[i].Visible = false;
-                if (this.currentPage * num * 3 + i < visibledEmp.Count)
+                if (this.currentPage * cardsPerRow * 3 + i < visibledEmp.Count)
                 {
-                    empCardList[i].SetEmployee(visibledEmp[this.currentPage * num * 3 + i]);
+                    empCardList[i].SetEmployee(visibledEmp[this.currentPage * cardsPerRow * 3 + i]);
                     empCardList[i].Visible = true;
                 }
 
                 empCardList[i].Location = new Point(locationX, locationY);
                 locationX += this.empCardList[0].Width + 15;
 
-                if ((i + 1) % num == 0)
+                if ((i + 1) % cardsPerRow == 0)
                 {
                     locationY += this.empCardList[0].Height + 7;
                     locationX = border;
@@ -565,16 +566,16 @@ namespace BelviFen.LorriNo
             // Hidden during relayout so the intermediate card positions are not drawn.
             this.Visible = false;
 
-            num = (this.panelControl1.Width + 15) / (this.empCardList[0].Width + 15);
-            if (num < 1)
+            cardsPerRow = (this.panelControl1.Width + 15) / (this.empCardList[0].Width + 15);
+            if (cardsPerRow < 1)
             {
-                num = 1;
+                cardsPerRow = 1;
             }
 
             // Only 12 cards exist, and 3 rows of 4 use them all.
-            if (num > 4)
+            if (cardsPerRow > 4)
             {
-                num = 4;
+                cardsPerRow = 4;
             }
 
             // The range is one pageHeight per started page, minus one. For example, 25 employees
@@ -582,7 +583,7 @@ namespace BelviFen.LorriNo
             vScrollBar1.Maximum = 0;
             for (int i = 0; i < visibledEmp.Count; ++i)
             {
-                if ((i % (num * 3)) == 0)
+                if ((i % (cardsPerRow * 3)) == 0)
                 {
                     vScrollBar1.Maximum += pageHeight;
                 }

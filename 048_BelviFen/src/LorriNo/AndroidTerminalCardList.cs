@@ -194,17 +194,17 @@ namespace BelviFen.LorriNo
             int startLeft = 0;//设置第一列时距离左边的距离
             // Built only to read the card size for the row arithmetic.
             AndroidTerminalCard tempCard = new AndroidTerminalCard(null);
-            int d = 0;
+            int cardsPerRow = 0;
             if (panel3.Width != 0)
             {
                 // Cards per row: each card takes its width plus a 25-pixel gap, and the last card
                 // needs no gap, so 25 is added back to the panel width. With an 829-pixel panel
                 // and 195-pixel cards, (829 + 25) / (195 + 25) = 3.
-                d = (panel3.Width + 25) / (tempCard.Width + 25);
+                cardsPerRow = (panel3.Width + 25) / (tempCard.Width + 25);
             }
             // Kept at least 1 so the modulo below cannot divide by zero when the panel is narrower
             // than one card or has no width yet.
-            d = d == 0 ? 1 : d;
+            cardsPerRow = cardsPerRow == 0 ? 1 : cardsPerRow;
             int visibleCount = 0;
             for (int index = 0; index < _androidTerminalList.Count; index++)
             {
@@ -223,7 +223,7 @@ namespace BelviFen.LorriNo
                     terminalCard.Visible = true;
                     startLeft += terminalCard.Width + 25;
                     visibleCount++;
-                    if (visibleCount % d == 0)
+                    if (visibleCount % cardsPerRow == 0)
                     {
                         startTop += terminalCard.Height + 25;
                         startLeft = 0;
@@ -245,9 +245,10 @@ namespace BelviFen.LorriNo
                     }
                 }
             }
-            // Centres the row block: d cards with gaps span d * (w + 25) - 25. With 829, d = 3 and
-            // w = 195 that is 635, giving (829 - 635) / 2 = 97 and a left edge of 56 + 97 = 153.
-            int space = (panel3.Width - (d * (tempCard.Width + 25) - 25))/2;
+            // Centres the row block: cardsPerRow cards with gaps span cardsPerRow * (w + 25) - 25.
+            // With 829, cardsPerRow = 3 and w = 195 that is 635, giving (829 - 635) / 2 = 97 and a
+            // left edge of 56 + 97 = 153.
+            int space = (panel3.Width - (cardsPerRow * (tempCard.Width + 25) - 25))/2;
             panel3.Location = new Point(56 + space, panel3.Location.Y);
         }
 

@@ -41,7 +41,7 @@ namespace BelviFen.LorriNo
         /// Two trailing spaces are appended to every value label. The values are right-docked, so
         /// this keeps the text off the card edge, e.g. "54622/100000  ".
         /// </summary>
-        private string str = "  ";
+        private string valuePadding = "  ";
 
         #region Methods
 
@@ -71,13 +71,13 @@ namespace BelviFen.LorriNo
             // non-null model.
             if (_terminalCard != null)
             {
-                valIpAddress.Text = _terminalCard.domain + str;
-                this.valUserCapacity.Text = _terminalCard.users.ToString() + "/" + _terminalCard.user_capacity.ToString() + str;
-                this.valTerminalName.Text = _terminalCard.terminal_name + str;
-                this.valFPCapacity.Text = _terminalCard.fingerPrints.ToString() + "/" + _terminalCard.fp_capacity.ToString() + str;
-                this.valFaceCapacity.Text = _terminalCard.faces.ToString() + "/" + _terminalCard.face_capacity + str;
-                this.valDeviceArea.Text = _terminalCard.area + str;
-                this.valAttLogs.Text = _terminalCard.attLogs.ToString() + "/" + _terminalCard.attlog_capacity + str;
+                valIpAddress.Text = _terminalCard.domain + valuePadding;
+                this.valUserCapacity.Text = _terminalCard.users.ToString() + "/" + _terminalCard.user_capacity.ToString() + valuePadding;
+                this.valTerminalName.Text = _terminalCard.terminal_name + valuePadding;
+                this.valFPCapacity.Text = _terminalCard.fingerPrints.ToString() + "/" + _terminalCard.fp_capacity.ToString() + valuePadding;
+                this.valFaceCapacity.Text = _terminalCard.faces.ToString() + "/" + _terminalCard.face_capacity + valuePadding;
+                this.valDeviceArea.Text = _terminalCard.area + valuePadding;
+                this.valAttLogs.Text = _terminalCard.attLogs.ToString() + "/" + _terminalCard.attlog_capacity + valuePadding;
 
                 UpdateStatus();
                 InitPrivilege();
@@ -272,22 +272,22 @@ namespace BelviFen.LorriNo
         /// </summary>
         public void UpdateUserLable()
         {
-            this.valUserCapacity.Text = _terminalCard.users.ToString() + "/" + _terminalCard.user_capacity.ToString() + str;
+            this.valUserCapacity.Text = _terminalCard.users.ToString() + "/" + _terminalCard.user_capacity.ToString() + valuePadding;
         }
 
         public void UpdateFPLable()
         {
-            this.valFPCapacity.Text = _terminalCard.fingerPrints.ToString() + "/" + _terminalCard.fp_capacity.ToString() + str;
+            this.valFPCapacity.Text = _terminalCard.fingerPrints.ToString() + "/" + _terminalCard.fp_capacity.ToString() + valuePadding;
         }
 
         public void UpdateFaceLable()
         {
-            this.valFaceCapacity.Text = _terminalCard.faces.ToString() + "/" + _terminalCard.face_capacity + str;
+            this.valFaceCapacity.Text = _terminalCard.faces.ToString() + "/" + _terminalCard.face_capacity + valuePadding;
         }
 
         public void UpdateAttlogLable()
         {
-            this.valAttLogs.Text = _terminalCard.attLogs.ToString() + "/" + _terminalCard.attlog_capacity + str;
+            this.valAttLogs.Text = _terminalCard.attLogs.ToString() + "/" + _terminalCard.attlog_capacity + valuePadding;
         }
         #endregion Update lable text
 
@@ -300,13 +300,13 @@ namespace BelviFen.LorriNo
         public void SetIP(string ip)
         {
             _terminalCard.domain = ip;
-            valIpAddress.Text = _terminalCard.domain + str;
+            valIpAddress.Text = _terminalCard.domain + valuePadding;
         }
 
         public void SetName(string name)
         {
             _terminalCard.terminal_name = name;
-            valTerminalName.Text = _terminalCard.terminal_name + str;
+            valTerminalName.Text = _terminalCard.terminal_name + valuePadding;
         }
 
         /// <summary>
@@ -392,7 +392,7 @@ namespace BelviFen.LorriNo
         public void SetArea(string area)
         {
             _terminalCard.area = area;
-            valDeviceArea.Text = _terminalCard.area + str;
+            valDeviceArea.Text = _terminalCard.area + valuePadding;
         }
 
         public void SetStatus(TerminalStatus status)

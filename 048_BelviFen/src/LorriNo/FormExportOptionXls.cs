@@ -59,12 +59,12 @@ namespace BelviFen.LorriNo
             comBox.ValueMember = "Key";
             comBox.DisplayMember = "Value";
             string text;
-            foreach (XlsExportMode flag in Enum.GetValues(typeof(XlsExportMode)))
+            foreach (XlsExportMode mode in Enum.GetValues(typeof(XlsExportMode)))
             {
                 // Translation key is "XlsExportMode" plus the enum name; without a translator the
                 // raw name is shown.
-                text = this._Translate == null ? flag.ToString() : this._Translate("XlsExportMode" + flag);
-                list.Add(new KeyValuePair<XlsExportMode, string>(flag, text));
+                text = this._Translate == null ? mode.ToString() : this._Translate("XlsExportMode" + mode);
+                list.Add(new KeyValuePair<XlsExportMode, string>(mode, text));
             }
 
             comBox.DataSource = list;

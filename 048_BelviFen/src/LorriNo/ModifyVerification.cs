@@ -35,12 +35,12 @@ namespace BelviFen.LorriNo
             tempBLL = new TemplateBLL();
             btnConfirm.Click += (o, e) => { if (ValidateInputData()) DialogResult = System.Windows.Forms.DialogResult.OK; };
             repeat_str = repeatString;
-            if (flag == 1)//密码
+            if (flag == (int)BelviFen.Global.Core.ValidationType.Password)//密码
             {
                 isPwd = true;
                 this.txtEdit1.KeyPress -= new KeyPressEventHandler(Number_KeyPress);
             }
-            else if (flag == 3)//卡号
+            else if (flag == (int)BelviFen.Global.Core.ValidationType.Card)//卡号
             {
                 isPwd = false;
                 this.lblControl2.Visible = false;

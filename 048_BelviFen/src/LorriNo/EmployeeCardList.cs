@@ -327,7 +327,7 @@ namespace BelviFen.LorriNo
                             // mode reads the hourly one. With states in use, workstate 0 on the
                             // last punch means on duty. Without states, punches are taken to
                             // alternate in and out, so an odd count means on duty.
-                            if ((emp.emp_operationmode == 0 ? GlobaVaribles.UsePunchState_Salary : GlobaVaribles.UsePunchState_Hourly))
+                            if ((emp.emp_operationmode == (int)OperationMode.Salary ? GlobaVaribles.UsePunchState_Salary : GlobaVaribles.UsePunchState_Hourly))
                             {
                                 if ((emp.punchesList.Count > 0) && (emp.punchesList[emp.punchesList.Count - 1].workstate == 0))
                                 {
@@ -344,7 +344,7 @@ namespace BelviFen.LorriNo
                             break;
                         //Off Duty
                         case 4:
-                            if ((emp.emp_operationmode == 0 ? GlobaVaribles.UsePunchState_Salary : GlobaVaribles.UsePunchState_Hourly))
+                            if ((emp.emp_operationmode == (int)OperationMode.Salary ? GlobaVaribles.UsePunchState_Salary : GlobaVaribles.UsePunchState_Hourly))
                             {
                                 if ((emp.punchesList.Count == 0) || (emp.punchesList[emp.punchesList.Count - 1].workstate == 1))
                                 {
@@ -376,7 +376,7 @@ namespace BelviFen.LorriNo
                                     else
                                     {
 
-                                        if ((emp.emp_operationmode == 0 ? GlobaVaribles.UsePunchState_Salary : GlobaVaribles.UsePunchState_Hourly))
+                                        if ((emp.emp_operationmode == (int)OperationMode.Salary ? GlobaVaribles.UsePunchState_Salary : GlobaVaribles.UsePunchState_Hourly))
                                         {
                                             foreach (Punches punch in emp.punchesList)
                                             {
@@ -411,7 +411,7 @@ namespace BelviFen.LorriNo
                                     if (DateTime.Now.TimeOfDay.TotalHours > emp.offDutyTime.Value.TimeOfDay.TotalHours)
                                     {
 
-                                        if ((emp.emp_operationmode == 0 ? GlobaVaribles.UsePunchState_Salary : GlobaVaribles.UsePunchState_Hourly))
+                                        if ((emp.emp_operationmode == (int)OperationMode.Salary ? GlobaVaribles.UsePunchState_Salary : GlobaVaribles.UsePunchState_Hourly))
                                         {
                                             for (int i = emp.punchesList.Count - 1; i >= 0; --i)
                                             {

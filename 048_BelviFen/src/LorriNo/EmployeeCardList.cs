@@ -329,7 +329,7 @@ namespace BelviFen.LorriNo
                             // alternate in and out, so an odd count means on duty.
                             if ((emp.emp_operationmode == (int)OperationMode.Salary ? GlobaVaribles.UsePunchState_Salary : GlobaVaribles.UsePunchState_Hourly))
                             {
-                                if ((emp.punchesList.Count > 0) && (emp.punchesList[emp.punchesList.Count - 1].workstate == 0))
+                                if ((emp.punchesList.Count > 0) && (emp.punchesList[emp.punchesList.Count - 1].workstate == (int)BelviFen.Entities.Data.EnumAttState.CheckIn))
                                 {
                                     visibledEmp.Add(emp);
                                 }
@@ -346,7 +346,7 @@ namespace BelviFen.LorriNo
                         case 4:
                             if ((emp.emp_operationmode == (int)OperationMode.Salary ? GlobaVaribles.UsePunchState_Salary : GlobaVaribles.UsePunchState_Hourly))
                             {
-                                if ((emp.punchesList.Count == 0) || (emp.punchesList[emp.punchesList.Count - 1].workstate == 1))
+                                if ((emp.punchesList.Count == 0) || (emp.punchesList[emp.punchesList.Count - 1].workstate == (int)BelviFen.Entities.Data.EnumAttState.CheckOut))
                                 {
                                     visibledEmp.Add(emp);
                                 }
@@ -380,7 +380,7 @@ namespace BelviFen.LorriNo
                                         {
                                             foreach (Punches punch in emp.punchesList)
                                             {
-                                                if (punch.workstate == 0)
+                                                if (punch.workstate == (int)BelviFen.Entities.Data.EnumAttState.CheckIn)
                                                 {
                                                     if (punch.punch_time.TimeOfDay.TotalHours > emp.onDutyTime.Value.TimeOfDay.TotalHours)
                                                     {
@@ -415,7 +415,7 @@ namespace BelviFen.LorriNo
                                         {
                                             for (int i = emp.punchesList.Count - 1; i >= 0; --i)
                                             {
-                                                if (emp.punchesList[i].workstate == 1)
+                                                if (emp.punchesList[i].workstate == (int)BelviFen.Entities.Data.EnumAttState.CheckOut)
                                                 {
                                                     if (emp.punchesList[i].punch_time.TimeOfDay.TotalHours < emp.offDutyTime.Value.TimeOfDay.TotalHours)
                                                     {

@@ -212,13 +212,13 @@ namespace BelviFen.Global.Utilities
                 newcyear = cyear + 1;
                 cstday[1] = cstday[newcyear % 7];
             }
-            for (int newcyear2 = 0; newcyear2 <= 6; newcyear2++)
+            for (int i = 0; i <= 6; i++)
             {
                 // The first days of three Gregorian months are worked out from cstday and then
                 // wrapped into 1 to 30.
-                dmonthdays[newcyear2] = 11 - newcyear2 + cstday[newcyear2];
-                while (dmonthdays[newcyear2] > 30)
-                    dmonthdays[newcyear2] = dmonthdays[newcyear2] - 30;
+                dmonthdays[i] = 11 - i + cstday[i];
+                while (dmonthdays[i] > 30)
+                    dmonthdays[i] = dmonthdays[i] - 30;
             }
             switch (cmonth)
             {
@@ -261,12 +261,9 @@ namespace BelviFen.Global.Utilities
         /// <returns>格式化后的日期字符串</returns>
         public static string GetDateStr(DateTime ADate)
         {
-            string temp;
-
             // The text is built from the date's own year, month and day, so it does not depend
             // on the current culture.
-            temp = FormatDatestr(ADate.Year, ADate.Month, ADate.Day);
-            return temp;
+            return FormatDatestr(ADate.Year, ADate.Month, ADate.Day);
         }
 
         /// <summary>

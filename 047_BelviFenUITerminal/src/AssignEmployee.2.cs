@@ -41,11 +41,11 @@ namespace BelviFen.UI.Terminal
             }
             this.systemNode.ImageIndex = 0;
             // Employees with DepartmentId 0 hang directly under the system node.
-            foreach (var current in from p in this.employeeList
+            foreach (var employee in from p in this.employeeList
                                     where p.DepartmentId == 0
                                     select p)
             {
-                this.AddTreeNode(this.treeViewZone, this.systemNode, current.id.ToString(), current.ZKName, current, 2);
+                this.AddTreeNode(this.treeViewZone, this.systemNode, employee.id.ToString(), employee.ZKName, employee, 2);
             }
             this.GetChildNode(7, 0, this.systemNode, this.systemNode);
             this.systemNode.ExpandAll();
@@ -68,23 +68,23 @@ namespace BelviFen.UI.Terminal
                 emplist = new List<Employee>();
             }
 
-            foreach (var current in from p in this.departmentList
+            foreach (var department in from p in this.departmentList
                                     where p.ParentId == parentNo
                                     select p)
             {
                 // The "Code@Id" node name is the key that GetDepartmentNode searches for.
-                TreeNode departmentNode = this.AddTreeNode(this.treeViewZone, pNode1, string.Concat(current.Code, "@", current.Id), current.DepartmentName, current, 0);
-                TreeNode treeNode = pNode2 == pNode1 ? departmentNode : this.AddTreeNode(this.treeViewZone, pNode2, string.Concat(current.Code, "@", current.Id), current.DepartmentName, current, 0);
+                TreeNode departmentNode = this.AddTreeNode(this.treeViewZone, pNode1, string.Concat(department.Code, "@", department.Id), department.DepartmentName, department, 0);
+                TreeNode treeNode = pNode2 == pNode1 ? departmentNode : this.AddTreeNode(this.treeViewZone, pNode2, string.Concat(department.Code, "@", department.Id), department.DepartmentName, department, 0);
                 if (Type == 7)
                 {
                     foreach (var emp in from p in emplist
-                                        where p.DepartmentId == current.Id
+                                        where p.DepartmentId == department.Id
                                         select p)
                     {
                         this.AddTreeNode(this.treeViewZone, departmentNode, emp.id.ToString(), emp.ZKName, emp, 2);
                         if (treeNode != departmentNode) this.AddTreeNode(this.treeViewZone, treeNode, emp.id.ToString(), emp.ZKName, emp, 2);
                     }
-                    this.GetChildNode(7, current.Id, departmentNode, treeNode);
+                    this.GetChildNode(7, department.Id, departmentNode, treeNode);
                 }
             }
         }
@@ -132,20 +132,20 @@ namespace BelviFen.UI.Terminal
         private void btnAddEmp_Click(object sender, EventArgs e)
         {
             TreeNodeCollection treeListNodes = this.treeViewZone.Nodes[0].Nodes;
-            foreach (var current in this.GetDepartmentNodes(treeListNodes))
+            foreach (var node in this.GetDepartmentNodes(treeListNodes))
             {
-                foreach (var current2 in this.GetCheckedEmpNodes(current.Nodes.Count == 0 ? current.Parent.Nodes : current.Nodes))
+                foreach (var empNode in this.GetCheckedEmpNodes(node.Nodes.Count == 0 ? node.Parent.Nodes : node.Nodes))
                 {
-                    Employee tag = current2.Tag as Employee;
+                    Employee tag = empNode.Tag as Employee;
                     if (tag == null) continue;
-                    tag.DepartmentName = current2.Parent.Text;
+                    tag.DepartmentName = empNode.Parent.Text;
                     this.UpdateEmpList("add", tag);
-                    current2.Tag = tag;
+                    empNode.Tag = tag;
                     // Unchecking a node once it is handled means that when the same leaf is
                     // reached again through an ancestor, it is skipped.
-                    current2.Checked = false;
+                    empNode.Checked = false;
                 }
-                current.Checked = false;
+                node.Checked = false;
             }
             // Keeps the two lists disjoint by id, so no employee in the add list also stays in the
             // remove list.
@@ -163,26 +163,26 @@ namespace BelviFen.UI.Terminal
         private void btnRemoveEmp_Click(object sender, EventArgs e)
         {
             TreeNodeCollection treeListNodes = this.treeViewZone.Nodes[0].Nodes;
-            foreach (var current in this.GetDepartmentNodes(treeListNodes))
+            foreach (var node in this.GetDepartmentNodes(treeListNodes))
             {
-                foreach (var current2 in this.GetCheckedEmpNodes(current.Nodes.Count == 0 ? current.Parent.Nodes : current.Nodes))
+                foreach (var empNode in this.GetCheckedEmpNodes(node.Nodes.Count == 0 ? node.Parent.Nodes : node.Nodes))
                 {
-                    Employee tag = current2.Tag as Employee;
+                    Employee tag = empNode.Tag as Employee;
                     if (tag == null) continue;
-                    tag.DepartmentName = current2.Parent.Text;
+                    tag.DepartmentName = empNode.Parent.Text;
                     this.UpdateEmpList("remove", tag);
-                    current2.Tag = tag;
-                    current2.Checked = false;
+                    empNode.Tag = tag;
+                    empNode.Checked = false;
                 }
-                current.Checked = false;
+                node.Checked = false;
             }
 
             // Keeps the two lists disjoint by id, so no employee in the remove list also stays in
             // the add list.
-            Employee[] array = this.removedEmployeeIist.ToArray();
-            for (int i = 0; i < array.Length; i++)
+            Employee[] empList = this.removedEmployeeIist.ToArray();
+            for (int i = 0; i < empList.Length; i++)
             {
-                Employee item = array[i];
+                Employee item = empList[i];
                 if (this.addEmployeeList.Where(p => p.id == item.id).Count() > 0)
                 {
                     this.addEmployeeList.RemoveAll(p => p.id == item.id);

@@ -53,9 +53,9 @@ namespace BelviFen.UI.Terminal
         /// </summary>
         private void InitData()
         {
-            foreach (MessageType value2 in MessageType.GetTypeList())
+            foreach (MessageType messageType in MessageType.GetTypeList())
             {
-                this.PostMessageToControl(value2, cmbMessageType, -1);
+                this.PostMessageToControl(messageType, cmbMessageType, -1);
             }
 
 

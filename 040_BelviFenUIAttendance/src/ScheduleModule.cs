@@ -476,7 +476,7 @@ namespace BelviFen.UI.Attendance
                 // CellValueChanged.
                 if (!tmp.readOnly && tmp.canSave)
                 {
-                    if (tmp.type == 0)
+                    if (tmp.type == (int)EnumAssignType.Department)
                     {
                         // A row without an end date is written with the end set to the last day of
                         // year 3000 and NoEndDate true.
@@ -532,7 +532,7 @@ namespace BelviFen.UI.Attendance
             // Inherited rows are refused with a message instead of being deleted.
             if (!tmp.readOnly)
             {
-                if (tmp.type == 0)
+                if (tmp.type == (int)EnumAssignType.Department)
                 {
                     this.departmentShiftBll.Delete(new DepartmentShift
                     {
@@ -599,7 +599,7 @@ namespace BelviFen.UI.Attendance
                         {
                             // A department row is matched only against the checked departments,
                             // and an employee row only against the checked employees.
-                            if (item.type == 0)
+                            if (item.type == (int)EnumAssignType.Department)
                             {
                                 return vselectedDepartments.FindAll(itemDep => { return item.department.id == itemDep.id; }).Count > 0;
                             }
@@ -655,7 +655,7 @@ namespace BelviFen.UI.Attendance
                 // reloads the employee view.
                 if (!tmp.readOnly && tmp.canSave)
                 {
-                    if (tmp.type == 0)
+                    if (tmp.type == (int)EnumAssignType.Department)
                     {
                         this.departmentShiftBll.Update(new DepartmentShift
                         {
@@ -705,7 +705,7 @@ namespace BelviFen.UI.Attendance
             // employee deletes remove just the focused row.
             if (!tmp.readOnly)
             {
-                if (tmp.type == 0)
+                if (tmp.type == (int)EnumAssignType.Department)
                 {
                     this.departmentShiftBll.Delete(new DepartmentShift
                     {
@@ -824,7 +824,7 @@ namespace BelviFen.UI.Attendance
                 #region 背景颜色
 
                 // 部门
-                if (tmp.type == 0)
+                if (tmp.type == (int)EnumAssignType.Department)
                 {
                     e.Appearance.BackColor = Color.LightGreen;
                 }

@@ -686,7 +686,7 @@ namespace BelviFen.UI.Attendance
                 {
                     // item_type 0 names are translated through a "pc_"-prefixed resource key,
                     // falling back to the raw description. Other types show item_desc as stored.
-                    string itemName = exception.statisticItem.item_type == 0 ? crm.GetString("pc_" + exception.statisticItem.item_desc, exception.statisticItem.item_desc) : exception.statisticItem.item_desc;
+                    string itemName = exception.statisticItem.item_type == (int)StatisticItemType.system ? crm.GetString("pc_" + exception.statisticItem.item_desc, exception.statisticItem.item_desc) : exception.statisticItem.item_desc;
                     backColor = exception.statisticItem.Color;
                     rowStyle = new BelviFen.UI.Base.SingleRowStyleFun(itemName, backColor);
                     rowStyle.AddNewShowToolTipStr();
@@ -723,7 +723,7 @@ namespace BelviFen.UI.Attendance
                     {
                         if (tempShift.statisticItem != null)
                         {
-                            string itemName = tempShift.statisticItem.item_type == 0 ? crm.GetString("pc_" + tempShift.statisticItem.item_desc, tempShift.statisticItem.item_desc) : tempShift.statisticItem.item_desc;
+                            string itemName = tempShift.statisticItem.item_type == (int)StatisticItemType.system ? crm.GetString("pc_" + tempShift.statisticItem.item_desc, tempShift.statisticItem.item_desc) : tempShift.statisticItem.item_desc;
                             singleRowStyleList.Add(new BelviFen.UI.Base.SingleRowStyleFun(itemName, GetCellColor(ScheduleCellColorType.TemporaryShift)));
                         }
                         singleRowStyleList.Add(new BelviFen.UI.Base.SingleRowStyleFun(tempShift.timetable.timetable_info.timetable_name, GetCellColor(ScheduleCellColorType.TemporaryShift)));
@@ -905,7 +905,7 @@ namespace BelviFen.UI.Attendance
 
                 if (exception != null)
                 {
-                    string itemName = exception.statisticItem.item_type == 0 ? crm.GetString("pc_" + exception.statisticItem.item_desc, exception.statisticItem.item_desc) : exception.statisticItem.item_desc;
+                    string itemName = exception.statisticItem.item_type == (int)StatisticItemType.system ? crm.GetString("pc_" + exception.statisticItem.item_desc, exception.statisticItem.item_desc) : exception.statisticItem.item_desc;
                     backColor = exception.statisticItem.Color;
                     rowStyle = new BelviFen.UI.Base.SingleRowStyleFun(itemName, backColor);
                     rowStyle.AddNewShowToolTipStr(string.Format(txtTitleFormat, tran_Exception, itemName), string.Format(txtTitleFormat, tran_Timetable, exception.ExceptionAssignTimePeriod));
@@ -940,7 +940,7 @@ namespace BelviFen.UI.Attendance
                         rowStyle.Text = tempShift.timetable.timetable_info.timetable_name;
                         if (tempShift.statisticItem != null)
                         {
-                            string itemName = tempShift.statisticItem.item_type == 0 ? crm.GetString("pc_" + tempShift.statisticItem.item_desc, tempShift.statisticItem.item_desc) : tempShift.statisticItem.item_desc;
+                            string itemName = tempShift.statisticItem.item_type == (int)StatisticItemType.system ? crm.GetString("pc_" + tempShift.statisticItem.item_desc, tempShift.statisticItem.item_desc) : tempShift.statisticItem.item_desc;
                             rowStyle.AddNewShowToolTipStr(string.Format(txtTitleFormat, tran_Temporary, itemName), string.Format(txtTitleFormat, tran_TimetableName, tempShift.timetable.timetable_info.timetable_name));
                         }
                         rowStyle.AddShowToolTipStr(string.Format(txtTitleFormat, tran_Timetable, tempShift.timetable.timetable_info.timetableTimePeriod));

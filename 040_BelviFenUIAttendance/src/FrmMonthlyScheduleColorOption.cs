@@ -150,7 +150,7 @@ namespace BelviFen.UI.Attendance
                 // When item_type is 0, the description is looked up in the language resources
                 // under a "pc_" prefix, with the raw description as the fallback. Other types show
                 // item_desc as it is.
-                UCScheduleColor thisUC = new UCScheduleColor(element.id, element.item_type == 0 ? this.crm.GetString("pc_" + element.item_desc, element.item_desc) : element.item_desc, element.Color);
+                UCScheduleColor thisUC = new UCScheduleColor(element.id, element.item_type == (int)StatisticItemType.system ? this.crm.GetString("pc_" + element.item_desc, element.item_desc) : element.item_desc, element.Color);
                 this.flPan_Exception.Controls.Add(thisUC);
                 thisUC.Size = new Size(panWidth, thisHeight);
 

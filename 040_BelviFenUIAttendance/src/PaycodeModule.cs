@@ -320,7 +320,7 @@ namespace BelviFen.UI.Attendance
         public void Assign()
         {
             // Only stored items (id above 0) with this mode open the assignment dialog.
-            if (_paycode != null && _paycode.id > 0 && _paycode.item_Mode == (int)StatisticMode.Normal + 1)
+            if (_paycode != null && _paycode.id > 0 && _paycode.item_Mode == (int)StatisticMode.Exception)
             {
                 new PaycodeAssign().ShowDialog(_paycode);
             }

@@ -146,7 +146,7 @@ namespace BelviFen.UI.Terminal
                         ter.terminal_name = GetTerminalName(ter.terminal_name, ter);
                         if (!GlobaVaribles.IsAndroid)
                         {
-                            ter.connection_model = 0;
+                            ter.connection_model = (int)ConnectionModel.Auto;
                             if(!CheckDeviceSN(ter))
                             {
                                 continue;

@@ -1291,12 +1291,12 @@ namespace BelviFen.UI.Attendance
                     {
                         continue;
                     }
-                    DateTime length = new DateTime(currentDate.Year, hor.hor_month_cycleYear, hor.hor_day_cycleYear);
-                    if (currentDate < length)
+                    DateTime holidayStart = new DateTime(currentDate.Year, hor.hor_month_cycleYear, hor.hor_day_cycleYear);
+                    if (currentDate < holidayStart)
                     {
-                        length = length.AddYears(-1);
+                        holidayStart = holidayStart.AddYears(-1);
                     }
-                    if (currentDate > length.AddDays((double)(hor.hor_days - 1)))
+                    if (currentDate > holidayStart.AddDays((double)(hor.hor_days - 1)))
                     {
                         continue;
                     }

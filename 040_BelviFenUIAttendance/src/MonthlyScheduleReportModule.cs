@@ -1296,7 +1296,7 @@ namespace BelviFen.UI.Attendance
                     {
                         holidayStart = holidayStart.AddYears(-1);
                     }
-                    if (currentDate > holidayStart.AddDays((double)(hor.hor_days - 1)))
+                    if (currentDate > holidayStart.AddDays(hor.hor_days - 1))
                     {
                         continue;
                     }

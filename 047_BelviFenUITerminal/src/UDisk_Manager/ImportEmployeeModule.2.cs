@@ -150,8 +150,8 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
             {
                 // Every line is encoded as UTF-8 and gets a trailing line feed (10), so the records
                 // match the List<byte[]> shape the binary reader returns.
-                var infolist1 = File.ReadAllText(fi.FullName);
-                var str = Encoding.UTF8.GetString(Encoding.Convert(Encoding.GetEncoding("utf-16"), Encoding.UTF8, Encoding.Unicode.GetBytes(infolist1)));
+                var fileText = File.ReadAllText(fi.FullName);
+                var str = Encoding.UTF8.GetString(Encoding.Convert(Encoding.GetEncoding("utf-16"), Encoding.UTF8, Encoding.Unicode.GetBytes(fileText)));
                 var tmp = str.Split("\n".ToCharArray());
                 infolist = new List<byte[]>();
                 foreach (var s in tmp)
@@ -165,9 +165,9 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
             }
             else
             {
-                var temp1 = File.ReadAllBytes(fi.FullName);
-                var temp2 = FileFilter(temp1);
-                infolist = BelviFen.DataSync.BioProcess.BinFile.Read(temp2);
+                var fileBytes = File.ReadAllBytes(fi.FullName);
+                var filteredBytes = FileFilter(fileBytes);
+                infolist = BelviFen.DataSync.BioProcess.BinFile.Read(filteredBytes);
             }
             var emplist = new List<UserInfo>();
             foreach (var bytes in infolist)
@@ -319,9 +319,9 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
             List<byte[]> infolist;
             // The file is read from the fingerprint cache directory by name, not from the path
             // shown in the grid.
-            var t1 = File.ReadAllBytes(Path.Combine(ZKFPEngXCtrl.FpCacheDirectory, fi.Name));
-            var t2 = FileFilter(t1);
-            infolist = BelviFen.DataSync.BioProcess.BinFile.Read(t2);
+            var fileBytes = File.ReadAllBytes(Path.Combine(ZKFPEngXCtrl.FpCacheDirectory, fi.Name));
+            var filteredBytes = FileFilter(fileBytes);
+            infolist = BelviFen.DataSync.BioProcess.BinFile.Read(filteredBytes);
             List<TemplateInfo> templist = new List<TemplateInfo>();
 
             foreach (var bytes in infolist)

@@ -34,7 +34,7 @@ namespace BelviFen.Terminal
         {
             _ter = terminal;
 
-            target_method = (MethodDelegate)_ter.Connect;
+            target_method = _ter.Connect;
             // BeginInvoke runs Connect on a thread-pool thread; every On* event is therefore
             // raised off the caller's thread, and handlers must marshal to the UI themselves.
             target_method.BeginInvoke(MethodProcessCompleted, null);

@@ -166,10 +166,10 @@ namespace BelviFen.SDKFactory.SDKS
             string sOptions = "";
             // PIN is emp_pin2, falling back to the employee id when emp_pin2 is empty, and PIN2 is
             // emp_pin. This matches the reverse mapping in Buffer2Emps.
-            string temp = "PIN={0}\tName={1}\tCard={2}\tPIN2={3}\r\n";
+            string fmt = "PIN={0}\tName={1}\tCard={2}\tPIN2={3}\r\n";
             try
             {
-                sEmpinfos = emps.Aggregate(sEmpinfos, (current, emp) => current + (string.Format(temp, string.IsNullOrEmpty(emp.emp_pin2) ? emp.id.ToString() : emp.emp_pin2, emp.emp_Name.Fullname, emp.emp_cardNumber, emp.emp_pin)));
+                sEmpinfos = emps.Aggregate(sEmpinfos, (current, emp) => current + (string.Format(fmt, string.IsNullOrEmpty(emp.emp_pin2) ? emp.id.ToString() : emp.emp_pin2, emp.emp_Name.Fullname, emp.emp_cardNumber, emp.emp_pin)));
                 // On success this returns the employee count, so the ControlDevice call below runs
                 // only when SetDeviceData reports failure, after which 0 is returned.
                 if (BelviFen.PullSDK.PullSDK.SetDeviceData(CONNECT_DEVICE_HANDLE, "user", sEmpinfos, sOptions) >= 0)
@@ -224,11 +224,11 @@ namespace BelviFen.SDKFactory.SDKS
             string sOptions = "";
             // Deletion is keyed by the device PIN, as written by SetEmps. An empty employee list builds no text, so nothing is
             // sent and -1 is returned.
-            string temp = "PIN={0}\r\n";
+            string fmt = "PIN={0}\r\n";
             string sDelinfos=string.Empty;
             foreach (var emp in emps)
             {
-                sDelinfos += (string.Format(temp, string.IsNullOrEmpty(emp.emp_pin2) ? emp.id.ToString() : emp.emp_pin2));
+                sDelinfos += (string.Format(fmt, string.IsNullOrEmpty(emp.emp_pin2) ? emp.id.ToString() : emp.emp_pin2));
             }
             
             if(!string.IsNullOrEmpty(sDelinfos))

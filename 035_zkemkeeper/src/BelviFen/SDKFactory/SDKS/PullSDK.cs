@@ -442,27 +442,27 @@ namespace BelviFen.SDKFactory.SDKS
 
             int d, m, y, h, mm, s;
             s = time % 60;
-            int timet = time / 60;
-            mm = timet % 60;
-            int timet1 = timet / 60;
-            h = timet1 % 24;
-            int timet2 = timet1 / 24;
-            d = timet2 % 31 + 1;
-            int timet3 = timet2 / 31;
-            m = timet3 % 12 + 1;
-            y = timet3 / 12 + 2000;
+            int totalMinutes = time / 60;
+            mm = totalMinutes % 60;
+            int totalHours = totalMinutes / 60;
+            h = totalHours % 24;
+            int totalDays = totalHours / 24;
+            d = totalDays % 31 + 1;
+            int totalMonths = totalDays / 31;
+            m = totalMonths % 12 + 1;
+            y = totalMonths / 12 + 2000;
 
-            DateTime ddd;
+            DateTime dateTime;
             try
             {
-                ddd = new DateTime(y, m, d, h, mm, s);
+                dateTime = new DateTime(y, m, d, h, mm, s);
             }
             catch (Exception ex)
             {
-                ddd = new DateTime(1970, 1, 1, 1, 1, 1);
+                dateTime = new DateTime(1970, 1, 1, 1, 1, 1);
                 LogHelper.Error(ex.Message, null);
             }
-            return ddd;
+            return dateTime;
         }
 
         List<Employee> Buffer2Emps(string data)

@@ -154,8 +154,8 @@ namespace BelviFen.TestDriven.Salary
         {
             DateTime dtFrom = new DateTime(2015, 10, 20);
             DateTime dtTo = new DateTime(2015, 11, 3);
-            List<ReimbursementDetails> dt = reimbursementBll.GetReimbursesByPeriod(dtFrom, dtTo);
-            Assert.IsNotNull(dt);
+            List<ReimbursementDetails> reimburses = reimbursementBll.GetReimbursesByPeriod(dtFrom, dtTo);
+            Assert.IsNotNull(reimburses);
         }
 
     }

@@ -146,8 +146,8 @@ namespace BelviFen.UI.Attendance
             // Users without the Update right for the Schedule menu cannot create assignments, so
             // all three assign buttons are hidden. Save and Delete in the grids are not affected
             // by this.
-            bool au1 = CheckAction.GetRightWithActionButton(LoginManagement.loginUser, EnumSecondMenu.Schedule.ToString(), "Update");
-            this.btnSelectEmployees.Visible = btnSelectDepartments.Visible = this.btnAssignSmartShift.Visible = au1;
+            bool canUpdate = CheckAction.GetRightWithActionButton(LoginManagement.loginUser, EnumSecondMenu.Schedule.ToString(), "Update");
+            this.btnSelectEmployees.Visible = btnSelectDepartments.Visible = this.btnAssignSmartShift.Visible = canUpdate;
 
             // Both dates start at today, so a single-day assignment needs no date changes.
             dtStartDate.DateTime = DateTime.Now.Date;

@@ -147,8 +147,8 @@ namespace BelviFen.UI.Terminal
             // is treated as personal. Setting SelectedIndex raises SelectedIndexChanged, which
             // shows or hides the recipient panel.
             if (_message.msgEntityList.Count == 1 && _message.msgEntityList[0].employee == null)
-                cmbMessageType.SelectedIndex = 0;
-            else cmbMessageType.SelectedIndex = 1;
+                cmbMessageType.SelectedIndex = (int)MessageType.PublicType;
+            else cmbMessageType.SelectedIndex = (int)MessageType.PersonalType;
             foreach (Message2Entity msg2Emp in _message.msgEntityList)
             {
                 if (msg2Emp.employee != null)

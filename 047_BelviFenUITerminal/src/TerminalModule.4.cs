@@ -229,13 +229,13 @@ namespace BelviFen.UI.Terminal
         {
             // Index 1 hides both panels and shows requNo. Index 2 shows only the P2P panel. Any
             // other index, including 0 or -1 with no selection, shows the IP panel.
-            if (rdgConnectionModel.SelectedIndex == 1)
+            if (rdgConnectionModel.SelectedIndex == (int)ConnectionModel.SN)
             {
                 pnlTerminalIP.Visible = false;
                 pnlP2P.Visible = false;
                 requNo.Visible = true;
             }
-            else if (rdgConnectionModel.SelectedIndex == 2)
+            else if (rdgConnectionModel.SelectedIndex == (int)ConnectionModel.P2P)
             {
                 pnlTerminalIP.Visible = false;
                 requNo.Visible = false;

@@ -58,22 +58,22 @@ namespace BelviFen.UI.Terminal
         /// </summary>
         private void RefreshUDisk()
         {
-                // num stays -1 when no USB drive is found, which leaves nothing selected and
+                // selectedIndex stays -1 when no USB drive is found, which leaves nothing selected and
                 // disables the list and OK. Otherwise the first drive is selected.
                 DriveInfo[] drives = DriveInfo.GetDrives();
                 this.cmbUDiskList.Items.Clear();
-                int num = -1;
+                int selectedIndex = -1;
                 foreach (DriveInfo driveInfo in drives)
                 {
                     if (this.IsUSBDisk(driveInfo.Name))
                     {
                         this.cmbUDiskList.Items.Add(driveInfo.Name);
-                        num = 0;
+                        selectedIndex = 0;
                     }
                 }
-                this.cmbUDiskList.SelectedIndex = num;
-                this.cmbUDiskList.Enabled = (num == 0);
-                this.btnOK.Enabled = (num == 0);
+                this.cmbUDiskList.SelectedIndex = selectedIndex;
+                this.cmbUDiskList.Enabled = (selectedIndex == 0);
+                this.btnOK.Enabled = (selectedIndex == 0);
                 this.lblMessage3.Text = string.Format(this.PostMessage(70, AtendConstant.String_NotDetect, -1), new object[]
                 {
                     (8 != this.cmbUDiskList.Items.Count) ? "8" : "7"
@@ -86,8 +86,8 @@ namespace BelviFen.UI.Terminal
         {
             // This keeps the text up to and including the colon, for example "E:\" becomes "E:",
             // and that text is the key looked up in GetUsbDriver.
-            int num = driveInfo.IndexOf(':');
-            string name = driveInfo.Substring(0, num + 1);
+            int colonIndex = driveInfo.IndexOf(':');
+            string name = driveInfo.Substring(0, colonIndex + 1);
             return Win32Api.GetUsbDriver().ContainsKey(name);
         }
         /// <summary>
@@ -102,10 +102,10 @@ namespace BelviFen.UI.Terminal
                     // Any attlog.dat at the drive root is deleted before the drive is accepted. If
                     // that throws, the error is logged, DialogResult is not set, and the form
                     // stays open.
-                    string text = Path.Combine(this.cmbUDiskList.Text, "attlog.dat");
-                    if (FileUtil.Exists(text))
+                    string attLogPath = Path.Combine(this.cmbUDiskList.Text, "attlog.dat");
+                    if (FileUtil.Exists(attLogPath))
                     {
-                        FileUtil.Delete(text);
+                        FileUtil.Delete(attLogPath);
                     }
                     this.UDiskDriver = this.cmbUDiskList.Text;
                     base.DialogResult = DialogResult.OK;

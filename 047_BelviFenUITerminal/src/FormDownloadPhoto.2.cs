@@ -231,13 +231,13 @@ namespace BelviFen.UI.Terminal
             // BeginInvoke or done directly.
             ThreadEx.Run(delegate
             {
-                int num = 0;
+                int counted = 0;
                 // The predicate keeps every photo. It only counts items to advance the progress
                 // bar, and ToList forces the whole list to be enumerated.
                 entities = entities.Where(delegate (PhotoEntity photo)
                 {
-                    num++;
-                    int current = num;
+                    counted++;
+                    int current = counted;
                     base.BeginInvoke(new Action(delegate { this.progressBar.Value = current; }));
                     return true;
                 }).ToList<PhotoEntity>();

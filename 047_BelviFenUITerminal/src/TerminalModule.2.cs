@@ -173,7 +173,7 @@ namespace BelviFen.UI.Terminal
                     comb.terminal = ter;
                     if (i == 1 && ter.acGroupList != null && ter.acGroupList.Count > 0)
                     {
-                        comb.unlockComb_group1 = (ACGroup)ter.acGroupList[0];
+                        comb.unlockComb_group1 = ter.acGroupList[0];
                     }
                     combList.Add(comb);
                 }

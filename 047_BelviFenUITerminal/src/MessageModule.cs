@@ -374,7 +374,7 @@ namespace BelviFen.UI.Terminal
             // Unlike SaveData, this does not call Save, so _message must already hold the form
             // values, for example from ChangedData.
             isNew = _message.id.Equals(0);
-            return SaveDataToDB(_message) ? (object)_message : null;
+            return SaveDataToDB(_message) ? _message : null;
         }
 
         public bool DeleteByActionMethod { get; set; }

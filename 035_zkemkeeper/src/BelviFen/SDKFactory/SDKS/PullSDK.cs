@@ -166,10 +166,10 @@ namespace BelviFen.SDKFactory.SDKS
             string sOptions = "";
             // PIN is emp_pin2, falling back to the employee id when emp_pin2 is empty, and PIN2 is
             // emp_pin. This matches the reverse mapping in Buffer2Emps.
-            string temp = "PIN={0}\tName={1}\tCard={2}\tPIN2={3}\r\n";
+            string fmt = "PIN={0}\tName={1}\tCard={2}\tPIN2={3}\r\n";
             try
             {
-                sEmpinfos = emps.Aggregate(sEmpinfos, (current, emp) => current + (string.Format(temp, string.IsNullOrEmpty(emp.emp_pin2) ? emp.id.ToString() : emp.emp_pin2, emp.emp_Name.Fullname, emp.emp_cardNumber, emp.emp_pin)));
+                sEmpinfos = emps.Aggregate(sEmpinfos, (current, emp) => current + (string.Format(fmt, string.IsNullOrEmpty(emp.emp_pin2) ? emp.id.ToString() : emp.emp_pin2, emp.emp_Name.Fullname, emp.emp_cardNumber, emp.emp_pin)));
                 // On success this returns the employee count, so the ControlDevice call below runs
                 // only when SetDeviceData reports failure, after which 0 is returned.
                 if (BelviFen.PullSDK.PullSDK.SetDeviceData(CONNECT_DEVICE_HANDLE, "user", sEmpinfos, sOptions) >= 0)
@@ -224,11 +224,11 @@ namespace BelviFen.SDKFactory.SDKS
             string sOptions = "";
             // Deletion is keyed by the device PIN, as written by SetEmps. An empty employee list builds no text, so nothing is
             // sent and -1 is returned.
-            string temp = "PIN={0}\r\n";
+            string fmt = "PIN={0}\r\n";
             string sDelinfos=string.Empty;
             foreach (var emp in emps)
             {
-                sDelinfos += (string.Format(temp, string.IsNullOrEmpty(emp.emp_pin2) ? emp.id.ToString() : emp.emp_pin2));
+                sDelinfos += (string.Format(fmt, string.IsNullOrEmpty(emp.emp_pin2) ? emp.id.ToString() : emp.emp_pin2));
             }
             
             if(!string.IsNullOrEmpty(sDelinfos))
@@ -442,27 +442,27 @@ namespace BelviFen.SDKFactory.SDKS
 
             int d, m, y, h, mm, s;
             s = time % 60;
-            int timet = time / 60;
-            mm = timet % 60;
-            int timet1 = timet / 60;
-            h = timet1 % 24;
-            int timet2 = timet1 / 24;
-            d = timet2 % 31 + 1;
-            int timet3 = timet2 / 31;
-            m = timet3 % 12 + 1;
-            y = timet3 / 12 + 2000;
+            int totalMinutes = time / 60;
+            mm = totalMinutes % 60;
+            int totalHours = totalMinutes / 60;
+            h = totalHours % 24;
+            int totalDays = totalHours / 24;
+            d = totalDays % 31 + 1;
+            int totalMonths = totalDays / 31;
+            m = totalMonths % 12 + 1;
+            y = totalMonths / 12 + 2000;
 
-            DateTime ddd;
+            DateTime dateTime;
             try
             {
-                ddd = new DateTime(y, m, d, h, mm, s);
+                dateTime = new DateTime(y, m, d, h, mm, s);
             }
             catch (Exception ex)
             {
-                ddd = new DateTime(1970, 1, 1, 1, 1, 1);
+                dateTime = new DateTime(1970, 1, 1, 1, 1, 1);
                 LogHelper.Error(ex.Message, null);
             }
-            return ddd;
+            return dateTime;
         }
 
         List<Employee> Buffer2Emps(string data)

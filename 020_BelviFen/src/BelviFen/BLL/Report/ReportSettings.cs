@@ -248,8 +248,8 @@ namespace BelviFen.BLL.Report
 
             // With 130 s and a 60 s step, up is 180 and down is 120. The result is a multiple of
             // the step, not the original value plus an offset.
-            double up = ((long)longTemp + 1) * roundUnit;
-            double down = (long)longTemp * roundUnit;
+            double up = (longTemp + 1) * roundUnit;
+            double down = longTemp * roundUnit;
 
             // Half-way values round up. Example: 90 s with a 60 s step gives decimals 0.5, so the
             // result is 120 s.

@@ -215,9 +215,7 @@ namespace BelviFen.BLL.Terminal
             string hql = " from Punches a where a.employee.id = :emp_id";
             Hashtable ht = new Hashtable();
             ht.Add("emp_id", emp_id);
-            IList<Punches> aa = punchesDAL.GetEntities(hql, ht);
-            List<Punches> pp = new List<Punches>(aa);
-            return pp;
+            return new List<Punches>(punchesDAL.GetEntities(hql, ht));
         }
 
         /// <summary>
@@ -261,9 +259,7 @@ namespace BelviFen.BLL.Terminal
         /// <returns></returns>
         public List<Punches> GetAllPunches()
         {
-            IList<Punches> punches = punchesDAL.FindAll();
-            List<Punches> list = new List<Punches>(punches);
-            return list;
+            return new List<Punches>(punchesDAL.FindAll());
         }
 
         /// <summary>
@@ -277,8 +273,7 @@ namespace BelviFen.BLL.Terminal
                 " where p.employee_id=ez.id";
             // Throws if the query returns no table or row; count always yields one row, so this
             // reads the single total.
-            Int32 num = Convert.ToInt32(punchesDAL.ExecuteDataSet(sql, null).Tables[0].Rows[0].ItemArray[0].ToString());
-            return num;
+            return Convert.ToInt32(punchesDAL.ExecuteDataSet(sql, null).Tables[0].Rows[0].ItemArray[0].ToString());
         }
 
         /// <summary>
@@ -399,9 +394,7 @@ namespace BelviFen.BLL.Terminal
             Hashtable ht = new Hashtable();
             ht.Add("start", start);
             ht.Add("end", end);
-            IList<Punches> p1 = punchesDAL.GetEntities(hql, ht);
-            List<Punches> p2 = new List<Punches>(p1);
-            return p2;
+            return new List<Punches>(punchesDAL.GetEntities(hql, ht));
         }
 
         /// <summary>
@@ -542,8 +535,7 @@ namespace BelviFen.BLL.Terminal
                 ht.Add("endTime", endTime.Value);
             }
 
-            int count = punchesDAL.CreateSQLQuery(sql, ht);
-            return count;
+            return punchesDAL.CreateSQLQuery(sql, ht);
         }
         #endregion
     }

@@ -291,9 +291,7 @@ namespace BelviFen.BLL.Terminal
             {
                 where += " and a.connection_model <> 2 ";
             }
-            List<BelviFen.Entities.Terminals.Terminal> reslut = new List<BelviFen.Entities.Terminals.Terminal>(terminalDAL.GetEntities(where));
-
-            return reslut;
+            return new List<BelviFen.Entities.Terminals.Terminal>(terminalDAL.GetEntities(where));
         }
 
 
@@ -308,8 +306,7 @@ namespace BelviFen.BLL.Terminal
             string where = " from Terminal as a where a.terminal_sns =:terminal_sn";
             Hashtable ht = new Hashtable();
             ht.Add("terminal_sn", terminal_sn);
-            BelviFen.Entities.Terminals.Terminal reslut = terminalDAL.GetEntities(where, ht).FirstOrDefault();
-            return reslut;
+            return terminalDAL.GetEntities(where, ht).FirstOrDefault();
         }
 
         /// <summary>
@@ -322,8 +319,7 @@ namespace BelviFen.BLL.Terminal
             string where = " from Terminal as a where a.terminal_sn =:terminal_sn";
             Hashtable ht = new Hashtable();
             ht.Add("terminal_sn", terminal_sn);
-            BelviFen.Entities.Terminals.Terminal reslut = terminalDAL.GetEntities(where, ht).FirstOrDefault();
-            return reslut;
+            return terminalDAL.GetEntities(where, ht).FirstOrDefault();
         }
 
         /// <summary>
@@ -373,8 +369,7 @@ namespace BelviFen.BLL.Terminal
             string where = " from Terminal as a where a.terminal_tcpip =:terminal_tcpip";
             Hashtable ht = new Hashtable();
             ht.Add("terminal_tcpip", ip);
-            BelviFen.Entities.Terminals.Terminal reslut = terminalDAL.GetEntities(where, ht).FirstOrDefault();
-            return reslut;
+            return terminalDAL.GetEntities(where, ht).FirstOrDefault();
         }
 
         /// <summary>
@@ -388,8 +383,7 @@ namespace BelviFen.BLL.Terminal
             Hashtable ht = new Hashtable();
             ht.Add("terminal_name", terminal_name);
 
-            BelviFen.Entities.Terminals.Terminal reslut = terminalDAL.GetEntities(where, ht).FirstOrDefault();
-            return reslut;
+            return terminalDAL.GetEntities(where, ht).FirstOrDefault();
         }
 
         /// <summary>
@@ -408,8 +402,7 @@ namespace BelviFen.BLL.Terminal
             Hashtable ht = new Hashtable();
             ht.Add("zone_id", zone_id);
 
-            List<BelviFen.Entities.Terminals.Terminal> reslut = new List<BelviFen.Entities.Terminals.Terminal>(terminalDAL.GetEntities(where, ht));
-            return reslut;
+            return new List<BelviFen.Entities.Terminals.Terminal>(terminalDAL.GetEntities(where, ht));
         }
 
         /// <summary>
@@ -432,8 +425,7 @@ namespace BelviFen.BLL.Terminal
             string where = " select distinct a from Terminal a left join fetch a.zoneList b" +
                          " where b=null";
 
-            List<BelviFen.Entities.Terminals.Terminal> reslut = new List<BelviFen.Entities.Terminals.Terminal>(terminalDAL.GetEntities(where));
-            return reslut;
+            return new List<BelviFen.Entities.Terminals.Terminal>(terminalDAL.GetEntities(where));
         }
 
         /// <summary>
@@ -449,8 +441,7 @@ namespace BelviFen.BLL.Terminal
             Hashtable ht = new Hashtable();
             ht.Add("terminal_id", terminal_id);
 
-            BelviFen.Entities.Terminals.Terminal reslut = terminalDAL.GetEntities(where, ht).FirstOrDefault();
-            return reslut;
+            return terminalDAL.GetEntities(where, ht).FirstOrDefault();
         }
 
         /// <summary>
@@ -464,8 +455,7 @@ namespace BelviFen.BLL.Terminal
             Hashtable ht = new Hashtable();
             ht.Add("type", type);
 
-            List<BelviFen.Entities.Terminals.Terminal> reslut = new List<BelviFen.Entities.Terminals.Terminal>(terminalDAL.GetEntities(where, ht));
-            return reslut;
+            return new List<BelviFen.Entities.Terminals.Terminal>(terminalDAL.GetEntities(where, ht));
         }
         /// <summary>
         /// 根据过滤条件获取设备数据
@@ -644,8 +634,7 @@ namespace BelviFen.BLL.Terminal
             string where = " from Terminal t where t.terminal_tcpip =:ip ";
             Hashtable ht = new Hashtable();
             ht.Add("ip", ip);
-            BelviFen.Entities.Terminals.Terminal result = terminalDAL.GetEntities(where, ht).FirstOrDefault();
-            return result;
+            return terminalDAL.GetEntities(where, ht).FirstOrDefault();
         }
 
         /// <summary>

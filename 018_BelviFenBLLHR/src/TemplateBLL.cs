@@ -287,8 +287,7 @@ namespace BelviFen.BLL.HR
             string strSql = @"from Template a where a.employee.id=:empID";
             Hashtable htPlaceholder = new Hashtable();
             htPlaceholder.Add("empID", empID);
-            List<Template> temList = new List<Template>(templateDAL.GetEntities(strSql, htPlaceholder));
-            return temList;
+            return new List<Template>(templateDAL.GetEntities(strSql, htPlaceholder));
         }
 
         /// <summary>
@@ -308,8 +307,7 @@ namespace BelviFen.BLL.HR
             string strSql = @"from Template a where a.employee.middleware_id=:middlewareID";
             Hashtable htPlaceholder = new Hashtable();
             htPlaceholder.Add("middlewareID", middlewareID);
-            List<Template> temList = new List<Template>(templateDAL.GetEntities(strSql, htPlaceholder));
-            return temList;
+            return new List<Template>(templateDAL.GetEntities(strSql, htPlaceholder));
         }
 
     }

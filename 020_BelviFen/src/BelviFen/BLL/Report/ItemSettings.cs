@@ -19,8 +19,7 @@ namespace BelviFen.BLL.Report
         /// </summary>
         public object Clone()
         {
-            ItemSettings i = new ItemSettings() { Name = this.Name, Description = this.Description, Rounding = this.Rounding, Unit = this.Unit, MinValue = this.MinValue };
-            return i;
+            return new ItemSettings() { Name = this.Name, Description = this.Description, Rounding = this.Rounding, Unit = this.Unit, MinValue = this.MinValue };
         }
         public override bool Equals(object obj)
         {

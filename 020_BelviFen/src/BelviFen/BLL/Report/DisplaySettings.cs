@@ -28,14 +28,13 @@ namespace BelviFen.BLL.Report
         /// </summary>
         public object Clone()
         {
-            DisplaySettings d = new DisplaySettings()
+            return new DisplaySettings()
             {
                 DisplayDecimals = this.DisplayDecimals,
                 FractionalDigits = this.FractionalDigits,
                 TimeSpanFormat = this.TimeSpanFormat,
                 EnabledInLocalizedReports = this.EnabledInLocalizedReports
             };
-            return d;
         }
         /// <summary>
         /// Compares all four stored settings; DecimalFormat follows from FractionalDigits.

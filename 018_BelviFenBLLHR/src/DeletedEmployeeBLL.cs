@@ -35,27 +35,27 @@ namespace BelviFen.BLL.HR
         /// </summary>
         public bool BatchCreateNeedDeletedEmployee(List<NeedDeletedZoneEmployee> list)
         {
-            List<object> list2 = new List<object>();
-            List<Terminal> temList = new List<Terminal>();
+            List<object> deletedEmployees = new List<object>();
+            List<Terminal> zoneTerminals = new List<Terminal>();
             int zoneID = -1;
             foreach (NeedDeletedZoneEmployee item in list)
             {
                 // The start value of -1 forces a lookup for the first item.
                 if (zoneID != item.zone_id)
                 {
-                    temList = GetZoneTerminal(item.zone_id);
+                    zoneTerminals = GetZoneTerminal(item.zone_id);
                     zoneID = item.zone_id;
                 }
-                foreach (Terminal d in temList)
+                foreach (Terminal terminal in zoneTerminals)
                 {
-                    list2.Add(new DeletedEmployee()
+                    deletedEmployees.Add(new DeletedEmployee()
                     {
                         emp_pin = item.emp_pin,
-                        terminal_id = d.id,
+                        terminal_id = terminal.id,
                     });
                 }
             }
-            return BatchCreateDeletedEmployee(list2);
+            return BatchCreateDeletedEmployee(deletedEmployees);
         }
 
         /// <summary>

@@ -61,12 +61,12 @@ namespace BelviFen
             return DialogResult.Ignore;
         }
 
-        private string GetVersionDescription(object oo)
+        private string GetVersionDescription(object description)
         {
             // A missing description leaves only the header and one blank line.
-            if (oo == null)
+            if (description == null)
                 return "";
-            string desc = oo.ToString();
+            string desc = description.ToString();
             // The char array splits on '\r' and '\n' separately, so each "\r\n" leaves an empty
             // piece between them, which the whitespace check below drops.
             string[] arrDesc = desc.Split("\r\n".ToArray());

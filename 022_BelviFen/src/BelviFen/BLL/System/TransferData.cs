@@ -2341,7 +2341,7 @@ namespace BelviFen.BLL.System
                         }
                         tmpPc = paycodeList.Find(pc_ => { return (int)StatisticItemEnum.EarlyBreak == pc_.item_code; });
                         pa.statisticItem = tmpPc;
-                        pa.dayTypeCode = 5;
+                        pa.dayTypeCode = (int)DayTypeEnum.Leave;
                     }
                     paAssignObjList.Add(pa);
                 }
@@ -2608,12 +2608,12 @@ namespace BelviFen.BLL.System
                             if ((pc.pc_code + 1) == 4 || (pc.pc_code + 1) == 5 || (pc.pc_code + 1) == 6)
                             {
                                 tmpPc = paycodeList.Find(pc_ => { return (pc.pc_code + 1) == pc_.item_code; });
-                                es.dayTypeCode = 6;
+                                es.dayTypeCode = (int)DayTypeEnum.OverTime;
                             }
                             else
                             {
                                 tmpPc = paycodeList.Find(pc_ => { return (int)StatisticItemEnum.Normal == pc_.item_code; });
-                                es.dayTypeCode = 3;
+                                es.dayTypeCode = (int)DayTypeEnum.NormalWork;
                             }
                             es.statisticItem = tmpPc;
                             es.paycode = null;
@@ -2621,7 +2621,7 @@ namespace BelviFen.BLL.System
                         else
                         {
                             tmpPc = paycodeList.Find(pc_ => { return (int)StatisticItemEnum.Normal == pc_.item_code;  });
-                            es.dayTypeCode = 3;                           
+                            es.dayTypeCode = (int)DayTypeEnum.NormalWork;                           
                             es.statisticItem = tmpPc;
                             es.paycode = null;
                         }
@@ -2630,7 +2630,7 @@ namespace BelviFen.BLL.System
                         {
                             // A restore entry that has neither a statistic item nor a timetable
                             // gets dayTypeCode 2 and no statistic item.
-                            es.dayTypeCode = 2;
+                            es.dayTypeCode = (int)DayTypeEnum.OffDuty;
                             es.statisticItem = null;
                         }
                     }

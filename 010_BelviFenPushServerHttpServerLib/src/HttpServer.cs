@@ -292,7 +292,7 @@ namespace BelviFen.PushServer.HttpServerLib
         /// </summary>
         bool request_UpdateCmdResult(string cmdIds, Dictionary<string, PushDeviceCmdResult> list)
         {
-            bool strRetrun = true;
+            bool result = true;
             lock (this)
             {
                 if (this.PushCmdTask != null)
@@ -301,10 +301,10 @@ namespace BelviFen.PushServer.HttpServerLib
                 }
                 else
                 {
-                    strRetrun = false;
+                    result = false;
                 }
             }
-            return strRetrun;
+            return result;
         }
     }
 }

@@ -154,9 +154,9 @@ namespace BelviFen.PushServer.HttpServerLib
                     return count;
                 case "ATTPHOTO":
                     // PIN=<file>\nSN=..\nsize=..\nCMD=uploadphoto, a zero byte, then the picture.
-                    count = Array.IndexOf(body, (byte)0);
-                    string pin = UtitlyHelpers.GetValueByKeyFromDictionary(UtitlyHelpers.GetDictionaryFromSplitSign(content.Substring(0, Math.Max(count, 0))), "PIN");
-                    byte[] photo = body.Skip(count + 1).ToArray();
+                    int separator = Array.IndexOf(body, (byte)0);
+                    string pin = UtitlyHelpers.GetValueByKeyFromDictionary(UtitlyHelpers.GetDictionaryFromSplitSign(content.Substring(0, Math.Max(separator, 0))), "PIN");
+                    byte[] photo = body.Skip(separator + 1).ToArray();
                     if (!string.IsNullOrWhiteSpace(CommonConstString.AttPhotoDirectory) && !string.IsNullOrWhiteSpace(pin))
                         File.WriteAllBytes(Path.Combine(CommonConstString.AttPhotoDirectory, Path.GetFileName(pin)), photo);
                     if (AttPhotoEvent != null) AttPhotoEvent(pin, photo);

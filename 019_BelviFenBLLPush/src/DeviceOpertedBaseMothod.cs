@@ -2586,8 +2586,8 @@ namespace BelviFen.BLL.Push
 
             var stdDevList = new List<PushDevice>();
             var fixDevList = new List<PushDevice>();
-            var syncType = GetSyncType(bioType, BioDataDistinctTypeEnum.Info);
-            var syncType2 = GetSyncType(bioType, BioDataDistinctTypeEnum.Data);
+            var infoSyncType = GetSyncType(bioType, BioDataDistinctTypeEnum.Info);
+            var dataSyncType = GetSyncType(bioType, BioDataDistinctTypeEnum.Data);
 
             // A device that does not use this bio type gets no commands for it at all.
             foreach (var dev in devList)
@@ -2676,13 +2676,13 @@ namespace BelviFen.BLL.Push
                         // first. They are queued before the older ones on the next line, which
                         // keeps the "remove first, then add" order the comments describe.
                         lowerDevBio.Reverse();
-                        CombinePushDeviceCmd(syncType2, dev, GetBioDataList(syncType2, empList, lowerDevBio));   //高降低 --- 先删除
-                        CombinePushDeviceCmd(syncType2, dev, GetBioDataList(syncType2, empList, higherDevBio));  //低升高 --- 再添加
+                        CombinePushDeviceCmd(dataSyncType, dev, GetBioDataList(dataSyncType, empList, lowerDevBio));   //高降低 --- 先删除
+                        CombinePushDeviceCmd(dataSyncType, dev, GetBioDataList(dataSyncType, empList, higherDevBio));  //低升高 --- 再添加
                     }
                     // Standard-version templates go out through the Info builders, such as
                     // FINGERTMP or FACE, to every standard device together. Non-standard versions
                     // take the BIODATA path above.
-                    CombinationPushDeviceCmd(syncType, stdDevList, GetBioDataList(syncType, empList, stdBioTemList));  //选择符合设备的数据 --- 选择设备不要的扔掉!
+                    CombinationPushDeviceCmd(infoSyncType, stdDevList, GetBioDataList(infoSyncType, empList, stdBioTemList));  //选择符合设备的数据 --- 选择设备不要的扔掉!
                 }
 
                 #endregion
@@ -2711,8 +2711,8 @@ namespace BelviFen.BLL.Push
                         }
 
                         lowerDevBio.Reverse();
-                        CombinePushDeviceCmd(syncType2, dev, GetBioDataList(syncType2, empList, lowerDevBio));   //高降低 --- 先删除
-                        CombinePushDeviceCmd(syncType2, dev, GetBioDataList(syncType2, empList, higherDevBio));  //低升高 --- 再添加
+                        CombinePushDeviceCmd(dataSyncType, dev, GetBioDataList(dataSyncType, empList, lowerDevBio));   //高降低 --- 先删除
+                        CombinePushDeviceCmd(dataSyncType, dev, GetBioDataList(dataSyncType, empList, higherDevBio));  //低升高 --- 再添加
                     }
                 }
 

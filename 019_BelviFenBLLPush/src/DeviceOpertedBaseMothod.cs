@@ -1683,7 +1683,7 @@ namespace BelviFen.BLL.Push
                 return null;
             }
 
-            var str = Convert.ToBase64String(empPhoto);
+            var base64Photo = Convert.ToBase64String(empPhoto);
             empPhoto = null;
 
             #endregion
@@ -1696,7 +1696,7 @@ namespace BelviFen.BLL.Push
             strCmd.Append("Format=0").Append("\t");
             strCmd.Append("Url=").Append("\t");
             // Size is the length of the Base64 text, not the number of raw bytes.
-            strCmd.Append("Size=").Append(str.Length).Append("\t");
+            strCmd.Append("Size=").Append(base64Photo.Length).Append("\t");
             strCmd.Append("Content={1}");
 
             return new CmdTmpEntity(strCmd.ToString(), emp.emp_pin, CmdContentSupplementMainType.UserPic);

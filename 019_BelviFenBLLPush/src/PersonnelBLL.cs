@@ -201,12 +201,12 @@ namespace BelviFen.BLL.Push
                     if (dev.IsDataCover)
                     {
                         //覆盖数据
-                        bool isupdate1 = false;
-                        // isupdate1 marks a create and IsUpdate marks a change to an existing
+                        bool isCreate = false;
+                        // isCreate marks a create and IsUpdate marks a change to an existing
                         // employee; a create takes priority below when both are set.
                         if (softEmp == null)
                         {
-                            isupdate1 = true;
+                            isCreate = true;
                             softEmp = new BelviFen.Entities.HR.Employee();
                             softEmp.emp_active = 1;
                             softEmp.emp_hiredate = DateTime.Now.Date;
@@ -216,7 +216,7 @@ namespace BelviFen.BLL.Push
                         // id 0.
                         if (softEmp.id < 1)
                         {
-                            isupdate1 = true;
+                            isCreate = true;
                             softEmp.id = 0;
                         }
                         if (softEmp.department == null || softEmp.department.id < 1)
@@ -226,7 +226,7 @@ namespace BelviFen.BLL.Push
                         }
                         if (string.IsNullOrWhiteSpace(softEmp.emp_pin))
                         {
-                            if (softEmp.id == 0) isupdate1 = true;
+                            if (softEmp.id == 0) isCreate = true;
                             else IsUpdate = true;
                             softEmp.emp_pin = personnel.Pin;
                         }
@@ -241,17 +241,17 @@ namespace BelviFen.BLL.Push
                             // The pushed name is split on '.', part 0 going to first name and part
                             // 1 to last name; each is written only when the stored value is blank
                             // and the part is not blank.
-                            string str = BelviFen.Global.Utils.EntitieHelper.SpiltName(personnel.PerName, 0, '.');
-                            if (string.IsNullOrWhiteSpace(softEmp.emp_Name.emp_firstname) && !string.IsNullOrWhiteSpace(str))
+                            string namePart = BelviFen.Global.Utils.EntitieHelper.SpiltName(personnel.PerName, 0, '.');
+                            if (string.IsNullOrWhiteSpace(softEmp.emp_Name.emp_firstname) && !string.IsNullOrWhiteSpace(namePart))
                             {
                                 IsUpdate = true;
-                                softEmp.emp_Name.emp_firstname = str;
+                                softEmp.emp_Name.emp_firstname = namePart;
                             }
-                            str = BelviFen.Global.Utils.EntitieHelper.SpiltName(personnel.PerName, 1, '.');
-                            if (string.IsNullOrWhiteSpace(softEmp.emp_Name.emp_lastname) && !string.IsNullOrWhiteSpace(str))
+                            namePart = BelviFen.Global.Utils.EntitieHelper.SpiltName(personnel.PerName, 1, '.');
+                            if (string.IsNullOrWhiteSpace(softEmp.emp_Name.emp_lastname) && !string.IsNullOrWhiteSpace(namePart))
                             {
                                 IsUpdate = true;
-                                softEmp.emp_Name.emp_lastname = str;
+                                softEmp.emp_Name.emp_lastname = namePart;
                             }
                         }
                         int newint = 0;
@@ -323,14 +323,14 @@ namespace BelviFen.BLL.Push
                         }
 
                         //检查区域信息
-                        if (!CheckHasZone(dev, isupdate1, ref softEmp, ref IsUpdate))
+                        if (!CheckHasZone(dev, isCreate, ref softEmp, ref IsUpdate))
                         {
                             return Global.Utils.CheckDataResultType.NoZone;
                         }
 
-                        if (BelviFen.Global.Utils.CommonConstString.PushServiceIsWriteLog) BelviFen.Global.Utils.LogHelper.Log("覆盖 | Pin = " + softEmp.emp_pin + " |Name = " + softEmp.emp_Name + " |IsUpdate = " + IsUpdate + "|IsCreate" + isupdate1, true);
+                        if (BelviFen.Global.Utils.CommonConstString.PushServiceIsWriteLog) BelviFen.Global.Utils.LogHelper.Log("覆盖 | Pin = " + softEmp.emp_pin + " |Name = " + softEmp.emp_Name + " |IsUpdate = " + IsUpdate + "|IsCreate" + isCreate, true);
                         BelviFen.Entities.HR.ChangedEmployee changedEmp = new Entities.HR.ChangedEmployee() { newEmployeeList = new List<Entities.HR.Employee>(), updateEmployeeList = new List<Entities.HR.Employee>(), deletedEmployeeList = new List<Entities.HR.Employee>() };
-                        if (isupdate1)
+                        if (isCreate)
                         {
                             //添加用户
                             if ((empBll.GetEmployeeCount() + 1) > VelleRo.GalneLix.limitUsers)
@@ -353,7 +353,7 @@ namespace BelviFen.BLL.Push
                         // Listeners are told of the change only after the database write
                         // succeeded.
                         if (IsSuccess) BelviFen.Global.Utilities.ObserverMidModule.SendMessage(null, changedEmp);
-                        if (isupdate1)
+                        if (isCreate)
                         {
                             return IsSuccess ? Global.Utils.CheckDataResultType.YesCreate : Global.Utils.CheckDataResultType.NoCreate;
                         }

@@ -302,7 +302,6 @@ namespace BelviFen.BLL.Terminal
         private void Analysis(byte[] bReceive, Socket endsocket)
         {
             string sBuffer = Encoding.ASCII.GetString(bReceive);
-            string sTmp = sBuffer.Substring(0, Math.Min(70, sBuffer.Length));
 
             //设备监控系统分析解码命令
             if (sBuffer.IndexOf("cdata?") > 0)

@@ -878,13 +878,13 @@ namespace BelviFen.BLL.Terminal
             try
             {
                 string pin = "";
-                int index11 = sBuffer.IndexOf("PIN=");
+                int pinIndex = sBuffer.IndexOf("PIN=");
 
-                if (index11 >= 0)
+                if (pinIndex >= 0)
                 {
                     int eol = sBuffer.IndexOf("\n", 1);
                     if (eol > 0)
-                        pin = sBuffer.Substring(index11, eol);
+                        pin = sBuffer.Substring(pinIndex, eol);
                     else
                     {
                         pin = sBuffer;

@@ -52,14 +52,12 @@ namespace BelviFen.BLL.HR
 
             List<object[]> objList = new List<object[]>(departmentDAL.GetMainFields(sql));
             List<Department> list = new List<Department>();
-            string allStr = string.Empty;
             foreach (object[] obj in objList)
             {
                 // Columns follow the select order: 0 id, 1 dept_code, 2 dept_name, 3
                 // defaultDepartment, 4 company_id. Reordering the select breaks these casts.
-                allStr = (string)(obj[2]);
                 Department dept = new Department();
-                dept.dept_name = allStr;
+                dept.dept_name = (string)(obj[2]);
                 dept.id = (int)(obj[0]);
                 dept.dept_code = (int)(obj[1]);
                 dept.defaultDepartment = (int)(obj[3]);

@@ -15,13 +15,13 @@ namespace BelviFen
         {
             // A new designer-generated Resources instance is used only as the reflection target;
             // its properties read the shared ResourceManager.
-            Properties.Resources ResourceExtend = new Properties.Resources();
-            Type t = ResourceExtend.GetType();
+            Properties.Resources resources = new Properties.Resources();
+            Type t = resources.GetType();
             PropertyInfo pi = t.GetProperty(fileName);
             // Unknown names give null rather than throwing, and so does a resource that is not a
             // Bitmap.
             if (pi == null) return null;
-            return pi.GetValue(ResourceExtend, null) as Bitmap;
+            return pi.GetValue(resources, null) as Bitmap;
 
         }
 

@@ -39,8 +39,8 @@ namespace BelviFen
             // cleared to null, so callers read null as "no range".
             if (!this.dMode.DownloadAll)
             {
-                this.dMode.StartTime = new DateTime?(this.dateFrom.DateTime);
-                this.dMode.EndTime = new DateTime?(this.dateTo.DateTime);
+                this.dMode.StartTime = this.dateFrom.DateTime;
+                this.dMode.EndTime = this.dateTo.DateTime;
             }
             else
             {

@@ -34,10 +34,10 @@ namespace BelviFen.BLL.Terminal
 				};
 				ret.Alias = ret.Name;
 
-				var tmp = AppSettingHelper.GetAppSetElement(GetConfigKey(s));
-				if (!string.IsNullOrWhiteSpace(tmp))
+				var savedAlias = AppSettingHelper.GetAppSetElement(GetConfigKey(s));
+				if (!string.IsNullOrWhiteSpace(savedAlias))
 				{
-					ret.Alias = tmp;
+					ret.Alias = savedAlias;
 				}
 				// Set stores the new item and writes its alias back to the settings, so a first
 				// lookup always saves the key.

@@ -1945,12 +1945,12 @@ namespace BelviFen
                     fca.ShowInTaskbar = false;
                     if (System.Windows.Forms.DialogResult.OK == fca.ShowDialog())
                     {
-                        string tmp = AppSettingHelper.GetAppSetElement("CloseMethodGroup");
-                        if (tmp.Equals("0"))
+                        string closeMethod = AppSettingHelper.GetAppSetElement("CloseMethodGroup");
+                        if (closeMethod.Equals("0"))
                         {
                             this.Visible = false;
                         }
-                        else if (tmp.Equals("1"))
+                        else if (closeMethod.Equals("1"))
                         {
                             notifyIcon.Visible = false;
                             this.Visible = false;

@@ -265,8 +265,7 @@ namespace BelviFen.BLL.Report
         {
             // Rounding works in seconds. The item's MinValue, converted to a TimeSpan by
             // ConvertedMinValue, acts as the rounding step.
-            double temp = Round(value.TotalSeconds, roundUnit.TotalSeconds, mode);
-            return TimeSpan.FromSeconds(temp);
+            return TimeSpan.FromSeconds(Round(value.TotalSeconds, roundUnit.TotalSeconds, mode));
         }
 
         public static double Round(string settingName, TimeSpan value, Unit? unit)

@@ -302,7 +302,6 @@ namespace BelviFen.BLL.Terminal
         private void Analysis(byte[] bReceive, Socket endsocket)
         {
             string sBuffer = Encoding.ASCII.GetString(bReceive);
-            string sTmp = sBuffer.Substring(0, Math.Min(70, sBuffer.Length));
 
             //设备监控系统分析解码命令
             if (sBuffer.IndexOf("cdata?") > 0)
@@ -879,13 +878,13 @@ namespace BelviFen.BLL.Terminal
             try
             {
                 string pin = "";
-                int index11 = sBuffer.IndexOf("PIN=");
+                int pinIndex = sBuffer.IndexOf("PIN=");
 
-                if (index11 >= 0)
+                if (pinIndex >= 0)
                 {
                     int eol = sBuffer.IndexOf("\n", 1);
                     if (eol > 0)
-                        pin = sBuffer.Substring(index11, eol);
+                        pin = sBuffer.Substring(pinIndex, eol);
                     else
                     {
                         pin = sBuffer;

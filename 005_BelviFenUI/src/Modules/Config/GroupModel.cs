@@ -91,7 +91,7 @@ namespace BelviFen.UI.Modules.Config
             // Sorting is switched off in the designer, so the row AddNew appended is the last
             // visible row.
             gridViewGroupItems.FocusedRowHandle = gridViewGroupItems.RowCount - 1;
-            gridViewGroupItems.SelectRow((int)gridViewGroupItems.RowCount - 1);
+            gridViewGroupItems.SelectRow(gridViewGroupItems.RowCount - 1);
             gridViewGroupItems.RefreshData();
         }
 

@@ -1009,7 +1009,7 @@ namespace BelviFen.UI.Modules.Calendar
 			this.ActiveDarker=Color.FromArgb((int)(this.p_ActiveMonthColor.R * (.8)),(int)(this.p_ActiveMonthColor.G * (.8)),(int)(this.p_ActiveMonthColor.B * (.8)));
 			this.brushActiveDarker = new SolidBrush(this.ActiveDarker);
 			this.brushInactive = new SolidBrush(this.p_InactiveMonthColor);
-			this.InActiveDarker=Color.FromArgb((int)(222),(int)(222),(int)(231));
+			this.InActiveDarker=Color.FromArgb(222,222,231);
 			this.brushInactiveDarker = new SolidBrush(this.InActiveDarker);
 			this.brushSelectedDay = new SolidBrush(this.p_SelectedDayColor);
 			this.brushBoldedDateFont = new SolidBrush(this.p_BoldedDateFontColor);

@@ -112,9 +112,9 @@ namespace BelviFen.UI.attAlgorithm
 
             // Type 0 details serve two roles: they are the pattern for one cycle, laid out from
             // the schedule start date, and they are also written back onto their own dates below.
-            List<Scheduledetails> templist = schedule_DetailsList.FindAll(scheduleDetails => scheduleDetails.detailtype == 0);
+            List<Scheduledetails> templist = schedule_DetailsList.FindAll(scheduleDetails => scheduleDetails.detailtype == (int)BelviFen.Global.ScheduleDetailsType.CycleShiftByDate);
 
-            List<Scheduledetails> temlist1 = schedule_DetailsList.FindAll(scheduleDetails => scheduleDetails.detailtype == 1);
+            List<Scheduledetails> temlist1 = schedule_DetailsList.FindAll(scheduleDetails => scheduleDetails.detailtype == (int)BelviFen.Global.ScheduleDetailsType.is_shift);
 
             // temlist2 is computed but not read.
             List<Scheduledetails> temlist2 = schedule_DetailsList.FindAll(scheduleDetails => scheduleDetails.schedule_date >= start && scheduleDetails.schedule_date <= end);

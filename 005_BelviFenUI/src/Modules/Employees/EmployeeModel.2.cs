@@ -231,8 +231,7 @@ namespace BelviFen.UI.Modules.Employees
             {
                 page = page.Parent;
             }
-            var mainForm = (MainForm)page;
-            return mainForm;
+            return (MainForm)page;
         }
         /// <summary>
         /// 保存第一个员工信息，否则导致保存第二个会员时信息丢失

@@ -118,8 +118,7 @@ namespace BelviFen.UI.Modules.Config
             {
                 form = form.Parent;
             }
-            MainForm dContainer = (MainForm)form;
-            return dContainer;
+            return (MainForm)form;
         }
         private void ChangeLanguage()
         {

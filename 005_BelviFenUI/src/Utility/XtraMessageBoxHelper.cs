@@ -21,15 +21,13 @@ namespace BelviFen.UI.Utility
         public static DialogResult ConfirmYesNo(string msg)
         {
             // The default button is Button2, which is No, so pressing Enter does not confirm.
-            DialogResult ret = XtraMessageBox.Show(msg, crm.GetString("MsgquestionStr"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-            return ret;
+            return XtraMessageBox.Show(msg, crm.GetString("MsgquestionStr"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
         }
 
         public static DialogResult Confirm(string msg)
         {
             // Uses a warning icon, and the default button is left as Yes.
-            DialogResult ret = XtraMessageBox.Show(msg, crm.GetString("MsgconfirmStr"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
-            return ret;
+            return XtraMessageBox.Show(msg, crm.GetString("MsgconfirmStr"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
         }
 
         public static void Error(string msg)

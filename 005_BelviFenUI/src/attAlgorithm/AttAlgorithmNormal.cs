@@ -74,7 +74,7 @@ namespace BelviFen.UI.attAlgorithm
             // Default rule is simply the first pay class the data layer returns, so which one is
             // chosen depends on that query's order; null when the table is empty.
             PayClass dalP = new PayClass();
-            List<Payclass> payClassList = new List<Payclass>(((BelviFen.DAL.DLL.DalManager<Payclass>)dalP).FindAll());
+            List<Payclass> payClassList = new List<Payclass>(dalP.FindAll());
             if (payClassList.Count > 0)
             {
                 return payClassList[0];
@@ -94,7 +94,7 @@ namespace BelviFen.UI.attAlgorithm
         public List<Workcode> GetAllWorkCode()
         {
             BelviFen.DAL.DLL.Setups.WorkCode workCodeDAL = new BelviFen.DAL.DLL.Setups.WorkCode();
-            List<Workcode> workCodeList = ((BelviFen.DAL.DLL.DalManager<Workcode>)workCodeDAL).FindAll().ToList();
+            List<Workcode> workCodeList = workCodeDAL.FindAll().ToList();
             return workCodeList;
 
         }

@@ -88,14 +88,12 @@ namespace BelviFen.UI.attAlgorithm
         public List<Paycode> GetAllPayCode()
         {
             PayCode paycodeDAL = new PayCode();
-            List<Paycode> payCodeList = new List<Paycode>(paycodeDAL.FindAll());
-            return payCodeList;
+            return new List<Paycode>(paycodeDAL.FindAll());
         }
         public List<Workcode> GetAllWorkCode()
         {
             BelviFen.DAL.DLL.Setups.WorkCode workCodeDAL = new BelviFen.DAL.DLL.Setups.WorkCode();
-            List<Workcode> workCodeList = workCodeDAL.FindAll().ToList();
-            return workCodeList;
+            return workCodeDAL.FindAll().ToList();
 
         }
         /// <summary>

@@ -398,12 +398,11 @@ namespace BelviFen.UI.Modules.Tools
 		/// </summary>
 		private void getChildNode(int Type, int parentNo, TreeListNode pNode, int ShowEmployee)
 		{
-			int num = Type;
-			if (num != 1)
+			if (Type != 1)
 			{
-				if (num != 2)
+				if (Type != 2)
 				{
-					if (num == 3)
+					if (Type == 3)
 					{
 						BelviFen.DAL.DLL.Employee.Department department = new BelviFen.DAL.DLL.Employee.Department();
 						BindingList<Employee> bindingList = new BindingList<Employee>(department.GetDeptEmps(parentNo));

@@ -405,31 +405,31 @@ namespace BelviFen.UI.Modules.Tools
 					if (Type == 3)
 					{
 						BelviFen.DAL.DLL.Employee.Department department = new BelviFen.DAL.DLL.Employee.Department();
-						BindingList<Employee> bindingList = new BindingList<Employee>(department.GetDeptEmps(parentNo));
-						foreach (Employee current in bindingList)
+						BindingList<Employee> employees = new BindingList<Employee>(department.GetDeptEmps(parentNo));
+						foreach (Employee employee in employees)
 						{
 							TreeListNode treeListNode = this.treeList1.AppendNode(new object[]
 							{
-								current.emp_Name.Fullname
-							}, pNode, current);
-							treeListNode.Checked = this.EmployeeChecked(current.id);
+								employee.emp_Name.Fullname
+							}, pNode, employee);
+							treeListNode.Checked = this.EmployeeChecked(employee.id);
 						}
 					}
 				}
 				else
 				{
-					BelviFen.DAL.DLL.Employee.Department department2 = new BelviFen.DAL.DLL.Employee.Department();
-					BindingList<Department> bindingList2 = new BindingList<Department>(department2.GetCompanyDepts(parentNo));
-					foreach (Department current2 in bindingList2)
+					BelviFen.DAL.DLL.Employee.Department department = new BelviFen.DAL.DLL.Employee.Department();
+					BindingList<Department> departments = new BindingList<Department>(department.GetCompanyDepts(parentNo));
+					foreach (Department dept in departments)
 					{
-						TreeListNode treeListNode2 = this.treeList1.AppendNode(new object[]
+						TreeListNode treeListNode = this.treeList1.AppendNode(new object[]
 						{
-							current2.dept_name
-						}, pNode, current2);
-						treeListNode2.Checked = this.DepartmentChecked(current2.id);
+							dept.dept_name
+						}, pNode, dept);
+						treeListNode.Checked = this.DepartmentChecked(dept.id);
 						if (ShowEmployee.Equals(1))
 						{
-							this.getChildNode(3, current2.id, treeListNode2, ShowEmployee);
+							this.getChildNode(3, dept.id, treeListNode, ShowEmployee);
 						}
 					}
 				}
@@ -437,31 +437,31 @@ namespace BelviFen.UI.Modules.Tools
 			else
 			{
 				BelviFen.DAL.DLL.Employee.Companies companies = new BelviFen.DAL.DLL.Employee.Companies();
-				BindingList<Company> bindingList3 = new BindingList<Company>(companies.GetCompanies());
-				foreach (Company current3 in bindingList3)
+				BindingList<Company> companyList = new BindingList<Company>(companies.GetCompanies());
+				foreach (Company company in companyList)
 				{
-					TreeListNode pNode2 = this.treeList1.AppendNode(new object[]
+					TreeListNode companyNode = this.treeList1.AppendNode(new object[]
 					{
-						current3.cmp_name
-					}, null, current3);
-					this.getChildNode(2, current3.id, pNode2, ShowEmployee);
+						company.cmp_name
+					}, null, company);
+					this.getChildNode(2, company.id, companyNode, ShowEmployee);
 				}
-				BindingList<Employee> bindingList4 = new BindingList<Employee>(companies.GetNoDeptEmp());
-				if (bindingList4.Count > 0)
+				BindingList<Employee> noDeptEmployees = new BindingList<Employee>(companies.GetNoDeptEmp());
+				if (noDeptEmployees.Count > 0)
 				{
 					// The group for employees without a department has a null Tag. It gets no
 					// state image, GetAllDeptNodeText skips it, and its employees are never
 					// pre-checked.
-					TreeListNode pNode3 = this.treeList1.AppendNode(new object[]
+					TreeListNode noDeptNode = this.treeList1.AppendNode(new object[]
 					{
 						crm.GetString("NoDepartment", "")
 					}, pNode, null);
-					foreach (Employee current4 in bindingList4)
+					foreach (Employee employee in noDeptEmployees)
 					{
 						this.treeList1.AppendNode(new object[]
 						{
-							current4.emp_Name.Fullname
-						}, pNode3, current4);
+							employee.emp_Name.Fullname
+						}, noDeptNode, employee);
 					}
 				}
 			}

@@ -524,17 +524,14 @@ namespace BelviFen.UI.Modules.Tools
 		/// </summary>
 		private bool nextCheck(TreeListNode n)
 		{
-			bool result;
 			foreach (TreeListNode treeListNode in n.ParentNode.Nodes)
 			{
 				if (!treeListNode.Checked)
 				{
-					result = false;
-					return result;
+					return false;
 				}
 			}
-			result = true;
-			return result;
+			return true;
 		}
 
 		private void cycleChild(TreeListNode tn, bool check)

@@ -313,8 +313,8 @@ namespace BelviFen.UI.Modules.Setups
                 // Only CycleShiftByDate rows dated from the start date to start + DDD, both ends
                 // inclusive, are shown. With Weekly 7 and a start on the 1st, that is the 1st to
                 // the 7th. Other detail types stay in sch.schedule_detailsList untouched.
-                DateTime str = (this.sch.start_date ?? DateTime.MinValue).Date;
-                DateTime end = str.AddDays(DDD);
+                DateTime start = (this.sch.start_date ?? DateTime.MinValue).Date;
+                DateTime end = start.AddDays(DDD);
 
                 if (lst.Count > 0)
                 {
@@ -323,7 +323,7 @@ namespace BelviFen.UI.Modules.Setups
                         //只显示日期符合的记录
                         if (lst[j].detailtype == (int)BelviFen.Global.ScheduleDetailsType.CycleShiftByDate)
                         {
-                            if (lst[j].schedule_date.Date >= str)
+                            if (lst[j].schedule_date.Date >= start)
                             {
                                 if (lst[j].schedule_date.Date <= end)
                                 {

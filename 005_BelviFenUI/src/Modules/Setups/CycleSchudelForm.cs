@@ -308,13 +308,13 @@ namespace BelviFen.UI.Modules.Setups
                     }
                 }
 
-                int DDD = this.GetCycleDays();
+                int cycleDays = this.GetCycleDays();
 
-                // Only CycleShiftByDate rows dated from the start date to start + DDD, both ends
+                // Only CycleShiftByDate rows dated from the start date to start + cycleDays, both ends
                 // inclusive, are shown. With Weekly 7 and a start on the 1st, that is the 1st to
                 // the 7th. Other detail types stay in sch.schedule_detailsList untouched.
                 DateTime start = (this.sch.start_date ?? DateTime.MinValue).Date;
-                DateTime end = start.AddDays(DDD);
+                DateTime end = start.AddDays(cycleDays);
 
                 if (lst.Count > 0)
                 {

@@ -469,7 +469,7 @@ namespace BelviFen.UI.Modules.Setups
             {
                 // Delete is false only when the Apply button is clicked, and that handler first
                 // checks that an item is selected. The combo holds only HolidayType items.
-                HolidayType htmpList = cmbHoliday.SelectedItem as HolidayType;
+                HolidayType holidayType = cmbHoliday.SelectedItem as HolidayType;
                 for (int i = 0; i < selectedDates.Count; i++)
                 {
 
@@ -482,12 +482,12 @@ namespace BelviFen.UI.Modules.Setups
                         hod_startdate = holidayDate,
                         hod_enddate = holidayDate,
                         hod_year = holidayDate.Year,
-                        holiday_type = htmpList
+                        holiday_type = holidayType
                     };
                     this.holidayDetailList.Add(nHolidays);
                     // This label format matches LoadHolidayDetails, so newly applied days look the
                     // same after a reload.
-                    string holidayDesc = htmpList.hor_name;
+                    string holidayDesc = holidayType.hor_name;
                     string paycode;
                     if (holidayDesc.Length > 9)
                     {
@@ -502,7 +502,7 @@ namespace BelviFen.UI.Modules.Setups
                         }
                         holidayDesc = string.Format("{0}\n{1}", holidayDesc, paycode);
                     }
-                    mpK_Calendar1.AppContext.Add(holidayDate, string.Format("{0},{1},{2}", htmpList.id, holidayDesc, "0"), "");
+                    mpK_Calendar1.AppContext.Add(holidayDate, string.Format("{0},{1},{2}", holidayType.id, holidayDesc, "0"), "");
                 }
             }
 

@@ -1026,7 +1026,7 @@ namespace BelviFen.UI.Modules.attendance
             int tmpLength = 608;
             //一个值得指按字节分配的空间
             int allocate = tmpLength * listTi.Count;
-            int num = 0;
+            int offset = 0;
             byte[] info = new byte[allocate];
             if (listTi.Count <= 0)
             {
@@ -1038,20 +1038,20 @@ namespace BelviFen.UI.Modules.attendance
                 {
                     for (int i = 0; i < listTi.Count; i++)
                     {
-                        num = tmpLength * i;
+                        offset = tmpLength * i;
                         //size
-                        info[num + 0] = (byte)System.Convert.ToUInt16(listTi[i].Size);
-                        info[num + 1] = (byte)(System.Convert.ToUInt16(listTi[i].Size) >> 8);
+                        info[offset + 0] = (byte)System.Convert.ToUInt16(listTi[i].Size);
+                        info[offset + 1] = (byte)(System.Convert.ToUInt16(listTi[i].Size) >> 8);
 
                         //pin
-                        info[num + 2] = (byte)System.Convert.ToUInt16(listTi[i].Pin);
-                        info[num + 3] = (byte)(System.Convert.ToUInt16(listTi[i].Pin) >> 8);
+                        info[offset + 2] = (byte)System.Convert.ToUInt16(listTi[i].Pin);
+                        info[offset + 3] = (byte)(System.Convert.ToUInt16(listTi[i].Pin) >> 8);
 
                         //fingerid
-                        info[num + 4] = (byte)listTi[i].fingerID;
+                        info[offset + 4] = (byte)listTi[i].fingerID;
 
                         //valid
-                        info[num + 5] = (byte)listTi[i].Valid;
+                        info[offset + 5] = (byte)listTi[i].Valid;
 
                         //tempstr
                         byte[] byteTemp = Convert.FromBase64String(listTi[i].TemplateStr);
@@ -1065,7 +1065,7 @@ namespace BelviFen.UI.Modules.attendance
                         //库存字符串转换过来的实体集合存在某种问题,所以限制长度
                         for (int f = 0; f < tempLength; f++)
                         {
-                            info[num + f + 6] = byteTemp[f];
+                            info[offset + f + 6] = byteTemp[f];
                         }
                     }
                     flag = true;
@@ -1097,7 +1097,7 @@ namespace BelviFen.UI.Modules.attendance
                 allocate = allocate + listTi[i].Size;
             }
             byte[] info = new byte[allocate];
-            int num = 0;
+            int offset = 0;
             if (listTi.Count <= 0)
             {
                 flag = false;
@@ -1109,18 +1109,18 @@ namespace BelviFen.UI.Modules.attendance
                     for (int i = 0; i < listTi.Count; i++)
                     {
                         //size --2byte
-                        info[num + 0] = (byte)System.Convert.ToUInt16(listTi[i].Size);
-                        info[num + 1] = (byte)(System.Convert.ToUInt16(listTi[i].Size) >> 8);
+                        info[offset + 0] = (byte)System.Convert.ToUInt16(listTi[i].Size);
+                        info[offset + 1] = (byte)(System.Convert.ToUInt16(listTi[i].Size) >> 8);
 
                         //pin --2byte
-                        info[num + 2] = (byte)System.Convert.ToUInt16(listTi[i].Pin);
-                        info[num + 3] = (byte)(System.Convert.ToUInt16(listTi[i].Pin) >> 8);
+                        info[offset + 2] = (byte)System.Convert.ToUInt16(listTi[i].Pin);
+                        info[offset + 3] = (byte)(System.Convert.ToUInt16(listTi[i].Pin) >> 8);
 
                         //fingerid--1byte
-                        info[num + 4] = (byte)listTi[i].fingerID;
+                        info[offset + 4] = (byte)listTi[i].fingerID;
 
                         //valid--1byte
-                        info[num + 5] = (byte)listTi[i].Valid;
+                        info[offset + 5] = (byte)listTi[i].Valid;
 
                         //tempstr
                         byte[] byteTemp = Convert.FromBase64String(listTi[i].TemplateStr);
@@ -1129,9 +1129,9 @@ namespace BelviFen.UI.Modules.attendance
                         {
                             tempLength = listTi[i].Size;
                         }
-                        //byteTemp数组从0位开始copy,尾部填充num+6开始
-                        Array.Copy(byteTemp, 0, info, num + 6, tempLength);
-                        num = num + listTi[i].Size;
+                        //byteTemp数组从0位开始copy,尾部填充offset+6开始
+                        Array.Copy(byteTemp, 0, info, offset + 6, tempLength);
+                        offset = offset + listTi[i].Size;
                     }
                     flag = true;
                 }

@@ -832,7 +832,7 @@ namespace BelviFen.UI.Modules.attendance
         private bool UserInfoToByteArray(List<BWUserInfo> listUi, out byte[] bytes, int kind)
         {
             bool flag = false;
-            int userKind = Convert.ToInt32(kind);
+            int userKind = kind;
             int taken = userKind * listUi.Count;
             byte[] info = new byte[taken];
 

@@ -39,18 +39,18 @@ namespace BelviFen.UI.Modules.Report.EmployeeReport
             {
                 if (templateEntity.SelectedEmployeesList.Count > 0)
                 {
-                    int num;
+                    int employeeId;
                     foreach (dynamic current in templateEntity.SelectedEmployeesList)
                     {
-                        num = (int)current;
+                        employeeId = (int)current;
                         // Only the first ID has no leading comma, so IDs 5 and 9 give "5,9".
                         if (string.IsNullOrEmpty(text))
                         {
-                            text = num.ToString();
+                            text = employeeId.ToString();
                         }
                         else
                         {
-                            text = text + "," + num.ToString();
+                            text = text + "," + employeeId.ToString();
                         }
                     }
                 }

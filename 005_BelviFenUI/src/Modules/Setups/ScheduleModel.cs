@@ -629,8 +629,7 @@ namespace BelviFen.UI.Modules.Setups
                 // Only paycodes passing this filter are offered for selection.
                 if (bl_pc[i].pc_type != 0 || bl_pc[i].pc_code <= 5)
                 {
-                    string text1 = bl_pc[i].pc_desc;
-                    this.FrmScheducmbPaycode.Properties.Items.Add(new ComboxDataExtension { Text = text1, Value = bl_pc[i] });
+                    this.FrmScheducmbPaycode.Properties.Items.Add(new ComboxDataExtension { Text = bl_pc[i].pc_desc, Value = bl_pc[i] });
                 }
             }
             if (FrmScheducmbPaycode.Properties.Items.Count > 0)
@@ -647,8 +646,7 @@ namespace BelviFen.UI.Modules.Setups
             BindingList<Shift> bl_sh = new BindingList<Shift>(sh.FindAll());
             for (int i = 0, count = bl_sh.Count; i < count; i++)
             {
-                string text1 = bl_sh[i].shift_info.shiftdesc;
-                this.FrmScheducmbShift.Properties.Items.Add(new ComboxDataExtension { Text = text1, Value = bl_sh[i] });
+                this.FrmScheducmbShift.Properties.Items.Add(new ComboxDataExtension { Text = bl_sh[i].shift_info.shiftdesc, Value = bl_sh[i] });
             }
             // The "no shift" entry goes last with a null Value; index 0 selects the first real
             // shift when there is one.

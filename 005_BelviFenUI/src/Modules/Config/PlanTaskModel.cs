@@ -149,7 +149,7 @@ namespace BelviFen.UI.Modules.Config
                 else
                 {
                     BelviFen.Entities.System.Config para = new BelviFen.Entities.System.Config();
-                    para.ConfigType = 2;
+                    para.ConfigType = (short)ConfigType.CollectionData;
                     para.Data = source;
 
                     if (task.CreateConfig(para) == ErrorCode.Success)

@@ -1212,7 +1212,7 @@ namespace BelviFen.UI.Modules.Setups
 
         private void FrmScheduchkPaycode_CheckedChanged(object sender, EventArgs e)
         {
-            FrmScheducmbPaycode.Enabled = (bool)FrmScheduchkPaycode.Checked;
+            FrmScheducmbPaycode.Enabled = FrmScheduchkPaycode.Checked;
         }
 
         /// <summary>

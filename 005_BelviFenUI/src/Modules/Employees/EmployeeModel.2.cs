@@ -191,7 +191,7 @@ namespace BelviFen.UI.Modules.Employees
                 edtEmpTitle.Text = currentEmployee.emp_title;
                 // The gender value is used directly as the combo box index, so the item order must
                 // follow the enum.
-                cmbGender.SelectedIndex = (int)currentEmployee.emp_gender;
+                cmbGender.SelectedIndex = currentEmployee.emp_gender;
                 edtEmpPayRollID.Text = currentEmployee.emp_payroll_id;
                 cmbTimezone.Text = currentEmployee.emp_timezone;
 

@@ -225,12 +225,12 @@ namespace BelviFen.UI.Modules.attendance
                     DateTime date = this.dtCalStartDate.DateTime;
                     DateTime fromDate = date.Date;
                     date = this.dtCalEndDate.DateTime;
-                    DateTime time2 = date.Date;
-                    DateTime time3 = time2.AddDays(1.0);
+                    DateTime endDay = date.Date;
+                    DateTime dayAfterEnd = endDay.AddDays(1.0);
                     // The end becomes the last second of the chosen end day. Midnight after the
                     // end day, minus one second, gives 23:59:59 of that day, so the whole end day
                     // is included.
-                    DateTime toDate = time3.AddSeconds(-1.0);
+                    DateTime toDate = dayAfterEnd.AddSeconds(-1.0);
                     IAttAlgorithm at = new AttAlgorithmNormal();
                     ICalculate cal = new CalculateNormal();
                     DayResult result = cal.CalculateDay(at, selectEmp, fromDate, toDate);

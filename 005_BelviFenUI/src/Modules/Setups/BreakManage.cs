@@ -432,9 +432,9 @@ namespace BelviFen.UI.Modules.Setups
                 // End earlier than start is read as a break across midnight, so the end moves to
                 // the next day. For example, 23:30 to 00:30 gives 60 minutes, and 12:00 to 11:00
                 // gives 1380, which is capped to the editor's MaxValue of 720.
-                TimeSpan time2 = FrmBreakedtEndTime.Time.AddDays(1) - FrmBreakedtStartTime.Time;
-                decimal time3 = Convert.ToDecimal(time2.TotalMinutes);
-                FrmBreakedtDeduct.Value = time3 > FrmBreakedtDeduct.Properties.MaxValue ? FrmBreakedtDeduct.Properties.MaxValue : time3;
+                TimeSpan stime = FrmBreakedtEndTime.Time.AddDays(1) - FrmBreakedtStartTime.Time;
+                decimal minutes = Convert.ToDecimal(stime.TotalMinutes);
+                FrmBreakedtDeduct.Value = minutes > FrmBreakedtDeduct.Properties.MaxValue ? FrmBreakedtDeduct.Properties.MaxValue : minutes;
             }
         }
         /// <summary>
@@ -451,9 +451,9 @@ namespace BelviFen.UI.Modules.Setups
             }
             else
             {
-                TimeSpan time2 = FrmBreakedtEndTime.Time.AddDays(1) - FrmBreakedtStartTime.Time;
-                decimal time3 = Convert.ToDecimal(time2.TotalMinutes);
-                FrmBreakedtDeduct.Value = time3 > FrmBreakedtDeduct.Properties.MaxValue ? FrmBreakedtDeduct.Properties.MaxValue : time3;
+                TimeSpan stime = FrmBreakedtEndTime.Time.AddDays(1) - FrmBreakedtStartTime.Time;
+                decimal minutes = Convert.ToDecimal(stime.TotalMinutes);
+                FrmBreakedtDeduct.Value = minutes > FrmBreakedtDeduct.Properties.MaxValue ? FrmBreakedtDeduct.Properties.MaxValue : minutes;
             }
         }
         #region 把帮助写出来

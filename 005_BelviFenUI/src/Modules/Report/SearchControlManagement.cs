@@ -103,9 +103,9 @@ namespace BelviFen.UI.Modules.Report
             Type t = (item as object).GetType();
             PropertyInfo[] PropertyList = t.GetProperties(
               BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
-            var fields1 = new List<PropertyInfo>(PropertyList.Where(P => P.Name == dispalyField));
-            var fields2 = new List<PropertyInfo>(PropertyList.Where(P => P.Name == acturlField));
-            if (fields1.Count < 1 | fields2.Count < 1)
+            var displayFields = new List<PropertyInfo>(PropertyList.Where(P => P.Name == dispalyField));
+            var actualFields = new List<PropertyInfo>(PropertyList.Where(P => P.Name == acturlField));
+            if (displayFields.Count < 1 | actualFields.Count < 1)
             {
                 return;
             }
@@ -115,8 +115,8 @@ namespace BelviFen.UI.Modules.Report
             foreach (var it in types)
             {
                 var cc = it as Object;
-                dispalyValue = fields1[0].GetValue(cc, null);
-                acturlValue = fields2[0].GetValue(cc, null);
+                dispalyValue = displayFields[0].GetValue(cc, null);
+                acturlValue = actualFields[0].GetValue(cc, null);
                 // Shown as "actual - display". The actual value alone is stored.
                 string text = string.Format("{0} - {1}", acturlValue.ToString(), dispalyValue.ToString());
 

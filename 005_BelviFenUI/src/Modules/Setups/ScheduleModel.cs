@@ -237,24 +237,24 @@ namespace BelviFen.UI.Modules.Setups
             // newindex now equals the number of cells filled so far, i.e. the flat position of the
             // first free cell. Example: a 31-day month starting on Wednesday gives 3 + 31 = 34, so
             // the next month starts at row 4, column 6 and fills cells 34 to 41 with 8 days.
-            int iTemp1 = (newindex) / 7;
-            int iTemp2 = 0;
+            int row = (newindex) / 7;
+            int startCol = 0;
             int iNextMonthIndex = 0;
 
-            for (int j = iTemp1; j < 6; j++)
+            for (int j = row; j < 6; j++)
             {
 
                 // Only the first trailing row starts mid-row; newindex is a multiple of 7 by the
                 // time later rows are reached, so they start at column 0.
-                iTemp2 = newindex - (iTemp1 * 7);
-                for (int k = iTemp2; k < 7; k++)
+                startCol = newindex - (row * 7);
+                for (int k = startCol; k < 7; k++)
                 {
                     arrDates[k, j] = arrNxtDate[iNextMonthIndex];
                     iNextMonthIndex++;
                     newindex++;
                 }
 
-                iTemp1++;
+                row++;
 
             }
         }

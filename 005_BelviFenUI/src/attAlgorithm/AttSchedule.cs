@@ -240,7 +240,7 @@ namespace BelviFen.UI.attAlgorithm
                 }
                 else
                 {
-                    nums = Convert.ToInt32(dd.Days % count);
+                    nums = dd.Days % count;
                 }
                 datePeriod.Add(start.AddDays(i), nums);
             }

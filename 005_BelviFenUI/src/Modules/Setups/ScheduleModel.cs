@@ -237,24 +237,24 @@ namespace BelviFen.UI.Modules.Setups
             // newindex now equals the number of cells filled so far, i.e. the flat position of the
             // first free cell. Example: a 31-day month starting on Wednesday gives 3 + 31 = 34, so
             // the next month starts at row 4, column 6 and fills cells 34 to 41 with 8 days.
-            int iTemp1 = (newindex) / 7;
-            int iTemp2 = 0;
+            int row = (newindex) / 7;
+            int startCol = 0;
             int iNextMonthIndex = 0;
 
-            for (int j = iTemp1; j < 6; j++)
+            for (int j = row; j < 6; j++)
             {
 
                 // Only the first trailing row starts mid-row; newindex is a multiple of 7 by the
                 // time later rows are reached, so they start at column 0.
-                iTemp2 = newindex - (iTemp1 * 7);
-                for (int k = iTemp2; k < 7; k++)
+                startCol = newindex - (row * 7);
+                for (int k = startCol; k < 7; k++)
                 {
                     arrDates[k, j] = arrNxtDate[iNextMonthIndex];
                     iNextMonthIndex++;
                     newindex++;
                 }
 
-                iTemp1++;
+                row++;
 
             }
         }
@@ -629,8 +629,7 @@ namespace BelviFen.UI.Modules.Setups
                 // Only paycodes passing this filter are offered for selection.
                 if (bl_pc[i].pc_type != 0 || bl_pc[i].pc_code <= 5)
                 {
-                    string text1 = bl_pc[i].pc_desc;
-                    this.FrmScheducmbPaycode.Properties.Items.Add(new ComboxDataExtension { Text = text1, Value = bl_pc[i] });
+                    this.FrmScheducmbPaycode.Properties.Items.Add(new ComboxDataExtension { Text = bl_pc[i].pc_desc, Value = bl_pc[i] });
                 }
             }
             if (FrmScheducmbPaycode.Properties.Items.Count > 0)
@@ -647,8 +646,7 @@ namespace BelviFen.UI.Modules.Setups
             BindingList<Shift> bl_sh = new BindingList<Shift>(sh.FindAll());
             for (int i = 0, count = bl_sh.Count; i < count; i++)
             {
-                string text1 = bl_sh[i].shift_info.shiftdesc;
-                this.FrmScheducmbShift.Properties.Items.Add(new ComboxDataExtension { Text = text1, Value = bl_sh[i] });
+                this.FrmScheducmbShift.Properties.Items.Add(new ComboxDataExtension { Text = bl_sh[i].shift_info.shiftdesc, Value = bl_sh[i] });
             }
             // The "no shift" entry goes last with a null Value; index 0 selects the first real
             // shift when there is one.
@@ -1214,7 +1212,7 @@ namespace BelviFen.UI.Modules.Setups
 
         private void FrmScheduchkPaycode_CheckedChanged(object sender, EventArgs e)
         {
-            FrmScheducmbPaycode.Enabled = (bool)FrmScheduchkPaycode.Checked;
+            FrmScheducmbPaycode.Enabled = FrmScheduchkPaycode.Checked;
         }
 
         /// <summary>

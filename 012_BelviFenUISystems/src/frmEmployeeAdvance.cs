@@ -94,7 +94,7 @@ namespace BelviFen.UI.Systems
                 else
                 {
                     BelviFen.Entities.System.Config config = new BelviFen.Entities.System.Config {
-                        ConfigType = 5,
+                        ConfigType = (short)ConfigType.EmployeeAdvOption,
                         Data = buffer
                     };
                     // The new row is kept only on success, so a later save updates it instead of

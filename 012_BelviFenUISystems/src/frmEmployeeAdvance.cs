@@ -50,10 +50,10 @@ namespace BelviFen.UI.Systems
             this.config = bll.GetFirstConfig(ConfigType.EmployeeAdvOption);
             if (this.config != null)
             {
-                object obj2 = SerializationHelper.DeserializeFromBytes(this.config.Data);
+                object stored = SerializationHelper.DeserializeFromBytes(this.config.Data);
                 // Data that doesn't deserialize to this type leaves the controls at their
                 // defaults.
-                EmployeeOptionEntity entity = obj2 as EmployeeOptionEntity;
+                EmployeeOptionEntity entity = stored as EmployeeOptionEntity;
                 if (entity != null)
                 {
                     // Any stored length other than 13 leaves the box unchecked, so saving then

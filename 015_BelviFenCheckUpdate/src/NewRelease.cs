@@ -92,7 +92,7 @@ namespace BelviFen.CheckUpdate
         {
             int result = 0;
             string localContent = GetLocalConfig();
-            string k = string.Empty;
+            string configURL = string.Empty;
             remoteConfig = string.Empty;
             remoteURL = string.Empty;
             int errorCode = 0;
@@ -104,8 +104,8 @@ namespace BelviFen.CheckUpdate
             {
                 remoteURL = serverURL;
             }
-            k = remoteURL + configFileName; //获取配置文件
-            remoteConfig = GetServerConfig(k, out errorCode);
+            configURL = remoteURL + configFileName; //获取配置文件
+            remoteConfig = GetServerConfig(configURL, out errorCode);
             if (errorCode == 0)
             {
                 string remoteVersion = XmlHelper.GetVersion(remoteConfig);

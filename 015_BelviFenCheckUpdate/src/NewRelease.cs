@@ -47,8 +47,7 @@ namespace BelviFen.CheckUpdate
         {
             HttpClient hc = new HttpClient(configURL);
             errorCode = 0;
-            string content = hc.SendData(out errorCode);
-            return content;
+            return hc.SendData(out errorCode);
         }
         /// <summary>
         /// 检测自动更新版本号
@@ -90,7 +89,6 @@ namespace BelviFen.CheckUpdate
         /// <returns>0当前已是最新版本1有最新版本-2获取服务器配置失败</returns>
         public static int Check(string currentVersion, out string remoteConfig, out string remoteURL)
         {
-            int result = 0;
             string localContent = GetLocalConfig();
             string configURL = string.Empty;
             remoteConfig = string.Empty;
@@ -113,8 +111,7 @@ namespace BelviFen.CheckUpdate
             }
             else
             {
-                result = -2;
-                return result;
+                return -2;
             }
         }
     }

@@ -25,19 +25,19 @@ namespace BelviFen.CheckUpdate
             {
                 ZipEntry entry;
                 string directoryName = string.Empty;
-                string pathToZip = string.Empty;
+                string entryFileName = string.Empty;
                 string rootFolder = GetRootFolder(filepath);
                 while ((entry = zipInStream.GetNextEntry()) != null)
                 {
                     directoryName = Path.GetDirectoryName(entry.Name);
-                    pathToZip = Path.GetFileName(entry.Name);
+                    entryFileName = Path.GetFileName(entry.Name);
                     if (!string.IsNullOrEmpty(directoryName)
                         && !IsInsideFolder(rootFolder, filepath + directoryName + Path.DirectorySeparatorChar))
                     {
                         throw new IOException("Zip entry is outside the target folder: " + entry.Name);
                     }
                     Directory.CreateDirectory(filepath+directoryName);
-                    if (pathToZip != string.Empty)
+                    if (entryFileName != string.Empty)
                     {
                         string fileName = filepath + entry.Name;
                         if (!IsInsideFolder(rootFolder, fileName))

@@ -129,7 +129,7 @@ namespace BelviFen.CheckUpdate
             HttpWebResponse res = null;
             System.IO.Stream s = System.IO.Stream.Null;
             int Align = 1024;
-            int states = 0;
+            int contentLength = 0;
             byte[] tmpArr = new byte[Align];
             int len = 0;
             byte[] buffer;
@@ -144,9 +144,9 @@ namespace BelviFen.CheckUpdate
                     if (res.StatusCode == HttpStatusCode.OK)
                     {
                         s = res.GetResponseStream();
-                        states = Convert.ToInt32(res.ContentLength.ToString());
+                        contentLength = Convert.ToInt32(res.ContentLength.ToString());
                         //文件状态
-                        buffer = new byte[states];
+                        buffer = new byte[contentLength];
                         readSize = s.Read(tmpArr, 0, Align);
 
                         while (readSize > 0)
@@ -155,7 +155,7 @@ namespace BelviFen.CheckUpdate
                             len += readSize;
                             readSize = s.Read(tmpArr, 0, Align);
                             //下载文件大小
-                            percentage = ((float)len / states) * 100;
+                            percentage = ((float)len / contentLength) * 100;
                             
                             pbc.Text = percentage.ToString("f0");
                             pbc.Refresh();
@@ -177,7 +177,7 @@ namespace BelviFen.CheckUpdate
                     errCode = -1;
                 }
 
-                errCode = states;
+                errCode = contentLength;
             }
             catch
             {

@@ -128,9 +128,9 @@ namespace BelviFen.CheckUpdate
             HttpWebRequest req = (HttpWebRequest)WebRequest.Create(this._url);
             HttpWebResponse res = null;
             System.IO.Stream s = System.IO.Stream.Null;
-            int Align = 1024;
+            int blockSize = 1024;
             int contentLength = 0;
-            byte[] tmpArr = new byte[Align];
+            byte[] tmpArr = new byte[blockSize];
             int len = 0;
             byte[] buffer;
             float percentage = 0;
@@ -147,13 +147,13 @@ namespace BelviFen.CheckUpdate
                         contentLength = Convert.ToInt32(res.ContentLength.ToString());
                         //文件状态
                         buffer = new byte[contentLength];
-                        readSize = s.Read(tmpArr, 0, Align);
+                        readSize = s.Read(tmpArr, 0, blockSize);
 
                         while (readSize > 0)
                         {
                             System.Array.Copy(tmpArr, 0, buffer, len, readSize);
                             len += readSize;
-                            readSize = s.Read(tmpArr, 0, Align);
+                            readSize = s.Read(tmpArr, 0, blockSize);
                             //下载文件大小
                             percentage = ((float)len / contentLength) * 100;
                             

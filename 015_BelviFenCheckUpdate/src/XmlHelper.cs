@@ -19,18 +19,18 @@ namespace BelviFen.CheckUpdate
             string outstr = string.Empty;
             try
             {
-                XmlTextReader LangaugeReader = new XmlTextReader(new StringReader(Content)); //读取xml
-                LangaugeReader.XmlResolver = null;
+                XmlTextReader xmlReader = new XmlTextReader(new StringReader(Content)); //读取xml
+                xmlReader.XmlResolver = null;
 
-                while (LangaugeReader.Read())
+                while (xmlReader.Read())
                 {
-                    if (LangaugeReader.Name == name)
+                    if (xmlReader.Name == name)
                     {
-                        outstr = LangaugeReader.GetAttribute(value);
+                        outstr = xmlReader.GetAttribute(value);
                         break;
                     }
                 }
-                LangaugeReader.Close();
+                xmlReader.Close();
             }
             catch
             {

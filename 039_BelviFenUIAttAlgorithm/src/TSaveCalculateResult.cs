@@ -61,9 +61,9 @@ namespace BelviFen.UI.AttAlgorithm
                 // Ids are sent in groups of 2000 to keep each delete's id list bounded; 4500
                 // employees give two full groups plus one group of 500.
                 int ONCE_EMPLOYEES = 2 * 1000;
-                int Count1 = employees.Count / ONCE_EMPLOYEES;
-                int Count2 = employees.Count % ONCE_EMPLOYEES;
-                for (int i = 0; i < Count1; i++)
+                int fullGroupCount = employees.Count / ONCE_EMPLOYEES;
+                int remainingCount = employees.Count % ONCE_EMPLOYEES;
+                for (int i = 0; i < fullGroupCount; i++)
                 {
                     // The list starts with "-1", so a group is never empty and takes the form
                     // "-1,12,15".
@@ -75,12 +75,12 @@ namespace BelviFen.UI.AttAlgorithm
                     dayDetailsBLL.DeleteEmployeesDailyDetail(empIdSet, dtstart, dtend);
                     daySummaryBLL.DeleteDaySummary(empIdSet, dtstart, dtend);
                 }
-                if (Count2 > 0)
+                if (remainingCount > 0)
                 {
                     string empIdSet = "-1";
-                    for (int j = 0; j < Count2; j++)
+                    for (int j = 0; j < remainingCount; j++)
                     {
-                        empIdSet = string.Format("{0},{1}", empIdSet, employees[Count1 * ONCE_EMPLOYEES + j].id);
+                        empIdSet = string.Format("{0},{1}", empIdSet, employees[fullGroupCount * ONCE_EMPLOYEES + j].id);
                     }
                     dayDetailsBLL.DeleteEmployeesDailyDetail(empIdSet, dtstart, dtend);
                     daySummaryBLL.DeleteDaySummary(empIdSet, dtstart, dtend);

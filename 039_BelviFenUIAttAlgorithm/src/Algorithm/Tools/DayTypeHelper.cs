@@ -68,7 +68,7 @@ namespace BelviFen.UI.AttAlgorithm.Algorithm.Tools
         {
             isHoliday = null;
 
-            DateTime objdt;
+            DateTime annualStart;
             foreach (HolidayDetails hor in holidays)
             {
                 if (hor.hor_cycleType == Convert.ToInt32(HolidayCycleType.Date))
@@ -88,16 +88,16 @@ namespace BelviFen.UI.AttAlgorithm.Algorithm.Tools
                 {
                     // An Annual holiday repeats on the same month and day each year, counted from
                     // the latest start on or before currentDate.
-                    objdt = new DateTime(currentDate.Year, hor.hor_month_cycleYear, hor.hor_day_cycleYear);
-                    if (currentDate < objdt)
-                        objdt = objdt.AddYears(-1);
+                    annualStart = new DateTime(currentDate.Year, hor.hor_month_cycleYear, hor.hor_day_cycleYear);
+                    if (currentDate < annualStart)
+                        annualStart = annualStart.AddYears(-1);
 
                     // This compares full DateTime values, so a time of day on currentDate can
                     // shift the range check.
-                    if (currentDate < objdt)
+                    if (currentDate < annualStart)
                         continue;
 
-                    if (currentDate > objdt.AddDays(hor.hor_days - 1))
+                    if (currentDate > annualStart.AddDays(hor.hor_days - 1))
                         continue;
 
                     isHoliday = hor;

@@ -382,8 +382,8 @@ namespace BelviFen.UI.AttAlgorithm
                     {
                         switch (itemp.workstate)
                         {
-                            case 1:
-                            case 5:
+                            case (int)BelviFen.Entities.Data.EnumAttState.CheckOut:
+                            case (int)BelviFen.Entities.Data.EnumAttState.OT_Out:
                                 // Each further check-out overwrites the value for the same open
                                 // check-in, so the last check-out before the next check-in wins.
                                 // Example: in 08:00, out 12:00, out 12:05 gives 08:00 -> 12:05.
@@ -408,7 +408,7 @@ namespace BelviFen.UI.AttAlgorithm
                                     dicBOO.Add(itemp.punch_time, null);
                                 }
                                 break;
-                            case 2:
+                            case (int)BelviFen.Entities.Data.EnumAttState.BreakOut:
                                 // A break-out followed by another break-out keeps the earlier one
                                 // as an open break with no return time.
                                 if (akey2.HasValue && !dicBIO.ContainsKey((DateTime)akey2))
@@ -417,7 +417,7 @@ namespace BelviFen.UI.AttAlgorithm
                                 }
                                 akey2 = itemp.punch_time;
                                 break;
-                            case 3:
+                            case (int)BelviFen.Entities.Data.EnumAttState.BreakIn:
                                 if (akey2.HasValue)
                                 {
                                     if (!dicBIO.ContainsKey((DateTime)akey2))
@@ -434,8 +434,8 @@ namespace BelviFen.UI.AttAlgorithm
                                     dicBII.Add(itemp.punch_time, null);
                                 }
                                 break;
-                            case 0:
-                            case 4:
+                            case (int)BelviFen.Entities.Data.EnumAttState.CheckIn:
+                            case (int)BelviFen.Entities.Data.EnumAttState.OT_In:
                             default:
                                 if (akey1.HasValue)
                                 {
@@ -478,8 +478,8 @@ namespace BelviFen.UI.AttAlgorithm
                     {
                         switch (itemp.workstate)
                         {
-                            case 1:
-                            case 5:
+                            case (int)BelviFen.Entities.Data.EnumAttState.CheckOut:
+                            case (int)BelviFen.Entities.Data.EnumAttState.OT_Out:
                                 if (akey1.HasValue)
                                 {
                                     if (!dicBOI.ContainsKey((DateTime)akey1))
@@ -496,14 +496,14 @@ namespace BelviFen.UI.AttAlgorithm
                                     dicBOO.Add(itemp.punch_time, null);
                                 }
                                 break;
-                            case 2:
+                            case (int)BelviFen.Entities.Data.EnumAttState.BreakOut:
                                 if (akey2.HasValue && !dicBIO.ContainsKey((DateTime)akey2))
                                 {
                                     dicBIO.Add((DateTime)akey2, null);
                                 }
                                 akey2 = itemp.punch_time;
                                 break;
-                            case 3:
+                            case (int)BelviFen.Entities.Data.EnumAttState.BreakIn:
                                 if (akey2.HasValue)
                                 {
                                     if (!dicBIO.ContainsKey((DateTime)akey2))
@@ -520,8 +520,8 @@ namespace BelviFen.UI.AttAlgorithm
                                     dicBII.Add(itemp.punch_time, null);
                                 }
                                 break;
-                            case 0:
-                            case 4:
+                            case (int)BelviFen.Entities.Data.EnumAttState.CheckIn:
+                            case (int)BelviFen.Entities.Data.EnumAttState.OT_In:
                             default:
                                 if (akey1.HasValue)
                                 {
@@ -2274,7 +2274,7 @@ namespace BelviFen.UI.AttAlgorithm
                         operator_time = DateTime.Now,
                         operators = "SystemAutoPunch",
                         workcode = 0,
-                        workstate = 1,
+                        workstate = (int)BelviFen.Entities.Data.EnumAttState.CheckOut,
                         punch_type = "1"
                     }, out p1);
                 }
@@ -2288,7 +2288,7 @@ namespace BelviFen.UI.AttAlgorithm
                         operator_time = DateTime.Now,
                         operators = "SystemAutoPunch",
                         workcode = 0,
-                        workstate = 0,
+                        workstate = (int)BelviFen.Entities.Data.EnumAttState.CheckIn,
                         punch_type = "1"
                     }, out p2);
                 }

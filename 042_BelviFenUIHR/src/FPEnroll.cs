@@ -229,7 +229,7 @@ namespace BelviFen.UI.HR
                         template_no_index = 0,
                         employee = emp,
                         template_data = PIN2,
-                        bio_type = 1,
+                        bio_type = (int)BiometricTypes.Fingerprint,
                         version = template_type + ".0",
                         valid_flag = 1,
                         is_duress = 0,
@@ -437,7 +437,7 @@ namespace BelviFen.UI.HR
                                 template_no_index = 0,
                                 employee = emp,
                                 template_data = templateStr,
-                                bio_type = 1,
+                                bio_type = (int)BiometricTypes.Fingerprint,
                                 version = DivisionFP + ".0",
                                 valid_flag = 1,
                                 is_duress = 0,
@@ -723,7 +723,7 @@ namespace BelviFen.UI.HR
             for(int i = 0, k = emp.bioTemplateList.Count; i < k; i++)
             {
                 if(emp.bioTemplateList[i].template_no.Equals(FingerID)
-                    &&emp.bioTemplateList[i].bio_type == 1){
+                    &&emp.bioTemplateList[i].bio_type == (int)BiometricTypes.Fingerprint){
                 ErrorCode bioRetCode = bioTemplateBll.DeleteTemplate(emp.bioTemplateList[i], true);
                 if (bioRetCode == ErrorCode.NoError)
                 {

@@ -189,7 +189,7 @@ namespace BelviFen.UI.HR
 
         private bool DownNewTemplate(string StaffCode, int FingerID)
         {
-            string PIN2 = String.Empty;
+            string templateData = String.Empty;
 
             int nValidTag = 1;
 
@@ -201,25 +201,25 @@ namespace BelviFen.UI.HR
             {
                 try
                 {
-                    // Any exception leaves PIN2 empty, so nothing is saved and the method returns
+                    // Any exception leaves templateData empty, so nothing is saved and the method returns
                     // false.
-                    SDK.GetEmployeeFPTemplate(StaffCode, FingerID, out PIN2, out TmpLength9, out nValidTag);
+                    SDK.GetEmployeeFPTemplate(StaffCode, FingerID, out templateData, out TmpLength9, out nValidTag);
                 }
                 catch
                 {
                 }
 
 
-                if (!String.IsNullOrEmpty(PIN2))
+                if (!String.IsNullOrEmpty(templateData))
                 {
                     Template t = new Template();
                     t.template_index = FingerID;
                     t.employee = emp;
-                    t.template_str = PIN2;
+                    t.template_str = templateData;
                     t.template_type = int.Parse(template_type);
                     // The stored length is the character length of the template string, not its
                     // byte size.
-                    t.template_len = PIN2.Length;
+                    t.template_len = templateData.Length;
                     t.effective = 1;
                     t.flag = 2;
 
@@ -228,7 +228,7 @@ namespace BelviFen.UI.HR
                         template_no = FingerID,
                         template_no_index = 0,
                         employee = emp,
-                        template_data = PIN2,
+                        template_data = templateData,
                         bio_type = (int)BiometricTypes.Fingerprint,
                         version = template_type + ".0",
                         valid_flag = 1,

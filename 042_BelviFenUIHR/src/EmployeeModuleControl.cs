@@ -129,7 +129,7 @@ namespace BelviFen.UI.HR
                                 // be handled during this wait.
                                 Thread.Sleep(300);//wait for the device to cancel operation
                                 Application.DoEvents();
-                                bflag = SDK.StartEnroll(currentStaffCode,FingerID,1);
+                                bflag = SDK.StartEnroll(currentStaffCode,FingerID,(int)BelviFen.SDKFactory.FPEnrollType.Online);
                             }
 
                             if (bflag)

@@ -118,7 +118,7 @@ namespace BelviFen.UI.HR
 
                         if (Connected)
                         {
-                            bool bflag = false;
+                            bool enrollStart = false;
                             // Any pending terminal operation is cancelled first, and StartEnroll
                             // is tried only if that cancel succeeds; a failed cancel therefore
                             // also ends in the error message below.
@@ -129,10 +129,10 @@ namespace BelviFen.UI.HR
                                 // be handled during this wait.
                                 Thread.Sleep(300);//wait for the device to cancel operation
                                 Application.DoEvents();
-                                bflag = SDK.StartEnroll(currentStaffCode,FingerID,(int)BelviFen.SDKFactory.FPEnrollType.Online);
+                                enrollStart = SDK.StartEnroll(currentStaffCode,FingerID,(int)BelviFen.SDKFactory.FPEnrollType.Online);
                             }
 
-                            if (bflag)
+                            if (enrollStart)
                             {
                                 // Three presses are needed; EmEnrollIndex holds the presses still
                                 // to go, as shown in the label.

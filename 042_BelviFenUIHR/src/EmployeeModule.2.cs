@@ -146,26 +146,26 @@ namespace BelviFen.UI.HR
         private void LoadEmployee_Pin_Name()
         {
             string str = _employee.emp_pin;
-            bool reBoolean = true;
+            bool allValid = true;
             if (!RegexMatch.IsPin(ref str, true))
             {
-                reBoolean = false;
+                allValid = false;
                 _employee.emp_pin = str;
             }
             str = _employee.emp_Name.emp_firstname;
             if (!RegexMatch.IsName(ref str, true))
             {
-                reBoolean = false;
+                allValid = false;
                 _employee.emp_Name.emp_firstname = str;
             }
 
             str = _employee.emp_Name.emp_lastname;
             if (!RegexMatch.IsName(ref str, true))
             {
-                reBoolean = false;
+                allValid = false;
                 _employee.emp_Name.emp_lastname = str;
             }
-            if (!reBoolean)
+            if (!allValid)
             {
                 // The record is only written here when normalisation actually changed something,
                 // so a normal load does not save.

@@ -107,10 +107,10 @@ namespace BelviFen.UI.HR
                 // On Android devices, passwords and cards come from template rows. Flag 1 rows are
                 // passwords and flag 3 rows are cards, and template_index 0 and 1 pick the first
                 // and second slot.
-                pwd1 = _employee.templateList.ToList().Find(a => a.flag == 1 && a.template_index == 0);
-                pwd2 = _employee.templateList.ToList().Find(a => a.flag == 1 && a.template_index == 1);
-                card1 = _employee.templateList.ToList().Find(a => a.flag == 3 && a.template_index == 0);
-                card2 = _employee.templateList.ToList().Find(a => a.flag == 3 && a.template_index == 1);
+                pwd1 = _employee.templateList.ToList().Find(a => a.flag == (int)ValidationType.Password && a.template_index == 0);
+                pwd2 = _employee.templateList.ToList().Find(a => a.flag == (int)ValidationType.Password && a.template_index == 1);
+                card1 = _employee.templateList.ToList().Find(a => a.flag == (int)ValidationType.Card && a.template_index == 0);
+                card2 = _employee.templateList.ToList().Find(a => a.flag == (int)ValidationType.Card && a.template_index == 1);
 
                 if (pwd1 != null)
                 {

@@ -361,7 +361,7 @@ namespace BelviFen.UI.HR
                     // does not add every template a second time.
                     aZKFPEngX.FreeFPCacheDB(fpcHandle);
                     fpcHandle = aZKFPEngX.CreateFPCacheDB();
-                    List<Template> AllTmps = bioTemplateBll.GetAllBioTemplate(1).ConvertAll(bio => {
+                    List<Template> AllTmps = bioTemplateBll.GetAllBioTemplate((int)BiometricTypes.Fingerprint).ConvertAll(bio => {
                         // A record with no version is treated as "10.0" and therefore loaded.
                         string ver = bio.version ?? "10.0";
                         return new Template()

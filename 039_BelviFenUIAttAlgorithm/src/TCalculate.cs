@@ -89,8 +89,8 @@ namespace BelviFen.UI.AttAlgorithm
 
             // Mode 0 is shift-based and mode 1 is hourly. Employees with any other mode are not
             // calculated, but they are still counted in the count passed to the event.
-            var salaryEmps = this.emps.FindAll(emp => emp.emp_operationmode == 0);
-            var hourEmps = this.emps.FindAll(emp => emp.emp_operationmode == 1);
+            var salaryEmps = this.emps.FindAll(emp => emp.emp_operationmode == (int)BelviFen.Entities.Data.EnumOperationMode.Salary);
+            var hourEmps = this.emps.FindAll(emp => emp.emp_operationmode == (int)BelviFen.Entities.Data.EnumOperationMode.Hours);
 
             var salaryCalc = new OperationModeSalary();
             var hourCalc = new OperationModeHour();

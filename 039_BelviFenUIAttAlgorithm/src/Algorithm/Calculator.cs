@@ -19,8 +19,8 @@ namespace BelviFen.UI.AttAlgorithm.Algorithm
 
             // Only modes 0 and 1 are picked up; an employee with any other mode value gets no rows
             // at all.
-            List<Employee> EmpsSalaryMode = emps.FindAll(emp => emp.emp_operationmode == 0);
-            List<Employee> EmpsHourMode = emps.FindAll(emp => emp.emp_operationmode == 1);
+            List<Employee> EmpsSalaryMode = emps.FindAll(emp => emp.emp_operationmode == (int)BelviFen.Entities.Data.EnumOperationMode.Salary);
+            List<Employee> EmpsHourMode = emps.FindAll(emp => emp.emp_operationmode == (int)BelviFen.Entities.Data.EnumOperationMode.Hours);
 
             IOperationMode ihour = new OperationModeHour();
             IOperationMode isalary = new OperationModeSalary();

@@ -840,16 +840,16 @@ namespace BelviFen.UI.HR
                 if (!string.IsNullOrEmpty(fpVerifyTemplate))
                 {
                     //Flag=2,代表是新增加的数据
-                    Template temp1 = new Template();
-                    temp1.template_index = FingerID;
-                    temp1.employee = _employee;
-                    temp1.template_str = fpVerifyTemplate;
+                    Template template = new Template();
+                    template.template_index = FingerID;
+                    template.employee = _employee;
+                    template.template_str = fpVerifyTemplate;
                     // template_type must hold an integer string, such as "10". int.Parse throws
                     // otherwise, and this call sits outside the try.
-                    temp1.template_type = int.Parse(template_type);
-                    temp1.template_len = fpVerifyTemplate.Length;
-                    temp1.effective = 1;
-                    temp1.flag = 2;
+                    template.template_type = int.Parse(template_type);
+                    template.template_len = fpVerifyTemplate.Length;
+                    template.effective = 1;
+                    template.flag = 2;
                     BioTemplate bt = new BioTemplate();
                     bt.template_no = FingerID;
                     bt.template_no_index = 0;
@@ -867,7 +867,7 @@ namespace BelviFen.UI.HR
                         {
                             // Only in Android mode is the template queued for sync to the
                             // employee's zones.
-                            SyncQueue.ITemp(temp1, _employee.zoneList);
+                            SyncQueue.ITemp(template, _employee.zoneList);
                         }
                     }
                     if (_employee.templateList == null)

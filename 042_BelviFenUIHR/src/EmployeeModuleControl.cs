@@ -264,7 +264,7 @@ namespace BelviFen.UI.HR
 
             // ModifyVerification is opened with type 1 for passwords and 3 for cards throughout
             // this file.
-            ModifyVerification modifyVerificationForm = new ModifyVerification(1, pwd_2, _employee);
+            ModifyVerification modifyVerificationForm = new ModifyVerification((int)ValidationType.Password, pwd_2, _employee);
             modifyVerificationForm.StartPosition = FormStartPosition.CenterScreen;
             if (modifyVerificationForm.ShowDialog() == DialogResult.OK) //没选择一个考勤点，就下载添加到考勤点中，修改信息的时候，根据模板对象的状态下载到已修改的考勤点中
             {
@@ -339,7 +339,7 @@ namespace BelviFen.UI.HR
                 pwd1_str = pwd1.template_str;
             }
 
-            ModifyVerification modifyVerificationForm = new ModifyVerification(1, pwd1_str, _employee);
+            ModifyVerification modifyVerificationForm = new ModifyVerification((int)ValidationType.Password, pwd1_str, _employee);
             modifyVerificationForm.StartPosition = FormStartPosition.CenterScreen;
 
             if (modifyVerificationForm.ShowDialog() == DialogResult.OK) //没选择一个考勤点，就下载添加到考勤点中，修改信息的时候，根据模板对象的状态下载到已修改的考勤点中
@@ -407,7 +407,7 @@ namespace BelviFen.UI.HR
             }
 
 
-            ModifyVerification modifyVerificationForm = new ModifyVerification(3, pwd_2, _employee);
+            ModifyVerification modifyVerificationForm = new ModifyVerification((int)ValidationType.Card, pwd_2, _employee);
             modifyVerificationForm.StartPosition = FormStartPosition.CenterScreen;
             if (modifyVerificationForm.ShowDialog() == DialogResult.OK) //没选择一个考勤点，就下载添加到考勤点中，修改信息的时候，根据模板对象的状态下载到已修改的考勤点中
             {
@@ -470,7 +470,7 @@ namespace BelviFen.UI.HR
             {
                 pwd_2 = card1.template_str;
             }
-            ModifyVerification modifyVerificationForm = new ModifyVerification(3, pwd_2, _employee);
+            ModifyVerification modifyVerificationForm = new ModifyVerification((int)ValidationType.Card, pwd_2, _employee);
             modifyVerificationForm.StartPosition = FormStartPosition.CenterScreen;
             if (modifyVerificationForm.ShowDialog() == DialogResult.OK) //没选择一个考勤点，就下载添加到考勤点中，修改信息的时候，根据模板对象的状态下载到已修改的考勤点中
             {

@@ -400,14 +400,14 @@ namespace BelviFen.UI.HR
         /// <param name="e">事件</param>
         private void txtEmpCard1_Click(object sender, EventArgs e)
         {
-            string pwd_2 = string.Empty;
+            string card2_str = string.Empty;
             if (card2 != null)
             {
-                pwd_2 = card2.template_str;
+                card2_str = card2.template_str;
             }
 
 
-            ModifyVerification modifyVerificationForm = new ModifyVerification((int)ValidationType.Card, pwd_2, _employee);
+            ModifyVerification modifyVerificationForm = new ModifyVerification((int)ValidationType.Card, card2_str, _employee);
             modifyVerificationForm.StartPosition = FormStartPosition.CenterScreen;
             if (modifyVerificationForm.ShowDialog() == DialogResult.OK) //没选择一个考勤点，就下载添加到考勤点中，修改信息的时候，根据模板对象的状态下载到已修改的考勤点中
             {
@@ -465,12 +465,12 @@ namespace BelviFen.UI.HR
         /// <param name="e">事件</param>
         private void txtEmpCard2_Click(object sender, EventArgs e)
         {
-            string pwd_2 = string.Empty;
+            string card1_str = string.Empty;
             if (card1 != null)
             {
-                pwd_2 = card1.template_str;
+                card1_str = card1.template_str;
             }
-            ModifyVerification modifyVerificationForm = new ModifyVerification((int)ValidationType.Card, pwd_2, _employee);
+            ModifyVerification modifyVerificationForm = new ModifyVerification((int)ValidationType.Card, card1_str, _employee);
             modifyVerificationForm.StartPosition = FormStartPosition.CenterScreen;
             if (modifyVerificationForm.ShowDialog() == DialogResult.OK) //没选择一个考勤点，就下载添加到考勤点中，修改信息的时候，根据模板对象的状态下载到已修改的考勤点中
             {

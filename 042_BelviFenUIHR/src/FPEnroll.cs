@@ -783,7 +783,7 @@ namespace BelviFen.UI.HR
             try
             {
                  Guid iid = new Guid("CA69969C-2F27-41D3-954D-A48B941C3BA7");
-                 aZKFPEngX =(ZKFPEngXControl.ZKFPEngX)Activator.CreateInstance(Type.GetTypeFromCLSID(iid));
+                 aZKFPEngX =(ZKFPEngXControl.ZKFPEngX)Activator.CreateInstance(Type.GetTypeFromCLSID((Guid)iid));
                 // The engine is created from its COM class id. If creation fails, aZKFPEngX stays
                 // null and InitSensor reports that the driver is not installed.
                 aZKFPEngX.SetOneToOnePara(0, 2);

@@ -50,10 +50,10 @@ namespace BelviFen.UI.Systems
             this.config = bll.GetFirstConfig(ConfigType.EmployeeAdvOption);
             if (this.config != null)
             {
-                object obj2 = SerializationHelper.DeserializeFromBytes(this.config.Data);
+                object stored = SerializationHelper.DeserializeFromBytes(this.config.Data);
                 // Data that doesn't deserialize to this type leaves the controls at their
                 // defaults.
-                EmployeeOptionEntity entity = obj2 as EmployeeOptionEntity;
+                EmployeeOptionEntity entity = stored as EmployeeOptionEntity;
                 if (entity != null)
                 {
                     // Any stored length other than 13 leaves the box unchecked, so saving then
@@ -94,7 +94,7 @@ namespace BelviFen.UI.Systems
                 else
                 {
                     BelviFen.Entities.System.Config config = new BelviFen.Entities.System.Config {
-                        ConfigType = 5,
+                        ConfigType = (short)ConfigType.EmployeeAdvOption,
                         Data = buffer
                     };
                     // The new row is kept only on success, so a later save updates it instead of

@@ -128,9 +128,9 @@ namespace BelviFen.CheckUpdate
             HttpWebRequest req = (HttpWebRequest)WebRequest.Create(this._url);
             HttpWebResponse res = null;
             System.IO.Stream s = System.IO.Stream.Null;
-            int Align = 1024;
-            int states = 0;
-            byte[] tmpArr = new byte[Align];
+            int blockSize = 1024;
+            int contentLength = 0;
+            byte[] tmpArr = new byte[blockSize];
             int len = 0;
             byte[] buffer;
             float percentage = 0;
@@ -144,18 +144,18 @@ namespace BelviFen.CheckUpdate
                     if (res.StatusCode == HttpStatusCode.OK)
                     {
                         s = res.GetResponseStream();
-                        states = Convert.ToInt32(res.ContentLength.ToString());
+                        contentLength = Convert.ToInt32(res.ContentLength.ToString());
                         //文件状态
-                        buffer = new byte[states];
-                        readSize = s.Read(tmpArr, 0, Align);
+                        buffer = new byte[contentLength];
+                        readSize = s.Read(tmpArr, 0, blockSize);
 
                         while (readSize > 0)
                         {
                             System.Array.Copy(tmpArr, 0, buffer, len, readSize);
                             len += readSize;
-                            readSize = s.Read(tmpArr, 0, Align);
+                            readSize = s.Read(tmpArr, 0, blockSize);
                             //下载文件大小
-                            percentage = ((float)len / states) * 100;
+                            percentage = ((float)len / contentLength) * 100;
                             
                             pbc.Text = percentage.ToString("f0");
                             pbc.Refresh();
@@ -177,7 +177,7 @@ namespace BelviFen.CheckUpdate
                     errCode = -1;
                 }
 
-                errCode = states;
+                errCode = contentLength;
             }
             catch
             {

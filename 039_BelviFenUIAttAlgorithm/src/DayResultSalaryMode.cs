@@ -382,8 +382,8 @@ namespace BelviFen.UI.AttAlgorithm
                     {
                         switch (itemp.workstate)
                         {
-                            case 1:
-                            case 5:
+                            case (int)BelviFen.Entities.Data.EnumAttState.CheckOut:
+                            case (int)BelviFen.Entities.Data.EnumAttState.OT_Out:
                                 // Each further check-out overwrites the value for the same open
                                 // check-in, so the last check-out before the next check-in wins.
                                 // Example: in 08:00, out 12:00, out 12:05 gives 08:00 -> 12:05.
@@ -408,7 +408,7 @@ namespace BelviFen.UI.AttAlgorithm
                                     dicBOO.Add(itemp.punch_time, null);
                                 }
                                 break;
-                            case 2:
+                            case (int)BelviFen.Entities.Data.EnumAttState.BreakOut:
                                 // A break-out followed by another break-out keeps the earlier one
                                 // as an open break with no return time.
                                 if (akey2.HasValue && !dicBIO.ContainsKey((DateTime)akey2))
@@ -417,7 +417,7 @@ namespace BelviFen.UI.AttAlgorithm
                                 }
                                 akey2 = itemp.punch_time;
                                 break;
-                            case 3:
+                            case (int)BelviFen.Entities.Data.EnumAttState.BreakIn:
                                 if (akey2.HasValue)
                                 {
                                     if (!dicBIO.ContainsKey((DateTime)akey2))
@@ -434,8 +434,8 @@ namespace BelviFen.UI.AttAlgorithm
                                     dicBII.Add(itemp.punch_time, null);
                                 }
                                 break;
-                            case 0:
-                            case 4:
+                            case (int)BelviFen.Entities.Data.EnumAttState.CheckIn:
+                            case (int)BelviFen.Entities.Data.EnumAttState.OT_In:
                             default:
                                 if (akey1.HasValue)
                                 {
@@ -478,8 +478,8 @@ namespace BelviFen.UI.AttAlgorithm
                     {
                         switch (itemp.workstate)
                         {
-                            case 1:
-                            case 5:
+                            case (int)BelviFen.Entities.Data.EnumAttState.CheckOut:
+                            case (int)BelviFen.Entities.Data.EnumAttState.OT_Out:
                                 if (akey1.HasValue)
                                 {
                                     if (!dicBOI.ContainsKey((DateTime)akey1))
@@ -496,14 +496,14 @@ namespace BelviFen.UI.AttAlgorithm
                                     dicBOO.Add(itemp.punch_time, null);
                                 }
                                 break;
-                            case 2:
+                            case (int)BelviFen.Entities.Data.EnumAttState.BreakOut:
                                 if (akey2.HasValue && !dicBIO.ContainsKey((DateTime)akey2))
                                 {
                                     dicBIO.Add((DateTime)akey2, null);
                                 }
                                 akey2 = itemp.punch_time;
                                 break;
-                            case 3:
+                            case (int)BelviFen.Entities.Data.EnumAttState.BreakIn:
                                 if (akey2.HasValue)
                                 {
                                     if (!dicBIO.ContainsKey((DateTime)akey2))
@@ -520,8 +520,8 @@ namespace BelviFen.UI.AttAlgorithm
                                     dicBII.Add(itemp.punch_time, null);
                                 }
                                 break;
-                            case 0:
-                            case 4:
+                            case (int)BelviFen.Entities.Data.EnumAttState.CheckIn:
+                            case (int)BelviFen.Entities.Data.EnumAttState.OT_In:
                             default:
                                 if (akey1.HasValue)
                                 {
@@ -1203,8 +1203,8 @@ namespace BelviFen.UI.AttAlgorithm
                 att_date = currentDate,
                 daytype = dayType,
                 timetable = timetable,
-                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)currentDate.Date,
-                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
+                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : currentDate.Date,
+                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : currentDate.Date.AddDays(1).AddSeconds(-1),
                 statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.RequireWork),
                 item_results = rule_RequireWork,
                 cuser1 = string.Empty,
@@ -1230,8 +1230,8 @@ namespace BelviFen.UI.AttAlgorithm
                 att_date = currentDate,
                 daytype = dayType,
                 timetable = timetable,
-                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
-                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
+                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : currentDate.Date,
+                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : currentDate.Date.AddDays(1).AddSeconds(-1),
                 statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.ActualWork),
                 item_results = results.list_daydetails.Sum(itemd => itemd.workedMinutes),
                 cuser1 = string.Empty,
@@ -1250,8 +1250,8 @@ namespace BelviFen.UI.AttAlgorithm
                 att_date = currentDate,
                 daytype = dayType,
                 timetable = timetable,
-                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
-                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
+                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : currentDate.Date,
+                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : currentDate.Date.AddDays(1).AddSeconds(-1),
                 statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.RoundWork),
                 item_results = results.list_daydetails.Sum(itemd => itemd.rworkedMinutes),
                 cuser1 = string.Empty,
@@ -1275,8 +1275,8 @@ namespace BelviFen.UI.AttAlgorithm
                     att_date = currentDate,
                     daytype = dayType,
                     timetable = timetable,
-                    recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
-                    recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
+                    recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : currentDate.Date,
+                    recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : currentDate.Date.AddDays(1).AddSeconds(-1),
                     statisticItem = exception.statisticItem,
                     item_results = (decimal)exception.GetExceptionMinutes(),
                     cuser1 = string.Empty,
@@ -1296,8 +1296,8 @@ namespace BelviFen.UI.AttAlgorithm
                 att_date = currentDate,
                 daytype = dayType,
                 timetable = timetable,
-                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
-                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
+                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : currentDate.Date,
+                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : currentDate.Date.AddDays(1).AddSeconds(-1),
                 statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.LateCome),
                 item_results = late + Late_Come,
                 cuser1 = string.Empty,
@@ -1381,8 +1381,8 @@ namespace BelviFen.UI.AttAlgorithm
                 att_date = currentDate,
                 daytype = dayType,
                 timetable = timetable,
-                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
-                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
+                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : currentDate.Date,
+                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : currentDate.Date.AddDays(1).AddSeconds(-1),
                 statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.EarlyOut),
                 item_results = early + Early_Leave,
                 cuser1 = string.Empty,
@@ -1462,8 +1462,8 @@ namespace BelviFen.UI.AttAlgorithm
                 att_date = currentDate,
                 daytype = dayType,
                 timetable = timetable,
-                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
-                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
+                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : currentDate.Date,
+                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : currentDate.Date.AddDays(1).AddSeconds(-1),
                 statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.Absence),
                 cuser1 = string.Empty,
                 cuser2 = string.Empty,
@@ -1866,8 +1866,8 @@ namespace BelviFen.UI.AttAlgorithm
                 att_date = currentDate,
                 daytype = dayType,
                 timetable = timetable,
-                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
-                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
+                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : currentDate.Date,
+                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : currentDate.Date.AddDays(1).AddSeconds(-1),
                 statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.OverTime1),
                 item_results = item_OT1,
                 cuser1 = string.Empty,
@@ -1885,8 +1885,8 @@ namespace BelviFen.UI.AttAlgorithm
                 att_date = currentDate,
                 daytype = dayType,
                 timetable = timetable,
-                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
-                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
+                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : currentDate.Date,
+                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : currentDate.Date.AddDays(1).AddSeconds(-1),
                 statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.OverTime2),
                 item_results = item_OT2,
                 cuser1 = string.Empty,
@@ -1904,8 +1904,8 @@ namespace BelviFen.UI.AttAlgorithm
                 att_date = currentDate,
                 daytype = dayType,
                 timetable = timetable,
-                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
-                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
+                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : currentDate.Date,
+                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : currentDate.Date.AddDays(1).AddSeconds(-1),
                 statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.OverTime3),
                 item_results = item_OT3,
                 cuser1 = string.Empty,
@@ -1928,8 +1928,8 @@ namespace BelviFen.UI.AttAlgorithm
                 att_date = currentDate,
                 daytype = dayType,
                 timetable = timetable,
-                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : (DateTime)(currentDate.Date),
-                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : ((DateTime)currentDate.Date.AddDays(1).AddSeconds(-1)),
+                recordsFrom = recordsFrom.HasValue ? (DateTime)recordsFrom : currentDate.Date,
+                recordsTo = recordsTo.HasValue ? (DateTime)recordsTo : currentDate.Date.AddDays(1).AddSeconds(-1),
                 statisticItem = basicData.GetStatisticItemByCode((int)StatisticItemEnum.Break),
                 item_results = results.list_daydetails.Sum(itemd => itemd.breakRealMinutes),
                 cuser1 = string.Empty,
@@ -2274,7 +2274,7 @@ namespace BelviFen.UI.AttAlgorithm
                         operator_time = DateTime.Now,
                         operators = "SystemAutoPunch",
                         workcode = 0,
-                        workstate = 1,
+                        workstate = (int)BelviFen.Entities.Data.EnumAttState.CheckOut,
                         punch_type = "1"
                     }, out p1);
                 }
@@ -2288,7 +2288,7 @@ namespace BelviFen.UI.AttAlgorithm
                         operator_time = DateTime.Now,
                         operators = "SystemAutoPunch",
                         workcode = 0,
-                        workstate = 0,
+                        workstate = (int)BelviFen.Entities.Data.EnumAttState.CheckIn,
                         punch_type = "1"
                     }, out p2);
                 }

@@ -107,10 +107,10 @@ namespace BelviFen.UI.HR
                 // On Android devices, passwords and cards come from template rows. Flag 1 rows are
                 // passwords and flag 3 rows are cards, and template_index 0 and 1 pick the first
                 // and second slot.
-                pwd1 = _employee.templateList.ToList().Find(a => a.flag == 1 && a.template_index == 0);
-                pwd2 = _employee.templateList.ToList().Find(a => a.flag == 1 && a.template_index == 1);
-                card1 = _employee.templateList.ToList().Find(a => a.flag == 3 && a.template_index == 0);
-                card2 = _employee.templateList.ToList().Find(a => a.flag == 3 && a.template_index == 1);
+                pwd1 = _employee.templateList.ToList().Find(a => a.flag == (int)ValidationType.Password && a.template_index == 0);
+                pwd2 = _employee.templateList.ToList().Find(a => a.flag == (int)ValidationType.Password && a.template_index == 1);
+                card1 = _employee.templateList.ToList().Find(a => a.flag == (int)ValidationType.Card && a.template_index == 0);
+                card2 = _employee.templateList.ToList().Find(a => a.flag == (int)ValidationType.Card && a.template_index == 1);
 
                 if (pwd1 != null)
                 {
@@ -146,26 +146,26 @@ namespace BelviFen.UI.HR
         private void LoadEmployee_Pin_Name()
         {
             string str = _employee.emp_pin;
-            bool reBoolean = true;
+            bool allValid = true;
             if (!RegexMatch.IsPin(ref str, true))
             {
-                reBoolean = false;
+                allValid = false;
                 _employee.emp_pin = str;
             }
             str = _employee.emp_Name.emp_firstname;
             if (!RegexMatch.IsName(ref str, true))
             {
-                reBoolean = false;
+                allValid = false;
                 _employee.emp_Name.emp_firstname = str;
             }
 
             str = _employee.emp_Name.emp_lastname;
             if (!RegexMatch.IsName(ref str, true))
             {
-                reBoolean = false;
+                allValid = false;
                 _employee.emp_Name.emp_lastname = str;
             }
-            if (!reBoolean)
+            if (!allValid)
             {
                 // The record is only written here when normalisation actually changed something,
                 // so a normal load does not save.

@@ -118,7 +118,7 @@ namespace BelviFen.UI.HR
 
                         if (Connected)
                         {
-                            bool bflag = false;
+                            bool enrollStart = false;
                             // Any pending terminal operation is cancelled first, and StartEnroll
                             // is tried only if that cancel succeeds; a failed cancel therefore
                             // also ends in the error message below.
@@ -129,10 +129,10 @@ namespace BelviFen.UI.HR
                                 // be handled during this wait.
                                 Thread.Sleep(300);//wait for the device to cancel operation
                                 Application.DoEvents();
-                                bflag = SDK.StartEnroll(currentStaffCode,FingerID,1);
+                                enrollStart = SDK.StartEnroll(currentStaffCode,FingerID,(int)BelviFen.SDKFactory.FPEnrollType.Online);
                             }
 
-                            if (bflag)
+                            if (enrollStart)
                             {
                                 // Three presses are needed; EmEnrollIndex holds the presses still
                                 // to go, as shown in the label.
@@ -264,7 +264,7 @@ namespace BelviFen.UI.HR
 
             // ModifyVerification is opened with type 1 for passwords and 3 for cards throughout
             // this file.
-            ModifyVerification modifyVerificationForm = new ModifyVerification(1, pwd_2, _employee);
+            ModifyVerification modifyVerificationForm = new ModifyVerification((int)ValidationType.Password, pwd_2, _employee);
             modifyVerificationForm.StartPosition = FormStartPosition.CenterScreen;
             if (modifyVerificationForm.ShowDialog() == DialogResult.OK) //没选择一个考勤点，就下载添加到考勤点中，修改信息的时候，根据模板对象的状态下载到已修改的考勤点中
             {
@@ -339,7 +339,7 @@ namespace BelviFen.UI.HR
                 pwd1_str = pwd1.template_str;
             }
 
-            ModifyVerification modifyVerificationForm = new ModifyVerification(1, pwd1_str, _employee);
+            ModifyVerification modifyVerificationForm = new ModifyVerification((int)ValidationType.Password, pwd1_str, _employee);
             modifyVerificationForm.StartPosition = FormStartPosition.CenterScreen;
 
             if (modifyVerificationForm.ShowDialog() == DialogResult.OK) //没选择一个考勤点，就下载添加到考勤点中，修改信息的时候，根据模板对象的状态下载到已修改的考勤点中
@@ -400,14 +400,14 @@ namespace BelviFen.UI.HR
         /// <param name="e">事件</param>
         private void txtEmpCard1_Click(object sender, EventArgs e)
         {
-            string pwd_2 = string.Empty;
+            string card2_str = string.Empty;
             if (card2 != null)
             {
-                pwd_2 = card2.template_str;
+                card2_str = card2.template_str;
             }
 
 
-            ModifyVerification modifyVerificationForm = new ModifyVerification(3, pwd_2, _employee);
+            ModifyVerification modifyVerificationForm = new ModifyVerification((int)ValidationType.Card, card2_str, _employee);
             modifyVerificationForm.StartPosition = FormStartPosition.CenterScreen;
             if (modifyVerificationForm.ShowDialog() == DialogResult.OK) //没选择一个考勤点，就下载添加到考勤点中，修改信息的时候，根据模板对象的状态下载到已修改的考勤点中
             {
@@ -465,12 +465,12 @@ namespace BelviFen.UI.HR
         /// <param name="e">事件</param>
         private void txtEmpCard2_Click(object sender, EventArgs e)
         {
-            string pwd_2 = string.Empty;
+            string card1_str = string.Empty;
             if (card1 != null)
             {
-                pwd_2 = card1.template_str;
+                card1_str = card1.template_str;
             }
-            ModifyVerification modifyVerificationForm = new ModifyVerification(3, pwd_2, _employee);
+            ModifyVerification modifyVerificationForm = new ModifyVerification((int)ValidationType.Card, card1_str, _employee);
             modifyVerificationForm.StartPosition = FormStartPosition.CenterScreen;
             if (modifyVerificationForm.ShowDialog() == DialogResult.OK) //没选择一个考勤点，就下载添加到考勤点中，修改信息的时候，根据模板对象的状态下载到已修改的考勤点中
             {

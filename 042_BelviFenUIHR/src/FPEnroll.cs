@@ -189,7 +189,7 @@ namespace BelviFen.UI.HR
 
         private bool DownNewTemplate(string StaffCode, int FingerID)
         {
-            string PIN2 = String.Empty;
+            string templateData = String.Empty;
 
             int nValidTag = 1;
 
@@ -201,25 +201,25 @@ namespace BelviFen.UI.HR
             {
                 try
                 {
-                    // Any exception leaves PIN2 empty, so nothing is saved and the method returns
+                    // Any exception leaves templateData empty, so nothing is saved and the method returns
                     // false.
-                    SDK.GetEmployeeFPTemplate(StaffCode, FingerID, out PIN2, out TmpLength9, out nValidTag);
+                    SDK.GetEmployeeFPTemplate(StaffCode, FingerID, out templateData, out TmpLength9, out nValidTag);
                 }
                 catch
                 {
                 }
 
 
-                if (!String.IsNullOrEmpty(PIN2))
+                if (!String.IsNullOrEmpty(templateData))
                 {
                     Template t = new Template();
                     t.template_index = FingerID;
                     t.employee = emp;
-                    t.template_str = PIN2;
+                    t.template_str = templateData;
                     t.template_type = int.Parse(template_type);
                     // The stored length is the character length of the template string, not its
                     // byte size.
-                    t.template_len = PIN2.Length;
+                    t.template_len = templateData.Length;
                     t.effective = 1;
                     t.flag = 2;
 
@@ -228,8 +228,8 @@ namespace BelviFen.UI.HR
                         template_no = FingerID,
                         template_no_index = 0,
                         employee = emp,
-                        template_data = PIN2,
-                        bio_type = 1,
+                        template_data = templateData,
+                        bio_type = (int)BiometricTypes.Fingerprint,
                         version = template_type + ".0",
                         valid_flag = 1,
                         is_duress = 0,
@@ -361,7 +361,7 @@ namespace BelviFen.UI.HR
                     // does not add every template a second time.
                     aZKFPEngX.FreeFPCacheDB(fpcHandle);
                     fpcHandle = aZKFPEngX.CreateFPCacheDB();
-                    List<Template> AllTmps = bioTemplateBll.GetAllBioTemplate(1).ConvertAll(bio => {
+                    List<Template> AllTmps = bioTemplateBll.GetAllBioTemplate((int)BiometricTypes.Fingerprint).ConvertAll(bio => {
                         // A record with no version is treated as "10.0" and therefore loaded.
                         string ver = bio.version ?? "10.0";
                         return new Template()
@@ -437,7 +437,7 @@ namespace BelviFen.UI.HR
                                 template_no_index = 0,
                                 employee = emp,
                                 template_data = templateStr,
-                                bio_type = 1,
+                                bio_type = (int)BiometricTypes.Fingerprint,
                                 version = DivisionFP + ".0",
                                 valid_flag = 1,
                                 is_duress = 0,
@@ -723,7 +723,7 @@ namespace BelviFen.UI.HR
             for(int i = 0, k = emp.bioTemplateList.Count; i < k; i++)
             {
                 if(emp.bioTemplateList[i].template_no.Equals(FingerID)
-                    &&emp.bioTemplateList[i].bio_type == 1){
+                    &&emp.bioTemplateList[i].bio_type == (int)BiometricTypes.Fingerprint){
                 ErrorCode bioRetCode = bioTemplateBll.DeleteTemplate(emp.bioTemplateList[i], true);
                 if (bioRetCode == ErrorCode.NoError)
                 {

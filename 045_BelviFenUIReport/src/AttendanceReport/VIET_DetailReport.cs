@@ -148,61 +148,61 @@ namespace BelviFen.UI.Report.AttendanceReport
             fmt = ds.DecimalFormat;
 
             //EmplSummaryTable
-            ((XRLabel)xrTableCellNTHours_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-            ((XRLabel)xrTableCellCTHours_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+            xrTableCellNTHours_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+            xrTableCellCTHours_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
 
-            ((XRLabel)xrTableCellOT1Sum_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-            ((XRLabel)xrTableCellOT2Sum_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-            ((XRLabel)xrTableCellOT3Sum_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+            xrTableCellOT1Sum_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+            xrTableCellOT2Sum_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+            xrTableCellOT3Sum_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
 
             //DaySummaryTable
-            ((XRControl)cellHours_).EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
+            cellHours_.EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
 
-            ((XRControl)cellOT1_).EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
-            ((XRControl)cellOT2_).EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
-            ((XRControl)cellOT3_).EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
+            cellOT1_.EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
+            cellOT2_.EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
+            cellOT3_.EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
 
-            ((XRLabel)xrTableCellLateInMinutesSum_).SummaryCalculated += new TextFormatEventHandler(Minutes_SummaryCalculated);
-            ((XRLabel)xrTableCellEarlyOutMinutesSum_).SummaryCalculated += new TextFormatEventHandler(Minutes_SummaryCalculated);
+            xrTableCellLateInMinutesSum_.SummaryCalculated += new TextFormatEventHandler(Minutes_SummaryCalculated);
+            xrTableCellEarlyOutMinutesSum_.SummaryCalculated += new TextFormatEventHandler(Minutes_SummaryCalculated);
 
-            ((XRControl)cellLateIn_).EvaluateBinding += new BindingEventHandler(Minutes_EvaluateBinding);
-            ((XRControl)cellEarlyOut_).EvaluateBinding += new BindingEventHandler(Minutes_EvaluateBinding);
+            cellLateIn_.EvaluateBinding += new BindingEventHandler(Minutes_EvaluateBinding);
+            cellEarlyOut_.EvaluateBinding += new BindingEventHandler(Minutes_EvaluateBinding);
 
             //Localized Reports Settings
             if (ds.EnabledInLocalizedReports)
             {
-                ((XRLabel)xrTableCellAbsenceSum_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellOM_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellTS_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellR_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellRo_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellP_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellF_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellCO_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellCD_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellH_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellCT_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellLeDays_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellAbsenceSum_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellOM_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellTS_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellR_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellRo_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellP_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellF_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellCO_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellCD_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellH_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellCT_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellLeDays_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
             }
             else
             {
-                ((XRLabel)xrTableCellAbsenceSum_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellOM_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellTS_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellR_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellRo_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellP_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellF_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellCO_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellCD_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellH_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellCT_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellLeDays_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellAbsenceSum_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellOM_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellTS_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellR_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellRo_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellP_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellF_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellCO_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellCD_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellH_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellCT_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellLeDays_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
             }
 
-            ((XRControl)cellWorkday_).EvaluateBinding += new BindingEventHandler(Workday_EvaluateBinding);
-            ((XRLabel)xrTableCellNTDays_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-            ((XRLabel)xrTableCellCTDays_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+            cellWorkday_.EvaluateBinding += new BindingEventHandler(Workday_EvaluateBinding);
+            xrTableCellNTDays_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+            xrTableCellCTDays_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
         }
 
         /// <summary>

@@ -386,10 +386,10 @@ namespace BelviFen.UI.Report.AttendanceReport
             // Employee ids are queried in batches of 2000. For 4500 selected ids that is 2 full
             // batches (4000 ids) plus one remainder batch of 500.
             int n = 2000;
-            int rowCount = templateEntity.SelectedEmployeesList.Count / n;
+            int batchCount = templateEntity.SelectedEmployeesList.Count / n;
             int remainder = templateEntity.SelectedEmployeesList.Count % n;
 
-            for (int j = 0; j < rowCount; j++)
+            for (int j = 0; j < batchCount; j++)
             {
                 // The id list starts with "-1" so it is never empty. With ids 7 and 9 the string
                 // passed on is "-1,7,9".
@@ -431,7 +431,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 String subin = "-1";
                 for (int i = 0; i < remainder; i++)
                 {
-                    subin = String.Format("{0},{1}", subin, templateEntity.SelectedEmployeesList[rowCount * n + i]);
+                    subin = String.Format("{0},{1}", subin, templateEntity.SelectedEmployeesList[batchCount * n + i]);
                 }
                 if (bllResultEmpDetails.Rows.Count == 0)
                 {

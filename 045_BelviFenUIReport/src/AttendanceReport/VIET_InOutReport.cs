@@ -373,13 +373,13 @@ namespace BelviFen.UI.Report.AttendanceReport
             DayDetailsBLL dd = new DayDetailsBLL();
 
             // Employee ids are sent in batches of at most 2000. For example, 4500 selected
-            // employees give num1 = 2 full batches and num2 = 500 left over, so there are three
-            // calls to each data source. With exactly 4000 employees num2 is 0 and no extra batch
-            // runs.
+            // employees give batchCount = 2 full batches and remainder = 500 left over, so there
+            // are three calls to each data source. With exactly 4000 employees remainder is 0 and
+            // no extra batch runs.
             const int maxProcRecords = 2000;
-            int num1 = templateEntity.SelectedEmployeesList.Count / maxProcRecords;
-            int num2 = templateEntity.SelectedEmployeesList.Count % maxProcRecords;
-            for (int j = 0; j < num1; j++)
+            int batchCount = templateEntity.SelectedEmployeesList.Count / maxProcRecords;
+            int remainder = templateEntity.SelectedEmployeesList.Count % maxProcRecords;
+            for (int j = 0; j < batchCount; j++)
             {
                 // The list starts with "-1" and each id is appended after a comma, so a batch of
                 // ids 7 and 9 becomes "-1,7,9". The string is never empty and never starts with a
@@ -412,14 +412,14 @@ namespace BelviFen.UI.Report.AttendanceReport
                     dtSummary.Merge(dt2);
                 }
             }
-            if (num2 > 0)
+            if (remainder > 0)
             {
                 // This is the remainder batch. Its ids start after the last full batch, at index
-                // num1 * 2000.
+                // batchCount * 2000.
                 string ids = "-1";
-                for (int i = 0; i < num2; i++)
+                for (int i = 0; i < remainder; i++)
                 {
-                    ids = string.Format("{0},{1}", ids, templateEntity.SelectedEmployeesList[num1 * maxProcRecords + i]);
+                    ids = string.Format("{0},{1}", ids, templateEntity.SelectedEmployeesList[batchCount * maxProcRecords + i]);
                 }
                 if (dtDetail.Rows.Count == 0)
                 {

@@ -398,8 +398,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 else
                 {
-                    var dt2 = dd.GetEmployeesDailyDetail(ids, templateEntity, false);
-                    dtDetail.Merge(dt2);
+                    dtDetail.Merge(dd.GetEmployeesDailyDetail(ids, templateEntity, false));
                 }
 
                 if (dtSummary.Rows.Count == 0)
@@ -408,8 +407,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 else
                 {
-                    var dt2 = ds.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false);
-                    dtSummary.Merge(dt2);
+                    dtSummary.Merge(ds.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false));
                 }
             }
             if (remainder > 0)
@@ -427,8 +425,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 else
                 {
-                    var dt2 = dd.GetEmployeesDailyDetail(ids, templateEntity, false);
-                    dtDetail.Merge(dt2);
+                    dtDetail.Merge(dd.GetEmployeesDailyDetail(ids, templateEntity, false));
                 }
 
                 if (dtSummary.Rows.Count == 0)
@@ -437,8 +434,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 else
                 {
-                    var dt2 = ds.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false);
-                    dtSummary.Merge(dt2);
+                    dtSummary.Merge(ds.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false));
                 }
             }
 

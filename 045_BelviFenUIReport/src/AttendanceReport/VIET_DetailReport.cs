@@ -407,8 +407,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 else
                 {
-                    DataTable temp2 = dayDetailsBLL.GetEmployeesDailyDetail(subin, templateEntity, false);
-                    bllResultEmpDetails.Merge(temp2);
+                    bllResultEmpDetails.Merge(dayDetailsBLL.GetEmployeesDailyDetail(subin, templateEntity, false));
                 }
 
                 // The daily summaries follow the same first-assign-then-merge rule as the detail
@@ -419,8 +418,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 else
                 {
-                    DataTable temp2 = daySummaryBLL.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
-                    daySummaryTable.Merge(temp2);
+                    daySummaryTable.Merge(daySummaryBLL.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false));
                 }
             }
 
@@ -439,8 +437,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 else
                 {
-                    DataTable temp2 = dayDetailsBLL.GetEmployeesDailyDetail(subin, templateEntity, false);
-                    bllResultEmpDetails.Merge(temp2);
+                    bllResultEmpDetails.Merge(dayDetailsBLL.GetEmployeesDailyDetail(subin, templateEntity, false));
                 }
 
                 if (daySummaryTable.Rows.Count == 0)
@@ -449,8 +446,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 else
                 {
-                    DataTable temp2 = daySummaryBLL.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
-                    daySummaryTable.Merge(temp2);
+                    daySummaryTable.Merge(daySummaryBLL.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false));
                 }
             }
 

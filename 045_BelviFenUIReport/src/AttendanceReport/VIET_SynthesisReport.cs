@@ -200,7 +200,7 @@ namespace BelviFen.UI.Report.AttendanceReport
             BelviFen.Entities.HR.Company company = new CompanyBLL().GetFirstCompany();
 
             BelviFen.BLL.Attendance.ScheduleBLL scheduleBLL = new BelviFen.BLL.Attendance.ScheduleBLL(company);
-            DataTable dataRow = new DataTable();
+            DataTable summaryTable = new DataTable();
             #region GetDataTablFromSummaryBLL
             BelviFen.BLL.Attendance.DaySummaryBLL dsbll = new BelviFen.BLL.Attendance.DaySummaryBLL();
             int pageCapacity = 2000;
@@ -223,12 +223,12 @@ namespace BelviFen.UI.Report.AttendanceReport
                 // The first non-empty result replaces the empty table so its pc_ columns become
                 // the schema. Later batches are merged into it. A batch that returns no rows is
                 // replaced again by the next batch.
-                if (dataRow.Rows.Count == 0)
-                    dataRow = dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
+                if (summaryTable.Rows.Count == 0)
+                    summaryTable = dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
                 else
                 {
                     DataTable dataTemp = dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
-                    dataRow.Merge(dataTemp);
+                    summaryTable.Merge(dataTemp);
                 }
             }
 
@@ -242,14 +242,14 @@ namespace BelviFen.UI.Report.AttendanceReport
                     empIds = string.Format("{0},{1}", empIds, templateEntity.SelectedEmployeesList[pageCount * pageCapacity + i]);
                 }
 
-                if (dataRow.Rows.Count == 0)
+                if (summaryTable.Rows.Count == 0)
                 {
-                    dataRow = dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
+                    summaryTable = dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
                 }
                 else
                 {
                     DataTable dataTemp = dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
-                    dataRow.Merge(dataTemp);
+                    summaryTable.Merge(dataTemp);
                 }
             }
 
@@ -284,9 +284,9 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 dr["emp_title"] = emp.emp_title;
 
-                // The summary table dataRow is searched again for each employee and each day, so
+                // The summary table summaryTable is searched again for each employee and each day, so
                 // the work grows with employees × days × rows.
-                SetRowSummary(dr, dataRow, emp.id, from, to, scheduleBLL, weekends);
+                SetRowSummary(dr, summaryTable, emp.id, from, to, scheduleBLL, weekends);
                 dt.Rows.Add(dr);
 
                 increment();

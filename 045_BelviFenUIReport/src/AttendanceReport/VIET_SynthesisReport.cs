@@ -227,8 +227,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                     summaryTable = dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
                 else
                 {
-                    DataTable dataTemp = dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
-                    summaryTable.Merge(dataTemp);
+                    summaryTable.Merge(dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false));
                 }
             }
 
@@ -248,8 +247,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 else
                 {
-                    DataTable dataTemp = dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
-                    summaryTable.Merge(dataTemp);
+                    summaryTable.Merge(dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false));
                 }
             }
 

@@ -93,7 +93,7 @@ namespace BelviFen.UI.Report.CustomReport
             // cmbReportName_SelectedValueChanged, which loads the fields and the template values.
             LoadDateType();
             LoadReportType();
-            object cmbDateTypeSelectItem = null;
+            object cmbReportNameSelectItem = null;
             // For an existing template, its report type is selected. Otherwise the first type is
             // selected.
             if (report != null)
@@ -102,14 +102,14 @@ namespace BelviFen.UI.Report.CustomReport
                 {
                     if (item is ComboxItem && (item as ComboxItem).value == (int)report.reportType)
                     {
-                        cmbDateTypeSelectItem = item;
+                        cmbReportNameSelectItem = item;
                         break;
                     }
                 }
             }
-            if (cmbDateTypeSelectItem != null)
+            if (cmbReportNameSelectItem != null)
             {
-                cmbReportName.SelectedItem = cmbDateTypeSelectItem;
+                cmbReportName.SelectedItem = cmbReportNameSelectItem;
             }
             else
             {

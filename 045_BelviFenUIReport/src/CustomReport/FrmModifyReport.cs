@@ -121,7 +121,7 @@ namespace BelviFen.UI.Report.CustomReport
         {
             foreach (var item in Enum.GetValues(typeof(DateType)).Cast<DateType>().Distinct())
             {
-                this.cmbDateType.Properties.Items.Add(new ComboxItem((int)item, crm.GetString("CustomDate_" + ((int)item), ((DateType)item).ToString())));
+                this.cmbDateType.Properties.Items.Add(new ComboxItem((int)item, crm.GetString("CustomDate_" + ((int)item), item.ToString())));
             }
         }
 
@@ -129,7 +129,7 @@ namespace BelviFen.UI.Report.CustomReport
         {
             foreach (var item in Enum.GetValues(typeof(ReportType)).Cast<ReportType>().Distinct())
             {
-                this.cmbReportName.Properties.Items.Add(new ComboxItem((int)item, crm.GetString("CustomReport_" + ((int)item), ((ReportType)item).ToString())));
+                this.cmbReportName.Properties.Items.Add(new ComboxItem((int)item, crm.GetString("CustomReport_" + ((int)item), item.ToString())));
             }
         }
 

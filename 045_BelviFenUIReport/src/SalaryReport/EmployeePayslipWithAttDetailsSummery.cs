@@ -321,8 +321,8 @@ namespace BelviFen.UI.Report.SalaryReport
             data.Columns.Add("otherDeduct");
             #endregion
 
-            string str1 = crm.GetString("OperationMode1");//操作模式
-            string str2 = crm.GetString("OperationMode2");
+            string operationMode1 = crm.GetString("OperationMode1");//操作模式
+            string operationMode2 = crm.GetString("OperationMode2");
             // int_pin holds a typed long copy of pin, filled in for each row below.
             data.Columns.Add("int_pin", typeof(long));
 
@@ -333,7 +333,7 @@ namespace BelviFen.UI.Report.SalaryReport
 
                 // An operation mode of 0 shows the first mode label, and any other value shows the
                 // second. The column must hold an integer, or int.Parse throws.
-                data.Rows[i]["emp_type"] = int.Parse(data.Rows[i]["emp_operationmode"].ToString()) == 0 ? str1 : str2;
+                data.Rows[i]["emp_type"] = int.Parse(data.Rows[i]["emp_operationmode"].ToString()) == 0 ? operationMode1 : operationMode2;
                 data.Rows[i]["emp_name"] = data.Rows[i]["emp_firstname"];
 
                 // A DBNull last name passes the null check, but its text is empty, so no "."

@@ -252,11 +252,11 @@ namespace BelviFen.UI.Report.AttendanceReport
             List<ExceptionAssign> commonExceptionsList = exceptionAssignBll.GetExceptions(employeeList, fromDate, toDate);
 
             DayDetailsBLL dayDetailsBll = new DayDetailsBLL();
-            DataTable dt5 = dayDetailsBll.GetEmployeesDailyDetail(subin, fromDate, toDate, false);
+            DataTable dtDetail = dayDetailsBll.GetEmployeesDailyDetail(subin, fromDate, toDate, false);
             // a detail is manual when one of its punches was entered by hand (names its operator)
             List<BelviFen.Entities.Terminals.Punches> manualPunches = new BelviFen.BLL.Terminal.PunchesBLL().GetEmployeesPunches(employeeList, fromDate, toDate.AddDays(1)).FindAll(p => !string.IsNullOrEmpty(p.operators));
-            dt5.Columns.Add("manual", typeof(int));
-            foreach (DataRow row in dt5.Rows)
+            dtDetail.Columns.Add("manual", typeof(int));
+            foreach (DataRow row in dtDetail.Rows)
                 row["manual"] = manualPunches.Any(p => p.employee.id == Convert.ToInt32(row["employee_id"]) && (Equals(p.punch_time, row["checkin"]) || Equals(p.punch_time, row["checkout"]))) ? 1 : 0;
 
             string CheckINtime = string.Empty;
@@ -298,7 +298,7 @@ namespace BelviFen.UI.Report.AttendanceReport
 
                     // A day can have several detail rows, one per punch pair, and they are walked
                     // in the order Select returns them.
-                    DataRow[] drs = dt5.Select("employee_id='" + employee.id + "' and att_date='" + beginDate + "'");
+                    DataRow[] drs = dtDetail.Select("employee_id='" + employee.id + "' and att_date='" + beginDate + "'");
                     for (int i = 0; i < drs.Length; i++)
                     {
                         // Once a nonzero manual flag is stored, later rows cannot clear it, so the

@@ -369,10 +369,10 @@ namespace BelviFen.UI.Report.AttendanceReport
                     // The summary is keyed by the employee id, not emp_pin. With no summary row,
                     // late, work and OT stay empty and only the holiday or weekly-off branches can
                     // set a status.
-                    DataRow dr1 = GetEmployeeDaySummary(dtSummary, employee.id.ToString(), beginDate.Date);
-                    if (dr1 != null)
+                    DataRow daySummaryRow = GetEmployeeDaySummary(dtSummary, employee.id.ToString(), beginDate.Date);
+                    if (daySummaryRow != null)
                     {
-                        dr["late"] = dr1["pc_7"];
+                        dr["late"] = daySummaryRow["pc_7"];
                         // pc_7 must hold a number here, because the late minutes decide both the
                         // late-day flag and the late count used for the deduction.
                         if (Convert.ToDecimal(dr["late"]) > 0)
@@ -380,14 +380,14 @@ namespace BelviFen.UI.Report.AttendanceReport
                             dr["lateDays"] = 1;
                             lateTimesCount++;
                         }
-                        dr["early"] = dr1["pc_8"];
-                        dr["work"] = dr1["pc_2"];
-                        dr["ot1"] = dr1["pc_4"];
+                        dr["early"] = daySummaryRow["pc_8"];
+                        dr["work"] = daySummaryRow["pc_2"];
+                        dr["ot1"] = daySummaryRow["pc_4"];
                         if (Convert.ToDecimal(dr["ot1"]) > 0)
                         {
                             dr["otDays"] = 1;
                         }
-                        dr["breaktime"] = dr1["pc_10"];
+                        dr["breaktime"] = daySummaryRow["pc_10"];
                     }
 
                     // A day with no detail rows keeps an empty status and adds to none of the day
@@ -528,13 +528,13 @@ namespace BelviFen.UI.Report.AttendanceReport
                                 }
                             }
                         }
-                        else if (exceptionAssign != null && dr1 != null)
+                        else if (exceptionAssign != null && daySummaryRow != null)
                         {
                             // Leave adds a paid day only when its paycode does not deduct and the
                             // day has no work and no pc_9 minutes. leaveDays is set either way.
                             if (exceptionAssign.paycode != null && !exceptionAssign.paycode.deduct
-                                   && Convert.ToDecimal(dr1["pc_2"]) == 0
-                                   && Convert.ToDecimal(dr1["pc_9"]) == 0)
+                                   && Convert.ToDecimal(daySummaryRow["pc_2"]) == 0
+                                   && Convert.ToDecimal(daySummaryRow["pc_9"]) == 0)
                             {
                                 TimeSpan tt = new TimeSpan();
                                 tt = (exceptionAssign.endtime - exceptionAssign.starttime);
@@ -551,10 +551,10 @@ namespace BelviFen.UI.Report.AttendanceReport
                             // A, P, H and WO counts below.
                             dr["status"] = exceptionAssign.statisticItem.sign;
                         }
-                        else if (dr1 != null)
+                        else if (daySummaryRow != null)
                         {
                             // Any pc_9 minutes make the day absent, however long the work time.
-                            if (Convert.ToDecimal(dr1["pc_9"]) > 0)
+                            if (Convert.ToDecimal(daySummaryRow["pc_9"]) > 0)
                             {
                                 dr["status"] = "A";
                             }
@@ -563,7 +563,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                                 // Work minutes are rounded to a whole number, and decimal rounding
                                 // sends halves to even. For example, "480.6" gives 481 and "2.5"
                                 // gives 2.
-                                int workMins = (int)Math.Floor(Math.Round(decimal.Parse(dr1["pc_2"].ToString())));
+                                int workMins = (int)Math.Floor(Math.Round(decimal.Parse(daySummaryRow["pc_2"].ToString())));
                                 int halfDayStart = company.attendanceRuleList[0].hlf;
                                 int halfDayEnd = company.attendanceRuleList[0].srt;
 

@@ -183,7 +183,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                     
                     System.Data.DataRow[] drs = dayDetailsDt.Select("employee_id='" + employee.id.ToString() + "' and att_date='" + beginDate.ToString() + "'");
 
-                    int late0 = 0;
+                    int requireWork = 0;
 
                     dataRow["pin"] = employee.pin;
                     dataRow["emp_pin"] = employee.emp_pin;
@@ -197,14 +197,14 @@ namespace BelviFen.UI.Report.AttendanceReport
                     dataRow["att_date"] = beginDate;
                     dataRow_status["att_date"] = beginDate;
 
-                    // Only the first detail row's timetable is used. late0 holds that timetable's
+                    // Only the first detail row's timetable is used. requireWork holds that timetable's
                     // minutes, or 0 when there is none, and later bounds the SRT band.
                     if (drs.Length > 0 && !string.IsNullOrEmpty(drs[0]["timetable_id"].ToString()))
                     {
                         var t = timetableList.Find(t1 => t1.id == System.Convert.ToInt32(drs[0]["timetable_id"]));
                         if (t != null)
                         {
-                            late0 = t.RequireWork;
+                            requireWork = t.RequireWork;
                         }
                     }
 
@@ -240,7 +240,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                             var t = timetableList.Find(t1 => t1.id == System.Convert.ToInt32(drs[0]["timetable_id"]));
                             if (t != null)
                             {
-                                late0 = t.RequireWork;
+                                requireWork = t.RequireWork;
 
                                 if (t.flexibleTimetableList.Count == 0)
                                 {
@@ -400,12 +400,12 @@ namespace BelviFen.UI.Report.AttendanceReport
 
                                 // The bands are tested in order. With hlf 240, srt 420 and a
                                 // 480-minute timetable: 450 worked gives SRT, 300 gives HLF, 200
-                                // gives A, and 480 or more gives P. When late0 is 0 because no
+                                // gives A, and 480 or more gives P. When requireWork is 0 because no
                                 // timetable was found, SRT never applies, and with the same
                                 // thresholds 450 gives P.
                                 if (company.attendanceRuleList[0].hlfAndsrtCheck)
                                 {
-                                    if (mins < late0 && mins >= srt)
+                                    if (mins < requireWork && mins >= srt)
                                     {
                                         dataRow["status"] = "SRT";
                                         dataRow_status["status"] = "SRT";

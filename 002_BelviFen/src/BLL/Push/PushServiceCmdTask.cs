@@ -489,9 +489,9 @@ namespace BelviFen.BLL.Push
                         }
 
                         model.StateType = cmdState;
-                        model.ReturnCode = new int?(tmpRetrunCode);
+                        model.ReturnCode = tmpRetrunCode;
                         model.ReturnValue = retrun.CmdData;
-                        model.ReturnTime = new DateTime?(DateTime.Now);
+                        model.ReturnTime = DateTime.Now;
 
                         updateList.Add(model);
 
@@ -580,7 +580,7 @@ namespace BelviFen.BLL.Push
                         dataSb.Append(cmdLine);
 
                         machinesCommand.StateType = CmdState.CmdContentCommitted;
-                        machinesCommand.CommittedTime = new DateTime?(now);
+                        machinesCommand.CommittedTime = now;
 
                         cmdIds = string.Format("{0},{1}", cmdIds, machinesCommand.ID);
                     }
@@ -592,7 +592,7 @@ namespace BelviFen.BLL.Push
                         {
                             dataSb.Append(cmdLine);
                             machinesCommand.StateType = CmdState.CmdContentCommitted;
-                            machinesCommand.CommittedTime = new DateTime?(now);
+                            machinesCommand.CommittedTime = now;
 
                             cmdIds = string.Format("{0},{1}", cmdIds, machinesCommand.ID);
                         }

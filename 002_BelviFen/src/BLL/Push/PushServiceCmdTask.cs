@@ -449,12 +449,6 @@ namespace BelviFen.BLL.Push
         /// </summary>
         private void UpdatePushDeviceCmdResultList(Dictionary<string, Dictionary<string, PushDeviceCmdResult>> devCmdResultTmpList)
         {
-            Dictionary<int, CmdState> cmdStateList = new Dictionary<int, CmdState>();
-            foreach (CmdState cs in Enum.GetValues(typeof(CmdState)))
-            {
-                cmdStateList[(int)cs] = cs;
-            }
-
             foreach (var cmdResultKeyValue in devCmdResultTmpList)
             {
                 List<PushDeviceCmd> cmdLst = cmdBll.GetCmdListByIds(cmdResultKeyValue.Key);
@@ -506,9 +500,6 @@ namespace BelviFen.BLL.Push
                 cmdLst.Clear();
                 cmdLst = null;
             }
-
-            cmdStateList.Clear();
-            cmdStateList = null;
         }
 
         /// <summary>

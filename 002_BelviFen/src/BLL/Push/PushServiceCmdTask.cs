@@ -361,13 +361,13 @@ namespace BelviFen.BLL.Push
                             for (int i = loadCmdCount; i < SamDevLoadCmdCount; i++)
                             {
                                 //如果没有数据或者没有后面的数据，那么直接退出
-                                string cmdIds1 = "-1";
-                                string content1 = string.Empty;
-                                BuildCmdContent(tmpDev.DeviceSN, ref cmdIds1, ref content1, ref isNullData, ref tmpDevCmdLastId);
-                                if (!string.IsNullOrWhiteSpace(cmdIds1) && cmdIds1 != "-1" && !string.IsNullOrWhiteSpace(content1)
-                                     && !loadCmds.ContainsKey(cmdIds1))
+                                string cmdIds = "-1";
+                                string content = string.Empty;
+                                BuildCmdContent(tmpDev.DeviceSN, ref cmdIds, ref content, ref isNullData, ref tmpDevCmdLastId);
+                                if (!string.IsNullOrWhiteSpace(cmdIds) && cmdIds != "-1" && !string.IsNullOrWhiteSpace(content)
+                                     && !loadCmds.ContainsKey(cmdIds))
                                 {
-                                    loadCmds.Add(cmdIds1, content1);
+                                    loadCmds.Add(cmdIds, content);
                                 }
 
                                 //下位机快休眠时只下发一次命令，防止设备永远下载不完数据

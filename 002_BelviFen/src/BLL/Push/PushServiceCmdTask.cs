@@ -644,39 +644,39 @@ namespace BelviFen.BLL.Push
             if (model.CmdType == DeviceOperateType.DownloadAllData)
             {
                 //重新提取设备的最新信息，防止因其他缓存原因而导致的数据更新到缓存早于该下载数据命令，无法保证下载全部数据
-                PushDevice deviceInfo1 = model.Device.Copy();
-                BelviFen.PushServer.CacheDataLib.GetCacheData.GetDeviceInAllList(ref deviceInfo1, false);
+                PushDevice deviceInfo = model.Device.Copy();
+                BelviFen.PushServer.CacheDataLib.GetCacheData.GetDeviceInAllList(ref deviceInfo, false);
 
                 DeviceOperate_OperateDevice attLogType = ((BelviFen.Global.Utils.EnumHelpers.GetDeviceOperate_OperateDevice(model.OperatedType)));
                 switch (attLogType)
                 {
                     case DeviceOperate_OperateDevice.AttlogData:
                         //设备获取全部考勤记录
-                        deviceInfo1.AttLogStamp = deviceInfo1.OperLogStamp = deviceInfo1.AttPhotoStamp = deviceInfo1.BioDataStamp = deviceInfo1.IDCardStamp = "0";
+                        deviceInfo.AttLogStamp = deviceInfo.OperLogStamp = deviceInfo.AttPhotoStamp = deviceInfo.BioDataStamp = deviceInfo.IDCardStamp = "0";
                         break;
 
                     case DeviceOperate_OperateDevice.AttlogAndPhotoData:
                     case DeviceOperate_OperateDevice.ExtendedExtAttlogData:
                         //设备获取全部考勤记录与考勤照片
-                        deviceInfo1.OperLogStamp = deviceInfo1.BioDataStamp = deviceInfo1.IDCardStamp = "0";
+                        deviceInfo.OperLogStamp = deviceInfo.BioDataStamp = deviceInfo.IDCardStamp = "0";
                         break;
 
                     case DeviceOperate_OperateDevice.IdCard:
                         //设备获取全部身份证
-                        deviceInfo1.IDCardStamp = "0";
+                        deviceInfo.IDCardStamp = "0";
                         break;
                     case DeviceOperate_OperateDevice.Bio:
                         //设备获取全部个人生物模板
-                        deviceInfo1.BioDataStamp = "0";
+                        deviceInfo.BioDataStamp = "0";
                         break;
 
                     case DeviceOperate_OperateDevice.AttLogPhoto:
                         //设备获取个人考勤照片
-                        deviceInfo1.AttLogStamp = deviceInfo1.AttPhotoStamp = "0";
+                        deviceInfo.AttLogStamp = deviceInfo.AttPhotoStamp = "0";
                         break;
                     case DeviceOperate_OperateDevice.AttPhoto:
                         //设备获取全部考勤照片
-                        deviceInfo1.AttPhotoStamp = "0";
+                        deviceInfo.AttPhotoStamp = "0";
                         break;
                     default:
                         break;

@@ -635,10 +635,10 @@ namespace BelviFen.BLL.Push
         /// </summary>
         private string BuildCmdLine(PushDeviceCmd model, ref List<BioTemplate> bioTmpList)
         {
-            StringBuilder sb1 = new StringBuilder();
-            sb1.Append("C:");
-            sb1.Append(model.ID);
-            sb1.Append(":");
+            StringBuilder lineSb = new StringBuilder();
+            lineSb.Append("C:");
+            lineSb.Append(model.ID);
+            lineSb.Append(":");
 
             //如果是下载全部数据,则需要修改下时间戳
             if (model.CmdType == DeviceOperateType.DownloadAllData)
@@ -779,10 +779,10 @@ namespace BelviFen.BLL.Push
 
             }
 
-            sb1.Append(model.CmdContent);
-            sb1.Append("\n");
+            lineSb.Append(model.CmdContent);
+            lineSb.Append("\n");
             model = null;
-            return sb1.ToString();
+            return lineSb.ToString();
         }
 
          /// <summary>

@@ -687,7 +687,7 @@ namespace BelviFen.BLL.Push
             if (!string.IsNullOrWhiteSpace(model.CmdSupplementContent))
             {
 
-                string jsonDataStr = string.Empty;
+                string base64Data = string.Empty;
                 CmdContentSupplementEntitie cmdSupModel = new CmdContentSupplementEntitie(model.CmdSupplementContent);
                 switch (cmdSupModel.MainType)
                     {
@@ -734,11 +734,11 @@ namespace BelviFen.BLL.Push
                             string[] files = Directory.GetFiles(CommonConstString.BioPhotoDirectory, cmdSupModel.DataName);
                             if (files != null && files.Length > 0)
                             {
-                                jsonDataStr = global::System.Convert.ToBase64String(ImageHelper.GetShowImageDataFromPath(files[0]));
+                                base64Data = global::System.Convert.ToBase64String(ImageHelper.GetShowImageDataFromPath(files[0]));
                                 // CmdContent acts as a format string here, and its {0} placeholder
                                 // receives the Base64 image. If no file matches, the content is
                                 // left as it is.
-                                model.CmdContent = string.Format(model.CmdContent, jsonDataStr);
+                                model.CmdContent = string.Format(model.CmdContent, base64Data);
                             }
                             break;
                         case CmdContentSupplementMainType.UserPhoto:
@@ -765,12 +765,12 @@ namespace BelviFen.BLL.Push
                             
                             if (photo != null)
                             {
-                                jsonDataStr = global::System.Convert.ToBase64String(photo);
+                                base64Data = global::System.Convert.ToBase64String(photo);
                             }
             
                             if (photo != null)
                             {
-                                model.CmdContent = string.Format(model.CmdContent, jsonDataStr);
+                                model.CmdContent = string.Format(model.CmdContent, base64Data);
                             }
                             break;
                         default:

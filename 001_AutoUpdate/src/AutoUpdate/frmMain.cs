@@ -23,7 +23,7 @@ namespace AutoUpdate
         }
 
         int index = 0;
-        int inde = 0;
+        int applyIndex = 0;
         int dTimes=0;
         string tmpPath = "temp/";
 
@@ -88,15 +88,15 @@ namespace AutoUpdate
         System.Timers.Timer t = new System.Timers.Timer(100d);
         void t_Elapsed(object sender, ElapsedEventArgs e)
         {
-            if (upList == null || inde >= upList.Count)
+            if (upList == null || applyIndex >= upList.Count)
             {
-                if (inde >= upList.Count && upList[upList.Count - 1].DecompressFinished)
+                if (applyIndex >= upList.Count && upList[upList.Count - 1].DecompressFinished)
                 {
                     this.btnRunMainApp.Invoke(new EventHandler((oo, ee) => { this.btnCancel.Visible = false; }));
                 }
                 return;
             }
-            VersionInfo vi = upList[inde];
+            VersionInfo vi = upList[applyIndex];
             if (vi.DownFinished)
             {
                 t.Stop();
@@ -152,11 +152,11 @@ namespace AutoUpdate
 
                         UpdateRegistry(vi.RegistryFlag);
 
-                        inde++;
+                        applyIndex++;
                         this.labApplyProgress.Invoke(new EventHandler((oo, ee) =>
                         {
-                            this.labApplyProgress.Text = string.Format("{0} /{1}", inde, upList.Count);
-                            this.proBarApply.Value = inde;
+                            this.labApplyProgress.Text = string.Format("{0} /{1}", applyIndex, upList.Count);
+                            this.proBarApply.Value = applyIndex;
                         }));
                     }
                 }
@@ -228,7 +228,7 @@ namespace AutoUpdate
                         #endregion
                         this.Invoke(new EventHandler((o1, e2) =>
                         {
-                            labApplyProgress.Text = string.Format("{0} /{1}", inde, upList.Count);
+                            labApplyProgress.Text = string.Format("{0} /{1}", applyIndex, upList.Count);
                             proBarApply.Maximum = upList.Count;
                             panApply.Enabled = true;
                         }));

@@ -33,7 +33,7 @@ namespace AutoUpdate
         {
             if (upList == null || index>=upList.Count)
                 return;
-            bool bval=true;
+            bool md5Matched=true;
             for (int i = 0; i < upList[index].FileList.Count; i++)
             { 
                 var file=upList[index].FileList[i];
@@ -41,14 +41,14 @@ namespace AutoUpdate
                 {
                     if (MD5.GetMD5HashFromFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, tmpPath, file.DownPath, file.NewName)) != file.MD5.ToLowerInvariant())
                     { 
-                        bval=false;
+                        md5Matched=false;
                         break;
                     }
                 }
 
             }
 
-            if (!bval)
+            if (!md5Matched)
             {
                 upList[index].DownFinished = false;
                 dTimes++;

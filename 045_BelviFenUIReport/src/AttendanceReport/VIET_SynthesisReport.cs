@@ -170,8 +170,7 @@ namespace BelviFen.UI.Report.AttendanceReport
             BelviFen.BLL.Attendance.DaySummaryBLL dsbll = new BelviFen.BLL.Attendance.DaySummaryBLL();
             // The false argument is passed through to ConvertTableRowAndCol, the same as in
             // GetReportData.
-            DataTable dataSummary = dsbll.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
-            return dataSummary;
+            return dsbll.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
         }
 
         private DataRow GetEmployeeDaySummary(DataTable dt, int emp_id, DateTime att_date)

@@ -66,8 +66,7 @@ namespace BelviFen.UI.Report.SalaryReport
         }
         private System.Data.DataRow[] getEmployeePayslipSummary(System.Data.DataTable paylsipDataTable, string emp_pin)
         {
-            System.Data.DataRow[] dr = paylsipDataTable.Select("emp_pin='" + (emp_pin ?? string.Empty).Replace("'", "''") + "'");
-            return dr;
+            return paylsipDataTable.Select("emp_pin='" + (emp_pin ?? string.Empty).Replace("'", "''") + "'");
         }
 
         /// <summary>

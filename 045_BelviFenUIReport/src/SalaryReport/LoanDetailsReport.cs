@@ -74,8 +74,8 @@ namespace BelviFen.UI.Report.SalaryReport
             // queried per loan.
             List<LoanRepayment> allLoanRepaymentList = new LoanRepayBLL().getAllRepayment();
 
-            string personalLoan = crm.GetString("loanType0", "");
-            string personalLoan2 = crm.GetString("Personal Loan", "");
+            string otherLoan = crm.GetString("loanType0", "");
+            string personalLoan = crm.GetString("Personal Loan", "");
             string bikeLoan = crm.GetString("Bike Loan", "");
             string laptopLoan = crm.GetString("Laptop Loan", "");
             
@@ -109,10 +109,10 @@ namespace BelviFen.UI.Report.SalaryReport
                     switch (tempTable.Rows[i]["loanType"].ToString())
                     {
                         case "0":
-                            tempTable.Rows[i]["loanType"] = personalLoan;
+                            tempTable.Rows[i]["loanType"] = otherLoan;
                             break;
                         case "1":
-                            tempTable.Rows[i]["loanType"] = personalLoan2;
+                            tempTable.Rows[i]["loanType"] = personalLoan;
                             break;
                         case "2":
                             tempTable.Rows[i]["loanType"] = bikeLoan;
@@ -121,7 +121,7 @@ namespace BelviFen.UI.Report.SalaryReport
                             tempTable.Rows[i]["loanType"] = laptopLoan;
                             break;
                         default:
-                            tempTable.Rows[i]["loanType"] = personalLoan;
+                            tempTable.Rows[i]["loanType"] = otherLoan;
                             break;
                     }
                 }

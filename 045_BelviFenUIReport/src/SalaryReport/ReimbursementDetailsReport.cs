@@ -90,11 +90,11 @@ namespace BelviFen.UI.Report.SalaryReport
                 // with Lee gives "Ann.Lee"; Ann with no last name gives "Ann".
                 if (string.IsNullOrEmpty(data.Rows[i]["emp_lastname"].ToString()))
                 {
-                    data.Rows[i]["fullname"] = string.Format("{0}", string.Format("{0}", data.Rows[i]["emp_firstname"]));
+                    data.Rows[i]["fullname"] = string.Format("{0}", data.Rows[i]["emp_firstname"]);
                 }
                 else
                 {
-                    data.Rows[i]["fullname"] = string.Format("{0}",string.Format("{0}.{1}", data.Rows[i]["emp_firstname"], data.Rows[i]["emp_lastname"]));
+                    data.Rows[i]["fullname"] = string.Format("{0}.{1}", data.Rows[i]["emp_firstname"], data.Rows[i]["emp_lastname"]);
                 }
 
                 // The date cell is overwritten with its display string, and that string is what

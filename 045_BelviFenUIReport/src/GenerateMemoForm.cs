@@ -251,9 +251,7 @@ namespace BelviFen.UI.Report
                 dept_id = selectedDept.id;
             }
 
-            DateTime now = this.edtDate.DateTime;
-
-            GetGenerateEmployee(dept_id, now, pc_code);
+            GetGenerateEmployee(dept_id, this.edtDate.DateTime, pc_code);
         }
 
         private void btnPreview_Click(object sender, EventArgs e) {

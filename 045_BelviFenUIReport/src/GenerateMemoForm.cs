@@ -330,19 +330,19 @@ namespace BelviFen.UI.Report
         private string ExportReportToHtml(List<EmployeeInfo> checkedEmpList,MemoData memoData,DateTime date) {
             // The path depends on the process working directory, not on the executable folder. The
             // same GenerateMemo.html is overwritten on every call.
-            string htmlUrl = System.IO.Path.Combine(Environment.CurrentDirectory, "temp");
-            if (!System.IO.Directory.Exists(htmlUrl)) {
-                System.IO.Directory.CreateDirectory(htmlUrl);
+            string htmlDir = System.IO.Path.Combine(Environment.CurrentDirectory, "temp");
+            if (!System.IO.Directory.Exists(htmlDir)) {
+                System.IO.Directory.CreateDirectory(htmlDir);
             }
 
             GenerateMemoSummary rpt = new GenerateMemoSummary();
             rpt.DataSource = checkedEmpList;
             rpt.InitReport(checkedEmpList, date.Date,memoData);
 
-            string htmlContent = System.IO.Path.Combine(htmlUrl, "GenerateMemo.html");
-            rpt.ExportToHtml(htmlContent);
+            string htmlPath = System.IO.Path.Combine(htmlDir, "GenerateMemo.html");
+            rpt.ExportToHtml(htmlPath);
 
-            return htmlContent;
+            return htmlPath;
         }
 
         private void SendSummaryMemoEmail(

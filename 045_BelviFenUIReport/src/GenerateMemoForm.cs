@@ -351,10 +351,10 @@ namespace BelviFen.UI.Report
             DateTime date,
             string ToEmails) {
             //Export to html
-            string strHtml = ExportReportToHtml(checkedEmpList,memoData,date.Date);
+            string htmlPath = ExportReportToHtml(checkedEmpList,memoData,date.Date);
 
             //Read content
-            string strcontent = TextReader.GetText(strHtml);
+            string strcontent = TextReader.GetText(htmlPath);
 
             EmailSetEntity emailSet = GetEmailSetting();
             if (emailSet == null) return;

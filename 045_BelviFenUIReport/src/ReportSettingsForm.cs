@@ -55,7 +55,7 @@ namespace BelviFen.UI.Report
 
             // Fills the combo so that its index equals (int)Unit, as Show and BeforeLeaveRow
             // assume.
-            for (Unit i = (Unit)0; (int)i <= 2; i++)
+            for (Unit i = Unit.Second; i <= Unit.Hour; i++)
             {
                 cmbUnit.Properties.Items.Add(crm.GetString("ItemUnit_" + i.ToString()));
             }

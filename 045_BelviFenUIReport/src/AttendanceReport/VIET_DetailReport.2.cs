@@ -142,17 +142,17 @@ namespace BelviFen.UI.Report.AttendanceReport
 
 		private double GetTotalException(Dictionary<StatisticItemEnum, double> dict, List<StatisticItem> list)
 		{
-			double num = 0.0;
+			double total = 0.0;
 			foreach (StatisticItem item in list)
 			{
 				// Only items with item_Mode 1 whose code has an entry in dict are added. An empty
 				// list returns 0.
 				if (item.item_Mode == 1 && dict.ContainsKey((StatisticItemEnum)item.item_code))
 				{
-					num += dict[(StatisticItemEnum)item.item_code];
+					total += dict[(StatisticItemEnum)item.item_code];
 				}
 			}
-			return num;
+			return total;
 		}
 
 		private HashSet<DayOfWeek> GetWeekends(Company company)

@@ -163,8 +163,7 @@ namespace BelviFen.UI.Report.AttendanceReport
 			HashSet<DayOfWeek> hashSet = new HashSet<DayOfWeek>();
 			if (!string.IsNullOrEmpty(payclass.WeekendSet))
 			{
-				string[] array = payclass.WeekendSet.Split(new char[1] { ',' });
-				foreach (string value in array)
+				foreach (string value in payclass.WeekendSet.Split(new char[1] { ',' }))
 				{
 					DayOfWeek result;
 					// Entries that don't parse as a DayOfWeek are skipped. An empty or null
@@ -181,8 +180,7 @@ namespace BelviFen.UI.Report.AttendanceReport
 		private Dictionary<StatisticItemEnum, double> Parse(DataRow dr)
 		{
 			Dictionary<StatisticItemEnum, double> dictionary = new Dictionary<StatisticItemEnum, double>();
-			Array values = Enum.GetValues(typeof(StatisticItemEnum));
-			foreach (object item in values)
+			foreach (object item in Enum.GetValues(typeof(StatisticItemEnum)))
 			{
 				StatisticItemEnum statisticItemEnum = (StatisticItemEnum)item;
 				// Every enum value gets a key, so indexing the result with any StatisticItemEnum
@@ -211,8 +209,7 @@ namespace BelviFen.UI.Report.AttendanceReport
 			foreach (KeyValuePair<StatisticItemEnum, double> item in list)
 			{
 				TimeSpan ts = TimeSpan.FromMinutes(item.Value);
-				double num = ReportSettings.Round(item.Key, ts, Unit.Minute);
-				dict[item.Key] = num;
+				dict[item.Key] = ReportSettings.Round(item.Key, ts, Unit.Minute);
 			}
 		}
 

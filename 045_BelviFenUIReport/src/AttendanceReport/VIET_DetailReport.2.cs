@@ -160,7 +160,7 @@ namespace BelviFen.UI.Report.AttendanceReport
 			// A company with no pay class falls back to the default one, so the weekend set still
 			// comes from a WeekendSet.
 			Payclass payclass = company.payclassList.FirstOrDefault() ?? Payclass.InitDefaultPayclass();
-			HashSet<DayOfWeek> hashSet = new HashSet<DayOfWeek>();
+			HashSet<DayOfWeek> weekends = new HashSet<DayOfWeek>();
 			if (!string.IsNullOrEmpty(payclass.WeekendSet))
 			{
 				foreach (string value in payclass.WeekendSet.Split(new char[1] { ',' }))
@@ -170,11 +170,11 @@ namespace BelviFen.UI.Report.AttendanceReport
 					// WeekendSet gives an empty set, which sends all work to the weekday columns.
 					if (Enum.TryParse<DayOfWeek>(value, out result))
 					{
-						hashSet.Add(result);
+						weekends.Add(result);
 					}
 				}
 			}
-			return hashSet;
+			return weekends;
 		}
 
 		private Dictionary<StatisticItemEnum, double> Parse(DataRow dr)

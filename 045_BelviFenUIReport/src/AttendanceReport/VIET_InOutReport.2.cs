@@ -281,8 +281,7 @@ namespace BelviFen.UI.Report.AttendanceReport
             foreach (var item in dict.ToList())
             {
                 TimeSpan ts = TimeSpan.FromMinutes(item.Value);
-                double d = ReportSettings.Round(item.Key, ts, Unit.Minute);
-                dict[item.Key] = d;
+                dict[item.Key] = ReportSettings.Round(item.Key, ts, Unit.Minute);
             }
         }
 

@@ -165,12 +165,12 @@ namespace BelviFen.UI.Report.AttendanceReport
 			{
 				foreach (string value in payclass.WeekendSet.Split(new char[1] { ',' }))
 				{
-					DayOfWeek result;
+					DayOfWeek day;
 					// Entries that don't parse as a DayOfWeek are skipped. An empty or null
 					// WeekendSet gives an empty set, which sends all work to the weekday columns.
-					if (Enum.TryParse<DayOfWeek>(value, out result))
+					if (Enum.TryParse<DayOfWeek>(value, out day))
 					{
-						weekends.Add(result);
+						weekends.Add(day);
 					}
 				}
 			}

@@ -62,7 +62,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 if (emp_dayworksummary != null)
                 {
                     //use value directly from dayworksummary
-                    Dictionary<StatisticItemEnum, double> datarow = Parse(emp_dayworksummary);
+                    Dictionary<StatisticItemEnum, double> itemValues = Parse(emp_dayworksummary);
                     // The two branches differ in units. Here minutes and leave totals go through
                     // the configured unit conversion; in the other branch leave and absence are
                     // counted as day fractions instead.
@@ -71,106 +71,106 @@ namespace BelviFen.UI.Report.AttendanceReport
                         // A zero scheduled time skips worked, absence and leave totals for the
                         // day, which also keeps the day-fraction divisions from dividing by zero.
                         // Late, early and overtime below are still counted.
-                        if (datarow[StatisticItemEnum.RequireWork] > 0)
+                        if (itemValues[StatisticItemEnum.RequireWork] > 0)
                         {
                             if (weekends.Contains(d.DayOfWeek))
                             {
-                                ctMinutesValue += Convert(StatisticItemEnum.RoundWork, datarow);
+                                ctMinutesValue += Convert(StatisticItemEnum.RoundWork, itemValues);
                                 // Worked days are a fraction of the scheduled minutes, capped at 1
                                 // per day. Example: 240 worked of 480 scheduled adds 0.5, while
                                 // 600 of 480 adds 1.
-                                ctDaysValue += datarow[StatisticItemEnum.RoundWork] <= 0 ? 0 : (datarow[StatisticItemEnum.RoundWork] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.RoundWork] / datarow[StatisticItemEnum.RequireWork]);
+                                ctDaysValue += itemValues[StatisticItemEnum.RoundWork] <= 0 ? 0 : (itemValues[StatisticItemEnum.RoundWork] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.RoundWork] / itemValues[StatisticItemEnum.RequireWork]);
                             }
                             else
                             {
-                                ntMinutesValue += Convert(StatisticItemEnum.RoundWork, datarow);
-                                ntDaysValue += datarow[StatisticItemEnum.RoundWork] <= 0 ? 0 : (datarow[StatisticItemEnum.RoundWork] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.RoundWork] / datarow[StatisticItemEnum.RequireWork]);
+                                ntMinutesValue += Convert(StatisticItemEnum.RoundWork, itemValues);
+                                ntDaysValue += itemValues[StatisticItemEnum.RoundWork] <= 0 ? 0 : (itemValues[StatisticItemEnum.RoundWork] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.RoundWork] / itemValues[StatisticItemEnum.RequireWork]);
                             }
 
 
-                            absenceValue += Convert(StatisticItemEnum.Absence, datarow);
-                            OMValue += Convert(StatisticItemEnum.Sick, datarow);
-                            TSValue += Convert(StatisticItemEnum.VN_MaternityLeave, datarow);
-                            RValue += Convert(StatisticItemEnum.VN_PrivateJobWithSalary, datarow);
-                            RoValue += Convert(StatisticItemEnum.VN_PrivateJobWithoutSalary, datarow);
-                            PValue += Convert(StatisticItemEnum.Vacation, datarow);
-                            FValue += Convert(StatisticItemEnum.AnnualLeave, datarow);
-                            COValue += Convert(StatisticItemEnum.VN_BabySickness, datarow);
-                            CDValue += Convert(StatisticItemEnum.VN_PowerOutage, datarow);
-                            HValue += Convert(StatisticItemEnum.VN_MeetingAndTraining, datarow);
-                            CTValue += Convert(StatisticItemEnum.VN_BusinessTrip, datarow);
-                            LeValue += Convert(StatisticItemEnum.VN_Holiday, datarow);
+                            absenceValue += Convert(StatisticItemEnum.Absence, itemValues);
+                            OMValue += Convert(StatisticItemEnum.Sick, itemValues);
+                            TSValue += Convert(StatisticItemEnum.VN_MaternityLeave, itemValues);
+                            RValue += Convert(StatisticItemEnum.VN_PrivateJobWithSalary, itemValues);
+                            RoValue += Convert(StatisticItemEnum.VN_PrivateJobWithoutSalary, itemValues);
+                            PValue += Convert(StatisticItemEnum.Vacation, itemValues);
+                            FValue += Convert(StatisticItemEnum.AnnualLeave, itemValues);
+                            COValue += Convert(StatisticItemEnum.VN_BabySickness, itemValues);
+                            CDValue += Convert(StatisticItemEnum.VN_PowerOutage, itemValues);
+                            HValue += Convert(StatisticItemEnum.VN_MeetingAndTraining, itemValues);
+                            CTValue += Convert(StatisticItemEnum.VN_BusinessTrip, itemValues);
+                            LeValue += Convert(StatisticItemEnum.VN_Holiday, itemValues);
                         }
 
 
                         // A day counts once as late however many minutes it holds; the minutes add
                         // up separately.
-                        if (datarow[StatisticItemEnum.LateCome] > 0)
+                        if (itemValues[StatisticItemEnum.LateCome] > 0)
                         {
                             lateInDaysValue += 1;
-                            lateInMinutesValue += Convert(StatisticItemEnum.LateCome, datarow);
+                            lateInMinutesValue += Convert(StatisticItemEnum.LateCome, itemValues);
                         }
-                        if (datarow[StatisticItemEnum.EarlyOut] > 0)
+                        if (itemValues[StatisticItemEnum.EarlyOut] > 0)
                         {
                             earlyOutDaysValue += 1;
-                            earlyOutMinutesValue += Convert(StatisticItemEnum.EarlyOut, datarow);
+                            earlyOutMinutesValue += Convert(StatisticItemEnum.EarlyOut, itemValues);
                         }
 
 
-                        ot1MinutesValue += Convert(StatisticItemEnum.OverTime1, datarow);
-                        ot2MinutesValue += Convert(StatisticItemEnum.OverTime2, datarow);
-                        ot3MinutesValue += Convert(StatisticItemEnum.OverTime3, datarow);
+                        ot1MinutesValue += Convert(StatisticItemEnum.OverTime1, itemValues);
+                        ot2MinutesValue += Convert(StatisticItemEnum.OverTime2, itemValues);
+                        ot3MinutesValue += Convert(StatisticItemEnum.OverTime3, itemValues);
                     }
                     else
                     {
-                        if (datarow[StatisticItemEnum.RequireWork] > 0)
+                        if (itemValues[StatisticItemEnum.RequireWork] > 0)
                         {
                             if (weekends.Contains(d.DayOfWeek))
                             {
-                                ctMinutesValue += datarow[StatisticItemEnum.RoundWork];
+                                ctMinutesValue += itemValues[StatisticItemEnum.RoundWork];
 
-                                ctDaysValue += datarow[StatisticItemEnum.RoundWork] <= 0 ? 0 : (datarow[StatisticItemEnum.RoundWork] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.RoundWork] / datarow[StatisticItemEnum.RequireWork]);
+                                ctDaysValue += itemValues[StatisticItemEnum.RoundWork] <= 0 ? 0 : (itemValues[StatisticItemEnum.RoundWork] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.RoundWork] / itemValues[StatisticItemEnum.RequireWork]);
                             }
                             else
                             {
-                                ntMinutesValue += datarow[StatisticItemEnum.RoundWork];
+                                ntMinutesValue += itemValues[StatisticItemEnum.RoundWork];
 
-                                ntDaysValue += datarow[StatisticItemEnum.RoundWork] <= 0 ? 0 : (datarow[StatisticItemEnum.RoundWork] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.RoundWork] / datarow[StatisticItemEnum.RequireWork]);
+                                ntDaysValue += itemValues[StatisticItemEnum.RoundWork] <= 0 ? 0 : (itemValues[StatisticItemEnum.RoundWork] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.RoundWork] / itemValues[StatisticItemEnum.RequireWork]);
                             }
 
 
                             // Same day-fraction rule as worked days: 120 absent of 480 scheduled
                             // adds 0.25, and anything over the schedule adds 1.
-                            absenceValue += datarow[StatisticItemEnum.Absence] <= 0 ? 0 : (datarow[StatisticItemEnum.Absence] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.Absence] / datarow[StatisticItemEnum.RequireWork]);
-                            OMValue += datarow[StatisticItemEnum.Sick] <= 0 ? 0 : (datarow[StatisticItemEnum.Sick] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.Sick] / datarow[StatisticItemEnum.RequireWork]);
-                            TSValue += datarow[StatisticItemEnum.VN_MaternityLeave] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_MaternityLeave] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_MaternityLeave] / datarow[StatisticItemEnum.RequireWork]);
-                            RValue += datarow[StatisticItemEnum.VN_PrivateJobWithSalary] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_PrivateJobWithSalary] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_PrivateJobWithSalary] / datarow[StatisticItemEnum.RequireWork]);
-                            RoValue += datarow[StatisticItemEnum.VN_PrivateJobWithoutSalary] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_PrivateJobWithoutSalary] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_PrivateJobWithoutSalary] / datarow[StatisticItemEnum.RequireWork]);
-                            PValue += datarow[StatisticItemEnum.Vacation] <= 0 ? 0 : (datarow[StatisticItemEnum.Vacation] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.Vacation] / datarow[StatisticItemEnum.RequireWork]);
-                            FValue += datarow[StatisticItemEnum.AnnualLeave] <= 0 ? 0 : (datarow[StatisticItemEnum.AnnualLeave] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.AnnualLeave] / datarow[StatisticItemEnum.RequireWork]);
-                            COValue += datarow[StatisticItemEnum.VN_BabySickness] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_BabySickness] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_BabySickness] / datarow[StatisticItemEnum.RequireWork]);
-                            CDValue += datarow[StatisticItemEnum.VN_PowerOutage] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_PowerOutage] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_PowerOutage] / datarow[StatisticItemEnum.RequireWork]);
-                            HValue += datarow[StatisticItemEnum.VN_MeetingAndTraining] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_MeetingAndTraining] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_MeetingAndTraining] / datarow[StatisticItemEnum.RequireWork]);
-                            CTValue += datarow[StatisticItemEnum.VN_BusinessTrip] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_BusinessTrip] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_BusinessTrip] / datarow[StatisticItemEnum.RequireWork]);
-                            LeValue += datarow[StatisticItemEnum.VN_Holiday] <= 0 ? 0 : (datarow[StatisticItemEnum.VN_Holiday] > datarow[StatisticItemEnum.RequireWork] ? 1 : datarow[StatisticItemEnum.VN_Holiday] / datarow[StatisticItemEnum.RequireWork]);
+                            absenceValue += itemValues[StatisticItemEnum.Absence] <= 0 ? 0 : (itemValues[StatisticItemEnum.Absence] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.Absence] / itemValues[StatisticItemEnum.RequireWork]);
+                            OMValue += itemValues[StatisticItemEnum.Sick] <= 0 ? 0 : (itemValues[StatisticItemEnum.Sick] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.Sick] / itemValues[StatisticItemEnum.RequireWork]);
+                            TSValue += itemValues[StatisticItemEnum.VN_MaternityLeave] <= 0 ? 0 : (itemValues[StatisticItemEnum.VN_MaternityLeave] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.VN_MaternityLeave] / itemValues[StatisticItemEnum.RequireWork]);
+                            RValue += itemValues[StatisticItemEnum.VN_PrivateJobWithSalary] <= 0 ? 0 : (itemValues[StatisticItemEnum.VN_PrivateJobWithSalary] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.VN_PrivateJobWithSalary] / itemValues[StatisticItemEnum.RequireWork]);
+                            RoValue += itemValues[StatisticItemEnum.VN_PrivateJobWithoutSalary] <= 0 ? 0 : (itemValues[StatisticItemEnum.VN_PrivateJobWithoutSalary] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.VN_PrivateJobWithoutSalary] / itemValues[StatisticItemEnum.RequireWork]);
+                            PValue += itemValues[StatisticItemEnum.Vacation] <= 0 ? 0 : (itemValues[StatisticItemEnum.Vacation] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.Vacation] / itemValues[StatisticItemEnum.RequireWork]);
+                            FValue += itemValues[StatisticItemEnum.AnnualLeave] <= 0 ? 0 : (itemValues[StatisticItemEnum.AnnualLeave] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.AnnualLeave] / itemValues[StatisticItemEnum.RequireWork]);
+                            COValue += itemValues[StatisticItemEnum.VN_BabySickness] <= 0 ? 0 : (itemValues[StatisticItemEnum.VN_BabySickness] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.VN_BabySickness] / itemValues[StatisticItemEnum.RequireWork]);
+                            CDValue += itemValues[StatisticItemEnum.VN_PowerOutage] <= 0 ? 0 : (itemValues[StatisticItemEnum.VN_PowerOutage] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.VN_PowerOutage] / itemValues[StatisticItemEnum.RequireWork]);
+                            HValue += itemValues[StatisticItemEnum.VN_MeetingAndTraining] <= 0 ? 0 : (itemValues[StatisticItemEnum.VN_MeetingAndTraining] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.VN_MeetingAndTraining] / itemValues[StatisticItemEnum.RequireWork]);
+                            CTValue += itemValues[StatisticItemEnum.VN_BusinessTrip] <= 0 ? 0 : (itemValues[StatisticItemEnum.VN_BusinessTrip] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.VN_BusinessTrip] / itemValues[StatisticItemEnum.RequireWork]);
+                            LeValue += itemValues[StatisticItemEnum.VN_Holiday] <= 0 ? 0 : (itemValues[StatisticItemEnum.VN_Holiday] > itemValues[StatisticItemEnum.RequireWork] ? 1 : itemValues[StatisticItemEnum.VN_Holiday] / itemValues[StatisticItemEnum.RequireWork]);
                         }
 
 
-                        if (datarow[StatisticItemEnum.LateCome] > 0)
+                        if (itemValues[StatisticItemEnum.LateCome] > 0)
                         {
                             lateInDaysValue += 1;
-                            lateInMinutesValue += datarow[StatisticItemEnum.LateCome];
+                            lateInMinutesValue += itemValues[StatisticItemEnum.LateCome];
                         }
-                        if (datarow[StatisticItemEnum.EarlyOut] > 0)
+                        if (itemValues[StatisticItemEnum.EarlyOut] > 0)
                         {
                             earlyOutDaysValue += 1;
-                            earlyOutMinutesValue += datarow[StatisticItemEnum.EarlyOut];
+                            earlyOutMinutesValue += itemValues[StatisticItemEnum.EarlyOut];
                         }
 
 
-                        ot1MinutesValue += datarow[StatisticItemEnum.OverTime1];
-                        ot2MinutesValue += datarow[StatisticItemEnum.OverTime2];
-                        ot3MinutesValue += datarow[StatisticItemEnum.OverTime3];
+                        ot1MinutesValue += itemValues[StatisticItemEnum.OverTime1];
+                        ot2MinutesValue += itemValues[StatisticItemEnum.OverTime2];
+                        ot3MinutesValue += itemValues[StatisticItemEnum.OverTime3];
                     }
                 }
             }

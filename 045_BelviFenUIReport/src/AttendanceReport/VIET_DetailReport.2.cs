@@ -13,7 +13,7 @@ namespace BelviFen.UI.Report.AttendanceReport
 	{
 		private void SetSummaries(DataRow dr, DataRow row, DateTime date, HolidayDetails hd, HashSet<DayOfWeek> weekends)
 		{
-			Dictionary<StatisticItemEnum, double> dictionary = Parse(row);
+			Dictionary<StatisticItemEnum, double> itemValues = Parse(row);
 			// Every column is reset first so none is left unset when the checks below skip it, for
 			// example on a day with Worktime 0.
 			dr["NT_day"] = 0.0;
@@ -43,13 +43,13 @@ namespace BelviFen.UI.Report.AttendanceReport
 			dr["workday"] = 0.0;
 			if (ds.EnabledInLocalizedReports)
 			{
-				if (dictionary[StatisticItemEnum.RequireWork] > 0.0)
+				if (itemValues[StatisticItemEnum.RequireWork] > 0.0)
 				{
-					dr["hours"] = Convert(StatisticItemEnum.RoundWork, dictionary);
+					dr["hours"] = Convert(StatisticItemEnum.RoundWork, itemValues);
 					// Share of the scheduled day actually worked, capped to the range 0 to 1. For
 					// example, Work 240 with Worktime 480 gives 0.5, and Work 600 gives 1.0. The
 					// enclosing Worktime > 0 check keeps this from dividing by zero.
-					dr["workday"] = ((dictionary[StatisticItemEnum.RoundWork] > 0.0) ? ((dictionary[StatisticItemEnum.RoundWork] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.RoundWork] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["workday"] = ((itemValues[StatisticItemEnum.RoundWork] > 0.0) ? ((itemValues[StatisticItemEnum.RoundWork] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.RoundWork] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
 					// Work time goes to either the weekend (CT_) or the weekday (NT_) columns,
 					// never both, so summing both columns does not double count.
 					if (weekends.Contains(date.DayOfWeek))
@@ -62,45 +62,45 @@ namespace BelviFen.UI.Report.AttendanceReport
 						dr["NT_minutes"] = dr["hours"];
 						dr["NT_day"] = dr["workday"];
 					}
-					dr["absence"] = Convert(StatisticItemEnum.Absence, dictionary);
-					dr["OM"] = Convert(StatisticItemEnum.Sick, dictionary);
-					dr["TS"] = Convert(StatisticItemEnum.VN_MaternityLeave, dictionary);
-					dr["R"] = Convert(StatisticItemEnum.VN_PrivateJobWithSalary, dictionary);
-					dr["Ro"] = Convert(StatisticItemEnum.VN_PrivateJobWithoutSalary, dictionary);
-					dr["P"] = Convert(StatisticItemEnum.Vacation, dictionary);
-					dr["F"] = Convert(StatisticItemEnum.AnnualLeave, dictionary);
-					dr["CO"] = Convert(StatisticItemEnum.VN_BabySickness, dictionary);
-					dr["CD"] = Convert(StatisticItemEnum.VN_PowerOutage, dictionary);
-					dr["H"] = Convert(StatisticItemEnum.VN_MeetingAndTraining, dictionary);
-					dr["CT"] = Convert(StatisticItemEnum.VN_BusinessTrip, dictionary);
-					dr["Le"] = Convert(StatisticItemEnum.VN_Holiday, dictionary);
+					dr["absence"] = Convert(StatisticItemEnum.Absence, itemValues);
+					dr["OM"] = Convert(StatisticItemEnum.Sick, itemValues);
+					dr["TS"] = Convert(StatisticItemEnum.VN_MaternityLeave, itemValues);
+					dr["R"] = Convert(StatisticItemEnum.VN_PrivateJobWithSalary, itemValues);
+					dr["Ro"] = Convert(StatisticItemEnum.VN_PrivateJobWithoutSalary, itemValues);
+					dr["P"] = Convert(StatisticItemEnum.Vacation, itemValues);
+					dr["F"] = Convert(StatisticItemEnum.AnnualLeave, itemValues);
+					dr["CO"] = Convert(StatisticItemEnum.VN_BabySickness, itemValues);
+					dr["CD"] = Convert(StatisticItemEnum.VN_PowerOutage, itemValues);
+					dr["H"] = Convert(StatisticItemEnum.VN_MeetingAndTraining, itemValues);
+					dr["CT"] = Convert(StatisticItemEnum.VN_BusinessTrip, itemValues);
+					dr["Le"] = Convert(StatisticItemEnum.VN_Holiday, itemValues);
 				}
-				if (dictionary[StatisticItemEnum.LateCome] > 0.0)
+				if (itemValues[StatisticItemEnum.LateCome] > 0.0)
 				{
 					// This is a count of late days, not minutes, so each day adds at most 1
 					// whatever the lateness.
 					dr["LateIn_day"] = 1;
-					dr["LateIn_minutes"] = Convert(StatisticItemEnum.LateCome, dictionary);
+					dr["LateIn_minutes"] = Convert(StatisticItemEnum.LateCome, itemValues);
 				}
-				if (dictionary[StatisticItemEnum.EarlyOut] > 0.0)
+				if (itemValues[StatisticItemEnum.EarlyOut] > 0.0)
 				{
 					dr["EarlyOut_day"] = 1;
-					dr["EarlyOut_minutes"] = Convert(StatisticItemEnum.EarlyOut, dictionary);
+					dr["EarlyOut_minutes"] = Convert(StatisticItemEnum.EarlyOut, itemValues);
 				}
 				// Overtime is filled even when Worktime is 0, so overtime on a rest day still
 				// appears.
-				dr["OT1"] = Convert(StatisticItemEnum.OverTime1, dictionary);
-				dr["OT2"] = Convert(StatisticItemEnum.OverTime2, dictionary);
-				dr["OT3"] = Convert(StatisticItemEnum.OverTime3, dictionary);
+				dr["OT1"] = Convert(StatisticItemEnum.OverTime1, itemValues);
+				dr["OT2"] = Convert(StatisticItemEnum.OverTime2, itemValues);
+				dr["OT3"] = Convert(StatisticItemEnum.OverTime3, itemValues);
 			}
 			else
 			{
 				// Unlike the localized branch, this branch stores plain rounded minutes, and each
 				// leave type is shown as a share of Worktime capped at 1.
-				if (dictionary[StatisticItemEnum.RequireWork] > 0.0)
+				if (itemValues[StatisticItemEnum.RequireWork] > 0.0)
 				{
-					dr["hours"] = dictionary[StatisticItemEnum.RoundWork];
-					dr["workday"] = ((dictionary[StatisticItemEnum.RoundWork] > 0.0) ? ((dictionary[StatisticItemEnum.RoundWork] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.RoundWork] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["hours"] = itemValues[StatisticItemEnum.RoundWork];
+					dr["workday"] = ((itemValues[StatisticItemEnum.RoundWork] > 0.0) ? ((itemValues[StatisticItemEnum.RoundWork] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.RoundWork] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
 					if (weekends.Contains(date.DayOfWeek))
 					{
 						dr["CT_minutes"] = dr["hours"];
@@ -111,32 +111,32 @@ namespace BelviFen.UI.Report.AttendanceReport
 						dr["NT_minutes"] = dr["hours"];
 						dr["NT_day"] = dr["workday"];
 					}
-					dr["absence"] = ((dictionary[StatisticItemEnum.Absence] > 0.0) ? ((dictionary[StatisticItemEnum.Absence] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.Absence] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
-					dr["OM"] = ((dictionary[StatisticItemEnum.Sick] > 0.0) ? ((dictionary[StatisticItemEnum.Sick] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.Sick] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
-					dr["TS"] = ((dictionary[StatisticItemEnum.VN_MaternityLeave] > 0.0) ? ((dictionary[StatisticItemEnum.VN_MaternityLeave] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_MaternityLeave] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
-					dr["R"] = ((dictionary[StatisticItemEnum.VN_PrivateJobWithSalary] > 0.0) ? ((dictionary[StatisticItemEnum.VN_PrivateJobWithSalary] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_PrivateJobWithSalary] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
-					dr["Ro"] = ((dictionary[StatisticItemEnum.VN_PrivateJobWithoutSalary] > 0.0) ? ((dictionary[StatisticItemEnum.VN_PrivateJobWithoutSalary] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_PrivateJobWithoutSalary] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
-					dr["P"] = ((dictionary[StatisticItemEnum.Vacation] > 0.0) ? ((dictionary[StatisticItemEnum.Vacation] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.Vacation] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
-					dr["F"] = ((dictionary[StatisticItemEnum.AnnualLeave] > 0.0) ? ((dictionary[StatisticItemEnum.AnnualLeave] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.AnnualLeave] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
-					dr["CO"] = ((dictionary[StatisticItemEnum.VN_BabySickness] > 0.0) ? ((dictionary[StatisticItemEnum.VN_BabySickness] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_BabySickness] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
-					dr["CD"] = ((dictionary[StatisticItemEnum.VN_PowerOutage] > 0.0) ? ((dictionary[StatisticItemEnum.VN_PowerOutage] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_PowerOutage] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
-					dr["H"] = ((dictionary[StatisticItemEnum.VN_MeetingAndTraining] > 0.0) ? ((dictionary[StatisticItemEnum.VN_MeetingAndTraining] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_MeetingAndTraining] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
-					dr["CT"] = ((dictionary[StatisticItemEnum.VN_BusinessTrip] > 0.0) ? ((dictionary[StatisticItemEnum.VN_BusinessTrip] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_BusinessTrip] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
-					dr["Le"] = ((dictionary[StatisticItemEnum.VN_Holiday] > 0.0) ? ((dictionary[StatisticItemEnum.VN_Holiday] <= dictionary[StatisticItemEnum.RequireWork]) ? (dictionary[StatisticItemEnum.VN_Holiday] / dictionary[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["absence"] = ((itemValues[StatisticItemEnum.Absence] > 0.0) ? ((itemValues[StatisticItemEnum.Absence] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.Absence] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["OM"] = ((itemValues[StatisticItemEnum.Sick] > 0.0) ? ((itemValues[StatisticItemEnum.Sick] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.Sick] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["TS"] = ((itemValues[StatisticItemEnum.VN_MaternityLeave] > 0.0) ? ((itemValues[StatisticItemEnum.VN_MaternityLeave] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.VN_MaternityLeave] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["R"] = ((itemValues[StatisticItemEnum.VN_PrivateJobWithSalary] > 0.0) ? ((itemValues[StatisticItemEnum.VN_PrivateJobWithSalary] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.VN_PrivateJobWithSalary] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["Ro"] = ((itemValues[StatisticItemEnum.VN_PrivateJobWithoutSalary] > 0.0) ? ((itemValues[StatisticItemEnum.VN_PrivateJobWithoutSalary] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.VN_PrivateJobWithoutSalary] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["P"] = ((itemValues[StatisticItemEnum.Vacation] > 0.0) ? ((itemValues[StatisticItemEnum.Vacation] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.Vacation] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["F"] = ((itemValues[StatisticItemEnum.AnnualLeave] > 0.0) ? ((itemValues[StatisticItemEnum.AnnualLeave] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.AnnualLeave] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["CO"] = ((itemValues[StatisticItemEnum.VN_BabySickness] > 0.0) ? ((itemValues[StatisticItemEnum.VN_BabySickness] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.VN_BabySickness] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["CD"] = ((itemValues[StatisticItemEnum.VN_PowerOutage] > 0.0) ? ((itemValues[StatisticItemEnum.VN_PowerOutage] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.VN_PowerOutage] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["H"] = ((itemValues[StatisticItemEnum.VN_MeetingAndTraining] > 0.0) ? ((itemValues[StatisticItemEnum.VN_MeetingAndTraining] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.VN_MeetingAndTraining] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["CT"] = ((itemValues[StatisticItemEnum.VN_BusinessTrip] > 0.0) ? ((itemValues[StatisticItemEnum.VN_BusinessTrip] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.VN_BusinessTrip] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
+					dr["Le"] = ((itemValues[StatisticItemEnum.VN_Holiday] > 0.0) ? ((itemValues[StatisticItemEnum.VN_Holiday] <= itemValues[StatisticItemEnum.RequireWork]) ? (itemValues[StatisticItemEnum.VN_Holiday] / itemValues[StatisticItemEnum.RequireWork]) : 1.0) : 0.0);
 				}
-				if (dictionary[StatisticItemEnum.LateCome] > 0.0)
+				if (itemValues[StatisticItemEnum.LateCome] > 0.0)
 				{
 					dr["LateIn_day"] = 1;
-					dr["LateIn_minutes"] = dictionary[StatisticItemEnum.LateCome];
+					dr["LateIn_minutes"] = itemValues[StatisticItemEnum.LateCome];
 				}
-				if (dictionary[StatisticItemEnum.EarlyOut] > 0.0)
+				if (itemValues[StatisticItemEnum.EarlyOut] > 0.0)
 				{
 					dr["EarlyOut_day"] = 1;
-					dr["EarlyOut_minutes"] = dictionary[StatisticItemEnum.EarlyOut];
+					dr["EarlyOut_minutes"] = itemValues[StatisticItemEnum.EarlyOut];
 				}
-				dr["OT1"] = dictionary[StatisticItemEnum.OverTime1];
-				dr["OT2"] = dictionary[StatisticItemEnum.OverTime2];
-				dr["OT3"] = dictionary[StatisticItemEnum.OverTime3];
+				dr["OT1"] = itemValues[StatisticItemEnum.OverTime1];
+				dr["OT2"] = itemValues[StatisticItemEnum.OverTime2];
+				dr["OT3"] = itemValues[StatisticItemEnum.OverTime3];
 			}
 		}
 
@@ -179,26 +179,26 @@ namespace BelviFen.UI.Report.AttendanceReport
 
 		private Dictionary<StatisticItemEnum, double> Parse(DataRow dr)
 		{
-			Dictionary<StatisticItemEnum, double> dictionary = new Dictionary<StatisticItemEnum, double>();
+			Dictionary<StatisticItemEnum, double> itemValues = new Dictionary<StatisticItemEnum, double>();
 			foreach (object item in Enum.GetValues(typeof(StatisticItemEnum)))
 			{
 				StatisticItemEnum statisticItemEnum = (StatisticItemEnum)item;
 				// Every enum value gets a key, so indexing the result with any StatisticItemEnum
 				// never throws KeyNotFoundException.
-				dictionary.Add(statisticItemEnum, 0.0);
+				itemValues.Add(statisticItemEnum, 0.0);
 				string columnName = "pc_" + (int)statisticItemEnum;
 				double result = 0.0;
 				// A missing column, a null value or unparsable text leaves the value at 0. For
 				// example, enum value 3 is read from column "pc_3".
 				if (dr.Table.Columns.Contains(columnName) && dr[columnName] != null && double.TryParse(dr[columnName].ToString(), out result))
 				{
-					dictionary[statisticItemEnum] = result;
+					itemValues[statisticItemEnum] = result;
 				}
 			}
 			// Rounding happens here, once, so every value read later in SetSummaries is already
 			// rounded.
-			Round(dictionary);
-			return dictionary;
+			Round(itemValues);
+			return itemValues;
 		}
 
 		private void Round(Dictionary<StatisticItemEnum, double> dict)

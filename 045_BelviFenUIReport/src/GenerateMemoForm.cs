@@ -251,9 +251,7 @@ namespace BelviFen.UI.Report
                 dept_id = selectedDept.id;
             }
 
-            DateTime now = this.edtDate.DateTime;
-
-            GetGenerateEmployee(dept_id, now, pc_code);
+            GetGenerateEmployee(dept_id, this.edtDate.DateTime, pc_code);
         }
 
         private void btnPreview_Click(object sender, EventArgs e) {
@@ -332,19 +330,19 @@ namespace BelviFen.UI.Report
         private string ExportReportToHtml(List<EmployeeInfo> checkedEmpList,MemoData memoData,DateTime date) {
             // The path depends on the process working directory, not on the executable folder. The
             // same GenerateMemo.html is overwritten on every call.
-            string htmlUrl = System.IO.Path.Combine(Environment.CurrentDirectory, "temp");
-            if (!System.IO.Directory.Exists(htmlUrl)) {
-                System.IO.Directory.CreateDirectory(htmlUrl);
+            string htmlDir = System.IO.Path.Combine(Environment.CurrentDirectory, "temp");
+            if (!System.IO.Directory.Exists(htmlDir)) {
+                System.IO.Directory.CreateDirectory(htmlDir);
             }
 
             GenerateMemoSummary rpt = new GenerateMemoSummary();
             rpt.DataSource = checkedEmpList;
             rpt.InitReport(checkedEmpList, date.Date,memoData);
 
-            string htmlContent = System.IO.Path.Combine(htmlUrl, "GenerateMemo.html");
-            rpt.ExportToHtml(htmlContent);
+            string htmlPath = System.IO.Path.Combine(htmlDir, "GenerateMemo.html");
+            rpt.ExportToHtml(htmlPath);
 
-            return htmlContent;
+            return htmlPath;
         }
 
         private void SendSummaryMemoEmail(
@@ -353,10 +351,10 @@ namespace BelviFen.UI.Report
             DateTime date,
             string ToEmails) {
             //Export to html
-            string strHtml = ExportReportToHtml(checkedEmpList,memoData,date.Date);
+            string htmlPath = ExportReportToHtml(checkedEmpList,memoData,date.Date);
 
             //Read content
-            string strcontent = TextReader.GetText(strHtml);
+            string strcontent = TextReader.GetText(htmlPath);
 
             EmailSetEntity emailSet = GetEmailSetting();
             if (emailSet == null) return;

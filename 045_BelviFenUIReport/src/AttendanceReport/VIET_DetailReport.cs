@@ -148,61 +148,61 @@ namespace BelviFen.UI.Report.AttendanceReport
             fmt = ds.DecimalFormat;
 
             //EmplSummaryTable
-            ((XRLabel)xrTableCellNTHours_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-            ((XRLabel)xrTableCellCTHours_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+            xrTableCellNTHours_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+            xrTableCellCTHours_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
 
-            ((XRLabel)xrTableCellOT1Sum_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-            ((XRLabel)xrTableCellOT2Sum_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-            ((XRLabel)xrTableCellOT3Sum_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+            xrTableCellOT1Sum_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+            xrTableCellOT2Sum_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+            xrTableCellOT3Sum_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
 
             //DaySummaryTable
-            ((XRControl)cellHours_).EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
+            cellHours_.EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
 
-            ((XRControl)cellOT1_).EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
-            ((XRControl)cellOT2_).EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
-            ((XRControl)cellOT3_).EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
+            cellOT1_.EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
+            cellOT2_.EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
+            cellOT3_.EvaluateBinding += new BindingEventHandler(MinutesToHours_EvaluateBinding);
 
-            ((XRLabel)xrTableCellLateInMinutesSum_).SummaryCalculated += new TextFormatEventHandler(Minutes_SummaryCalculated);
-            ((XRLabel)xrTableCellEarlyOutMinutesSum_).SummaryCalculated += new TextFormatEventHandler(Minutes_SummaryCalculated);
+            xrTableCellLateInMinutesSum_.SummaryCalculated += new TextFormatEventHandler(Minutes_SummaryCalculated);
+            xrTableCellEarlyOutMinutesSum_.SummaryCalculated += new TextFormatEventHandler(Minutes_SummaryCalculated);
 
-            ((XRControl)cellLateIn_).EvaluateBinding += new BindingEventHandler(Minutes_EvaluateBinding);
-            ((XRControl)cellEarlyOut_).EvaluateBinding += new BindingEventHandler(Minutes_EvaluateBinding);
+            cellLateIn_.EvaluateBinding += new BindingEventHandler(Minutes_EvaluateBinding);
+            cellEarlyOut_.EvaluateBinding += new BindingEventHandler(Minutes_EvaluateBinding);
 
             //Localized Reports Settings
             if (ds.EnabledInLocalizedReports)
             {
-                ((XRLabel)xrTableCellAbsenceSum_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellOM_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellTS_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellR_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellRo_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellP_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellF_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellCO_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellCD_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellH_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellCT_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
-                ((XRLabel)xrTableCellLeDays_).SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellAbsenceSum_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellOM_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellTS_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellR_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellRo_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellP_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellF_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellCO_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellCD_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellH_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellCT_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
+                xrTableCellLeDays_.SummaryCalculated += new TextFormatEventHandler(MinutesToHours_SummaryCalculated);
             }
             else
             {
-                ((XRLabel)xrTableCellAbsenceSum_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellOM_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellTS_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellR_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellRo_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellP_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellF_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellCO_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellCD_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellH_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellCT_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-                ((XRLabel)xrTableCellLeDays_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellAbsenceSum_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellOM_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellTS_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellR_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellRo_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellP_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellF_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellCO_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellCD_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellH_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellCT_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+                xrTableCellLeDays_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
             }
 
-            ((XRControl)cellWorkday_).EvaluateBinding += new BindingEventHandler(Workday_EvaluateBinding);
-            ((XRLabel)xrTableCellNTDays_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
-            ((XRLabel)xrTableCellCTDays_).SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+            cellWorkday_.EvaluateBinding += new BindingEventHandler(Workday_EvaluateBinding);
+            xrTableCellNTDays_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
+            xrTableCellCTDays_.SummaryCalculated += new TextFormatEventHandler(Workday_SummaryCalculated);
         }
 
         /// <summary>
@@ -386,10 +386,10 @@ namespace BelviFen.UI.Report.AttendanceReport
             // Employee ids are queried in batches of 2000. For 4500 selected ids that is 2 full
             // batches (4000 ids) plus one remainder batch of 500.
             int n = 2000;
-            int rowCount = templateEntity.SelectedEmployeesList.Count / n;
+            int batchCount = templateEntity.SelectedEmployeesList.Count / n;
             int remainder = templateEntity.SelectedEmployeesList.Count % n;
 
-            for (int j = 0; j < rowCount; j++)
+            for (int j = 0; j < batchCount; j++)
             {
                 // The id list starts with "-1" so it is never empty. With ids 7 and 9 the string
                 // passed on is "-1,7,9".
@@ -407,8 +407,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 else
                 {
-                    DataTable temp2 = dayDetailsBLL.GetEmployeesDailyDetail(subin, templateEntity, false);
-                    bllResultEmpDetails.Merge(temp2);
+                    bllResultEmpDetails.Merge(dayDetailsBLL.GetEmployeesDailyDetail(subin, templateEntity, false));
                 }
 
                 // The daily summaries follow the same first-assign-then-merge rule as the detail
@@ -419,8 +418,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 else
                 {
-                    DataTable temp2 = daySummaryBLL.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
-                    daySummaryTable.Merge(temp2);
+                    daySummaryTable.Merge(daySummaryBLL.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false));
                 }
             }
 
@@ -431,7 +429,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 String subin = "-1";
                 for (int i = 0; i < remainder; i++)
                 {
-                    subin = String.Format("{0},{1}", subin, templateEntity.SelectedEmployeesList[rowCount * n + i]);
+                    subin = String.Format("{0},{1}", subin, templateEntity.SelectedEmployeesList[batchCount * n + i]);
                 }
                 if (bllResultEmpDetails.Rows.Count == 0)
                 {
@@ -439,8 +437,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 else
                 {
-                    DataTable temp2 = dayDetailsBLL.GetEmployeesDailyDetail(subin, templateEntity, false);
-                    bllResultEmpDetails.Merge(temp2);
+                    bllResultEmpDetails.Merge(dayDetailsBLL.GetEmployeesDailyDetail(subin, templateEntity, false));
                 }
 
                 if (daySummaryTable.Rows.Count == 0)
@@ -449,8 +446,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 else
                 {
-                    DataTable temp2 = daySummaryBLL.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
-                    daySummaryTable.Merge(temp2);
+                    daySummaryTable.Merge(daySummaryBLL.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false));
                 }
             }
 

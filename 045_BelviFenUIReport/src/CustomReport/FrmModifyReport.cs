@@ -93,7 +93,7 @@ namespace BelviFen.UI.Report.CustomReport
             // cmbReportName_SelectedValueChanged, which loads the fields and the template values.
             LoadDateType();
             LoadReportType();
-            object cmbDateTypeSelectItem = null;
+            object cmbReportNameSelectItem = null;
             // For an existing template, its report type is selected. Otherwise the first type is
             // selected.
             if (report != null)
@@ -102,14 +102,14 @@ namespace BelviFen.UI.Report.CustomReport
                 {
                     if (item is ComboxItem && (item as ComboxItem).value == (int)report.reportType)
                     {
-                        cmbDateTypeSelectItem = item;
+                        cmbReportNameSelectItem = item;
                         break;
                     }
                 }
             }
-            if (cmbDateTypeSelectItem != null)
+            if (cmbReportNameSelectItem != null)
             {
-                cmbReportName.SelectedItem = cmbDateTypeSelectItem;
+                cmbReportName.SelectedItem = cmbReportNameSelectItem;
             }
             else
             {
@@ -121,7 +121,7 @@ namespace BelviFen.UI.Report.CustomReport
         {
             foreach (var item in Enum.GetValues(typeof(DateType)).Cast<DateType>().Distinct())
             {
-                this.cmbDateType.Properties.Items.Add(new ComboxItem((int)item, crm.GetString("CustomDate_" + ((int)item), ((DateType)item).ToString())));
+                this.cmbDateType.Properties.Items.Add(new ComboxItem((int)item, crm.GetString("CustomDate_" + ((int)item), item.ToString())));
             }
         }
 
@@ -129,7 +129,7 @@ namespace BelviFen.UI.Report.CustomReport
         {
             foreach (var item in Enum.GetValues(typeof(ReportType)).Cast<ReportType>().Distinct())
             {
-                this.cmbReportName.Properties.Items.Add(new ComboxItem((int)item, crm.GetString("CustomReport_" + ((int)item), ((ReportType)item).ToString())));
+                this.cmbReportName.Properties.Items.Add(new ComboxItem((int)item, crm.GetString("CustomReport_" + ((int)item), item.ToString())));
             }
         }
 

@@ -361,13 +361,13 @@ namespace BelviFen.BLL.Push
                             for (int i = loadCmdCount; i < SamDevLoadCmdCount; i++)
                             {
                                 //如果没有数据或者没有后面的数据，那么直接退出
-                                string cmdIds1 = "-1";
-                                string content1 = string.Empty;
-                                BuildCmdContent(tmpDev.DeviceSN, ref cmdIds1, ref content1, ref isNullData, ref tmpDevCmdLastId);
-                                if (!string.IsNullOrWhiteSpace(cmdIds1) && cmdIds1 != "-1" && !string.IsNullOrWhiteSpace(content1)
-                                     && !loadCmds.ContainsKey(cmdIds1))
+                                string cmdIds = "-1";
+                                string content = string.Empty;
+                                BuildCmdContent(tmpDev.DeviceSN, ref cmdIds, ref content, ref isNullData, ref tmpDevCmdLastId);
+                                if (!string.IsNullOrWhiteSpace(cmdIds) && cmdIds != "-1" && !string.IsNullOrWhiteSpace(content)
+                                     && !loadCmds.ContainsKey(cmdIds))
                                 {
-                                    loadCmds.Add(cmdIds1, content1);
+                                    loadCmds.Add(cmdIds, content);
                                 }
 
                                 //下位机快休眠时只下发一次命令，防止设备永远下载不完数据
@@ -449,12 +449,6 @@ namespace BelviFen.BLL.Push
         /// </summary>
         private void UpdatePushDeviceCmdResultList(Dictionary<string, Dictionary<string, PushDeviceCmdResult>> devCmdResultTmpList)
         {
-            Dictionary<int, CmdState> cmdStateList = new Dictionary<int, CmdState>();
-            foreach (CmdState cs in Enum.GetValues(typeof(CmdState)))
-            {
-                cmdStateList[(int)cs] = cs;
-            }
-
             foreach (var cmdResultKeyValue in devCmdResultTmpList)
             {
                 List<PushDeviceCmd> cmdLst = cmdBll.GetCmdListByIds(cmdResultKeyValue.Key);
@@ -489,9 +483,9 @@ namespace BelviFen.BLL.Push
                         }
 
                         model.StateType = cmdState;
-                        model.ReturnCode = new int?(tmpRetrunCode);
+                        model.ReturnCode = tmpRetrunCode;
                         model.ReturnValue = retrun.CmdData;
-                        model.ReturnTime = new DateTime?(DateTime.Now);
+                        model.ReturnTime = DateTime.Now;
 
                         updateList.Add(model);
 
@@ -506,9 +500,6 @@ namespace BelviFen.BLL.Push
                 cmdLst.Clear();
                 cmdLst = null;
             }
-
-            cmdStateList.Clear();
-            cmdStateList = null;
         }
 
         /// <summary>
@@ -580,7 +571,7 @@ namespace BelviFen.BLL.Push
                         dataSb.Append(cmdLine);
 
                         machinesCommand.StateType = CmdState.CmdContentCommitted;
-                        machinesCommand.CommittedTime = new DateTime?(now);
+                        machinesCommand.CommittedTime = now;
 
                         cmdIds = string.Format("{0},{1}", cmdIds, machinesCommand.ID);
                     }
@@ -592,7 +583,7 @@ namespace BelviFen.BLL.Push
                         {
                             dataSb.Append(cmdLine);
                             machinesCommand.StateType = CmdState.CmdContentCommitted;
-                            machinesCommand.CommittedTime = new DateTime?(now);
+                            machinesCommand.CommittedTime = now;
 
                             cmdIds = string.Format("{0},{1}", cmdIds, machinesCommand.ID);
                         }
@@ -644,48 +635,48 @@ namespace BelviFen.BLL.Push
         /// </summary>
         private string BuildCmdLine(PushDeviceCmd model, ref List<BioTemplate> bioTmpList)
         {
-            StringBuilder sb1 = new StringBuilder();
-            sb1.Append("C:");
-            sb1.Append(model.ID);
-            sb1.Append(":");
+            StringBuilder lineSb = new StringBuilder();
+            lineSb.Append("C:");
+            lineSb.Append(model.ID);
+            lineSb.Append(":");
 
             //如果是下载全部数据,则需要修改下时间戳
             if (model.CmdType == DeviceOperateType.DownloadAllData)
             {
                 //重新提取设备的最新信息，防止因其他缓存原因而导致的数据更新到缓存早于该下载数据命令，无法保证下载全部数据
-                PushDevice deviceInfo1 = model.Device.Copy();
-                BelviFen.PushServer.CacheDataLib.GetCacheData.GetDeviceInAllList(ref deviceInfo1, false);
+                PushDevice deviceInfo = model.Device.Copy();
+                BelviFen.PushServer.CacheDataLib.GetCacheData.GetDeviceInAllList(ref deviceInfo, false);
 
                 DeviceOperate_OperateDevice attLogType = ((BelviFen.Global.Utils.EnumHelpers.GetDeviceOperate_OperateDevice(model.OperatedType)));
                 switch (attLogType)
                 {
                     case DeviceOperate_OperateDevice.AttlogData:
                         //设备获取全部考勤记录
-                        deviceInfo1.AttLogStamp = deviceInfo1.OperLogStamp = deviceInfo1.AttPhotoStamp = deviceInfo1.BioDataStamp = deviceInfo1.IDCardStamp = "0";
+                        deviceInfo.AttLogStamp = deviceInfo.OperLogStamp = deviceInfo.AttPhotoStamp = deviceInfo.BioDataStamp = deviceInfo.IDCardStamp = "0";
                         break;
 
                     case DeviceOperate_OperateDevice.AttlogAndPhotoData:
                     case DeviceOperate_OperateDevice.ExtendedExtAttlogData:
                         //设备获取全部考勤记录与考勤照片
-                        deviceInfo1.OperLogStamp = deviceInfo1.BioDataStamp = deviceInfo1.IDCardStamp = "0";
+                        deviceInfo.OperLogStamp = deviceInfo.BioDataStamp = deviceInfo.IDCardStamp = "0";
                         break;
 
                     case DeviceOperate_OperateDevice.IdCard:
                         //设备获取全部身份证
-                        deviceInfo1.IDCardStamp = "0";
+                        deviceInfo.IDCardStamp = "0";
                         break;
                     case DeviceOperate_OperateDevice.Bio:
                         //设备获取全部个人生物模板
-                        deviceInfo1.BioDataStamp = "0";
+                        deviceInfo.BioDataStamp = "0";
                         break;
 
                     case DeviceOperate_OperateDevice.AttLogPhoto:
                         //设备获取个人考勤照片
-                        deviceInfo1.AttLogStamp = deviceInfo1.AttPhotoStamp = "0";
+                        deviceInfo.AttLogStamp = deviceInfo.AttPhotoStamp = "0";
                         break;
                     case DeviceOperate_OperateDevice.AttPhoto:
                         //设备获取全部考勤照片
-                        deviceInfo1.AttPhotoStamp = "0";
+                        deviceInfo.AttPhotoStamp = "0";
                         break;
                     default:
                         break;
@@ -696,7 +687,7 @@ namespace BelviFen.BLL.Push
             if (!string.IsNullOrWhiteSpace(model.CmdSupplementContent))
             {
 
-                string jsonDataStr = string.Empty;
+                string base64Data = string.Empty;
                 CmdContentSupplementEntitie cmdSupModel = new CmdContentSupplementEntitie(model.CmdSupplementContent);
                 switch (cmdSupModel.MainType)
                     {
@@ -743,11 +734,11 @@ namespace BelviFen.BLL.Push
                             string[] files = Directory.GetFiles(CommonConstString.BioPhotoDirectory, cmdSupModel.DataName);
                             if (files != null && files.Length > 0)
                             {
-                                jsonDataStr = global::System.Convert.ToBase64String(ImageHelper.GetShowImageDataFromPath(files[0]));
+                                base64Data = global::System.Convert.ToBase64String(ImageHelper.GetShowImageDataFromPath(files[0]));
                                 // CmdContent acts as a format string here, and its {0} placeholder
                                 // receives the Base64 image. If no file matches, the content is
                                 // left as it is.
-                                model.CmdContent = string.Format(model.CmdContent, jsonDataStr);
+                                model.CmdContent = string.Format(model.CmdContent, base64Data);
                             }
                             break;
                         case CmdContentSupplementMainType.UserPhoto:
@@ -774,12 +765,12 @@ namespace BelviFen.BLL.Push
                             
                             if (photo != null)
                             {
-                                jsonDataStr = global::System.Convert.ToBase64String(photo);
+                                base64Data = global::System.Convert.ToBase64String(photo);
                             }
             
                             if (photo != null)
                             {
-                                model.CmdContent = string.Format(model.CmdContent, jsonDataStr);
+                                model.CmdContent = string.Format(model.CmdContent, base64Data);
                             }
                             break;
                         default:
@@ -788,10 +779,10 @@ namespace BelviFen.BLL.Push
 
             }
 
-            sb1.Append(model.CmdContent);
-            sb1.Append("\n");
+            lineSb.Append(model.CmdContent);
+            lineSb.Append("\n");
             model = null;
-            return sb1.ToString();
+            return lineSb.ToString();
         }
 
          /// <summary>

@@ -252,7 +252,8 @@ int GetDeviceDataCount(int handle, const char *tablename, const char *filter, co
     int t = table(tablename), n;
     if (!connected) return fail(-8);
     if (t < 0) return fail(-100);
-    release(load(t, &n), n);
+    row *rows = load(t, &n);
+    release(rows, n);
     return n;
 }
 

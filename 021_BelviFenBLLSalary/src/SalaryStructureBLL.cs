@@ -59,8 +59,7 @@ namespace BelviFen.BLL.Salary
 
         private SalaryIncrement getSalaryByID(int id)
         {
-            // The as cast yields null instead of throwing when the DAL returns another type.
-            SalaryIncrement _salaryStructure = dal.GetEntity(id) as SalaryIncrement;
+            SalaryIncrement _salaryStructure = dal.GetEntity(id);
             return _salaryStructure;
         }
 

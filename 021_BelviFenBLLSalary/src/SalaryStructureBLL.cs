@@ -59,8 +59,7 @@ namespace BelviFen.BLL.Salary
 
         private SalaryIncrement getSalaryByID(int id)
         {
-            SalaryIncrement _salaryStructure = dal.GetEntity(id);
-            return _salaryStructure;
+            return dal.GetEntity(id);
         }
 
         /// <summary>

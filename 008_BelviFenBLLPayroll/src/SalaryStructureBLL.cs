@@ -89,7 +89,7 @@ namespace BelviFen.BLL.Payroll
 
         public SalaryStructure GetSalaryStructure(int id)
         {
-            return _dal.GetEntity(id) as SalaryStructure;
+            return _dal.GetEntity(id);
         }
         public SalaryStructure GetSalaryStructureWithFormulas(int id)
         {

@@ -107,29 +107,29 @@ namespace BelviFen.UI.Payroll
         /// Copies the rows into a new list, so later grid edits do not change the list that gets
         /// serialized. The result is null when the source does not hold OtherComponent items.
         /// </summary>
-        private void GetOtherEarnings(out List<OtherComponent> o1)
+        private void GetOtherEarnings(out List<OtherComponent> earnings)
         {
             if (bindingSourceEarning.DataSource is IEnumerable<OtherComponent>)
             {
                 List<OtherComponent> other = new List<OtherComponent>(bindingSourceEarning.DataSource as IEnumerable<OtherComponent>);
-                o1 = other;
+                earnings = other;
             }
             else
             {
-                o1 = null;
+                earnings = null;
             }
         }
 
-        private void GetOtherDeductions(out List<OtherComponent> o1)
+        private void GetOtherDeductions(out List<OtherComponent> deductions)
         {
             if (bindingSourceDeductable.DataSource is IEnumerable<OtherComponent>)
             {
                 List<OtherComponent> other = new List<OtherComponent>(bindingSourceDeductable.DataSource as IEnumerable<OtherComponent>);
-                o1 = other;
+                deductions = other;
             }
             else
             {
-                o1 = null;
+                deductions = null;
             }
         }
 

@@ -111,8 +111,7 @@ namespace BelviFen.UI.Payroll
         {
             if (bindingSourceEarning.DataSource is IEnumerable<OtherComponent>)
             {
-                List<OtherComponent> other = new List<OtherComponent>(bindingSourceEarning.DataSource as IEnumerable<OtherComponent>);
-                earnings = other;
+                earnings = new List<OtherComponent>(bindingSourceEarning.DataSource as IEnumerable<OtherComponent>);
             }
             else
             {
@@ -124,8 +123,7 @@ namespace BelviFen.UI.Payroll
         {
             if (bindingSourceDeductable.DataSource is IEnumerable<OtherComponent>)
             {
-                List<OtherComponent> other = new List<OtherComponent>(bindingSourceDeductable.DataSource as IEnumerable<OtherComponent>);
-                deductions = other;
+                deductions = new List<OtherComponent>(bindingSourceDeductable.DataSource as IEnumerable<OtherComponent>);
             }
             else
             {

@@ -666,7 +666,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                                         // Pay for the day is rounded hours times the work code's
                                         // hourly rate. For example, 2.5 hours at 20 per hour gives
                                         // 50.
-                                        decimal da = (Decimal)(hours + decimals) * wc.hourly_payment;
+                                        decimal da = (hours + decimals) * wc.hourly_payment;
                                         hourbasedearns += da;
                                         earns += da;
 

@@ -897,7 +897,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                 // The employee's department is replaced with the matching object from the full
                 // list, which the inherited-setting lookups walk. If no match is found it becomes
                 // null.
-                itemEmp.department = departs.Find(aaa => aaa.id == itemEmp.department.id);
+                itemEmp.department = departs.Find(dep => dep.id == itemEmp.department.id);
 
                 #region  工资方案
                 //先在员工自己的设置里找

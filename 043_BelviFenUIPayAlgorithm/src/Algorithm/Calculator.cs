@@ -901,12 +901,12 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
 
                 #region  工资方案
                 //先在员工自己的设置里找
-                SalarySetting temp = eSalarySetting.Find(tmp1 => tmp1.forDepartment == false && tmp1.ePin == itemEmp.emp_pin);
-                if (temp != null)
+                SalarySetting empSetting = eSalarySetting.Find(tmp1 => tmp1.forDepartment == false && tmp1.ePin == itemEmp.emp_pin);
+                if (empSetting != null)
                 {
                     // Add throws if the same employee pin appears twice in emps, because the
                     // dictionaries were cleared only once above.
-                    dicSalarySetting.Add(itemEmp.emp_pin, temp);
+                    dicSalarySetting.Add(itemEmp.emp_pin, empSetting);
                 }
                 else  //如果没有，再看看所在的部门及上级部门的工资方案
                 {
@@ -923,7 +923,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                 {
                     List<Workcode> ls = new List<Workcode>();
                     //先在员工自己的设置里找
-                    if (temp != null)
+                    if (empSetting != null)
                     {
                         List<EmployeeWorkCode> ews = eWorkCode.FindAll(tmp1 => tmp1.employee != null && tmp1.employee.emp_pin == itemEmp.emp_pin);
                         if (ews != null && ews.Count > 0)

@@ -901,7 +901,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
 
                 #region  工资方案
                 //先在员工自己的设置里找
-                SalarySetting empSetting = eSalarySetting.Find(tmp1 => tmp1.forDepartment == false && tmp1.ePin == itemEmp.emp_pin);
+                SalarySetting empSetting = eSalarySetting.Find(setting => setting.forDepartment == false && setting.ePin == itemEmp.emp_pin);
                 if (empSetting != null)
                 {
                     // Add throws if the same employee pin appears twice in emps, because the
@@ -925,7 +925,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                     //先在员工自己的设置里找
                     if (empSetting != null)
                     {
-                        List<EmployeeWorkCode> ews = eWorkCode.FindAll(tmp1 => tmp1.employee != null && tmp1.employee.emp_pin == itemEmp.emp_pin);
+                        List<EmployeeWorkCode> ews = eWorkCode.FindAll(ewc => ewc.employee != null && ewc.employee.emp_pin == itemEmp.emp_pin);
                         if (ews != null && ews.Count > 0)
                         {
                             ews.ForEach(itemEWC =>
@@ -953,7 +953,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
 
                 #region  薪酬结构
                 //先在员工自己的设置里找
-                List<SalaryStructure> sss = eSalaryStructure.FindAll(tmp1 => tmp1.forDepartment == false && tmp1.ePin == itemEmp.emp_pin);
+                List<SalaryStructure> sss = eSalaryStructure.FindAll(structure => structure.forDepartment == false && structure.ePin == itemEmp.emp_pin);
                 if (sss != null && sss.Count > 0)
                 {
                     dicSalaryStructure.Add(itemEmp.emp_pin, sss);

@@ -32,12 +32,12 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt = new List<SalaryStructure>(_dal.GetEntities(hql, null)).ToListExt();
             rt.ForEach(item =>
                 {
-                    List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula fff)
+                    List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                     {
 
                         // Links with a missing structure or formula are dropped, so the attached
                         // list never holds an incomplete link.
-                        return fff != null && fff.salaryStructure != null && fff.formula != null && item.Id == fff.salaryStructure.Id;
+                        return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                     });
                     if(temp!=null)
@@ -101,10 +101,10 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt = new List<SalaryStructure>(_dal.GetEntities(hql, null)).ToListExt();
             rt.ForEach(item =>
             {
-                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula fff)
+                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                 {
 
-                    return fff != null && fff.salaryStructure != null && fff.formula != null && item.Id == fff.salaryStructure.Id;
+                    return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                 });
                 if (temp != null)
@@ -150,9 +150,9 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt = new List<SalaryStructure>(_dal.GetEntities(hql, null)).ToListExt();
             rt.ForEach(item =>
             {
-                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula fff)
+                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                 {
-                    return fff != null && fff.salaryStructure != null && fff.formula != null && item.Id == fff.salaryStructure.Id;
+                    return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                 });
                 if (temp != null)
@@ -222,9 +222,9 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt= new List<SalaryStructure>(_dal.GetEntities(hql, null)).ToListExt();
             rt.ForEach(item =>
             {
-                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula fff)
+                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                 {
-                    return fff != null && fff.salaryStructure != null && fff.formula != null && item.Id == fff.salaryStructure.Id;
+                    return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                 });
                 if (temp != null)
@@ -252,9 +252,9 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt = new List<SalaryStructure>(_dal.GetEntities(hql, ht)).ToListExt();
             rt.ForEach(item =>
             {
-                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula fff)
+                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                 {
-                    return fff != null && fff.salaryStructure != null && fff.formula != null && item.Id == fff.salaryStructure.Id;
+                    return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                 });
                 if (temp != null)

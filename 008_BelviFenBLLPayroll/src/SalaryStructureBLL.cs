@@ -32,7 +32,7 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt = new List<SalaryStructure>(_dal.GetEntities(hql, null)).ToListExt();
             rt.ForEach(item =>
                 {
-                    List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
+                    List<SalaryStructure_Formula> links = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                     {
 
                         // Links with a missing structure or formula are dropped, so the attached
@@ -40,11 +40,11 @@ namespace BelviFen.BLL.Payroll
                         return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                     });
-                    if(temp!=null)
+                    if(links!=null)
                     {
                         List<Formula> formulaList = new List<Formula>();
                         List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
-                        temp.ForEach(t =>
+                        links.ForEach(t =>
                             {
                                 formulaList.Add(t.formula);
                                 sfList.Add(t);                               
@@ -101,17 +101,17 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt = new List<SalaryStructure>(_dal.GetEntities(hql, null)).ToListExt();
             rt.ForEach(item =>
             {
-                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
+                List<SalaryStructure_Formula> links = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                 {
 
                     return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                 });
-                if (temp != null)
+                if (links != null)
                 {
                     List<Formula> formulaList = new List<Formula>();
                     List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
-                    temp.ForEach(t =>
+                    links.ForEach(t =>
                     {
                         formulaList.Add(t.formula);
                         sfList.Add(t);
@@ -150,16 +150,16 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt = new List<SalaryStructure>(_dal.GetEntities(hql, null)).ToListExt();
             rt.ForEach(item =>
             {
-                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
+                List<SalaryStructure_Formula> links = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                 {
                     return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                 });
-                if (temp != null)
+                if (links != null)
                 {
                     List<Formula> formulaList = new List<Formula>();
                     List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
-                    temp.ForEach(t =>
+                    links.ForEach(t =>
                     {
                         formulaList.Add(t.formula);
                         sfList.Add(t);
@@ -222,16 +222,16 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt= new List<SalaryStructure>(_dal.GetEntities(hql, null)).ToListExt();
             rt.ForEach(item =>
             {
-                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
+                List<SalaryStructure_Formula> links = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                 {
                     return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                 });
-                if (temp != null)
+                if (links != null)
                 {
                     List<Formula> formulaList = new List<Formula>();
                     List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
-                    temp.ForEach(t =>
+                    links.ForEach(t =>
                     {
                         formulaList.Add(t.formula);
                         sfList.Add(t);
@@ -252,16 +252,16 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt = new List<SalaryStructure>(_dal.GetEntities(hql, ht)).ToListExt();
             rt.ForEach(item =>
             {
-                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
+                List<SalaryStructure_Formula> links = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                 {
                     return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                 });
-                if (temp != null)
+                if (links != null)
                 {
                     List<Formula> formulaList = new List<Formula>();
                     List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
-                    temp.ForEach(t =>
+                    links.ForEach(t =>
                     {
                         formulaList.Add(t.formula);
                         sfList.Add(t);

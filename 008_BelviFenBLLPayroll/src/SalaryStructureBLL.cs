@@ -280,24 +280,24 @@ namespace BelviFen.BLL.Payroll
         {
             if (obj is Department)
             {
-                Department d1 = obj as Department;
+                Department department = obj as Department;
                 // Stops at a root (parent code 0) or a self-parented department, so the upward
                 // walk cannot loop on itself; such a department inherits nothing.
-                if (d1.dept_parentcode == 0 || d1.dept_code == d1.dept_parentcode)
+                if (department.dept_parentcode == 0 || department.dept_code == department.dept_parentcode)
                 {
                     return new List<SalaryStructure>();
                 }
                 // The nearest ancestor that has its own department structures wins; the walk stops
                 // there and does not merge structures from higher levels.
-                if (dicDSalaryStructure.ContainsKey(d1.dept_parentcode))
+                if (dicDSalaryStructure.ContainsKey(department.dept_parentcode))
                 {
-                    return dicDSalaryStructure[d1.dept_parentcode];
+                    return dicDSalaryStructure[department.dept_parentcode];
                 }
                 // Climbs one level per call. If the parent is missing from dicDepartments, the
                 // chain is broken and an empty list is returned rather than skipping ahead.
-                if (dicDepartments.ContainsKey(d1.dept_parentcode))
+                if (dicDepartments.ContainsKey(department.dept_parentcode))
                 {
-                    return GetInheritedSalaryStructure(dicDSalaryStructure, dicDepartments, dicDepartments[d1.dept_parentcode]);
+                    return GetInheritedSalaryStructure(dicDSalaryStructure, dicDepartments, dicDepartments[department.dept_parentcode]);
                 }
                 
                 return new List<SalaryStructure>();

@@ -42,11 +42,9 @@ namespace BelviFen.BLL.Payroll
                     });
                     if(links!=null)
                     {
-                        List<Formula> formulaList = new List<Formula>();
                         List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
                         links.ForEach(t =>
                             {
-                                formulaList.Add(t.formula);
                                 sfList.Add(t);                               
                             });
                         // The property is always replaced, so a structure with no links gets an
@@ -109,11 +107,9 @@ namespace BelviFen.BLL.Payroll
                 });
                 if (links != null)
                 {
-                    List<Formula> formulaList = new List<Formula>();
                     List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
                     links.ForEach(t =>
                     {
-                        formulaList.Add(t.formula);
                         sfList.Add(t);
                     });
                     item.salarystructure_Formulas = sfList;
@@ -157,11 +153,9 @@ namespace BelviFen.BLL.Payroll
                 });
                 if (links != null)
                 {
-                    List<Formula> formulaList = new List<Formula>();
                     List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
                     links.ForEach(t =>
                     {
-                        formulaList.Add(t.formula);
                         sfList.Add(t);
                     });
                     item.salarystructure_Formulas = sfList;
@@ -229,11 +223,9 @@ namespace BelviFen.BLL.Payroll
                 });
                 if (links != null)
                 {
-                    List<Formula> formulaList = new List<Formula>();
                     List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
                     links.ForEach(t =>
                     {
-                        formulaList.Add(t.formula);
                         sfList.Add(t);
                     });
                     item.salarystructure_Formulas = sfList;
@@ -259,11 +251,9 @@ namespace BelviFen.BLL.Payroll
                 });
                 if (links != null)
                 {
-                    List<Formula> formulaList = new List<Formula>();
                     List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
                     links.ForEach(t =>
                     {
-                        formulaList.Add(t.formula);
                         sfList.Add(t);
                     });
                     item.salarystructure_Formulas = sfList;

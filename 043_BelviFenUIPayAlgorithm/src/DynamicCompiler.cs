@@ -194,8 +194,7 @@ namespace BelviFen.UI.PayAlgorithm
             parameters.ReferencedAssemblies.Add("System.dll");
             parameters.GenerateExecutable = false;
             parameters.GenerateInMemory = true;
-            CompilerResults results = csc.CompileAssemblyFromSource(parameters, code);
-            return results;
+            return csc.CompileAssemblyFromSource(parameters, code);
         }
 
         private static bool CompilePass(CompilerResults compileRet)
@@ -213,8 +212,7 @@ namespace BelviFen.UI.PayAlgorithm
             string fullClassName = string.Format("{0}.{1}", NAMESPACE, CLASSNAME);
             try
             {
-                object result = compilerRet.CompiledAssembly.GetType(fullClassName).GetMethod(METHODNAME).Invoke(null, parameters);
-                return result;
+                return compilerRet.CompiledAssembly.GetType(fullClassName).GetMethod(METHODNAME).Invoke(null, parameters);
             }
             catch
             {

@@ -219,7 +219,7 @@ namespace BelviFen.UI.Salary
             double dValue;
             foreach (double db in annualCTC)
             {
-                dValue = (double)db;
+                dValue = db;
                 paras[i] = dValue;
                 i++;
             }
@@ -251,7 +251,7 @@ namespace BelviFen.UI.Salary
             double dValue;
             foreach (double db in annualCTC)
             {
-                dValue = (double)db;
+                dValue = db;
                 paras[i] = dValue;
                 i++;
             }

@@ -216,11 +216,9 @@ namespace BelviFen.UI.Salary
             string name = string.Format("{0}.{1}", NAMESPACE, CLASSNAME);
             object[] paras = new object[annualCTC.Length];
             int i = 0;
-            double dValue;
             foreach (double db in annualCTC)
             {
-                dValue = db;
-                paras[i] = dValue;
+                paras[i] = db;
                 i++;
             }
             try
@@ -248,11 +246,9 @@ namespace BelviFen.UI.Salary
             string name = string.Format("{0}.{1}", NAMESPACE, CLASSNAME);
             object[] paras = new object[annualCTC.Length];
             int i = 0;
-            double dValue;
             foreach (double db in annualCTC)
             {
-                dValue = db;
-                paras[i] = dValue;
+                paras[i] = db;
                 i++;
             }
             try

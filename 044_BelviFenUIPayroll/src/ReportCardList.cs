@@ -233,11 +233,11 @@ namespace BelviFen.UI.Payroll
             emps.ForEach(itemEmp =>
                 {
                     //由于Employee.department 是单件的，当员工不属于任何部门，exception
-                    itemEmp.department = departs.Find(aaa => itemEmp.department != null && aaa.id == itemEmp.department.id);
+                    itemEmp.department = departs.Find(dep => itemEmp.department != null && dep.id == itemEmp.department.id);
 
                     // An employee's own setting wins over the inherited one. dicSalarySetting.Add
                     // throws if the same emp_pin occurs twice in emps.
-                    SalarySetting eSet = allESalarySetting.Find(tmp1 => !tmp1.forDepartment && tmp1.ePin== itemEmp.emp_pin);
+                    SalarySetting eSet = allESalarySetting.Find(setting => !setting.forDepartment && setting.ePin== itemEmp.emp_pin);
                     if (eSet != null)
                     {
                         this.dicSalarySetting.Add(itemEmp.emp_pin, eSet);

@@ -442,7 +442,7 @@ namespace BelviFen.UI.Payroll
                 {
                     workCodes.ForEach(item =>
                     {
-                        var i = dwcs.Find(aa => aa.wc_code == item.wc_code);
+                        var i = dwcs.Find(dwc => dwc.wc_code == item.wc_code);
                         if (i != null)
                         {
                             item.selected = true;
@@ -463,7 +463,7 @@ namespace BelviFen.UI.Payroll
                 {
                     workCodes.ForEach(item =>
                     {
-                        var i = ewcs.Find(bb => bb.wc_code == item.wc_code);
+                        var i = ewcs.Find(ewc => ewc.wc_code == item.wc_code);
                         if (i != null)
                         {
                             item.selected = true;

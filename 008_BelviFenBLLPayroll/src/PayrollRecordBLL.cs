@@ -233,7 +233,7 @@ namespace BelviFen.BLL.Payroll
             {
                 // Links each record to the caller's Employee with the same pin. The result is null
                 // when no employee in the list matches.
-                item.emp = emps.Find( tm => { return tm.emp_pin == item.ePin; } );
+                item.emp = emps.Find( emp => { return emp.emp_pin == item.ePin; } );
                 // Formula results are loaded in one query and matched to records in memory, so
                 // this costs one query per entity type instead of one per record.
                 var fitems = frs.FindAll( temp => temp != null && temp.payrollRecord != null && item.Id == temp.payrollRecord.Id );
@@ -280,7 +280,7 @@ namespace BelviFen.BLL.Payroll
             List<PayrollRecord> list = DAL.GetEntities( hql_pr , param ).ToListExt();
             list.ForEach( delegate( PayrollRecord item )
             {
-                item.emp = emps.Find( tm => { return tm.emp_pin == item.ePin; } );
+                item.emp = emps.Find( emp => { return emp.emp_pin == item.ePin; } );
                 var fitems = frs.FindAll( temp => temp != null && temp.payrollRecord != null && item.Id == temp.payrollRecord.Id );
                 if ( fitems != null )
                 {

@@ -442,13 +442,13 @@ namespace BelviFen.UI.Payroll
                 {
                     workCodes.ForEach(item =>
                     {
-                        var i = dwcs.Find(dwc => dwc.wc_code == item.wc_code);
-                        if (i != null)
+                        var match = dwcs.Find(dwc => dwc.wc_code == item.wc_code);
+                        if (match != null)
                         {
                             item.selected = true;
                             // The id of the matching link row is kept so a later save can update
                             // that row rather than insert a new one.
-                            item.idforUpdate = i.id;
+                            item.idforUpdate = match.id;
                             // Only department lists carry the inherited flag; employee matches
                             // leave Inherited at whatever the clone held.
                             item.Inherited = departmentInherited;
@@ -463,11 +463,11 @@ namespace BelviFen.UI.Payroll
                 {
                     workCodes.ForEach(item =>
                     {
-                        var i = ewcs.Find(ewc => ewc.wc_code == item.wc_code);
-                        if (i != null)
+                        var match = ewcs.Find(ewc => ewc.wc_code == item.wc_code);
+                        if (match != null)
                         {
                             item.selected = true;
-                            item.idforUpdate = i.id;
+                            item.idforUpdate = match.id;
                         }
                     });
                 }

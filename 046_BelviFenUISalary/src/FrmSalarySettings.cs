@@ -458,11 +458,11 @@ namespace BelviFen.UI.Salary
             }
             else
             {
-                PayrollItems a1 = new PayrollItems();
+                PayrollItems match = new PayrollItems();
                 foreach (PayrollItems item in a)
                 {
-                    a1 = b.Find(index => index.itemCode == item.itemCode);
-                    if (!a1.Equals(item))
+                    match = b.Find(index => index.itemCode == item.itemCode);
+                    if (!match.Equals(item))
                     {
                         retValue = true;
                         break;

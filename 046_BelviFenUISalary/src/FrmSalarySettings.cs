@@ -461,7 +461,7 @@ namespace BelviFen.UI.Salary
                 PayrollItems match = new PayrollItems();
                 foreach (PayrollItems item in a)
                 {
-                    match = b.Find(index => index.itemCode == item.itemCode);
+                    match = b.Find(other => other.itemCode == item.itemCode);
                     if (!match.Equals(item))
                     {
                         retValue = true;

@@ -194,9 +194,9 @@ namespace BelviFen.UI.Salary
             List<ReimbursementDetails> rbsDetails = this.gvFrmReimbursement.DataSource as List<ReimbursementDetails>;
             List<ReimbursementDetails> selectedList = new List<ReimbursementDetails>();
             int index = 0;
-            foreach (int tmp in rowIndexs)
+            foreach (int rowHandle in rowIndexs)
             {
-                index = this.gvFrmReimbursement.GetDataSourceRowIndex(tmp);
+                index = this.gvFrmReimbursement.GetDataSourceRowIndex(rowHandle);
                 // GetDataSourceRowIndex can return a negative value for handles that are not data
                 // rows, so indexes outside the list are skipped rather than read.
                 if (index >= 0 && index < rbsDetails.Count)

@@ -194,9 +194,9 @@ namespace BelviFen.UI.Salary
             int[] rows = gvFrmLoanMain.GetSelectedRows();
             List<LoanDetails> empLoanList = gvFrmLoanMain.DataSource as List<LoanDetails>;
             List<LoanDetails> selectedLoanList = new List<LoanDetails>();
-            foreach (int a in rows)
+            foreach (int rowHandle in rows)
             {
-                int index = gvFrmLoanMain.GetDataSourceRowIndex(a);
+                int index = gvFrmLoanMain.GetDataSourceRowIndex(rowHandle);
                 // Handles that do not map to a row of the bound list are skipped, so only real
                 // loan rows are returned.
                 if (index >= 0 && index < empLoanList.Count)

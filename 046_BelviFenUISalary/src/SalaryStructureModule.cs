@@ -204,8 +204,8 @@ namespace BelviFen.UI.Salary
 
                     // Employees who already have a structure on this effective date are skipped,
                     // not overwritten. Batch Update is the path that replaces existing rows.
-                    SalaryIncrement temp = this.salaryStructureBll.getSalaryByEmployeeAndDate(employee.id, tempStructure.effectiveDate);
-                    if (temp == null)
+                    SalaryIncrement existing = this.salaryStructureBll.getSalaryByEmployeeAndDate(employee.id, tempStructure.effectiveDate);
+                    if (existing == null)
                     {
                         salaryStructureList.Add(tempStructure);
                     }
@@ -295,20 +295,20 @@ namespace BelviFen.UI.Salary
             List<object> updateList = new List<object>();
 
             SalaryIncrement tempStructure =null;
-            SalaryIncrement temp =null;
+            SalaryIncrement existing =null;
 
             foreach (Employee employee in employeeList)
             {
                 // A fresh clone is made for each employee, so the id and employee set below belong
                 // to that employee only.
                 tempStructure = SerializationHelper.DeepClone(structure) as SalaryIncrement;
-                temp = this.salaryStructureBll
+                existing = this.salaryStructureBll
                         .getSalaryByEmployeeAndDate(employee.id, tempStructure.effectiveDate);
 
                 // With no row on this effective date, the clone becomes a new record with id 0.
                 // Otherwise it takes the existing row's id and employee, so the update replaces
                 // that row.
-                if (temp == null)
+                if (existing == null)
                 {
                     tempStructure.id = 0;
                     tempStructure.employee = employee;
@@ -316,8 +316,8 @@ namespace BelviFen.UI.Salary
                 }
                 else
                 {
-                    tempStructure.id = temp.id;
-                    tempStructure.employee = temp.employee;
+                    tempStructure.id = existing.id;
+                    tempStructure.employee = existing.employee;
                     updateList.Add(tempStructure);
                 }
             }

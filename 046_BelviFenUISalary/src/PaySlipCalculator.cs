@@ -361,9 +361,9 @@ namespace BelviFen.UI.Salary
             {
                 return p.empId.id == emp_id;
             });
-            foreach (ReimbursementDetails repay in templist)
+            foreach (ReimbursementDetails reimbursement in templist)
             {
-                amount += repay.amount;
+                amount += reimbursement.amount;
             }
             return amount;
         }

@@ -211,63 +211,63 @@ namespace BelviFen.UI.Salary
             List<PayrollItems> retValue = new List<PayrollItems>();
 
             PayrollItems item = new PayrollItems();
-            item.itemCode = 1;
+            item.itemCode = ItemCode.BasicCode;
             item.calculateType = this.FrmSSCBBasic.SelectedIndex;
             item.cmpFormula = this.FrmSSTEBasic.Text;
             retValue.Add(item);
 
             item = new PayrollItems();
-            item.itemCode = 2;
+            item.itemCode = ItemCode.HRACode;
             item.calculateType = this.FrmSSCBHRA.SelectedIndex;
             item.cmpFormula = this.FrmSSTEHRA.Text;
             retValue.Add(item);
 
             item = new PayrollItems();
-            item.itemCode = 3;
+            item.itemCode = ItemCode.ConveyanceCode;
             item.calculateType = this.FrmSSCBConveyance.SelectedIndex;
             item.cmpFormula = this.FrmSSTEConveyance.Text;
             retValue.Add(item);
 
             item = new PayrollItems();
-            item.itemCode = 4;
+            item.itemCode = ItemCode.DACode;
             item.calculateType = this.FrmSSCBDA.SelectedIndex;
             item.cmpFormula = this.FrmSSTEDA.Text;
             retValue.Add(item);
 
             item = new PayrollItems();
-            item.itemCode = 5;
+            item.itemCode = ItemCode.OTCode;
             item.calculateType = this.FrmSSCBOT.SelectedIndex;
             item.cmpFormula = this.FrmSSTEOT.Text;
             retValue.Add(item);
 
             item = new PayrollItems();
             // Code 6 is fixed: SaveData stores it once, with the first save, and never changes it.
-            item.itemCode = 6;
+            item.itemCode = ItemCode.TotalGross;
             item.calculateType = 0;
             item.cmpFormula = "Basic + HRA + DA + Conveyance";
             retValue.Add(item);
 
             item = new PayrollItems();
-            item.itemCode = 7;
+            item.itemCode = ItemCode.PTCode;
             item.calculateType = this.FrmSSCBPT.SelectedIndex;
             item.cmpFormula = this.FrmSSTEPT.Text;
             retValue.Add(item);
 
             item = new PayrollItems();
-            item.itemCode = 8;
+            item.itemCode = ItemCode.TDSCode;
             item.calculateType = this.FrmSSCBTDS.SelectedIndex;
             item.cmpFormula = this.FrmSSTETDS.Text;
             retValue.Add(item);
 
             item = new PayrollItems();
-            item.itemCode = 9;
+            item.itemCode = ItemCode.PFCode;
             item.calculateType = this.FrmSSCBPF.SelectedIndex;
             item.cmpFormula = this.FrmSSTECmpPF.Text;
             item.empFormula = this.FrmSSTEEmpPF.Text;
             retValue.Add(item);
 
             item = new PayrollItems();
-            item.itemCode = 10;
+            item.itemCode = ItemCode.ESICCode;
             item.calculateType = this.FrmSSCBESIC.SelectedIndex;
             item.cmpFormula = this.FrmSSTECmpESIC.Text;
             item.empFormula = this.FrmSSTEEmpESIC.Text;
@@ -303,84 +303,84 @@ namespace BelviFen.UI.Salary
             // This pattern repeats for each code: find the row, or add a new one with that code,
             // then overwrite its type and formula. Codes 1 to 5 and 7 to 10 are handled; code 6 is
             // not.
-            PayrollItems singleControlsdEntity = savedData.Find(a => a.itemCode == 1);
+            PayrollItems singleControlsdEntity = savedData.Find(a => a.itemCode == ItemCode.BasicCode);
             if (singleControlsdEntity == null)
             {
                 singleControlsdEntity = new PayrollItems();
                 savedData.Add(singleControlsdEntity);
-                singleControlsdEntity.itemCode = 1;
+                singleControlsdEntity.itemCode = ItemCode.BasicCode;
             }
             singleControlsdEntity.calculateType = FrmSSCBBasic.SelectedIndex;
             // The formula text is kept only in formula mode (index 0). Any other index stores an
             // empty string, for example index 1 with the text "Basic*0.4" saves "".
             singleControlsdEntity.cmpFormula = FrmSSCBBasic.SelectedIndex == 0 ? FrmSSTEBasic.Text : string.Empty;
 
-            singleControlsdEntity = savedData.Find(a => a.itemCode == 2);
+            singleControlsdEntity = savedData.Find(a => a.itemCode == ItemCode.HRACode);
             if (singleControlsdEntity == null)
             {
                 singleControlsdEntity = new PayrollItems();
                 savedData.Add(singleControlsdEntity);
-                singleControlsdEntity.itemCode = 2;
+                singleControlsdEntity.itemCode = ItemCode.HRACode;
             }
             singleControlsdEntity.calculateType = FrmSSCBHRA.SelectedIndex;
             singleControlsdEntity.cmpFormula = FrmSSCBHRA.SelectedIndex == 0 ? FrmSSTEHRA.Text : string.Empty;
 
-            singleControlsdEntity = savedData.Find(a => a.itemCode == 3);
+            singleControlsdEntity = savedData.Find(a => a.itemCode == ItemCode.ConveyanceCode);
             if (singleControlsdEntity == null)
             {
                 singleControlsdEntity = new PayrollItems();
                 savedData.Add(singleControlsdEntity);
-                singleControlsdEntity.itemCode = 3;
+                singleControlsdEntity.itemCode = ItemCode.ConveyanceCode;
             }
             singleControlsdEntity.calculateType = FrmSSCBConveyance.SelectedIndex;
             singleControlsdEntity.cmpFormula = FrmSSCBConveyance.SelectedIndex == 0 ? FrmSSTEConveyance.Text : string.Empty;
 
-            singleControlsdEntity = savedData.Find(a => a.itemCode == 4);
+            singleControlsdEntity = savedData.Find(a => a.itemCode == ItemCode.DACode);
             if (singleControlsdEntity == null)
             {
                 singleControlsdEntity = new PayrollItems();
                 savedData.Add(singleControlsdEntity);
-                singleControlsdEntity.itemCode = 4;
+                singleControlsdEntity.itemCode = ItemCode.DACode;
             }
             singleControlsdEntity.calculateType = FrmSSCBDA.SelectedIndex;
             singleControlsdEntity.cmpFormula = FrmSSCBDA.SelectedIndex == 0 ? FrmSSTEDA.Text : string.Empty;
 
-            singleControlsdEntity = savedData.Find(a => a.itemCode == 5);
+            singleControlsdEntity = savedData.Find(a => a.itemCode == ItemCode.OTCode);
             if (singleControlsdEntity == null)
             {
                 singleControlsdEntity = new PayrollItems();
                 savedData.Add(singleControlsdEntity);
-                singleControlsdEntity.itemCode = 5;
+                singleControlsdEntity.itemCode = ItemCode.OTCode;
             }
             singleControlsdEntity.calculateType = FrmSSCBOT.SelectedIndex;
             singleControlsdEntity.cmpFormula = FrmSSCBOT.SelectedIndex == 0 ? FrmSSTEOT.Text : string.Empty;
 
-            singleControlsdEntity = savedData.Find(a=> a.itemCode == 7);
+            singleControlsdEntity = savedData.Find(a=> a.itemCode == ItemCode.PTCode);
             if (singleControlsdEntity == null)
             {
                 singleControlsdEntity = new PayrollItems();
                 savedData.Add(singleControlsdEntity);
-                singleControlsdEntity.itemCode = 7;
+                singleControlsdEntity.itemCode = ItemCode.PTCode;
             }
             singleControlsdEntity.calculateType = FrmSSCBPT.SelectedIndex;
             singleControlsdEntity.cmpFormula = FrmSSCBPT.SelectedIndex == 0 ? FrmSSTEPT.Text : string.Empty;
 
-            singleControlsdEntity = savedData.Find(a => a.itemCode == 8);
+            singleControlsdEntity = savedData.Find(a => a.itemCode == ItemCode.TDSCode);
             if (singleControlsdEntity == null)
             {
                 singleControlsdEntity = new PayrollItems();
                 savedData.Add(singleControlsdEntity);
-                singleControlsdEntity.itemCode = 8;
+                singleControlsdEntity.itemCode = ItemCode.TDSCode;
             }
             singleControlsdEntity.calculateType = FrmSSCBTDS.SelectedIndex;
             singleControlsdEntity.cmpFormula = FrmSSCBTDS.SelectedIndex == 0 ? FrmSSTETDS.Text : string.Empty;
 
-            singleControlsdEntity = savedData.Find(A => A.itemCode == 9);
+            singleControlsdEntity = savedData.Find(A => A.itemCode == ItemCode.PFCode);
             if (singleControlsdEntity == null)
             {
                 singleControlsdEntity = new PayrollItems();
                 savedData.Add(singleControlsdEntity);
-                singleControlsdEntity.itemCode = 9;
+                singleControlsdEntity.itemCode = ItemCode.PFCode;
             }
             singleControlsdEntity.calculateType =  FrmSSCBPF.SelectedIndex;
             singleControlsdEntity.cmpFormula =  FrmSSCBPF.SelectedIndex == 0 ? FrmSSTECmpPF.Text : string.Empty;
@@ -388,12 +388,12 @@ namespace BelviFen.UI.Salary
             // when the item is not in formula mode.
             singleControlsdEntity.empFormula =  FrmSSCBPF.SelectedIndex == 0 ? FrmSSTEEmpPF.Text : string.Empty;
 
-            singleControlsdEntity = savedData.Find(a => a.itemCode == 10);
+            singleControlsdEntity = savedData.Find(a => a.itemCode == ItemCode.ESICCode);
             if (singleControlsdEntity == null)
             {
                 singleControlsdEntity = new PayrollItems();
                 savedData.Add(singleControlsdEntity);
-                singleControlsdEntity.itemCode = 10;
+                singleControlsdEntity.itemCode = ItemCode.ESICCode;
             }
             singleControlsdEntity.calculateType =  FrmSSCBESIC.SelectedIndex;
             singleControlsdEntity.cmpFormula = FrmSSCBESIC.SelectedIndex == 0 ? FrmSSTECmpESIC.Text : string.Empty;
@@ -489,7 +489,7 @@ namespace BelviFen.UI.Salary
                 // PT uses the condition dialog instead of the formula builder. The dialog is
                 // seeded with the PT formula stored at load time, not with the current text in
                 // FrmSSTEPT.
-                PayrollItems item = PayItems.Find(p => p.itemCode == 7);
+                PayrollItems item = PayItems.Find(p => p.itemCode == ItemCode.PTCode);
                 FrmConditionFormula frm = new FrmConditionFormula(item != null ? item.cmpFormula : string.Empty);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {

@@ -153,23 +153,23 @@ namespace BelviFen.UI.Salary
         {
             SalarySettingsBLL salarySettingsBLL = new SalarySettingsBLL();
             items = salarySettingsBLL.GetAllItems();
-            PayrollItems payrollItem = items.Find(i => i.itemCode == 2);
+            PayrollItems payrollItem = items.Find(i => i.itemCode == ItemCode.HRACode);
             edtHRA.Enabled = (payrollItem != null && payrollItem.calculateType == 0);
-            payrollItem = items.Find(i => i.itemCode == 3);
+            payrollItem = items.Find(i => i.itemCode == ItemCode.ConveyanceCode);
             edtConveyance.Enabled = (payrollItem != null && payrollItem.calculateType == 0);
-            payrollItem = items.Find(i => i.itemCode == 4);
+            payrollItem = items.Find(i => i.itemCode == ItemCode.DACode);
             edtDA.Enabled = (payrollItem != null && payrollItem.calculateType == 0);
-            payrollItem = items.Find(i => i.itemCode == 1);
+            payrollItem = items.Find(i => i.itemCode == ItemCode.BasicCode);
             edtBasic.Enabled = (payrollItem != null && payrollItem.calculateType == 0);
-            payrollItem = items.Find(i => i.itemCode == 5);
+            payrollItem = items.Find(i => i.itemCode == ItemCode.OTCode);
             edtOTPerHour.Enabled = chkCalculateOT.Checked ;
-            payrollItem = items.Find(i => i.itemCode == 8);
+            payrollItem = items.Find(i => i.itemCode == ItemCode.TDSCode);
             edtTDS.Enabled = chkTDS.Checked ;
-            payrollItem = items.Find(i => i.itemCode == 7);
+            payrollItem = items.Find(i => i.itemCode == ItemCode.PTCode);
             edtPT.Enabled =  chkPT.Checked;
-            payrollItem = items.Find(i => i.itemCode == 9);
+            payrollItem = items.Find(i => i.itemCode == ItemCode.PFCode);
             edtPF.Enabled =  chkPF.Checked;
-            payrollItem = items.Find(i => i.itemCode == 10);
+            payrollItem = items.Find(i => i.itemCode == ItemCode.ESICCode);
             edtESIC.Enabled = chkESIC.Checked;
         }
         private void otherEarlingAddRow()
@@ -265,32 +265,32 @@ namespace BelviFen.UI.Salary
         }
         private void chkCalculateOT_CheckedChanged(object sender, EventArgs e)
         {
-            PayrollItems payrollItem = items.Find(i => i.itemCode == 5);
+            PayrollItems payrollItem = items.Find(i => i.itemCode == ItemCode.OTCode);
             edtOTPerHour.Enabled = chkCalculateOT.Checked && payrollItem != null;
         }
 
         private void chkTDS_CheckedChanged(object sender, EventArgs e)
         {
-            PayrollItems payrollItem = items.Find(i => i.itemCode == 8);
+            PayrollItems payrollItem = items.Find(i => i.itemCode == ItemCode.TDSCode);
             edtTDS.Enabled = chkTDS.Checked && payrollItem != null;
         }
 
         private void chkPT_CheckedChanged(object sender, EventArgs e)
         {
-            PayrollItems payrollItem = items.Find(i => i.itemCode == 7);
+            PayrollItems payrollItem = items.Find(i => i.itemCode == ItemCode.PTCode);
             edtPT.Enabled = chkPT.Checked && payrollItem != null;
         }
 
         private void chkESIC_CheckedChanged(object sender, EventArgs e)
         {
-            PayrollItems payrollItem = items.Find(i => i.itemCode == 10);
+            PayrollItems payrollItem = items.Find(i => i.itemCode == ItemCode.ESICCode);
             // One flag enables both the employee and employer ESIC editors.
             edtESIC.Enabled  = edtEmpESIC.Enabled = chkESIC.Checked && payrollItem != null;
         }
 
         private void chkPF_CheckedChanged(object sender, EventArgs e)
         {
-            PayrollItems payrollItem = items.Find(i => i.itemCode == 9);
+            PayrollItems payrollItem = items.Find(i => i.itemCode == ItemCode.PFCode);
             // One flag enables both the employee and employer PF editors.
             edtPF.Enabled =  edtEmpPF.Enabled = chkPF.Checked && payrollItem != null;
         }
@@ -505,7 +505,7 @@ namespace BelviFen.UI.Salary
             }
             foreach (PayrollItems item in items)
             {
-                if (item.itemCode == 1)
+                if (item.itemCode == ItemCode.BasicCode)
                 {
                     item.cmpFormula = basic.ToString();
                     break;
@@ -526,7 +526,7 @@ namespace BelviFen.UI.Salary
             }
             foreach (PayrollItems item in items)
             {
-                if (item.itemCode == 4)
+                if (item.itemCode == ItemCode.DACode)
                 {
                     item.cmpFormula = da.ToString();
                     break;

@@ -277,13 +277,13 @@ namespace BelviFen.UI.Salary
                 if (p.calculateType == 0)
                 {
                     cmpSalary = string.IsNullOrEmpty(p.cmpFormula) ? "0.0" : p.cmpFormula;
-                    if (p.itemCode == 9 || p.itemCode == 10)
+                    if (p.itemCode == ItemCode.PFCode || p.itemCode == ItemCode.ESICCode)
                     {
                         vars.Add(new Variable()
                         {
                             name = p.itemDesc + "_Emp",
                             paraName = p.itemDesc.ToLower(),
-                            defaultValue = string.IsNullOrEmpty(p.empFormula) ? "0.0" : p.itemCode == 9 ? p.empFormula.Replace("Basic+DA", string.Format("Basic+DA-{0}", absentDaysPF.ToString())) : p.empFormula,
+                            defaultValue = string.IsNullOrEmpty(p.empFormula) ? "0.0" : p.itemCode == ItemCode.PFCode ? p.empFormula.Replace("Basic+DA", string.Format("Basic+DA-{0}", absentDaysPF.ToString())) : p.empFormula,
                             type = "double"
                         });
                     }
@@ -296,7 +296,7 @@ namespace BelviFen.UI.Salary
                 {
                     name = p.itemDesc,
                     paraName = p.itemDesc.ToLower(),
-                    defaultValue = p.itemCode == 9 ? cmpSalary.Replace("Basic+DA", string.Format("Basic+DA-{0}", absentDaysPF.ToString())) : cmpSalary,
+                    defaultValue = p.itemCode == ItemCode.PFCode ? cmpSalary.Replace("Basic+DA", string.Format("Basic+DA-{0}", absentDaysPF.ToString())) : cmpSalary,
                     type = "double"
                 });
             }
@@ -314,14 +314,14 @@ namespace BelviFen.UI.Salary
         {
             Dictionary<string, double> values = new Dictionary<string, double>();
             items = new List<PayrollItems>(items);
-            if (items.Exists(t => { if (t.itemCode == 12) { return true; } return false; }) == false)
+            if (items.Exists(t => { if (t.itemCode == ItemCode.PayDaysCode) { return true; } return false; }) == false)
             {
                 // 将月总计薪酬天数和月实际薪酬天数添加到薪酬项目
-                items.Insert(0, new PayrollItems() { calculateType = 0, cmpFormula = payDays.ToString(), empFormula = "", itemCode = 12, itemDesc = "PayDays", remark = "PayDays" });
+                items.Insert(0, new PayrollItems() { calculateType = 0, cmpFormula = payDays.ToString(), empFormula = "", itemCode = ItemCode.PayDaysCode, itemDesc = "PayDays", remark = "PayDays" });
             }
-            if (items.Exists(t => { if (t.itemCode == 13) { return true; } return false; }) == false)
+            if (items.Exists(t => { if (t.itemCode == ItemCode.PaidDaysCode) { return true; } return false; }) == false)
             {
-                items.Insert(0, new PayrollItems() { calculateType = 0, cmpFormula = paidDays.ToString(), empFormula = "", itemCode = 13, itemDesc = "PaidDays", remark = "PaidDays" });
+                items.Insert(0, new PayrollItems() { calculateType = 0, cmpFormula = paidDays.ToString(), empFormula = "", itemCode = ItemCode.PaidDaysCode, itemDesc = "PaidDays", remark = "PaidDays" });
             }
 
             VariableCollection vars = GetNameAndExpression(items, annualCTC, absentDaysPF);

@@ -760,7 +760,7 @@ namespace BelviFen.UI.Payroll
                 f = _formulas.Find(f_ => f_.Id.ToString() == tmp[1]);
                 // A formula with PaymentType 1 is drawn red like the deduction totals. Any other
                 // type uses the normal colour.
-                if (f != null && f.PaymentType == 1)
+                if (f != null && f.PaymentType == (int)PaymentTypeEnom.Deduction)
                 {
                     e.Appearance.ForeColor = System.Drawing.Color.Red;
                 }

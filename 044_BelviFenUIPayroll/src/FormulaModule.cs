@@ -252,7 +252,7 @@ namespace BelviFen.UI.Payroll
                 _formula.FormulaType = Convert.ToInt16(rgFormulaType.SelectedIndex);
                 // PaymentType_Text takes the localized caption of the selected radio item, so it
                 // follows the language set in LoadText.
-                if (_formula.PaymentType == 0)
+                if (_formula.PaymentType == (int)PaymentTypeEnom.Earning)
                 {
                     _formula.PaymentType_Text = rgPaymentType.Properties.Items[0].Description;
                 }

@@ -550,7 +550,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                                 // The formula's result is converted to decimal. PaymentType 0 adds
                                 // it to earnings, and any other value subtracts it.
                                 resultItem.Result = (Decimal)DynamicCompiler.CalculateExpression(variables, itemformula.FormulaExpression);
-                                if (itemformula.PaymentType == 0)
+                                if (itemformula.PaymentType == (int)PaymentTypeEnom.Earning)
                                 {
                                     earns += resultItem.Result;
                                 }
@@ -771,7 +771,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                                 {
                                     FormulaResult resultItem = new FormulaResult { formula = itemformula };
                                     resultItem.Result = (Decimal)DynamicCompiler.CalculateExpression(variables, itemformula.FormulaExpression);
-                                    if (itemformula.PaymentType == 0)
+                                    if (itemformula.PaymentType == (int)PaymentTypeEnom.Earning)
                                     {
                                         earns += resultItem.Result;
                                     }

@@ -60,7 +60,7 @@ namespace BelviFen.BLL.Payroll
                 data.Name = (string)items[1];
                 data.PaymentType = (short)items[2];
                 // PaymentType 0 means Earning; any other value, not just 1, is shown as Deduction.
-                data.PaymentType_Text = (data.PaymentType == 0 ? str_PaymentType_Earning : str_PaymentType_Deduction);
+                data.PaymentType_Text = (data.PaymentType == (int)PaymentTypeEnom.Earning ? str_PaymentType_Earning : str_PaymentType_Deduction);
                 data.Enabled = (bool)items[3];
                 data.FormulaType = (short)items[4];
                 data.FormulaExpression = (string)items[5];

@@ -632,7 +632,7 @@ namespace BelviFen.UI.Payroll
                         // is 0, who have an entry in dicSalarySetting, and whose setting is
                         // flagged for this period type. In every other case it returns early and
                         // tem keeps the dates it came in with.
-                        if (emp.emp_operationmode != 0)
+                        if (emp.emp_operationmode != (int)OperationMode.Salary)
                         {
                             return;
                         }
@@ -656,7 +656,7 @@ namespace BelviFen.UI.Payroll
                     }
                 case PeriodType.BeWeekly:
                     {
-                        if (emp.emp_operationmode != 0)
+                        if (emp.emp_operationmode != (int)OperationMode.Salary)
                         {
                             return;
                         }
@@ -677,7 +677,7 @@ namespace BelviFen.UI.Payroll
                     }
                 case PeriodType.SemiMonthly:
                     {
-                        if (emp.emp_operationmode != 0)
+                        if (emp.emp_operationmode != (int)OperationMode.Salary)
                         {
                             return;
                         }
@@ -736,7 +736,7 @@ namespace BelviFen.UI.Payroll
                     }
                 case PeriodType.Monthly: //当此员工周期类型为月薪时
                     {
-                        if (emp.emp_operationmode != 0)
+                        if (emp.emp_operationmode != (int)OperationMode.Salary)
                         {
                             return;
                         }

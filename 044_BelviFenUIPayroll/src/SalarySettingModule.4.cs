@@ -137,7 +137,7 @@ namespace BelviFen.UI.Payroll
                     LogBLL.CreateLog("SalarySetting", "Add", crm.GetString("logAddSalarySetting")+" "+(selectedObj as Employee).emp_pin);
                 }
                 //计时计件设置
-                if ((selectedObj as Employee).emp_operationmode == 1)
+                if ((selectedObj as Employee).emp_operationmode == (int)OperationMode.Hours)
                 {
                     lDWorker = ConfigureWageMode();                   
                     //清除该员工的薪资基数

@@ -156,7 +156,7 @@ namespace BelviFen.UI.Payroll
             {
                 // Only operation mode 0 may load loans; every other mode is refused with the
                 // wage-mode message and the grid keeps its previous rows.
-                if (this._employee.emp_operationmode == 0)
+                if (this._employee.emp_operationmode == (int)OperationMode.Salary)
                 {
                     List<LoanDetail> staffLoanList = null;
 

@@ -92,7 +92,7 @@ namespace BelviFen.UI.Payroll
 
                         #region 计薪方式
                         //工时制
-                        if (emp.emp_operationmode == 0)
+                        if (emp.emp_operationmode == (int)OperationMode.Salary)
                         {
                             if (setControlVisable)
                             {
@@ -126,7 +126,7 @@ namespace BelviFen.UI.Payroll
                         }
 
                         //计件制
-                        else if (emp.emp_operationmode == 1)
+                        else if (emp.emp_operationmode == (int)OperationMode.Hours)
                         {
                             if (setControlVisable)
                             {

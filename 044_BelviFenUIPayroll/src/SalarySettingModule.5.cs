@@ -49,7 +49,7 @@ namespace BelviFen.UI.Payroll
                 }
                 // Hourly work codes are removed only for employees whose operation mode is 1, the
                 // hourly pay mode; other employees keep them.
-                if ((selectedObj as Employee).emp_operationmode == 1) //按时薪时
+                if ((selectedObj as Employee).emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Hours) //按时薪时
                 {
                     new EmployeeWorkCodeBLL().DeleteEWorckCodeByEmpId((selectedObj as Employee).id);
                 }

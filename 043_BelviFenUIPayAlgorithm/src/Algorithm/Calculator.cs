@@ -81,7 +81,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                 switch (type)
                 {
                     case CalculateType.Hourly:
-                        if (itemEmp.emp_operationmode == 1)
+                        if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Hours)
                         {
                             start = DateTime.Now;
                             end = start.AddDays(1).AddSeconds(-1);
@@ -92,7 +92,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                         }
                         break;
                     case CalculateType.Weekly:
-                        if (itemEmp.emp_operationmode == 0 && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
+                        if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Salary && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
                         {
                             SalarySetting _setting = dicSalarySetting[itemEmp.emp_pin];
                             if (_setting.isWeekly)
@@ -119,7 +119,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                         }
                         break;
                     case CalculateType.BeWeekly:
-                        if (itemEmp.emp_operationmode == 0 && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
+                        if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Salary && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
                         {
                             SalarySetting _setting = dicSalarySetting[itemEmp.emp_pin];
                             if (_setting.isBeweekly)
@@ -163,7 +163,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                         }
                         break;
                     case CalculateType.SemiMonthly:
-                        if (itemEmp.emp_operationmode == 0 && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
+                        if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Salary && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
                         {
                             SalarySetting _setting = dicSalarySetting[itemEmp.emp_pin];
                             if (_setting.isSemimonthly && period <= 24)
@@ -217,7 +217,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                         }
                         break;
                     case CalculateType.Monthly:
-                        if (itemEmp.emp_operationmode == 0 && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
+                        if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Salary && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
                         {
                             SalarySetting _setting = dicSalarySetting[itemEmp.emp_pin];
                             if (_setting.isMonthly && period <= 12)
@@ -298,13 +298,13 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                     case CalculateType.Hourly:
                         // Only hourly-paid employees (mode 1) are processed for Hourly runs, and
                         // only salaried employees (mode 0) for every other type.
-                        if (itemEmp.emp_operationmode != 1)
+                        if (itemEmp.emp_operationmode != (int)BelviFen.Global.Core.OperationMode.Hours)
                         {
                             continue;
                         }
                         break;
                     default:
-                        if (itemEmp.emp_operationmode != 0)
+                        if (itemEmp.emp_operationmode != (int)BelviFen.Global.Core.OperationMode.Salary)
                         {
                             continue;
                         }
@@ -317,7 +317,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
 
                 #region Monthly Salary计算
 
-                if (itemEmp.emp_operationmode == 0)//月薪员工
+                if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Salary)//月薪员工
                 {
                     #region 获取员工工资方案和薪酬结构
 
@@ -584,7 +584,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
 
                 #region Hourly Paid计算
 
-                else if (itemEmp.emp_operationmode == 1)//时薪制员工
+                else if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Hours)//时薪制员工
                 {
                     if (dicSalarySetting.ContainsKey(itemEmp.emp_pin)
                         && dicWorkCode.ContainsKey(itemEmp.emp_pin))
@@ -919,7 +919,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
 
                 #region  工作代码
                 // Only hourly-paid employees (mode 1) get a work-code list.
-                if (itemEmp.emp_operationmode == 1)//只有计件制员工才有工作代码
+                if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Hours)//只有计件制员工才有工作代码
                 {
                     List<Workcode> ls = new List<Workcode>();
                     //先在员工自己的设置里找

@@ -443,7 +443,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                         {
                             // The item with code 1 is the required work for the day. Day counts
                             // for other items are expressed as fractions of it.
-                            DaySummary requirework = kv.Value.Find(item => item.statisticItem.item_code == 1);
+                            DaySummary requirework = kv.Value.Find(item => item.statisticItem.item_code == (int)StatisticItemEnum.RequireWork);
 
                             kv.Value.ForEach(itemds =>
                             {
@@ -528,11 +528,11 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
 
                         }
 
-                        if (dicVariables.ContainsKey(1 + "d"))
+                        if (dicVariables.ContainsKey((int)StatisticItemEnum.RequireWork + "d"))
                         {
                             // Schedule days ([SD]) takes the counted days of item 1, the
                             // required-work item.
-                            dicVariables["-2"].expression = dicVariables[1 + "d"].expression;
+                            dicVariables["-2"].expression = dicVariables[(int)StatisticItemEnum.RequireWork + "d"].expression;
                         }
 
                         DynamicCompiler.VariableCollection variables = new DynamicCompiler.VariableCollection();

@@ -151,7 +151,7 @@ namespace BelviFen.UI.Payroll
 			this.rbsDetail.forCash = this.ckForCash.Checked;
             this.rbsDetail.amount = this.sedAmount.Value;
 			// With nothing selected (-1), the record falls back to index 0.
-			this.rbsDetail.investType = ((this.cmbType.SelectedIndex == -1) ? 0 : this.cmbType.SelectedIndex);
+			this.rbsDetail.investType = ((this.cmbType.SelectedIndex == -1) ? (int)InvestTypeEnum.Other : this.cmbType.SelectedIndex);
 			this.rbsDetail.typeOther = this.txtOther.Text.Trim();
 			this.rbsDetail.approvedBy = this.txtApprovedBy.Text.Trim();
 			this.rbsDetail.remarks = this.mEdit_Remark.Text;
@@ -161,7 +161,7 @@ namespace BelviFen.UI.Payroll
 		{
 			// Only index 0 accepts free text. Other entries clear it so that stale text is never
 			// saved.
-			this.txtOther.Enabled = (this.cmbType.SelectedIndex == 0);
+			this.txtOther.Enabled = (this.cmbType.SelectedIndex == (int)InvestTypeEnum.Other);
 			if (!this.txtOther.Enabled)
 			{
 				this.txtOther.Text = "";

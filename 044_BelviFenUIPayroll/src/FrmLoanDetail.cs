@@ -123,8 +123,8 @@ namespace BelviFen.UI.Payroll
                 // against that value.
                 dteHireDate.DateTime = empInfo.emp_hiredate.HasValue ? empInfo.emp_hiredate.Value : DateTime.Now;
                 dteLoanDate.DateTime = DateTime.Now;
-                cmbLoanType.SelectedIndex =1;
-                cmbRepayType.SelectedValue = 0;
+                cmbLoanType.SelectedIndex =(int)LoanTypeEnum.SalaryAdvance;
+                cmbRepayType.SelectedValue = (int)RepayTypeEnum.Period;
 
                 List<SalaryStructure> empsalarByPinList = new List<SalaryStructure>();
                 empsalarByPinList = salarysBLL.GetSalaryStructuresByEmpPin(empInfo.emp_pin);
@@ -191,7 +191,7 @@ namespace BelviFen.UI.Payroll
             if (BelviFen.Entities.System.Menu.CurrentMenu.MenuFlag == EnumSecondMenu.menuSalaryAdvance.ToString())
             {
                 this.tpRepayments.PageVisible = false;
-                cmbLoanType.SelectedIndex = 1;
+                cmbLoanType.SelectedIndex = (int)LoanTypeEnum.SalaryAdvance;
                 cmbLoanType.Enabled = false;
                 numRepayPeriod.Enabled = false;
             }
@@ -205,7 +205,7 @@ namespace BelviFen.UI.Payroll
             empLoanDetail.hireDate = dteHireDate.DateTime;
             empLoanDetail.loanDate = dteLoanDate.DateTime;
             // With no selection (index -1), loan type 0 is stored.
-            empLoanDetail.loanType = cmbLoanType.SelectedIndex == -1 ? 0 : cmbLoanType.SelectedIndex;
+            empLoanDetail.loanType = cmbLoanType.SelectedIndex == -1 ? (int)LoanTypeEnum.Other : cmbLoanType.SelectedIndex;
             empLoanDetail.loanAmount = numLoanAmount.Value;
             empLoanDetail.loanReason = txtLoanReason.Text;
             empLoanDetail.interestRate = (double)numInterestRate.Value;

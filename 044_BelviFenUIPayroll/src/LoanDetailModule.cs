@@ -333,8 +333,8 @@ namespace BelviFen.UI.Payroll
                 int dataSourceIndex = gvFrmLoanMain.GetDataSourceRowIndex(gvFrmLoanMain.FocusedRowHandle);
                 List<LoanDetail> dataSource = this.gvFrmLoanMain.DataSource as List<LoanDetail>;
                 // The entity passed to the dialog is the same instance held in the grid list.
-                LoanDetail frmShow = dataSource[dataSourceIndex];
-                this.EditLoanDetails(frmShow);
+                LoanDetail loan = dataSource[dataSourceIndex];
+                this.EditLoanDetails(loan);
             }
         }
 

@@ -16,11 +16,11 @@ namespace BelviFen.UI.Salary
         private string verifyFailed = string.Empty;
 
         private string formulaValue = string.Empty;
-        private int i = 0;
+        private int tokenCount = 0;
         /// <summary>
-        /// One entry per token, keyed by its position 0..i-1. GetExpress joins the values in
-        /// insertion order. Backspace removes key i-1, so the keys must stay contiguous with i as
-        /// the next free key.
+        /// One entry per token, keyed by its position 0..tokenCount-1. GetExpress joins the values
+        /// in insertion order. Backspace removes key tokenCount-1, so the keys must stay contiguous
+        /// with tokenCount as the next free key.
         /// </summary>
         private Dictionary<int, string> clickedBtn = new Dictionary<int, string>();
 
@@ -168,9 +168,9 @@ namespace BelviFen.UI.Salary
         {
             SimpleButton btn = sender as SimpleButton;
 
-            clickedBtn.Add(i, btn.Tag.ToString());
+            clickedBtn.Add(tokenCount, btn.Tag.ToString());
             meFormulaExpress.Text = GetExpress(1);
-            i++;
+            tokenCount++;
 
             meFormulaExpress.Focus();
             meFormulaExpress.SelectionStart = meFormulaExpress.Text.Length;
@@ -201,13 +201,13 @@ namespace BelviFen.UI.Salary
 
         private void btnFormulaBackspace_Click(object sender, EventArgs e)
         {
-            if (i > 0)
+            if (tokenCount > 0)
             {
-                i--;
+                tokenCount--;
             }
-            // When i is already 0 this tries to remove key 0. On an empty dictionary Remove simply
-            // returns false.
-            clickedBtn.Remove(i);
+            // When tokenCount is already 0 this tries to remove key 0. On an empty dictionary Remove
+            // simply returns false.
+            clickedBtn.Remove(tokenCount);
             meFormulaExpress.Text = GetExpress(1);
 
             meFormulaExpress.Focus();
@@ -215,12 +215,12 @@ namespace BelviFen.UI.Salary
         }
 
         /// <summary>
-        /// Resetting i to 0 keeps new keys starting at 0 after the dictionary is emptied.
+        /// Resetting tokenCount to 0 keeps new keys starting at 0 after the dictionary is emptied.
         /// </summary>
         private void btnFormulaClearAll_Click(object sender, EventArgs e)
         {
             clickedBtn.Clear();
-            i = 0;
+            tokenCount = 0;
             meFormulaExpress.Text = "";
 
             meFormulaExpress.Focus();
@@ -265,8 +265,8 @@ namespace BelviFen.UI.Salary
             SetTagForKeyboard();
             if (!string.IsNullOrEmpty(formulaValue))
             {
-                clickedBtn.Add(i, formulaValue);
-                i++;
+                clickedBtn.Add(tokenCount, formulaValue);
+                tokenCount++;
             }
 
             // An incoming formula uses the full System.Math names. They are shortened only for
@@ -297,7 +297,7 @@ namespace BelviFen.UI.Salary
             bool isAdd = false;
 
             // These codes are Delete and Backspace. Both remove the last token through the same
-            // handler the button uses, so clickedBtn and i stay in step.
+            // handler the button uses, so clickedBtn and tokenCount stay in step.
             if (keyASCII == 127 || keyASCII == 8)
             {
                 btnFormulaBackspace_Click(btnFormulaBackspace, null);
@@ -312,18 +312,18 @@ namespace BelviFen.UI.Salary
             {
                 isAdd = true;
 
-                clickedBtn.Add(i, e.KeyChar.ToString());
+                clickedBtn.Add(tokenCount, e.KeyChar.ToString());
 
-                i++;
+                tokenCount++;
             }
 
             else if (keyASCII >= 45 && keyASCII <= 57 || (keyASCII >= 65 && keyASCII <= 90) || (keyASCII >= 97 && keyASCII <= 122))
             {
                 isAdd = true;
 
-                clickedBtn.Add(i, e.KeyChar.ToString());
+                clickedBtn.Add(tokenCount, e.KeyChar.ToString());
 
-                i++;
+                tokenCount++;
             }
             else if (!char.IsControl(e.KeyChar))
             {

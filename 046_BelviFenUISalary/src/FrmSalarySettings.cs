@@ -125,42 +125,42 @@ namespace BelviFen.UI.Salary
             {
                 switch (singleData.itemCode)
                 {
-                    case 1:
+                    case ItemCode.BasicCode:
                         this.FrmSSCBBasic.SelectedIndex = singleData.calculateType;
                         this.FrmSSTEBasic.Text = singleData.cmpFormula;
                         break;
-                    case 2:
+                    case ItemCode.HRACode:
                         this.FrmSSCBHRA.SelectedIndex = singleData.calculateType;
                         this.FrmSSTEHRA.Text = singleData.cmpFormula;
                         break;
-                    case 3:
+                    case ItemCode.ConveyanceCode:
                         this.FrmSSCBConveyance.SelectedIndex = singleData.calculateType;
                         this.FrmSSTEConveyance.Text = singleData.cmpFormula;
                         break;
-                    case 4:
+                    case ItemCode.DACode:
                         this.FrmSSCBDA.SelectedIndex = singleData.calculateType;
                         this.FrmSSTEDA.Text = singleData.cmpFormula;
                         break;
-                    case 5:
+                    case ItemCode.OTCode:
                         this.FrmSSCBOT.SelectedIndex = singleData.calculateType;
                         this.FrmSSTEOT.Text = singleData.cmpFormula;
                         break;
-                    case 7:
+                    case ItemCode.PTCode:
                         this.FrmSSCBPT.SelectedIndex = singleData.calculateType;
                         this.FrmSSTEPT.Text = singleData.cmpFormula;
                         break;
-                    case 8:
+                    case ItemCode.TDSCode:
                         this.FrmSSCBTDS.SelectedIndex = singleData.calculateType;
                         this.FrmSSTETDS.Text = singleData.cmpFormula;
                         break;
                     // PF (code 9) and ESIC (code 10) are the only items that carry a second,
                     // employee-side formula.
-                    case 9:
+                    case ItemCode.PFCode:
                         this.FrmSSCBPF.SelectedIndex = singleData.calculateType;
                         this.FrmSSTECmpPF.Text = singleData.cmpFormula;
                         this.FrmSSTEEmpPF.Text = singleData.empFormula;
                         break;
-                    case 10:
+                    case ItemCode.ESICCode:
                         this.FrmSSCBESIC.SelectedIndex = singleData.calculateType;
                         this.FrmSSTECmpESIC.Text = singleData.cmpFormula;
                         this.FrmSSTEEmpESIC.Text = singleData.empFormula;

@@ -41,7 +41,7 @@ namespace BelviFen.BLL.Payroll
 
             list.ForEach( delegate( PayrollRecord item )
             {
-                var prs = frs.FindAll( temp => temp != null && temp.payrollRecord != null && item.Id == temp.payrollRecord.Id );
+                var prs = frs.FindAll( fr => fr != null && fr.payrollRecord != null && item.Id == fr.payrollRecord.Id );
                 // FindAll never returns null, so every record gets a list, which is empty when it
                 // has no formula results.
                 if ( prs != null )
@@ -172,7 +172,7 @@ namespace BelviFen.BLL.Payroll
             List<PayrollRecord> list = DAL.GetEntities( hql_pr , param ).ToListExt();
             list.ForEach( delegate( PayrollRecord item )
             {
-                var fitems = frs.FindAll( temp => temp != null && temp.payrollRecord != null && item.Id == temp.payrollRecord.Id );
+                var fitems = frs.FindAll( fr => fr != null && fr.payrollRecord != null && item.Id == fr.payrollRecord.Id );
                 if ( fitems != null )
                 {
                     List<FormulaResult> items = new List<FormulaResult>(  );
@@ -236,7 +236,7 @@ namespace BelviFen.BLL.Payroll
                 item.emp = emps.Find( emp => { return emp.emp_pin == item.ePin; } );
                 // Formula results are loaded in one query and matched to records in memory, so
                 // this costs one query per entity type instead of one per record.
-                var fitems = frs.FindAll( temp => temp != null && temp.payrollRecord != null && item.Id == temp.payrollRecord.Id );
+                var fitems = frs.FindAll( fr => fr != null && fr.payrollRecord != null && item.Id == fr.payrollRecord.Id );
                 if ( fitems != null )
                 {
                     List<FormulaResult> items = new List<FormulaResult>(  );
@@ -281,7 +281,7 @@ namespace BelviFen.BLL.Payroll
             list.ForEach( delegate( PayrollRecord item )
             {
                 item.emp = emps.Find( emp => { return emp.emp_pin == item.ePin; } );
-                var fitems = frs.FindAll( temp => temp != null && temp.payrollRecord != null && item.Id == temp.payrollRecord.Id );
+                var fitems = frs.FindAll( fr => fr != null && fr.payrollRecord != null && item.Id == fr.payrollRecord.Id );
                 if ( fitems != null )
                 {
                     List<FormulaResult> items = new List<FormulaResult>( );

@@ -41,13 +41,13 @@ namespace BelviFen.BLL.Payroll
 
             list.ForEach( delegate( PayrollRecord item )
             {
-                var prs = frs.FindAll( fr => fr != null && fr.payrollRecord != null && item.Id == fr.payrollRecord.Id );
+                var fitems = frs.FindAll( fr => fr != null && fr.payrollRecord != null && item.Id == fr.payrollRecord.Id );
                 // FindAll never returns null, so every record gets a list, which is empty when it
                 // has no formula results.
-                if ( prs != null )
+                if ( fitems != null )
                 {
                     List<FormulaResult> items = new List<FormulaResult>(  );
-                    prs.ForEach( t => items.Add( t ) );
+                    fitems.ForEach( t => items.Add( t ) );
                     item.FormulaResults = items;
                 }
             } );

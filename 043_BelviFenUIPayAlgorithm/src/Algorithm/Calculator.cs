@@ -179,7 +179,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                                     // month, the first half is capped at the month's last day.
                                     if (_setting.s_StartFrom_Second > DateTime.DaysInMonth(year, month))
                                     {
-                                        end = new DateTime(year, month, (Int16)DateTime.DaysInMonth(year, month));
+                                        end = new DateTime(year, month, DateTime.DaysInMonth(year, month));
                                         end = end.AddSeconds(-1);
                                     }
                                     else
@@ -197,7 +197,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                                     end = start.AddSeconds(-1);
                                     if (_setting.s_StartFrom_Second > DateTime.DaysInMonth(year, month))
                                     {
-                                        start = new DateTime(year, month, (Int16)DateTime.DaysInMonth(year, month));
+                                        start = new DateTime(year, month, DateTime.DaysInMonth(year, month));
                                     }
                                     else
                                     {
@@ -227,11 +227,11 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                                 // instead.
                                 if (_setting.m_StartFrom > DateTime.DaysInMonth(year, period))
                                 {
-                                    start = new DateTime(year, period, (Int16)DateTime.DaysInMonth(year, period));
+                                    start = new DateTime(year, period, DateTime.DaysInMonth(year, period));
                                     start = start.AddDays(1);
                                     if (_setting.m_StartFrom > DateTime.DaysInMonth(start.Year, start.Month))
                                     {
-                                        end = new DateTime(start.Year, start.Month, (Int16)DateTime.DaysInMonth(start.Year, start.Month));
+                                        end = new DateTime(start.Year, start.Month, DateTime.DaysInMonth(start.Year, start.Month));
                                         end = end.AddDays(1).AddSeconds(-1);
                                     }
                                     else

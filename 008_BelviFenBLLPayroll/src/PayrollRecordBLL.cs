@@ -41,13 +41,13 @@ namespace BelviFen.BLL.Payroll
 
             list.ForEach( delegate( PayrollRecord item )
             {
-                var prs = frs.FindAll( temp => temp != null && temp.payrollRecord != null && item.Id == temp.payrollRecord.Id );
+                var fitems = frs.FindAll( fr => fr != null && fr.payrollRecord != null && item.Id == fr.payrollRecord.Id );
                 // FindAll never returns null, so every record gets a list, which is empty when it
                 // has no formula results.
-                if ( prs != null )
+                if ( fitems != null )
                 {
                     List<FormulaResult> items = new List<FormulaResult>(  );
-                    prs.ForEach( t => items.Add( t ) );
+                    fitems.ForEach( t => items.Add( t ) );
                     item.FormulaResults = items;
                 }
             } );
@@ -172,7 +172,7 @@ namespace BelviFen.BLL.Payroll
             List<PayrollRecord> list = DAL.GetEntities( hql_pr , param ).ToListExt();
             list.ForEach( delegate( PayrollRecord item )
             {
-                var fitems = frs.FindAll( temp => temp != null && temp.payrollRecord != null && item.Id == temp.payrollRecord.Id );
+                var fitems = frs.FindAll( fr => fr != null && fr.payrollRecord != null && item.Id == fr.payrollRecord.Id );
                 if ( fitems != null )
                 {
                     List<FormulaResult> items = new List<FormulaResult>(  );
@@ -233,10 +233,10 @@ namespace BelviFen.BLL.Payroll
             {
                 // Links each record to the caller's Employee with the same pin. The result is null
                 // when no employee in the list matches.
-                item.emp = emps.Find( tm => { return tm.emp_pin == item.ePin; } );
+                item.emp = emps.Find( emp => { return emp.emp_pin == item.ePin; } );
                 // Formula results are loaded in one query and matched to records in memory, so
                 // this costs one query per entity type instead of one per record.
-                var fitems = frs.FindAll( temp => temp != null && temp.payrollRecord != null && item.Id == temp.payrollRecord.Id );
+                var fitems = frs.FindAll( fr => fr != null && fr.payrollRecord != null && item.Id == fr.payrollRecord.Id );
                 if ( fitems != null )
                 {
                     List<FormulaResult> items = new List<FormulaResult>(  );
@@ -280,8 +280,8 @@ namespace BelviFen.BLL.Payroll
             List<PayrollRecord> list = DAL.GetEntities( hql_pr , param ).ToListExt();
             list.ForEach( delegate( PayrollRecord item )
             {
-                item.emp = emps.Find( tm => { return tm.emp_pin == item.ePin; } );
-                var fitems = frs.FindAll( temp => temp != null && temp.payrollRecord != null && item.Id == temp.payrollRecord.Id );
+                item.emp = emps.Find( emp => { return emp.emp_pin == item.ePin; } );
+                var fitems = frs.FindAll( fr => fr != null && fr.payrollRecord != null && item.Id == fr.payrollRecord.Id );
                 if ( fitems != null )
                 {
                     List<FormulaResult> items = new List<FormulaResult>( );

@@ -32,21 +32,19 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt = new List<SalaryStructure>(_dal.GetEntities(hql, null)).ToListExt();
             rt.ForEach(item =>
                 {
-                    List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula fff)
+                    List<SalaryStructure_Formula> links = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                     {
 
                         // Links with a missing structure or formula are dropped, so the attached
                         // list never holds an incomplete link.
-                        return fff != null && fff.salaryStructure != null && fff.formula != null && item.Id == fff.salaryStructure.Id;
+                        return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                     });
-                    if(temp!=null)
+                    if(links!=null)
                     {
-                        List<Formula> formulaList = new List<Formula>();
                         List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
-                        temp.ForEach(t =>
+                        links.ForEach(t =>
                             {
-                                formulaList.Add(t.formula);
                                 sfList.Add(t);                               
                             });
                         // The property is always replaced, so a structure with no links gets an
@@ -89,7 +87,7 @@ namespace BelviFen.BLL.Payroll
 
         public SalaryStructure GetSalaryStructure(int id)
         {
-            return _dal.GetEntity(id) as SalaryStructure;
+            return _dal.GetEntity(id);
         }
         public SalaryStructure GetSalaryStructureWithFormulas(int id)
         {
@@ -101,19 +99,17 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt = new List<SalaryStructure>(_dal.GetEntities(hql, null)).ToListExt();
             rt.ForEach(item =>
             {
-                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula fff)
+                List<SalaryStructure_Formula> links = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                 {
 
-                    return fff != null && fff.salaryStructure != null && fff.formula != null && item.Id == fff.salaryStructure.Id;
+                    return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                 });
-                if (temp != null)
+                if (links != null)
                 {
-                    List<Formula> formulaList = new List<Formula>();
                     List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
-                    temp.ForEach(t =>
+                    links.ForEach(t =>
                     {
-                        formulaList.Add(t.formula);
                         sfList.Add(t);
                     });
                     item.salarystructure_Formulas = sfList;
@@ -150,18 +146,16 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt = new List<SalaryStructure>(_dal.GetEntities(hql, null)).ToListExt();
             rt.ForEach(item =>
             {
-                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula fff)
+                List<SalaryStructure_Formula> links = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                 {
-                    return fff != null && fff.salaryStructure != null && fff.formula != null && item.Id == fff.salaryStructure.Id;
+                    return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                 });
-                if (temp != null)
+                if (links != null)
                 {
-                    List<Formula> formulaList = new List<Formula>();
                     List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
-                    temp.ForEach(t =>
+                    links.ForEach(t =>
                     {
-                        formulaList.Add(t.formula);
                         sfList.Add(t);
                     });
                     item.salarystructure_Formulas = sfList;
@@ -222,18 +216,16 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt= new List<SalaryStructure>(_dal.GetEntities(hql, null)).ToListExt();
             rt.ForEach(item =>
             {
-                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula fff)
+                List<SalaryStructure_Formula> links = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                 {
-                    return fff != null && fff.salaryStructure != null && fff.formula != null && item.Id == fff.salaryStructure.Id;
+                    return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                 });
-                if (temp != null)
+                if (links != null)
                 {
-                    List<Formula> formulaList = new List<Formula>();
                     List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
-                    temp.ForEach(t =>
+                    links.ForEach(t =>
                     {
-                        formulaList.Add(t.formula);
                         sfList.Add(t);
                     });
                     item.salarystructure_Formulas = sfList;
@@ -252,18 +244,16 @@ namespace BelviFen.BLL.Payroll
             List<SalaryStructure> rt = new List<SalaryStructure>(_dal.GetEntities(hql, ht)).ToListExt();
             rt.ForEach(item =>
             {
-                List<SalaryStructure_Formula> temp = ssfs.FindAll(delegate(SalaryStructure_Formula fff)
+                List<SalaryStructure_Formula> links = ssfs.FindAll(delegate(SalaryStructure_Formula ssf)
                 {
-                    return fff != null && fff.salaryStructure != null && fff.formula != null && item.Id == fff.salaryStructure.Id;
+                    return ssf != null && ssf.salaryStructure != null && ssf.formula != null && item.Id == ssf.salaryStructure.Id;
 
                 });
-                if (temp != null)
+                if (links != null)
                 {
-                    List<Formula> formulaList = new List<Formula>();
                     List<SalaryStructure_Formula> sfList = new List<SalaryStructure_Formula>();
-                    temp.ForEach(t =>
+                    links.ForEach(t =>
                     {
-                        formulaList.Add(t.formula);
                         sfList.Add(t);
                     });
                     item.salarystructure_Formulas = sfList;
@@ -280,24 +270,24 @@ namespace BelviFen.BLL.Payroll
         {
             if (obj is Department)
             {
-                Department d1 = obj as Department;
+                Department department = obj as Department;
                 // Stops at a root (parent code 0) or a self-parented department, so the upward
                 // walk cannot loop on itself; such a department inherits nothing.
-                if (d1.dept_parentcode == 0 || d1.dept_code == d1.dept_parentcode)
+                if (department.dept_parentcode == 0 || department.dept_code == department.dept_parentcode)
                 {
                     return new List<SalaryStructure>();
                 }
                 // The nearest ancestor that has its own department structures wins; the walk stops
                 // there and does not merge structures from higher levels.
-                if (dicDSalaryStructure.ContainsKey(d1.dept_parentcode))
+                if (dicDSalaryStructure.ContainsKey(department.dept_parentcode))
                 {
-                    return dicDSalaryStructure[d1.dept_parentcode];
+                    return dicDSalaryStructure[department.dept_parentcode];
                 }
                 // Climbs one level per call. If the parent is missing from dicDepartments, the
                 // chain is broken and an empty list is returned rather than skipping ahead.
-                if (dicDepartments.ContainsKey(d1.dept_parentcode))
+                if (dicDepartments.ContainsKey(department.dept_parentcode))
                 {
-                    return GetInheritedSalaryStructure(dicDSalaryStructure, dicDepartments, dicDepartments[d1.dept_parentcode]);
+                    return GetInheritedSalaryStructure(dicDSalaryStructure, dicDepartments, dicDepartments[department.dept_parentcode]);
                 }
                 
                 return new List<SalaryStructure>();

@@ -156,7 +156,7 @@ namespace BelviFen.UI.Payroll
             {
                 // Only operation mode 0 may load loans; every other mode is refused with the
                 // wage-mode message and the grid keeps its previous rows.
-                if (this._employee.emp_operationmode == 0)
+                if (this._employee.emp_operationmode == (int)OperationMode.Salary)
                 {
                     List<LoanDetail> staffLoanList = null;
 
@@ -333,8 +333,8 @@ namespace BelviFen.UI.Payroll
                 int dataSourceIndex = gvFrmLoanMain.GetDataSourceRowIndex(gvFrmLoanMain.FocusedRowHandle);
                 List<LoanDetail> dataSource = this.gvFrmLoanMain.DataSource as List<LoanDetail>;
                 // The entity passed to the dialog is the same instance held in the grid list.
-                LoanDetail frmShow = dataSource[dataSourceIndex];
-                this.EditLoanDetails(frmShow);
+                LoanDetail loan = dataSource[dataSourceIndex];
+                this.EditLoanDetails(loan);
             }
         }
 

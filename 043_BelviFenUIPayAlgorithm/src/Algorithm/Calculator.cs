@@ -81,7 +81,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                 switch (type)
                 {
                     case CalculateType.Hourly:
-                        if (itemEmp.emp_operationmode == 1)
+                        if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Hours)
                         {
                             start = DateTime.Now;
                             end = start.AddDays(1).AddSeconds(-1);
@@ -92,7 +92,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                         }
                         break;
                     case CalculateType.Weekly:
-                        if (itemEmp.emp_operationmode == 0 && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
+                        if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Salary && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
                         {
                             SalarySetting _setting = dicSalarySetting[itemEmp.emp_pin];
                             if (_setting.isWeekly)
@@ -119,7 +119,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                         }
                         break;
                     case CalculateType.BeWeekly:
-                        if (itemEmp.emp_operationmode == 0 && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
+                        if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Salary && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
                         {
                             SalarySetting _setting = dicSalarySetting[itemEmp.emp_pin];
                             if (_setting.isBeweekly)
@@ -163,7 +163,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                         }
                         break;
                     case CalculateType.SemiMonthly:
-                        if (itemEmp.emp_operationmode == 0 && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
+                        if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Salary && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
                         {
                             SalarySetting _setting = dicSalarySetting[itemEmp.emp_pin];
                             if (_setting.isSemimonthly && period <= 24)
@@ -179,7 +179,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                                     // month, the first half is capped at the month's last day.
                                     if (_setting.s_StartFrom_Second > DateTime.DaysInMonth(year, month))
                                     {
-                                        end = new DateTime(year, month, (Int16)DateTime.DaysInMonth(year, month));
+                                        end = new DateTime(year, month, DateTime.DaysInMonth(year, month));
                                         end = end.AddSeconds(-1);
                                     }
                                     else
@@ -197,7 +197,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                                     end = start.AddSeconds(-1);
                                     if (_setting.s_StartFrom_Second > DateTime.DaysInMonth(year, month))
                                     {
-                                        start = new DateTime(year, month, (Int16)DateTime.DaysInMonth(year, month));
+                                        start = new DateTime(year, month, DateTime.DaysInMonth(year, month));
                                     }
                                     else
                                     {
@@ -217,7 +217,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                         }
                         break;
                     case CalculateType.Monthly:
-                        if (itemEmp.emp_operationmode == 0 && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
+                        if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Salary && dicSalarySetting.ContainsKey(itemEmp.emp_pin))
                         {
                             SalarySetting _setting = dicSalarySetting[itemEmp.emp_pin];
                             if (_setting.isMonthly && period <= 12)
@@ -227,11 +227,11 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                                 // instead.
                                 if (_setting.m_StartFrom > DateTime.DaysInMonth(year, period))
                                 {
-                                    start = new DateTime(year, period, (Int16)DateTime.DaysInMonth(year, period));
+                                    start = new DateTime(year, period, DateTime.DaysInMonth(year, period));
                                     start = start.AddDays(1);
                                     if (_setting.m_StartFrom > DateTime.DaysInMonth(start.Year, start.Month))
                                     {
-                                        end = new DateTime(start.Year, start.Month, (Int16)DateTime.DaysInMonth(start.Year, start.Month));
+                                        end = new DateTime(start.Year, start.Month, DateTime.DaysInMonth(start.Year, start.Month));
                                         end = end.AddDays(1).AddSeconds(-1);
                                     }
                                     else
@@ -298,13 +298,13 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                     case CalculateType.Hourly:
                         // Only hourly-paid employees (mode 1) are processed for Hourly runs, and
                         // only salaried employees (mode 0) for every other type.
-                        if (itemEmp.emp_operationmode != 1)
+                        if (itemEmp.emp_operationmode != (int)BelviFen.Global.Core.OperationMode.Hours)
                         {
                             continue;
                         }
                         break;
                     default:
-                        if (itemEmp.emp_operationmode != 0)
+                        if (itemEmp.emp_operationmode != (int)BelviFen.Global.Core.OperationMode.Salary)
                         {
                             continue;
                         }
@@ -317,7 +317,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
 
                 #region Monthly Salary计算
 
-                if (itemEmp.emp_operationmode == 0)//月薪员工
+                if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Salary)//月薪员工
                 {
                     #region 获取员工工资方案和薪酬结构
 
@@ -443,7 +443,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                         {
                             // The item with code 1 is the required work for the day. Day counts
                             // for other items are expressed as fractions of it.
-                            DaySummary requirework = kv.Value.Find(item => item.statisticItem.item_code == 1);
+                            DaySummary requirework = kv.Value.Find(item => item.statisticItem.item_code == (int)StatisticItemEnum.RequireWork);
 
                             kv.Value.ForEach(itemds =>
                             {
@@ -528,11 +528,11 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
 
                         }
 
-                        if (dicVariables.ContainsKey(1 + "d"))
+                        if (dicVariables.ContainsKey((int)StatisticItemEnum.RequireWork + "d"))
                         {
                             // Schedule days ([SD]) takes the counted days of item 1, the
                             // required-work item.
-                            dicVariables["-2"].expression = dicVariables[1 + "d"].expression;
+                            dicVariables["-2"].expression = dicVariables[(int)StatisticItemEnum.RequireWork + "d"].expression;
                         }
 
                         DynamicCompiler.VariableCollection variables = new DynamicCompiler.VariableCollection();
@@ -550,7 +550,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                                 // The formula's result is converted to decimal. PaymentType 0 adds
                                 // it to earnings, and any other value subtracts it.
                                 resultItem.Result = (Decimal)DynamicCompiler.CalculateExpression(variables, itemformula.FormulaExpression);
-                                if (itemformula.PaymentType == 0)
+                                if (itemformula.PaymentType == (int)PaymentTypeEnom.Earning)
                                 {
                                     earns += resultItem.Result;
                                 }
@@ -584,7 +584,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
 
                 #region Hourly Paid计算
 
-                else if (itemEmp.emp_operationmode == 1)//时薪制员工
+                else if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Hours)//时薪制员工
                 {
                     if (dicSalarySetting.ContainsKey(itemEmp.emp_pin)
                         && dicWorkCode.ContainsKey(itemEmp.emp_pin))
@@ -666,7 +666,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                                         // Pay for the day is rounded hours times the work code's
                                         // hourly rate. For example, 2.5 hours at 20 per hour gives
                                         // 50.
-                                        decimal da = (Decimal)(hours + decimals) * wc.hourly_payment;
+                                        decimal da = (hours + decimals) * wc.hourly_payment;
                                         hourbasedearns += da;
                                         earns += da;
 
@@ -771,7 +771,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                                 {
                                     FormulaResult resultItem = new FormulaResult { formula = itemformula };
                                     resultItem.Result = (Decimal)DynamicCompiler.CalculateExpression(variables, itemformula.FormulaExpression);
-                                    if (itemformula.PaymentType == 0)
+                                    if (itemformula.PaymentType == (int)PaymentTypeEnom.Earning)
                                     {
                                         earns += resultItem.Result;
                                     }
@@ -897,16 +897,16 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
                 // The employee's department is replaced with the matching object from the full
                 // list, which the inherited-setting lookups walk. If no match is found it becomes
                 // null.
-                itemEmp.department = departs.Find(aaa => aaa.id == itemEmp.department.id);
+                itemEmp.department = departs.Find(dep => dep.id == itemEmp.department.id);
 
                 #region  工资方案
                 //先在员工自己的设置里找
-                SalarySetting temp = eSalarySetting.Find(tmp1 => tmp1.forDepartment == false && tmp1.ePin == itemEmp.emp_pin);
-                if (temp != null)
+                SalarySetting empSetting = eSalarySetting.Find(setting => setting.forDepartment == false && setting.ePin == itemEmp.emp_pin);
+                if (empSetting != null)
                 {
                     // Add throws if the same employee pin appears twice in emps, because the
                     // dictionaries were cleared only once above.
-                    dicSalarySetting.Add(itemEmp.emp_pin, temp);
+                    dicSalarySetting.Add(itemEmp.emp_pin, empSetting);
                 }
                 else  //如果没有，再看看所在的部门及上级部门的工资方案
                 {
@@ -919,13 +919,13 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
 
                 #region  工作代码
                 // Only hourly-paid employees (mode 1) get a work-code list.
-                if (itemEmp.emp_operationmode == 1)//只有计件制员工才有工作代码
+                if (itemEmp.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Hours)//只有计件制员工才有工作代码
                 {
                     List<Workcode> ls = new List<Workcode>();
                     //先在员工自己的设置里找
-                    if (temp != null)
+                    if (empSetting != null)
                     {
-                        List<EmployeeWorkCode> ews = eWorkCode.FindAll(tmp1 => tmp1.employee != null && tmp1.employee.emp_pin == itemEmp.emp_pin);
+                        List<EmployeeWorkCode> ews = eWorkCode.FindAll(ewc => ewc.employee != null && ewc.employee.emp_pin == itemEmp.emp_pin);
                         if (ews != null && ews.Count > 0)
                         {
                             ews.ForEach(itemEWC =>
@@ -953,7 +953,7 @@ namespace BelviFen.UI.PayAlgorithm.Algorithm
 
                 #region  薪酬结构
                 //先在员工自己的设置里找
-                List<SalaryStructure> sss = eSalaryStructure.FindAll(tmp1 => tmp1.forDepartment == false && tmp1.ePin == itemEmp.emp_pin);
+                List<SalaryStructure> sss = eSalaryStructure.FindAll(structure => structure.forDepartment == false && structure.ePin == itemEmp.emp_pin);
                 if (sss != null && sss.Count > 0)
                 {
                     dicSalaryStructure.Add(itemEmp.emp_pin, sss);

@@ -110,23 +110,19 @@ namespace BelviFen.Entities.Push
                     switch (dataType)
                     {
                         case CmdContentSupplementType.MainType:
-                            int typE = (int)MainType;
-                            _data = typE.ToString();
+                            _data = ((int)MainType).ToString();
                             break;
                         case CmdContentSupplementType.DataName:
                             _data = DataName;
                             break;
                         case CmdContentSupplementType.Position:
-                            int positioN = (int)Position;
-                            _data = positioN.ToString();
+                            _data = ((int)Position).ToString();
                             break;
                         case CmdContentSupplementType.DataType:
-                            int typE1 = (int)DataType;
-                            _data = typE1.ToString();
+                            _data = DataType.ToString();
                             break;
                         case CmdContentSupplementType.DataNo:
-                            int typE2 = (int)DataNo;
-                            _data = typE2.ToString();
+                            _data = DataNo.ToString();
                             break;
                         case CmdContentSupplementType.DataIndex:
                             _data = DataIndex.ToString();

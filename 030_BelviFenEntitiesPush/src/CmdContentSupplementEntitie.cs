@@ -31,7 +31,7 @@ namespace BelviFen.Entities.Push
                 return;
             }
 
-            int _mainType = 0;
+            int _number = 0;
             string _dataArray = string.Empty;
             // The fields are split on ':' and matched by position to CmdContentSupplementType
             // values. Extra fields beyond the enum are ignored, and missing fields keep their
@@ -45,10 +45,10 @@ namespace BelviFen.Entities.Push
                     case (int)CmdContentSupplementType.MainType:
                         // Non-numeric and negative numbers become 0. Values above the enum's range
                         // are still cast and kept.
-                        if (!int.TryParse(_dataArray, out _mainType))
-                            _mainType = 0;
-                        _mainType = _mainType < 0 ? 0 : _mainType;
-                        MainType = (CmdContentSupplementMainType)_mainType;
+                        if (!int.TryParse(_dataArray, out _number))
+                            _number = 0;
+                        _number = _number < 0 ? 0 : _number;
+                        MainType = (CmdContentSupplementMainType)_number;
                         break;
                     case (int)CmdContentSupplementType.DataName:
                         // A blank field is normalised to "" so that StandardData does not emit a
@@ -56,28 +56,28 @@ namespace BelviFen.Entities.Push
                         DataName = string.IsNullOrWhiteSpace(_dataArray) ? "" : _dataArray;
                         break;
                     case (int)CmdContentSupplementType.Position:
-                        if (!int.TryParse(_dataArray, out _mainType))
-                            _mainType = 0;
-                        _mainType = _mainType < 0 ? 0 : _mainType;
-                        Position = (CmdContentSupplementPositionType)_mainType;
+                        if (!int.TryParse(_dataArray, out _number))
+                            _number = 0;
+                        _number = _number < 0 ? 0 : _number;
+                        Position = (CmdContentSupplementPositionType)_number;
                         break;
                     case (int)CmdContentSupplementType.DataType:
-                        if (!int.TryParse(_dataArray, out _mainType))
-                            _mainType = 0;
-                        _mainType = _mainType < 0 ? 0 : _mainType;
-                        DataType = _mainType;
+                        if (!int.TryParse(_dataArray, out _number))
+                            _number = 0;
+                        _number = _number < 0 ? 0 : _number;
+                        DataType = _number;
                         break;
                     case (int)CmdContentSupplementType.DataNo:
-                        if (!int.TryParse(_dataArray, out _mainType))
-                            _mainType = 0;
-                        _mainType = _mainType < 0 ? 0 : _mainType;
-                        DataNo = _mainType;
+                        if (!int.TryParse(_dataArray, out _number))
+                            _number = 0;
+                        _number = _number < 0 ? 0 : _number;
+                        DataNo = _number;
                         break;
                     case (int)CmdContentSupplementType.DataIndex:
-                        if (!int.TryParse(_dataArray, out _mainType))
-                            _mainType = 0;
-                        _mainType = _mainType < 0 ? 0 : _mainType;
-                        DataIndex = _mainType;
+                        if (!int.TryParse(_dataArray, out _number))
+                            _number = 0;
+                        _number = _number < 0 ? 0 : _number;
+                        DataIndex = _number;
                         break;
                     case (int)CmdContentSupplementType.DataVersion:
                         DataVersion = string.IsNullOrWhiteSpace(_dataArray) ? "" : _dataArray;

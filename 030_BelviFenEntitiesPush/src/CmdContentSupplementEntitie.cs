@@ -32,20 +32,20 @@ namespace BelviFen.Entities.Push
             }
 
             int _number = 0;
-            string _dataArray = string.Empty;
+            string _field = string.Empty;
             // The fields are split on ':' and matched by position to CmdContentSupplementType
             // values. Extra fields beyond the enum are ignored, and missing fields keep their
             // defaults.
             var _arrayList = data.Split(sign);
             for (var i = 0; i < _arrayList.Length; i++)
             {
-                _dataArray = _arrayList[i];
+                _field = _arrayList[i];
                 switch (i)
                 {
                     case (int)CmdContentSupplementType.MainType:
                         // Non-numeric and negative numbers become 0. Values above the enum's range
                         // are still cast and kept.
-                        if (!int.TryParse(_dataArray, out _number))
+                        if (!int.TryParse(_field, out _number))
                             _number = 0;
                         _number = _number < 0 ? 0 : _number;
                         MainType = (CmdContentSupplementMainType)_number;
@@ -53,34 +53,34 @@ namespace BelviFen.Entities.Push
                     case (int)CmdContentSupplementType.DataName:
                         // A blank field is normalised to "" so that StandardData does not emit a
                         // null.
-                        DataName = string.IsNullOrWhiteSpace(_dataArray) ? "" : _dataArray;
+                        DataName = string.IsNullOrWhiteSpace(_field) ? "" : _field;
                         break;
                     case (int)CmdContentSupplementType.Position:
-                        if (!int.TryParse(_dataArray, out _number))
+                        if (!int.TryParse(_field, out _number))
                             _number = 0;
                         _number = _number < 0 ? 0 : _number;
                         Position = (CmdContentSupplementPositionType)_number;
                         break;
                     case (int)CmdContentSupplementType.DataType:
-                        if (!int.TryParse(_dataArray, out _number))
+                        if (!int.TryParse(_field, out _number))
                             _number = 0;
                         _number = _number < 0 ? 0 : _number;
                         DataType = _number;
                         break;
                     case (int)CmdContentSupplementType.DataNo:
-                        if (!int.TryParse(_dataArray, out _number))
+                        if (!int.TryParse(_field, out _number))
                             _number = 0;
                         _number = _number < 0 ? 0 : _number;
                         DataNo = _number;
                         break;
                     case (int)CmdContentSupplementType.DataIndex:
-                        if (!int.TryParse(_dataArray, out _number))
+                        if (!int.TryParse(_field, out _number))
                             _number = 0;
                         _number = _number < 0 ? 0 : _number;
                         DataIndex = _number;
                         break;
                     case (int)CmdContentSupplementType.DataVersion:
-                        DataVersion = string.IsNullOrWhiteSpace(_dataArray) ? "" : _dataArray;
+                        DataVersion = string.IsNullOrWhiteSpace(_field) ? "" : _field;
                         break;
                 }
             }

@@ -36,10 +36,10 @@ namespace BelviFen.Entities.Push
             // The fields are split on ':' and matched by position to CmdContentSupplementType
             // values. Extra fields beyond the enum are ignored, and missing fields keep their
             // defaults.
-            var _arrayList = data.Split(sign);
-            for (var i = 0; i < _arrayList.Length; i++)
+            var _fields = data.Split(sign);
+            for (var i = 0; i < _fields.Length; i++)
             {
-                _field = _arrayList[i];
+                _field = _fields[i];
                 switch (i)
                 {
                     case (int)CmdContentSupplementType.MainType:

@@ -62,11 +62,11 @@ namespace BelviFen.Entities.Push
             flag &= BelviFen.Global.Utils.EntitieHelper.CompareDateTime(ReturnTime, other.ReturnTime);
             if (flag && ID == other.ID && CmdType == other.CmdType && OperatedType == other.OperatedType && PriorityLevel == other.PriorityLevel && StateType == other.StateType)
             {
-                int? nullable = ReturnCode;
-                int? nullable2 = other.ReturnCode;
+                int? returnCode = ReturnCode;
+                int? otherReturnCode = other.ReturnCode;
                 // Equal only when both ReturnCode values are null, or both hold the same number;
                 // null and 0 differ.
-                if (!(nullable.GetValueOrDefault() != nullable2.GetValueOrDefault() || !(nullable.HasValue == nullable2.HasValue)))
+                if (!(returnCode.GetValueOrDefault() != otherReturnCode.GetValueOrDefault() || !(returnCode.HasValue == otherReturnCode.HasValue)))
                 {
                     return true;
                 }

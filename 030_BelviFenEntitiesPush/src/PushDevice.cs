@@ -1418,7 +1418,7 @@ namespace BelviFen.Entities.Push
            // A device that has never made a request is treated as not connected.
            if (!LastRequestTime.HasValue)
                return false;
-           var date1 = LastRequestTime.Value;
+           var lastRequest = LastRequestTime.Value;
            // Uses local time, so LastRequestTime must also be stored in local time, or the age is
            // shifted by the UTC offset.
            var now = global::System.DateTime.Now;
@@ -1427,7 +1427,7 @@ namespace BelviFen.Entities.Push
            var heartbeat = this.Delay + this.ErrorDelay;
 
            heartbeat = 2 * heartbeat;
-           var ts = now.Subtract(date1);
+           var ts = now.Subtract(lastRequest);
 
            // The age is truncated to whole seconds, so 64.9 seconds still counts as within 64. A
            // future LastRequestTime gives a negative age and passes.

@@ -685,7 +685,7 @@ namespace BelviFen.Entities.Push
 
             // A visible-light device counts type 9 as supported even when its entry in the
             // ':'-separated support list is zero.
-            if (IsVisilightDevice && type == 9)
+            if (IsVisilightDevice && type == (int)BiometricTemplateEnum.Facial)
             {
                 return true;
             }

@@ -823,7 +823,7 @@ namespace BelviFen.Entities.Push
             {
                 // A negative enum value is stored as 0, although the doc lists -1 as "unknown".
                 // The setter never keeps -1.
-                this._deviceSys = (DeviceSys)(((int)value) < 0 ? 0 : value);
+                this._deviceSys = (((int)value) < 0 ? 0 : value);
             }
         }
 

@@ -918,7 +918,7 @@ namespace BelviFen.Entities.Push
                 {
                     ver = (int)Utitly.DevicePushVersion[this.PushVersion];
                 }
-                var b = ver >= 4;
+                var b = ver >= (int)DevicePushVersionEnum.MultiBioVersion;
                 // Version 4 or above is still rejected when some multi-bio values were null during
                 // reporting.
                 if (b && MultiBioValueIsNull)

@@ -918,14 +918,14 @@ namespace BelviFen.Entities.Push
                 {
                     ver = (int)Utitly.DevicePushVersion[this.PushVersion];
                 }
-                var b = ver >= (int)DevicePushVersionEnum.MultiBioVersion;
+                var isMultiBioVersion = ver >= (int)DevicePushVersionEnum.MultiBioVersion;
                 // Version 4 or above is still rejected when some multi-bio values were null during
                 // reporting.
-                if (b && MultiBioValueIsNull)
+                if (isMultiBioVersion && MultiBioValueIsNull)
                 {
                     return false;
                 }
-                return b;
+                return isMultiBioVersion;
             }
         }
 

@@ -62,14 +62,14 @@ namespace BelviFen.DomainModel.Entities
         /// </summary>
         public bool Equals(Shiftdetails e)
         {
-            bool b = Convert.ToBoolean(true);
+            bool b = true;
             // Any difference in these three fields makes the result false, and schedule is not
             // checked.
             if (this.shift_date != e.shift_date
                     || this.paycode_available != e.paycode_available
                     || this.schedule_paycode != e.schedule_paycode)
             {
-                b = Convert.ToBoolean(false);
+                b = false;
             }
             if (b)
             {
@@ -77,7 +77,7 @@ namespace BelviFen.DomainModel.Entities
                 // null gives true, so the comparison is not symmetric.
                 if (this.schedule == null && e.schedule != null)
                 {
-                    b = Convert.ToBoolean(false);
+                    b = false;
                 }
                 else if (this.schedule != null && e.schedule != null)
                 {

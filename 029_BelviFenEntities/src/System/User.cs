@@ -64,7 +64,7 @@ namespace BelviFen.Entities.System
             }
             set
             {
-                username = DESEncryption.Encrypt((string)value, "CHANGEME");
+                username = DESEncryption.Encrypt(value, "CHANGEME");
             }
         }
 
@@ -85,7 +85,7 @@ namespace BelviFen.Entities.System
             }
             set
             {
-                user_pwd = DESEncryption.Encrypt((string)value, GlobaVaribles.UserPwdKey);
+                user_pwd = DESEncryption.Encrypt(value, GlobaVaribles.UserPwdKey);
             }
         }
      }

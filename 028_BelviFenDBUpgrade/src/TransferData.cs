@@ -540,7 +540,7 @@ namespace BelviFen.DBUpgrade
                     newTimetable = new DBEntity.Attendance.Timetable();
                     newTimetable.timetable_info = new DBEntity.Attendance.TimetableInfo();
                     // The shift with source id 1 becomes the default timetable.
-                    newTimetable.isDefault = (item.id == 1 ? 1 : 0) == 1;
+                    newTimetable.isDefault = item.id == 1;
                     newTimetable.timetable_info.timetable_name = item.shift_info.shift_name;
                     newTimetable.timetable_info.timetable_start = item.shift_info.shift_start;
                     newTimetable.timetable_info.timetable_end = item.shift_info.shift_end;
@@ -692,7 +692,7 @@ namespace BelviFen.DBUpgrade
                         newShift.cycle_parameter = item.cycle_parameter;
                         // The schedule with source id 1 becomes the default shift that departments
                         // fall back to.
-                        newShift.defaultShift = (item.id == 1 ? 1 : 0) == 1;
+                        newShift.defaultShift = item.id == 1;
                         shiftTransfer.Add(newShift);
                         shiftList.Add(newShift);
                     }

@@ -1092,12 +1092,12 @@ namespace BelviFen.DAL.Base
                                             // leaves the property unset.
                                             if (save is string && save != null)
                                             {
-                                                DateTime num;
+                                                DateTime date;
                                                 if (DateTime.TryParse(save.ToString(), CultureInfo.InvariantCulture,
                                                                       DateTimeStyles.None,
-                                                                      out num))
+                                                                      out date))
                                                 {
-                                                    item.SetValue(itemModel, num, null);
+                                                    item.SetValue(itemModel, date, null);
                                                 }
                                             }
                                             else
@@ -1236,12 +1236,12 @@ namespace BelviFen.DAL.Base
                                                 {
                                                     if (save is string && save != null)
                                                     {
-                                                        DateTime num;
+                                                        DateTime date;
                                                         if (DateTime.TryParse(save.ToString(), CultureInfo.InvariantCulture,
                                                                               DateTimeStyles.None,
-                                                                              out num))
+                                                                              out date))
                                                         {
-                                                            item.SetValue(itemModel, num, null);
+                                                            item.SetValue(itemModel, date, null);
                                                         }
                                                     }
                                                     else

@@ -1066,7 +1066,7 @@ namespace BelviFen.DAL.Base
                                 if (dt.Columns.Contains(item.Name))
                                 {
 
-                                    var save = dr[item.Name];
+                                    var cellValue = dr[item.Name];
                                     try
                                     {
                                         // An Int32 or Int64 value that cannot be parsed, including
@@ -1075,13 +1075,13 @@ namespace BelviFen.DAL.Base
                                         if (item.PropertyType == typeof(Int32))
                                         {
                                             int val;
-                                            Int32.TryParse(save.ToString(), out val);
+                                            Int32.TryParse(cellValue.ToString(), out val);
                                             item.SetValue(itemModel, val, null);
                                         }
                                         else if (item.PropertyType == typeof(Int64))
                                         {
                                             long num;
-                                            Int64.TryParse(save.ToString(), out num);
+                                            Int64.TryParse(cellValue.ToString(), out num);
                                             item.SetValue(itemModel, num, null);
                                         }
                                         else if (item.PropertyType == typeof(DateTime))
@@ -1090,10 +1090,10 @@ namespace BelviFen.DAL.Base
                                             // parsed with the invariant culture, the same culture
                                             // it was written with. A string that fails to parse
                                             // leaves the property unset.
-                                            if (save is string && save != null)
+                                            if (cellValue is string && cellValue != null)
                                             {
                                                 DateTime date;
-                                                if (DateTime.TryParse(save.ToString(), CultureInfo.InvariantCulture,
+                                                if (DateTime.TryParse(cellValue.ToString(), CultureInfo.InvariantCulture,
                                                                       DateTimeStyles.None,
                                                                       out date))
                                                 {
@@ -1102,14 +1102,14 @@ namespace BelviFen.DAL.Base
                                             }
                                             else
                                             {
-                                                item.SetValue(itemModel, save, null);
+                                                item.SetValue(itemModel, cellValue, null);
                                             }
 
 
                                         }
                                         else
                                         {
-                                            item.SetValue(itemModel, save, null);
+                                            item.SetValue(itemModel, cellValue, null);
                                         }
                                     }
                                     catch
@@ -1217,27 +1217,27 @@ namespace BelviFen.DAL.Base
                                         if (dt.Columns.Contains(item.Name))
                                         {
 
-                                            var save = dr[item.Name];
+                                            var cellValue = dr[item.Name];
                                             try
                                             {
                                                 if (item.PropertyType == typeof(Int32))
                                                 {
                                                     int val;
-                                                    Int32.TryParse(save.ToString(), out val);
+                                                    Int32.TryParse(cellValue.ToString(), out val);
                                                     item.SetValue(itemModel, val, null);
                                                 }
                                                 else if (item.PropertyType == typeof(Int64))
                                                 {
                                                     long num;
-                                                    Int64.TryParse(save.ToString(), out num);
+                                                    Int64.TryParse(cellValue.ToString(), out num);
                                                     item.SetValue(itemModel, num, null);
                                                 }
                                                 else if (item.PropertyType == typeof(DateTime))
                                                 {
-                                                    if (save is string && save != null)
+                                                    if (cellValue is string && cellValue != null)
                                                     {
                                                         DateTime date;
-                                                        if (DateTime.TryParse(save.ToString(), CultureInfo.InvariantCulture,
+                                                        if (DateTime.TryParse(cellValue.ToString(), CultureInfo.InvariantCulture,
                                                                               DateTimeStyles.None,
                                                                               out date))
                                                         {
@@ -1246,14 +1246,14 @@ namespace BelviFen.DAL.Base
                                                     }
                                                     else
                                                     {
-                                                        item.SetValue(itemModel, save, null);
+                                                        item.SetValue(itemModel, cellValue, null);
                                                     }
 
 
                                                 }
                                                 else
                                                 {
-                                                    item.SetValue(itemModel, save, null);
+                                                    item.SetValue(itemModel, cellValue, null);
                                                 }
 
 

@@ -1329,12 +1329,12 @@ namespace BelviFen.DAL.Base
         /// </summary>
         public static IList<T> GetReportData<T>(DetachedCriteria subCrit)
         {
-            IList<T> listNum = null;
+            IList<T> results = null;
             using (ISession session = Base.SessionManager.GetSession())
             {
                 try
                 {
-                    listNum = subCrit.GetExecutableCriteria(session).List<T>();
+                    results = subCrit.GetExecutableCriteria(session).List<T>();
                 }
                 catch (HibernateException e)
                 {
@@ -1347,7 +1347,7 @@ namespace BelviFen.DAL.Base
                 }
             }
 
-            return listNum;
+            return results;
 
         }
     }

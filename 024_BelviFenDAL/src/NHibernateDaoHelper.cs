@@ -186,7 +186,7 @@ namespace BelviFen.DAL.DLL
             // Starts true, so a failed query (logged, not rethrown) reports that the record
             // exists. A caller checking for duplicates will then skip inserting instead of adding
             // one twice.
-            bool b = true;
+            bool exists = true;
             using (ISession session = SessionManager.GetSession())
             {
                 using (ITransaction transaction = session.BeginTransaction())
@@ -197,9 +197,9 @@ namespace BelviFen.DAL.DLL
                         // scalar, such as a COUNT. More than one row makes UniqueResult throw.
                         object count = session.CreateSQLQuery(sql).SetParameter("punchtime", punchTime).UniqueResult();
                         if (count == null)
-                        { b = false; }
+                        { exists = false; }
                         else if (count.ToString() == "0")
-                        { b = false; }
+                        { exists = false; }
                     }
                     catch (HibernateException ex)
                     {
@@ -207,7 +207,7 @@ namespace BelviFen.DAL.DLL
                     }
                 }
             }
-            return b;
+            return exists;
         }
 
         /// <summary>

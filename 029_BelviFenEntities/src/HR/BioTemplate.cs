@@ -2,6 +2,7 @@ namespace BelviFen.Entities.HR
 {
     using global::System;
     using BelviFen.Global.Core;
+    using BelviFen.Global.Utils;
 
     /// <summary>
     /// Template for one biometric record of an employee; ToString writes it as a single
@@ -38,13 +39,13 @@ namespace BelviFen.Entities.HR
                 // With no version, a default is picked by bio_type (1, 2 and 7 have their own); a
                 // given version gets a trailing "." so IndexOf('.') below always finds a dot.
                 string info = (string.IsNullOrWhiteSpace(version)
-                    ? bio_type == 1
+                    ? bio_type == (int)BiometricTemplateEnum.FingerPrint
                         ? "10.0"
-                        : (bio_type == 2
+                        : (bio_type == (int)BiometricTemplateEnum.Face
                             ? "7.0"
-                            : (bio_type == 7) ? "3.0" : "0.0")
+                            : (bio_type == (int)BiometricTemplateEnum.FingerVein) ? "3.0" : "0.0")
                     : version + ".");
-                if (bio_type == 1)
+                if (bio_type == (int)BiometricTemplateEnum.FingerPrint)
                 {
                     if (info.StartsWith(CommonString.ALGORITHM9 + "."))
                     {

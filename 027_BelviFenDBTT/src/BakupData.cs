@@ -412,10 +412,10 @@ namespace BelviFen.DBTT
         /// The field is static, so every DeleteData instance shares the session factory last passed
         /// to any constructor; creating a second instance retargets the first.
         /// </summary>
-        static ISessionFactory _isession;
+        static ISessionFactory _sessionFactory;
         public DeleteData(ISessionFactory session)
         {
-            _isession = session;
+            _sessionFactory = session;
         }
 
         /// <summary>
@@ -430,57 +430,57 @@ namespace BelviFen.DBTT
             string strsql = string.Empty;
 
             strsql = " delete from att_day_details";
-            DBHelper.CreateSQLQuery(_isession, strsql, null);
+            DBHelper.CreateSQLQuery(_sessionFactory, strsql, null);
 
             strsql = " delete from att_day_summary";
-            DBHelper.CreateSQLQuery(_isession, strsql, null);
+            DBHelper.CreateSQLQuery(_sessionFactory, strsql, null);
 
             strsql = " delete from att_punches";
-            DBHelper.CreateSQLQuery(_isession, strsql, null);
+            DBHelper.CreateSQLQuery(_sessionFactory, strsql, null);
 
             strsql = " delete from hr_template";
-            DBHelper.CreateSQLQuery(_isession, strsql, null);
+            DBHelper.CreateSQLQuery(_sessionFactory, strsql, null);
 
             strsql = " delete from att_exceptionassign";
-            DBHelper.CreateSQLQuery(_isession, strsql, null);
+            DBHelper.CreateSQLQuery(_sessionFactory, strsql, null);
 
             strsql = " delete from att_employee_group";
-            DBHelper.CreateSQLQuery(_isession, strsql, null);
+            DBHelper.CreateSQLQuery(_sessionFactory, strsql, null);
 
             strsql = " delete from hr_columndefined_value";
-            DBHelper.CreateSQLQuery(_isession, strsql, null);
+            DBHelper.CreateSQLQuery(_sessionFactory, strsql, null);
 
             strsql = " delete from hr_notified";
-            DBHelper.CreateSQLQuery(_isession, strsql, null);
+            DBHelper.CreateSQLQuery(_sessionFactory, strsql, null);
 
             strsql = " delete from att_editlogs";
-            DBHelper.CreateSQLQuery(_isession, strsql, null);
+            DBHelper.CreateSQLQuery(_sessionFactory, strsql, null);
 
             strsql = " delete from messages";
-            DBHelper.CreateSQLQuery(_isession, strsql, null);
+            DBHelper.CreateSQLQuery(_sessionFactory, strsql, null);
 
             strsql = " delete from message2entity";
-            DBHelper.CreateSQLQuery(_isession, strsql, null);
+            DBHelper.CreateSQLQuery(_sessionFactory, strsql, null);
 
             strsql = " delete from hr_employee";
             // Only the employee, department, push queue and terminal deletes feed the result; the
             // row counts of the other deletes are discarded, so the method can return true even
             // when those tables still hold rows.
-            res &= (DBHelper.CreateSQLQuery(_isession, strsql, null) >= 0);
+            res &= (DBHelper.CreateSQLQuery(_sessionFactory, strsql, null) >= 0);
 
             strsql = " delete from att_holiday2dept";
-            DBHelper.CreateSQLQuery(_isession, strsql, null);
+            DBHelper.CreateSQLQuery(_sessionFactory, strsql, null);
 
             // Departments with id 1 or lower are kept, so the root department survives the reset
             // and no other row may use id 1 for anything that must be cleared.
             strsql = " delete from hr_department where id>1";
-            res &=( DBHelper.CreateSQLQuery(_isession, strsql, null) >= 0);
+            res &=( DBHelper.CreateSQLQuery(_sessionFactory, strsql, null) >= 0);
 
             strsql = " delete from Pushqueue";
-            res &=( DBHelper.CreateSQLQuery(_isession, strsql, null) >= 0);
+            res &=( DBHelper.CreateSQLQuery(_sessionFactory, strsql, null) >= 0);
 
             strsql = " delete from att_terminal";
-            res &= (DBHelper.CreateSQLQuery(_isession, strsql, null) >= 0);
+            res &= (DBHelper.CreateSQLQuery(_sessionFactory, strsql, null) >= 0);
 
             return res;
         }

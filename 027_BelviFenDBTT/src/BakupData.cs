@@ -413,9 +413,9 @@ namespace BelviFen.DBTT
         /// to any constructor; creating a second instance retargets the first.
         /// </summary>
         static ISessionFactory _sessionFactory;
-        public DeleteData(ISessionFactory session)
+        public DeleteData(ISessionFactory sessionFactory)
         {
-            _sessionFactory = session;
+            _sessionFactory = sessionFactory;
         }
 
         /// <summary>

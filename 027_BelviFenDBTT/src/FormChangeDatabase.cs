@@ -286,7 +286,7 @@ namespace BelviFen.DBTT
             this.Cursor = Cursors.WaitCursor;
             if (ValidationInput(DBKind))
             {
-                string ans = BuildConnectString();
+                string connectString = BuildConnectString();
                 if (chkCopyData.Checked)
                 {
                     // Handlers are attached before BackupDatabase starts, so progress or finish
@@ -296,7 +296,7 @@ namespace BelviFen.DBTT
                     pbBackupDB.Visible = true;
                     lblHintMsg.Visible = true;
                 }
-                cfg = DBManager.BackupDatabase(ans, chkCopyData.Checked, DBKind, chkCopyData.Checked);
+                cfg = DBManager.BackupDatabase(connectString, chkCopyData.Checked, DBKind, chkCopyData.Checked);
                 // A null result is reported to the user as a failed server connection.
                 if (cfg == null)
                 {

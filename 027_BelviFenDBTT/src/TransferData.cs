@@ -58,92 +58,92 @@ namespace BelviFen.DBTT
         /// (`_FromSessionFactory`). Swapping the two arguments would reverse which database is read
         /// and which is written.
         /// </summary>
-        public static bool TransferConfig(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferConfig(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferWorkstate(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferWorkstate(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferWorkcode(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferWorkcode(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferPaycode(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferPaycode(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferPayclass(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferPayclass(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferShift(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferShift(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferShiftRound(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferShiftRound(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferBreak(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferBreak(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferBreakshift(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferBreakshift(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferHolidayType(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferHolidayType(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferHolidayDetail(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferHolidayDetail(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferSchedule(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferSchedule(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferScheduleDetail(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferScheduleDetail(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferGroup(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferGroup(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferEmployeeGroupItem(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferEmployeeGroupItem(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferCompany(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferCompany(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferCompanyHoliday(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferCompanyHoliday(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferDepartment(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferDepartment(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
@@ -152,87 +152,87 @@ namespace BelviFen.DBTT
         /// The two parameter names keep the same meaning in every step, and each step returns a
         /// bool that the caller can use to decide whether to go on to the next step.
         /// </summary>
-        public static bool TransferEmployee(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferEmployee(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferEmployeeGroup(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferEmployeeGroup(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferTerminal(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferTerminal(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferTemplate(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferTemplate(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferReportTemplate(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferReportTemplate(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferPunches(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferPunches(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferDayDetail(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferDayDetail(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferDaySummary(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferDaySummary(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferExceptionAssign(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferExceptionAssign(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferSalarySoftware(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferSalarySoftware(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferSalaryExport(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferSalaryExport(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferMenu(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferMenu(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferPrivilege(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferPrivilege(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferRole(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferRole(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferUser(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferUser(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferUserRole(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferUserRole(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }
 
-        public static bool TransferRolePrivilege(ISessionFactory _isession, ISessionFactory _FromSessionFactory)
+        public static bool TransferRolePrivilege(ISessionFactory _ToSessionFactory, ISessionFactory _FromSessionFactory)
         {
             return true;
         }

@@ -42,32 +42,28 @@ namespace BelviFen.DBUpgrade
         {
             string driverClass = "NHibernate.Driver.SqlClientDriver";
             string strDialect = "NHibernate.Dialect.MsSql2005Dialect";
-            Configuration cfg = GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
-            return cfg;
+            return GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
         }
 
         private static Configuration GetMySQLConfiguration(string connectString, bool IsSourceDB)
         {
             string driverClass = "NHibernate.Driver.MySqlDataDriver";
             string strDialect = "NHibernate.Dialect.MySQLDialect";
-            Configuration cfg = GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
-            return cfg;
+            return GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
         }
 
         private static Configuration GetPostgreSQLConfiguration(string connectString, bool IsSourceDB)
         {
             string driverClass = "NHibernate.Driver.NpgsqlDriver";
             string strDialect = "NHibernate.Dialect.PostgreSQLDialect";
-            Configuration cfg = GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
-            return cfg;
+            return GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
         }
 
         private static Configuration GetSQLiteConfiguration(string connectString, bool IsSourceDB)
         {
             string driverClass = "NHibernate.Driver.SQLite20Driver";
             string strDialect = "NHibernate.Dialect.SQLiteDialect";
-            Configuration cfg = GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
-            return cfg;
+            return GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
         }
 
         private static Configuration GetConfiguration(string DriverClass, string dialect, string connectString, bool IsSourceDB)

@@ -160,12 +160,12 @@ namespace BelviFen.DBUpgrade
                         // The MySQL branch reads the positions in the order Database, Server,
                         // Port, Uid, Pwd that BuildSourceConfiguration writes back. Without the
                         // Port entry there are four, and MySQL's port 3306 is used.
-                        int port = conSections.Length >= 5 ? 1 : 0;
+                        int portOffset = conSections.Length >= 5 ? 1 : 0;
                         DBName = conSections[0];
                         DBServer = conSections[1];
-                        DBPort = port == 1 ? conSections[2] : "3306";
-                        DBUsername = conSections[2 + port];
-                        DBPassword = conSections[3 + port];
+                        DBPort = portOffset == 1 ? conSections[2] : "3306";
+                        DBUsername = conSections[2 + portOffset];
+                        DBPassword = conSections[3 + portOffset];
                     }
                 }
             }

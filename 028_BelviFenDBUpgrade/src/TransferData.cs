@@ -954,7 +954,7 @@ namespace BelviFen.DBUpgrade
                     return true;
                 List<object> companyHolidayTransfer = new List<object>();
                 List<DBEntity.Attendance.HolidayDetails> tempHolidayDetailsList = new List<DBEntity.Attendance.HolidayDetails>();
-                DBEntity.Attendance.HolidayDetails newHolidayDetailsList;
+                DBEntity.Attendance.HolidayDetails newHolidayDetails;
                 DBEntity.HR.Company newCompany;
                 foreach (var item in holiday2Companies)
                 {
@@ -967,22 +967,22 @@ namespace BelviFen.DBUpgrade
                         // the record with its start date and one day, and each later row with the
                         // same code adds one day. For example, three rows with code "H1" give one
                         // record with hor_days 3 and the date of the first row.
-                        newHolidayDetailsList = tempHolidayDetailsList.Find(h => h.hor_code == item.holiday_details.holiday_type.hor_code);
-                        if (newHolidayDetailsList == null)
+                        newHolidayDetails = tempHolidayDetailsList.Find(h => h.hor_code == item.holiday_details.holiday_type.hor_code);
+                        if (newHolidayDetails == null)
                         {
-                            newHolidayDetailsList = new DBEntity.Attendance.HolidayDetails();
-                            newHolidayDetailsList.company = newCompany;
-                            newHolidayDetailsList.hor_code = item.holiday_details.holiday_type.hor_code;
-                            newHolidayDetailsList.hor_name = item.holiday_details.holiday_type.hor_name;
-                            newHolidayDetailsList.hor_date = item.holiday_details.hod_startdate;
-                            newHolidayDetailsList.hor_cycleType = 0;
-                            newHolidayDetailsList.hor_days = 1;
-                            companyHolidayTransfer.Add(newHolidayDetailsList);
-                            tempHolidayDetailsList.Add(newHolidayDetailsList);
+                            newHolidayDetails = new DBEntity.Attendance.HolidayDetails();
+                            newHolidayDetails.company = newCompany;
+                            newHolidayDetails.hor_code = item.holiday_details.holiday_type.hor_code;
+                            newHolidayDetails.hor_name = item.holiday_details.holiday_type.hor_name;
+                            newHolidayDetails.hor_date = item.holiday_details.hod_startdate;
+                            newHolidayDetails.hor_cycleType = 0;
+                            newHolidayDetails.hor_days = 1;
+                            companyHolidayTransfer.Add(newHolidayDetails);
+                            tempHolidayDetailsList.Add(newHolidayDetails);
                         }
                         else
                         {
-                            newHolidayDetailsList.hor_days += 1;
+                            newHolidayDetails.hor_days += 1;
                         }
                     }
                 }

@@ -1665,7 +1665,7 @@ namespace BelviFen.DBUpgrade
 
                 List<object> dayTransfer = new List<object>();
                 DBEntity.Attendance.DayDetails newDay;
-                DBEntity.Attendance.Timetable newShift;
+                DBEntity.Attendance.Timetable newTimetable;
                 DBEntity.Terminals.Workcode newWorkcode;
                 DBEntity.HR.Employee newEmp;
                 foreach (var item in dayDetailsList)
@@ -1682,9 +1682,9 @@ namespace BelviFen.DBUpgrade
                             newWorkcode = null;
 
                         if(item.shift!=null)
-                            newShift = timetableList.Find(t => t.timetable_info.timetable_name == item.shift.shift_info.shift_name);
+                            newTimetable = timetableList.Find(t => t.timetable_info.timetable_name == item.shift.shift_info.shift_name);
                         else
-                            newShift = null;
+                            newTimetable = null;
                         newDay = new DBEntity.Attendance.DayDetails();
                         newDay.att_date = item.att_date;
                         newDay.checkin = item.checkin;
@@ -1697,7 +1697,7 @@ namespace BelviFen.DBUpgrade
                         newDay.iuser2 = item.iuser2;
                         newDay.iuser3 = item.iuser3;
                         newDay.sortindex = item.sortindex;
-                        newDay.timetable = newShift;
+                        newDay.timetable = newTimetable;
                         newDay.workcode = newWorkcode;
                         dayTransfer.Add(newDay);
                     }
@@ -1725,7 +1725,7 @@ namespace BelviFen.DBUpgrade
 
                 List<object> summaryTransfer = new List<object>();
                 DBEntity.Attendance.DaySummary newSummary;
-                DBEntity.Attendance.Timetable newShift;
+                DBEntity.Attendance.Timetable newTimetable;
                 DBEntity.Attendance.StatisticItem newStatItem;
                 DBEntity.HR.Employee newEmp;
                 foreach (var item in daySummarys)
@@ -1741,9 +1741,9 @@ namespace BelviFen.DBUpgrade
                             newStatItem = null;
 
                         if(item.shift!=null)
-                            newShift = timetableList.Find(t => t.timetable_info.timetable_name == item.shift.shift_info.shift_name);
+                            newTimetable = timetableList.Find(t => t.timetable_info.timetable_name == item.shift.shift_info.shift_name);
                         else
-                            newShift = null;
+                            newTimetable = null;
                         newSummary = new DBEntity.Attendance.DaySummary();
                         newSummary.att_date = item.att_date;
                         newSummary.item_results = item.pc_results;
@@ -1754,7 +1754,7 @@ namespace BelviFen.DBUpgrade
                         newSummary.iuser1 = item.iuser1;
                         newSummary.iuser2 = item.iuser2;
                         newSummary.iuser3 = item.iuser3;
-                        newSummary.timetable = newShift;
+                        newSummary.timetable = newTimetable;
                         newSummary.statisticItem = newStatItem;
                         summaryTransfer.Add(newSummary);
                     }

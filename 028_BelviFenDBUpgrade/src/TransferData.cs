@@ -1500,7 +1500,7 @@ namespace BelviFen.DBUpgrade
                 DBEntity.Terminals.Zone newZone;
                 DBEntity.Terminals.Terminal newTerminal;
                 int zoneId = 0;
-                var empList = (IList<BelviFen.DomainModel.Entities.Employee>)null;
+                IList<BelviFen.DomainModel.Entities.Employee> empList = null;
                 DBEntity.HR.Employee emp = null;
                 foreach (var item in zones)
                 {

@@ -93,9 +93,9 @@ namespace BelviFen.Entities.Attendance
                             //本身有设置
 
                             List<SmartAssignObject> _shifts = new List<SmartAssignObject>();
-                            dic[itemDep.dept_code].ForEach(tmp1 =>
+                            dic[itemDep.dept_code].ForEach(deptShift =>
                             {
-                                _shifts.Add(new SmartAssignObject() { id = tmp1.id, Inherited = false, shift = tmp1.shift });
+                                _shifts.Add(new SmartAssignObject() { id = deptShift.id, Inherited = false, shift = deptShift.shift });
                             });
                             result.Add(new SmartAssignDetail()
                             {
@@ -111,9 +111,9 @@ namespace BelviFen.Entities.Attendance
                             //继承父类的班次
                             List<DepartmentSmartShift> parentDSList = GetDepartmentSmartShift(parentDic, dic, itemDep.dept_code);
                             List<SmartAssignObject> _shifts = new List<SmartAssignObject>();
-                            parentDSList.ForEach(tmp4 =>
+                            parentDSList.ForEach(deptShift =>
                             {
-                                _shifts.Add(new SmartAssignObject() { id = tmp4.id, Inherited = true, shift = tmp4.shift });
+                                _shifts.Add(new SmartAssignObject() { id = deptShift.id, Inherited = true, shift = deptShift.shift });
                             });
                             result.Add(new SmartAssignDetail()
                             {
@@ -151,9 +151,9 @@ namespace BelviFen.Entities.Attendance
                         if (dic_.ContainsKey(itemEmp.emp_pin) && dic_[itemEmp.emp_pin].Count > 0)
                         {
                             List<SmartAssignObject> _shifts = new List<SmartAssignObject>();
-                            dic_[itemEmp.emp_pin].ForEach(tmp2 =>
+                            dic_[itemEmp.emp_pin].ForEach(empShift =>
                             {
-                                _shifts.Add(new SmartAssignObject() { id = tmp2.id, Inherited = false, shift = tmp2.shift });
+                                _shifts.Add(new SmartAssignObject() { id = empShift.id, Inherited = false, shift = empShift.shift });
                             });
                             result.Add(new SmartAssignDetail()
                             {
@@ -174,9 +174,9 @@ namespace BelviFen.Entities.Attendance
                             if (parentDSList.Count > 0)
                             {
                                 List<SmartAssignObject> _shifts = new List<SmartAssignObject>();
-                                parentDSList.ForEach(tmp3 =>
+                                parentDSList.ForEach(deptShift =>
                                 {
-                                    _shifts.Add(new SmartAssignObject() { id = tmp3.id, Inherited = true, shift = tmp3.shift });
+                                    _shifts.Add(new SmartAssignObject() { id = deptShift.id, Inherited = true, shift = deptShift.shift });
                                 });
                                 result.Add(new SmartAssignDetail()
                                 {

@@ -133,14 +133,14 @@ namespace BelviFen.Entities.Attendance
                         if (dic.ContainsKey(itemDep.dept_code) && dic[itemDep.dept_code].Count > 0)
                         {
                                 // These are the department's own rows, so they are editable.
-                                dic[itemDep.dept_code].ForEach(tmp1 => result.Add(new AssignDetail { type = 0, canSave=false,readOnly=false,id = tmp1.id, shift = tmp1.shift, department = itemDep, employee = new HR.Employee(), startDate = tmp1.startDate, endDate = (tmp1.NoEndDate ? null : (DateTime?)tmp1.endDate) }));
+                                dic[itemDep.dept_code].ForEach(deptShift => result.Add(new AssignDetail { type = 0, canSave=false,readOnly=false,id = deptShift.id, shift = deptShift.shift, department = itemDep, employee = new HR.Employee(), startDate = deptShift.startDate, endDate = (deptShift.NoEndDate ? null : (DateTime?)deptShift.endDate) }));
                         }
                         else
                         {
                                 var items = GetDepartmentDefaultShift(parentDic, dic, itemDep.dept_code);
                                 // These rows come from an ancestor, so they are marked readOnly
                                 // and carry the ancestor's id, shift and dates.
-                                items.ForEach(tmp4 => result.Add(new AssignDetail { type = 0, canSave = false, readOnly = true, id = tmp4.id, shift = tmp4.shift, department = itemDep, employee = new HR.Employee(), startDate = tmp4.startDate, endDate = (tmp4.NoEndDate ? null : (DateTime?)tmp4.endDate) }));
+                                items.ForEach(deptShift => result.Add(new AssignDetail { type = 0, canSave = false, readOnly = true, id = deptShift.id, shift = deptShift.shift, department = itemDep, employee = new HR.Employee(), startDate = deptShift.startDate, endDate = (deptShift.NoEndDate ? null : (DateTime?)deptShift.endDate) }));
                         }
 
                     });
@@ -185,7 +185,7 @@ namespace BelviFen.Entities.Attendance
                         // the two are never merged.
                         if (dic_.ContainsKey(itemEmp.emp_pin) && dic_[itemEmp.emp_pin].Count > 0)
                         {
-                            dic_[itemEmp.emp_pin].ForEach(tmp2=>result.Add(new AssignDetail { type =1,canSave=false,readOnly = false, id = tmp2.id, shift = tmp2.shift, department = itemEmp.department, employee = itemEmp, startDate = tmp2.startDate, endDate = (tmp2.NoEndDate ? null : (DateTime?)tmp2.endDate) }));
+                            dic_[itemEmp.emp_pin].ForEach(empShift=>result.Add(new AssignDetail { type =1,canSave=false,readOnly = false, id = empShift.id, shift = empShift.shift, department = itemEmp.department, employee = itemEmp, startDate = empShift.startDate, endDate = (empShift.NoEndDate ? null : (DateTime?)empShift.endDate) }));
                             
 
                         }
@@ -196,7 +196,7 @@ namespace BelviFen.Entities.Attendance
                             var items = itemEmp.department != null ? GetDepartmentDefaultShift(parentDic, dic, itemEmp.department.dept_code) : new List<DepartmentShift>(0);
                             if (items.Count>0)
                             {
-                                items.ForEach(tmp3 => result.Add(new AssignDetail { type = 1,canSave=false,readOnly = true, id = tmp3.id, shift = tmp3.shift, department = itemEmp.department, employee = itemEmp, startDate = tmp3.startDate, endDate = (tmp3.NoEndDate ? null : (DateTime?)tmp3.endDate) }));
+                                items.ForEach(deptShift => result.Add(new AssignDetail { type = 1,canSave=false,readOnly = true, id = deptShift.id, shift = deptShift.shift, department = itemEmp.department, employee = itemEmp, startDate = deptShift.startDate, endDate = (deptShift.NoEndDate ? null : (DateTime?)deptShift.endDate) }));
                                 
                             }
 

@@ -265,16 +265,16 @@ namespace BelviFen.Entities.Report.Dynamic
                 objArray = property.GetCustomAttributes(typeof(CustomAttribute), true);
                 if (objArray.Length > 0)
                 {
-                    var obj = objArray[0] as CustomAttribute;
+                    var attribute = objArray[0] as CustomAttribute;
                     // The property's declared type is stamped onto the shared attribute instance.
                     // Later code reading FieldType depends on this running before the map is
                     // handed out.
-                    obj.FieldType = property.PropertyType;
-                    if (obj != null && !string.IsNullOrWhiteSpace(obj.FieldKey))
+                    attribute.FieldType = property.PropertyType;
+                    if (attribute != null && !string.IsNullOrWhiteSpace(attribute.FieldKey))
                     {
                         // Two properties with the same FieldKey in one type make Add throw, so
                         // FieldKey values must be unique within a table class.
-                        attributes.Add(obj.FieldKey, obj);
+                        attributes.Add(attribute.FieldKey, attribute);
                     }
                 }
             }

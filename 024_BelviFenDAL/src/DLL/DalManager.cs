@@ -36,12 +36,12 @@ namespace BelviFen.DAL.DLL
 
         public IList<T> GetReportData(DetachedCriteria subCrit) //得到报表中的记录数
         {
-            IList<T> emplst = null;
+            IList<T> results = null;
             using (NHibernate.ISession session = SessionManager.GetSession())
             {
                 try
                 {
-                    emplst = subCrit.GetExecutableCriteria(session).List<T>();
+                    results = subCrit.GetExecutableCriteria(session).List<T>();
                 }
                 catch (NHibernate.HibernateException e)
                 {
@@ -54,7 +54,7 @@ namespace BelviFen.DAL.DLL
                     session.Close();
                 }
             }
-            return emplst;
+            return results;
         }
     }
 }

@@ -257,23 +257,23 @@ namespace BelviFen.DAL.DLL
 
             // A HibernateException is logged and swallowed, so a failed count returns 0, the same
             // as an empty result.
-            int iMaxID = 0;
+            int iCount = 0;
             using (ISession session = SessionManager.GetSession())
             {
                 using (ITransaction transaction = session.BeginTransaction())
                 {
                     try
                     {
-                        object oMaxID = session.CreateQuery(sHQL).UniqueResult();
-                        if (oMaxID == null)
+                        object oCount = session.CreateQuery(sHQL).UniqueResult();
+                        if (oCount == null)
                         {
-                            iMaxID = 0;
+                            iCount = 0;
                         }
                         else
                         {
                             // COUNT in HQL usually comes back as a long; going through ToString
                             // and int.Parse throws OverflowException above int.MaxValue.
-                            iMaxID = int.Parse(oMaxID.ToString());
+                            iCount = int.Parse(oCount.ToString());
                         }
                     }
                     catch (HibernateException ex)
@@ -282,7 +282,7 @@ namespace BelviFen.DAL.DLL
                     }
                 }
             }
-            return iMaxID;
+            return iCount;
         }
 
         /// <summary>

@@ -118,7 +118,7 @@ namespace BelviFen.DAL.DLL.system
             string Destination = "/SyncData/";
             string content = string.Empty;
             List<object> listdatabasequeue = new List<object>();
-            switch (((T)list[0]).GetType().Name)
+            switch (list[0].GetType().Name)
             {
                 case "Employee":
                     content = "userinfo " + operation + " ";

@@ -155,8 +155,8 @@ namespace BelviFen.DAL.DLL.system
                     terminal = content + "SN={0}	Alias={1}	IP={2}	Stamp=" + stamp + "\r\n";
                     foreach (T cty in list)
                     {
-                        var terminal1 = cty as BelviFen.DomainModel.Entities.Terminal;
-                        content = string.Format(terminal, terminal1.terminal_sn, terminal1.terminal_name ?? "", terminal1.terminal_tcpip);
+                        var terminalEntity = cty as BelviFen.DomainModel.Entities.Terminal;
+                        content = string.Format(terminal, terminalEntity.terminal_sn, terminalEntity.terminal_name ?? "", terminalEntity.terminal_tcpip);
                         listdatabasequeue.Add(new Pushqueue() { Content = content, cursor1 = stamp, Destination = Destination });
                     }
                     break;

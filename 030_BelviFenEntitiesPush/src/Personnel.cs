@@ -177,24 +177,24 @@ namespace BelviFen.Entities.Push
         /// </summary>
         public bool Equals(Personnel other)
         {
-            bool red = EntitieHelper.CompareString(Pin, other.Pin);
-            if (red)
+            bool result = EntitieHelper.CompareString(Pin, other.Pin);
+            if (result)
             {
-                red = EntitieHelper.CompareString(PerName, other.PerName);
+                result = EntitieHelper.CompareString(PerName, other.PerName);
             }
-            if (red)
+            if (result)
             {
-                red = EntitieHelper.CompareString(CardNumber, other.CardNumber);
+                result = EntitieHelper.CompareString(CardNumber, other.CardNumber);
             }
-            if (red)
+            if (result)
             {
-                red = EntitieHelper.CompareString(Password, other.Password);
+                result = EntitieHelper.CompareString(Password, other.Password);
             }
-            if (!red || PerID != other.PerID || Privilege != other.Privilege || Group != other.Group)
+            if (!result || PerID != other.PerID || Privilege != other.Privilege || Group != other.Group)
             {
                 return false;
             }
-            return red;
+            return result;
         }
 
         /// <summary>

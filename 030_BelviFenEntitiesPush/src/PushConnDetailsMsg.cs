@@ -31,15 +31,15 @@ namespace BelviFen.Entities.Push
         /// </summary>
         public override string ToString()
         {
-            string sx = "                 \t";
+            string padding = "                 \t";
             StringBuilder sb = new StringBuilder();
             // AppendLine writes the label before the break, so every value lands at the start of
             // the following line.
             sb.AppendLine("       Type = ").Append(this.MsgType.ToString());
-            sb.AppendLine(sx).Append("   DateTime = ").Append(this.MsgTime.ToString("yyyy-MM-dd HH:mm:ss ffff"));
-            sb.AppendLine(sx).Append("  IPAddress = ").Append(this.IPAddress);
-            sb.AppendLine(sx).Append("RequestType = ").Append(this.RequestType);
-            sb.AppendLine(sx).Append("    Content = ").Append(this.Content);
+            sb.AppendLine(padding).Append("   DateTime = ").Append(this.MsgTime.ToString("yyyy-MM-dd HH:mm:ss ffff"));
+            sb.AppendLine(padding).Append("  IPAddress = ").Append(this.IPAddress);
+            sb.AppendLine(padding).Append("RequestType = ").Append(this.RequestType);
+            sb.AppendLine(padding).Append("    Content = ").Append(this.Content);
             return sb.ToString();
         }
     }

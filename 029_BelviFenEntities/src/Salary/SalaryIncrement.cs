@@ -60,8 +60,8 @@ namespace BelviFen.Entities.Salary
                 {
                     // The as-cast yields null for any other stored type, and the ForEach below
                     // would then throw.
-                    var tmp = SerializationHelper.DeserializeFromBytes(otherEarling) as List<OtherComponent>;
-                    tmp.ForEach(item => TotalOtherEaring += item.otherAmount);
+                    var components = SerializationHelper.DeserializeFromBytes(otherEarling) as List<OtherComponent>;
+                    components.ForEach(item => TotalOtherEaring += item.otherAmount);
                 }
                 return TotalOtherEaring;
             }
@@ -78,8 +78,8 @@ namespace BelviFen.Entities.Salary
                 decimal TotalOtherDeductalbe = 0;
                 if (otherDeductalbe != null)
                 {
-                    var tmp = SerializationHelper.DeserializeFromBytes(otherDeductalbe) as List<OtherComponent>;
-                    tmp.ForEach(item => TotalOtherDeductalbe += item.otherAmount);
+                    var components = SerializationHelper.DeserializeFromBytes(otherDeductalbe) as List<OtherComponent>;
+                    components.ForEach(item => TotalOtherDeductalbe += item.otherAmount);
                 }
                 return TotalOtherDeductalbe;
             }

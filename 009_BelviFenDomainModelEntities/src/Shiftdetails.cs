@@ -62,33 +62,33 @@ namespace BelviFen.DomainModel.Entities
         /// </summary>
         public bool Equals(Shiftdetails e)
         {
-            bool b = true;
+            bool isEqual = true;
             // Any difference in these three fields makes the result false, and schedule is not
             // checked.
             if (this.shift_date != e.shift_date
                     || this.paycode_available != e.paycode_available
                     || this.schedule_paycode != e.schedule_paycode)
             {
-                b = false;
+                isEqual = false;
             }
-            if (b)
+            if (isEqual)
             {
                 // This side null and e's side not null gives false. This side set and e's side
                 // null gives true, so the comparison is not symmetric.
                 if (this.schedule == null && e.schedule != null)
                 {
-                    b = false;
+                    isEqual = false;
                 }
                 else if (this.schedule != null && e.schedule != null)
                 {
                     // Compares a deep copy of this.schedule, so Schedule.Equals cannot change this
                     // object's own schedule.
                     Schedule sch = SerializationHelper.CloneObject(this.schedule) as Schedule;
-                    b = sch.Equals(e.schedule);
+                    isEqual = sch.Equals(e.schedule);
                 }
             }
 
-            return b;
+            return isEqual;
         }
 
 

@@ -40,8 +40,7 @@ namespace BelviFen.Entities.Terminals
                 return x.punch_time == y.punch_time;
             if (x.employee == null || y.employee == null)
                 return false;
-            bool result = x.employee.id == y.employee.id && x.punch_time == y.punch_time;
-            return result;
+            return x.employee.id == y.employee.id && x.punch_time == y.punch_time;
         }
     }
 }

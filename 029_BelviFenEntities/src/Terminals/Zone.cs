@@ -91,8 +91,7 @@ namespace BelviFen.Entities.Terminals
         /// <returns></returns>
         public Zone Copy()
         {
-            Zone newZone = this.MemberwiseClone() as Zone;
-            return newZone;
+            return this.MemberwiseClone() as Zone;
         }
 
         /// <summary>

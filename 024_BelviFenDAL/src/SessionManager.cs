@@ -52,8 +52,7 @@ namespace BelviFen.DAL.DLL
         /// <returns></returns>
         public static ISessionFactoryImplementor GetFactoryImplementor()
         {
-            ISessionFactoryImplementor factory = GetInstance() as ISessionFactoryImplementor;
-            return factory;
+            return GetInstance() as ISessionFactoryImplementor;
         }
 
         /// <summary>

@@ -58,8 +58,7 @@ namespace BelviFen.DAL.DLL.Employee
         public int GetMaxCode()
         {
             string hql = " select Max(a.cmp_code) from Company a ";
-            int code = NHibernateDaoHelper.GetMaxID(hql);
-            return code;
+            return NHibernateDaoHelper.GetMaxID(hql);
         }
 
 

@@ -70,8 +70,7 @@ namespace BelviFen.DAL.DLL.Employee
         public int GetMaxCode()
         {
             string hql = " select Max(a.group_code) from CmpGroup a ";
-            int code = NHibernateDaoHelper.GetMaxID(hql);
-            return code;
+            return NHibernateDaoHelper.GetMaxID(hql);
         }
         #region 成员变量
         protected BelviFen.Language.ResourcesManagement crm = BelviFen.Language.Language.GetLanguageRes();

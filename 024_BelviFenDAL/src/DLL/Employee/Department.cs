@@ -60,8 +60,7 @@ namespace BelviFen.DAL.DLL.Employee
         public int GetMaxCode()
         {
             string hql = " select Max(a.dept_code) from Department a ";
-            int code = NHibernateDaoHelper.GetMaxID(hql);
-            return code;
+            return NHibernateDaoHelper.GetMaxID(hql);
         }
         /// <summary>
         /// 取公司部门

@@ -18,8 +18,7 @@ namespace BelviFen.DAL.Report
             Hashtable ht = new Hashtable();
             ht.Add("start", start);
             ht.Add("end", end);
-            var list = GetEntities(str, ht).ToListExt();
-            return list;
+            return GetEntities(str, ht).ToListExt();
         }
     }
 }

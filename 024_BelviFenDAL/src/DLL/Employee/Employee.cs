@@ -109,8 +109,7 @@ namespace BelviFen.DAL.DLL.Employee
             // The left join fetch can return one Employee row per template, so an employee with
             // three templates appears three times in the list.
             string hql = " from Employee a left join fetch a.templateList b ";
-            IList<BelviFen.DomainModel.Entities.Employee> list = NHibernateDaoHelper.GetEntities<BelviFen.DomainModel.Entities.Employee>(hql, null);
-            return list;
+            return NHibernateDaoHelper.GetEntities<BelviFen.DomainModel.Entities.Employee>(hql, null);
         }
 
         #region 获取组织机构人事
@@ -230,8 +229,7 @@ namespace BelviFen.DAL.DLL.Employee
             // cannot be loaded afterwards.
             using (ISession session = SessionManager.GetSession())
             {
-                IList<BelviFen.DomainModel.Entities.EmpColumnValue> list = dc.GetExecutableCriteria(session).List<BelviFen.DomainModel.Entities.EmpColumnValue>();
-                return list;
+                return dc.GetExecutableCriteria(session).List<BelviFen.DomainModel.Entities.EmpColumnValue>();
             }
         }
         #endregion

@@ -439,8 +439,7 @@ namespace BelviFen.DAL.DLL
                 {
                     try
                     {
-                        var entities = session.QueryOver<T>().List();
-                        return entities;
+                        return session.QueryOver<T>().List();
                     }
                     catch (HibernateException ex)
                     {

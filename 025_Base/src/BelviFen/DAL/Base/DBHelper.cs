@@ -217,8 +217,7 @@ namespace BelviFen.DAL.Base
                 {
                     try
                     {
-                        IList<T> result = session.QueryOver<T>().List();
-                        return result;
+                        return session.QueryOver<T>().List();
                     }
                     catch (HibernateException ex)
                     {

@@ -122,8 +122,7 @@ namespace BelviFen.DAL.Base
                 {
                     try
                     {
-                        IList<T> results = session.QueryOver<T>().List();
-                        return results;
+                        return session.QueryOver<T>().List();
                     }
                     catch (HibernateException e)
                     {
@@ -243,8 +242,7 @@ namespace BelviFen.DAL.Base
                     {
                         // QueryOver Skip offsets by rows in SQL, so the page number is turned
                         // into a row offset of page * count.
-                        IList<T> results = session.QueryOver<T>().Skip(page * count).Take(count).List<T>();
-                        return results;
+                        return session.QueryOver<T>().Skip(page * count).Take(count).List<T>();
                     }
                     catch (HibernateException e)
                     {

@@ -153,8 +153,7 @@ namespace BelviFen.DBUpgrade
                 {
                     try
                     {
-                        IList<T> entities = session.QueryOver<T>().List();                        
-                        return entities;
+                        return session.QueryOver<T>().List();
                     }
                     catch (HibernateException ex)
                     {

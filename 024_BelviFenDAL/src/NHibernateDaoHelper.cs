@@ -186,7 +186,7 @@ namespace BelviFen.DAL.DLL
             // Starts true, so a failed query (logged, not rethrown) reports that the record
             // exists. A caller checking for duplicates will then skip inserting instead of adding
             // one twice.
-            bool b = true;
+            bool exists = true;
             using (ISession session = SessionManager.GetSession())
             {
                 using (ITransaction transaction = session.BeginTransaction())
@@ -197,9 +197,9 @@ namespace BelviFen.DAL.DLL
                         // scalar, such as a COUNT. More than one row makes UniqueResult throw.
                         object count = session.CreateSQLQuery(sql).SetParameter("punchtime", punchTime).UniqueResult();
                         if (count == null)
-                        { b = false; }
+                        { exists = false; }
                         else if (count.ToString() == "0")
-                        { b = false; }
+                        { exists = false; }
                     }
                     catch (HibernateException ex)
                     {
@@ -207,7 +207,7 @@ namespace BelviFen.DAL.DLL
                     }
                 }
             }
-            return b;
+            return exists;
         }
 
         /// <summary>
@@ -257,23 +257,23 @@ namespace BelviFen.DAL.DLL
 
             // A HibernateException is logged and swallowed, so a failed count returns 0, the same
             // as an empty result.
-            int iMaxID = 0;
+            int iCount = 0;
             using (ISession session = SessionManager.GetSession())
             {
                 using (ITransaction transaction = session.BeginTransaction())
                 {
                     try
                     {
-                        object oMaxID = session.CreateQuery(sHQL).UniqueResult();
-                        if (oMaxID == null)
+                        object oCount = session.CreateQuery(sHQL).UniqueResult();
+                        if (oCount == null)
                         {
-                            iMaxID = 0;
+                            iCount = 0;
                         }
                         else
                         {
                             // COUNT in HQL usually comes back as a long; going through ToString
                             // and int.Parse throws OverflowException above int.MaxValue.
-                            iMaxID = int.Parse(oMaxID.ToString());
+                            iCount = int.Parse(oCount.ToString());
                         }
                     }
                     catch (HibernateException ex)
@@ -282,7 +282,7 @@ namespace BelviFen.DAL.DLL
                     }
                 }
             }
-            return iMaxID;
+            return iCount;
         }
 
         /// <summary>
@@ -439,8 +439,7 @@ namespace BelviFen.DAL.DLL
                 {
                     try
                     {
-                        var entities = session.QueryOver<T>().List();
-                        return entities;
+                        return session.QueryOver<T>().List();
                     }
                     catch (HibernateException ex)
                     {

@@ -42,32 +42,28 @@ namespace BelviFen.DBUpgrade
         {
             string driverClass = "NHibernate.Driver.SqlClientDriver";
             string strDialect = "NHibernate.Dialect.MsSql2005Dialect";
-            Configuration cfg = GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
-            return cfg;
+            return GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
         }
 
         private static Configuration GetMySQLConfiguration(string connectString, bool IsSourceDB)
         {
             string driverClass = "NHibernate.Driver.MySqlDataDriver";
             string strDialect = "NHibernate.Dialect.MySQLDialect";
-            Configuration cfg = GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
-            return cfg;
+            return GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
         }
 
         private static Configuration GetPostgreSQLConfiguration(string connectString, bool IsSourceDB)
         {
             string driverClass = "NHibernate.Driver.NpgsqlDriver";
             string strDialect = "NHibernate.Dialect.PostgreSQLDialect";
-            Configuration cfg = GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
-            return cfg;
+            return GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
         }
 
         private static Configuration GetSQLiteConfiguration(string connectString, bool IsSourceDB)
         {
             string driverClass = "NHibernate.Driver.SQLite20Driver";
             string strDialect = "NHibernate.Dialect.SQLiteDialect";
-            Configuration cfg = GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
-            return cfg;
+            return GetConfiguration(driverClass, strDialect, connectString, IsSourceDB);
         }
 
         private static Configuration GetConfiguration(string DriverClass, string dialect, string connectString, bool IsSourceDB)
@@ -164,12 +160,12 @@ namespace BelviFen.DBUpgrade
                         // The MySQL branch reads the positions in the order Database, Server,
                         // Port, Uid, Pwd that BuildSourceConfiguration writes back. Without the
                         // Port entry there are four, and MySQL's port 3306 is used.
-                        int port = conSections.Length >= 5 ? 1 : 0;
+                        int portOffset = conSections.Length >= 5 ? 1 : 0;
                         DBName = conSections[0];
                         DBServer = conSections[1];
-                        DBPort = port == 1 ? conSections[2] : "3306";
-                        DBUsername = conSections[2 + port];
-                        DBPassword = conSections[3 + port];
+                        DBPort = portOffset == 1 ? conSections[2] : "3306";
+                        DBUsername = conSections[2 + portOffset];
+                        DBPassword = conSections[3 + portOffset];
                     }
                 }
             }

@@ -540,7 +540,7 @@ namespace BelviFen.DBUpgrade
                     newTimetable = new DBEntity.Attendance.Timetable();
                     newTimetable.timetable_info = new DBEntity.Attendance.TimetableInfo();
                     // The shift with source id 1 becomes the default timetable.
-                    newTimetable.isDefault = (item.id == 1 ? 1 : 0) == 1;
+                    newTimetable.isDefault = item.id == 1;
                     newTimetable.timetable_info.timetable_name = item.shift_info.shift_name;
                     newTimetable.timetable_info.timetable_start = item.shift_info.shift_start;
                     newTimetable.timetable_info.timetable_end = item.shift_info.shift_end;
@@ -692,7 +692,7 @@ namespace BelviFen.DBUpgrade
                         newShift.cycle_parameter = item.cycle_parameter;
                         // The schedule with source id 1 becomes the default shift that departments
                         // fall back to.
-                        newShift.defaultShift = (item.id == 1 ? 1 : 0) == 1;
+                        newShift.defaultShift = item.id == 1;
                         shiftTransfer.Add(newShift);
                         shiftList.Add(newShift);
                     }
@@ -954,7 +954,7 @@ namespace BelviFen.DBUpgrade
                     return true;
                 List<object> companyHolidayTransfer = new List<object>();
                 List<DBEntity.Attendance.HolidayDetails> tempHolidayDetailsList = new List<DBEntity.Attendance.HolidayDetails>();
-                DBEntity.Attendance.HolidayDetails newHolidayDetailsList;
+                DBEntity.Attendance.HolidayDetails newHolidayDetails;
                 DBEntity.HR.Company newCompany;
                 foreach (var item in holiday2Companies)
                 {
@@ -967,22 +967,22 @@ namespace BelviFen.DBUpgrade
                         // the record with its start date and one day, and each later row with the
                         // same code adds one day. For example, three rows with code "H1" give one
                         // record with hor_days 3 and the date of the first row.
-                        newHolidayDetailsList = tempHolidayDetailsList.Find(h => h.hor_code == item.holiday_details.holiday_type.hor_code);
-                        if (newHolidayDetailsList == null)
+                        newHolidayDetails = tempHolidayDetailsList.Find(h => h.hor_code == item.holiday_details.holiday_type.hor_code);
+                        if (newHolidayDetails == null)
                         {
-                            newHolidayDetailsList = new DBEntity.Attendance.HolidayDetails();
-                            newHolidayDetailsList.company = newCompany;
-                            newHolidayDetailsList.hor_code = item.holiday_details.holiday_type.hor_code;
-                            newHolidayDetailsList.hor_name = item.holiday_details.holiday_type.hor_name;
-                            newHolidayDetailsList.hor_date = item.holiday_details.hod_startdate;
-                            newHolidayDetailsList.hor_cycleType = 0;
-                            newHolidayDetailsList.hor_days = 1;
-                            companyHolidayTransfer.Add(newHolidayDetailsList);
-                            tempHolidayDetailsList.Add(newHolidayDetailsList);
+                            newHolidayDetails = new DBEntity.Attendance.HolidayDetails();
+                            newHolidayDetails.company = newCompany;
+                            newHolidayDetails.hor_code = item.holiday_details.holiday_type.hor_code;
+                            newHolidayDetails.hor_name = item.holiday_details.holiday_type.hor_name;
+                            newHolidayDetails.hor_date = item.holiday_details.hod_startdate;
+                            newHolidayDetails.hor_cycleType = 0;
+                            newHolidayDetails.hor_days = 1;
+                            companyHolidayTransfer.Add(newHolidayDetails);
+                            tempHolidayDetailsList.Add(newHolidayDetails);
                         }
                         else
                         {
-                            newHolidayDetailsList.hor_days += 1;
+                            newHolidayDetails.hor_days += 1;
                         }
                     }
                 }
@@ -1500,7 +1500,7 @@ namespace BelviFen.DBUpgrade
                 DBEntity.Terminals.Zone newZone;
                 DBEntity.Terminals.Terminal newTerminal;
                 int zoneId = 0;
-                var empList = (IList<BelviFen.DomainModel.Entities.Employee>)null;
+                IList<BelviFen.DomainModel.Entities.Employee> empList = null;
                 DBEntity.HR.Employee emp = null;
                 foreach (var item in zones)
                 {
@@ -1665,7 +1665,7 @@ namespace BelviFen.DBUpgrade
 
                 List<object> dayTransfer = new List<object>();
                 DBEntity.Attendance.DayDetails newDay;
-                DBEntity.Attendance.Timetable newShift;
+                DBEntity.Attendance.Timetable newTimetable;
                 DBEntity.Terminals.Workcode newWorkcode;
                 DBEntity.HR.Employee newEmp;
                 foreach (var item in dayDetailsList)
@@ -1682,9 +1682,9 @@ namespace BelviFen.DBUpgrade
                             newWorkcode = null;
 
                         if(item.shift!=null)
-                            newShift = timetableList.Find(t => t.timetable_info.timetable_name == item.shift.shift_info.shift_name);
+                            newTimetable = timetableList.Find(t => t.timetable_info.timetable_name == item.shift.shift_info.shift_name);
                         else
-                            newShift = null;
+                            newTimetable = null;
                         newDay = new DBEntity.Attendance.DayDetails();
                         newDay.att_date = item.att_date;
                         newDay.checkin = item.checkin;
@@ -1697,7 +1697,7 @@ namespace BelviFen.DBUpgrade
                         newDay.iuser2 = item.iuser2;
                         newDay.iuser3 = item.iuser3;
                         newDay.sortindex = item.sortindex;
-                        newDay.timetable = newShift;
+                        newDay.timetable = newTimetable;
                         newDay.workcode = newWorkcode;
                         dayTransfer.Add(newDay);
                     }
@@ -1725,7 +1725,7 @@ namespace BelviFen.DBUpgrade
 
                 List<object> summaryTransfer = new List<object>();
                 DBEntity.Attendance.DaySummary newSummary;
-                DBEntity.Attendance.Timetable newShift;
+                DBEntity.Attendance.Timetable newTimetable;
                 DBEntity.Attendance.StatisticItem newStatItem;
                 DBEntity.HR.Employee newEmp;
                 foreach (var item in daySummarys)
@@ -1741,9 +1741,9 @@ namespace BelviFen.DBUpgrade
                             newStatItem = null;
 
                         if(item.shift!=null)
-                            newShift = timetableList.Find(t => t.timetable_info.timetable_name == item.shift.shift_info.shift_name);
+                            newTimetable = timetableList.Find(t => t.timetable_info.timetable_name == item.shift.shift_info.shift_name);
                         else
-                            newShift = null;
+                            newTimetable = null;
                         newSummary = new DBEntity.Attendance.DaySummary();
                         newSummary.att_date = item.att_date;
                         newSummary.item_results = item.pc_results;
@@ -1754,7 +1754,7 @@ namespace BelviFen.DBUpgrade
                         newSummary.iuser1 = item.iuser1;
                         newSummary.iuser2 = item.iuser2;
                         newSummary.iuser3 = item.iuser3;
-                        newSummary.timetable = newShift;
+                        newSummary.timetable = newTimetable;
                         newSummary.statisticItem = newStatItem;
                         summaryTransfer.Add(newSummary);
                     }

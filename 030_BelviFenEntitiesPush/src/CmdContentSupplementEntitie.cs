@@ -31,56 +31,56 @@ namespace BelviFen.Entities.Push
                 return;
             }
 
-            int _mainType = 0;
-            string _dataArray = string.Empty;
+            int _number = 0;
+            string _field = string.Empty;
             // The fields are split on ':' and matched by position to CmdContentSupplementType
             // values. Extra fields beyond the enum are ignored, and missing fields keep their
             // defaults.
-            var _arrayList = data.Split(sign);
-            for (var i = 0; i < _arrayList.Length; i++)
+            var _fields = data.Split(sign);
+            for (var i = 0; i < _fields.Length; i++)
             {
-                _dataArray = _arrayList[i];
+                _field = _fields[i];
                 switch (i)
                 {
                     case (int)CmdContentSupplementType.MainType:
                         // Non-numeric and negative numbers become 0. Values above the enum's range
                         // are still cast and kept.
-                        if (!int.TryParse(_dataArray, out _mainType))
-                            _mainType = 0;
-                        _mainType = _mainType < 0 ? 0 : _mainType;
-                        MainType = (CmdContentSupplementMainType)_mainType;
+                        if (!int.TryParse(_field, out _number))
+                            _number = 0;
+                        _number = _number < 0 ? 0 : _number;
+                        MainType = (CmdContentSupplementMainType)_number;
                         break;
                     case (int)CmdContentSupplementType.DataName:
                         // A blank field is normalised to "" so that StandardData does not emit a
                         // null.
-                        DataName = string.IsNullOrWhiteSpace(_dataArray) ? "" : _dataArray;
+                        DataName = string.IsNullOrWhiteSpace(_field) ? "" : _field;
                         break;
                     case (int)CmdContentSupplementType.Position:
-                        if (!int.TryParse(_dataArray, out _mainType))
-                            _mainType = 0;
-                        _mainType = _mainType < 0 ? 0 : _mainType;
-                        Position = (CmdContentSupplementPositionType)_mainType;
+                        if (!int.TryParse(_field, out _number))
+                            _number = 0;
+                        _number = _number < 0 ? 0 : _number;
+                        Position = (CmdContentSupplementPositionType)_number;
                         break;
                     case (int)CmdContentSupplementType.DataType:
-                        if (!int.TryParse(_dataArray, out _mainType))
-                            _mainType = 0;
-                        _mainType = _mainType < 0 ? 0 : _mainType;
-                        DataType = _mainType;
+                        if (!int.TryParse(_field, out _number))
+                            _number = 0;
+                        _number = _number < 0 ? 0 : _number;
+                        DataType = _number;
                         break;
                     case (int)CmdContentSupplementType.DataNo:
-                        if (!int.TryParse(_dataArray, out _mainType))
-                            _mainType = 0;
-                        _mainType = _mainType < 0 ? 0 : _mainType;
-                        DataNo = _mainType;
+                        if (!int.TryParse(_field, out _number))
+                            _number = 0;
+                        _number = _number < 0 ? 0 : _number;
+                        DataNo = _number;
                         break;
                     case (int)CmdContentSupplementType.DataIndex:
-                        if (!int.TryParse(_dataArray, out _mainType))
-                            _mainType = 0;
-                        _mainType = _mainType < 0 ? 0 : _mainType;
-                        DataIndex = _mainType;
+                        if (!int.TryParse(_field, out _number))
+                            _number = 0;
+                        _number = _number < 0 ? 0 : _number;
+                        DataIndex = _number;
                         break;
                     case (int)CmdContentSupplementType.DataVersion:
-                        DataVersion = string.IsNullOrWhiteSpace(_dataArray) ? "" : _dataArray;
+                        DataVersion = string.IsNullOrWhiteSpace(_field) ? "" : _field;
                         break;
                 }
             }
@@ -110,23 +110,19 @@ namespace BelviFen.Entities.Push
                     switch (dataType)
                     {
                         case CmdContentSupplementType.MainType:
-                            int typE = (int)MainType;
-                            _data = typE.ToString();
+                            _data = ((int)MainType).ToString();
                             break;
                         case CmdContentSupplementType.DataName:
                             _data = DataName;
                             break;
                         case CmdContentSupplementType.Position:
-                            int positioN = (int)Position;
-                            _data = positioN.ToString();
+                            _data = ((int)Position).ToString();
                             break;
                         case CmdContentSupplementType.DataType:
-                            int typE1 = (int)DataType;
-                            _data = typE1.ToString();
+                            _data = DataType.ToString();
                             break;
                         case CmdContentSupplementType.DataNo:
-                            int typE2 = (int)DataNo;
-                            _data = typE2.ToString();
+                            _data = DataNo.ToString();
                             break;
                         case CmdContentSupplementType.DataIndex:
                             _data = DataIndex.ToString();

@@ -685,7 +685,7 @@ namespace BelviFen.Entities.Push
 
             // A visible-light device counts type 9 as supported even when its entry in the
             // ':'-separated support list is zero.
-            if (IsVisilightDevice && type == 9)
+            if (IsVisilightDevice && type == (int)BiometricTemplateEnum.Facial)
             {
                 return true;
             }
@@ -823,7 +823,7 @@ namespace BelviFen.Entities.Push
             {
                 // A negative enum value is stored as 0, although the doc lists -1 as "unknown".
                 // The setter never keeps -1.
-                this._deviceSys = (DeviceSys)(((int)value) < 0 ? 0 : value);
+                this._deviceSys = (((int)value) < 0 ? 0 : value);
             }
         }
 
@@ -918,14 +918,14 @@ namespace BelviFen.Entities.Push
                 {
                     ver = (int)Utitly.DevicePushVersion[this.PushVersion];
                 }
-                var b = ver >= 4;
+                var isMultiBioVersion = ver >= (int)DevicePushVersionEnum.MultiBioVersion;
                 // Version 4 or above is still rejected when some multi-bio values were null during
                 // reporting.
-                if (b && MultiBioValueIsNull)
+                if (isMultiBioVersion && MultiBioValueIsNull)
                 {
                     return false;
                 }
-                return b;
+                return isMultiBioVersion;
             }
         }
 
@@ -1418,7 +1418,7 @@ namespace BelviFen.Entities.Push
            // A device that has never made a request is treated as not connected.
            if (!LastRequestTime.HasValue)
                return false;
-           var date1 = LastRequestTime.Value;
+           var lastRequest = LastRequestTime.Value;
            // Uses local time, so LastRequestTime must also be stored in local time, or the age is
            // shifted by the UTC offset.
            var now = global::System.DateTime.Now;
@@ -1427,7 +1427,7 @@ namespace BelviFen.Entities.Push
            var heartbeat = this.Delay + this.ErrorDelay;
 
            heartbeat = 2 * heartbeat;
-           var ts = now.Subtract(date1);
+           var ts = now.Subtract(lastRequest);
 
            // The age is truncated to whole seconds, so 64.9 seconds still counts as within 64. A
            // future LastRequestTime gives a negative age and passes.

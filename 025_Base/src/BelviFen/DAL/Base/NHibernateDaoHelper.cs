@@ -122,8 +122,7 @@ namespace BelviFen.DAL.Base
                 {
                     try
                     {
-                        IList<T> results = session.QueryOver<T>().List();
-                        return results;
+                        return session.QueryOver<T>().List();
                     }
                     catch (HibernateException e)
                     {
@@ -243,8 +242,7 @@ namespace BelviFen.DAL.Base
                     {
                         // QueryOver Skip offsets by rows in SQL, so the page number is turned
                         // into a row offset of page * count.
-                        IList<T> results = session.QueryOver<T>().Skip(page * count).Take(count).List<T>();
-                        return results;
+                        return session.QueryOver<T>().Skip(page * count).Take(count).List<T>();
                     }
                     catch (HibernateException e)
                     {
@@ -1066,7 +1064,7 @@ namespace BelviFen.DAL.Base
                                 if (dt.Columns.Contains(item.Name))
                                 {
 
-                                    var save = dr[item.Name];
+                                    var cellValue = dr[item.Name];
                                     try
                                     {
                                         // An Int32 or Int64 value that cannot be parsed, including
@@ -1075,13 +1073,13 @@ namespace BelviFen.DAL.Base
                                         if (item.PropertyType == typeof(Int32))
                                         {
                                             int val;
-                                            Int32.TryParse(save.ToString(), out val);
+                                            Int32.TryParse(cellValue.ToString(), out val);
                                             item.SetValue(itemModel, val, null);
                                         }
                                         else if (item.PropertyType == typeof(Int64))
                                         {
                                             long num;
-                                            Int64.TryParse(save.ToString(), out num);
+                                            Int64.TryParse(cellValue.ToString(), out num);
                                             item.SetValue(itemModel, num, null);
                                         }
                                         else if (item.PropertyType == typeof(DateTime))
@@ -1090,26 +1088,26 @@ namespace BelviFen.DAL.Base
                                             // parsed with the invariant culture, the same culture
                                             // it was written with. A string that fails to parse
                                             // leaves the property unset.
-                                            if (save is string && save != null)
+                                            if (cellValue is string && cellValue != null)
                                             {
-                                                DateTime num;
-                                                if (DateTime.TryParse(save.ToString(), CultureInfo.InvariantCulture,
+                                                DateTime date;
+                                                if (DateTime.TryParse(cellValue.ToString(), CultureInfo.InvariantCulture,
                                                                       DateTimeStyles.None,
-                                                                      out num))
+                                                                      out date))
                                                 {
-                                                    item.SetValue(itemModel, num, null);
+                                                    item.SetValue(itemModel, date, null);
                                                 }
                                             }
                                             else
                                             {
-                                                item.SetValue(itemModel, save, null);
+                                                item.SetValue(itemModel, cellValue, null);
                                             }
 
 
                                         }
                                         else
                                         {
-                                            item.SetValue(itemModel, save, null);
+                                            item.SetValue(itemModel, cellValue, null);
                                         }
                                     }
                                     catch
@@ -1217,43 +1215,43 @@ namespace BelviFen.DAL.Base
                                         if (dt.Columns.Contains(item.Name))
                                         {
 
-                                            var save = dr[item.Name];
+                                            var cellValue = dr[item.Name];
                                             try
                                             {
                                                 if (item.PropertyType == typeof(Int32))
                                                 {
                                                     int val;
-                                                    Int32.TryParse(save.ToString(), out val);
+                                                    Int32.TryParse(cellValue.ToString(), out val);
                                                     item.SetValue(itemModel, val, null);
                                                 }
                                                 else if (item.PropertyType == typeof(Int64))
                                                 {
                                                     long num;
-                                                    Int64.TryParse(save.ToString(), out num);
+                                                    Int64.TryParse(cellValue.ToString(), out num);
                                                     item.SetValue(itemModel, num, null);
                                                 }
                                                 else if (item.PropertyType == typeof(DateTime))
                                                 {
-                                                    if (save is string && save != null)
+                                                    if (cellValue is string && cellValue != null)
                                                     {
-                                                        DateTime num;
-                                                        if (DateTime.TryParse(save.ToString(), CultureInfo.InvariantCulture,
+                                                        DateTime date;
+                                                        if (DateTime.TryParse(cellValue.ToString(), CultureInfo.InvariantCulture,
                                                                               DateTimeStyles.None,
-                                                                              out num))
+                                                                              out date))
                                                         {
-                                                            item.SetValue(itemModel, num, null);
+                                                            item.SetValue(itemModel, date, null);
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        item.SetValue(itemModel, save, null);
+                                                        item.SetValue(itemModel, cellValue, null);
                                                     }
 
 
                                                 }
                                                 else
                                                 {
-                                                    item.SetValue(itemModel, save, null);
+                                                    item.SetValue(itemModel, cellValue, null);
                                                 }
 
 
@@ -1329,12 +1327,12 @@ namespace BelviFen.DAL.Base
         /// </summary>
         public static IList<T> GetReportData<T>(DetachedCriteria subCrit)
         {
-            IList<T> listNum = null;
+            IList<T> results = null;
             using (ISession session = Base.SessionManager.GetSession())
             {
                 try
                 {
-                    listNum = subCrit.GetExecutableCriteria(session).List<T>();
+                    results = subCrit.GetExecutableCriteria(session).List<T>();
                 }
                 catch (HibernateException e)
                 {
@@ -1347,7 +1345,7 @@ namespace BelviFen.DAL.Base
                 }
             }
 
-            return listNum;
+            return results;
 
         }
     }

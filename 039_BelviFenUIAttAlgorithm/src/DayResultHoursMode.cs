@@ -192,7 +192,7 @@ namespace BelviFen.UI.AttAlgorithm
                     att_date = currentDate.Date,
                     timetable = null,
                     checkin = itPair.Value,
-                    checkout = new DateTime?(itPair.Key),
+                    checkout = itPair.Key,
                     breakMinutes = 0,
                     workedMinutes = 0,
                     wc = 0

@@ -2320,7 +2320,7 @@ namespace BelviFen.BLL.Push
             strCmd.Append("SMS ");
             strCmd.Append("MSG=").Append(msg.content);
             // message_type 0 sends TAG=253 and any other type sends 254.
-            strCmd.Append("\tTAG=").Append(msg.message_type == 0 ? 253 : 254);
+            strCmd.Append("\tTAG=").Append(msg.message_type == (int)MessageType.PublicType ? 253 : 254);
             strCmd.Append("\tUID=").Append(msg.code);
             // The duration in whole minutes, truncated. For example, 08:00 to 10:30 gives MIN=150.
             strCmd.Append("\tMIN=").Append((int)(msg.end_time - msg.start_time).TotalMinutes);

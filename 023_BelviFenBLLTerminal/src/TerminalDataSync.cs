@@ -681,7 +681,7 @@ namespace BelviFen.BLL.Terminal
                                 List<BelviFen.Entities.HR.Template> fingerprintList = new List<BelviFen.Entities.HR.Template>();
                                 List<BelviFen.Entities.HR.Template> faceList = new List<BelviFen.Entities.HR.Template>();
 
-                                zoneTemplateList.FindAll(t => t.bio_type == 1).ForEach(b =>
+                                zoneTemplateList.FindAll(t => t.bio_type == (int)BiometricTypes.Fingerprint).ForEach(b =>
                                 {
                                     fingerprintList.Add(new BelviFen.Entities.HR.Template()
                                     {
@@ -692,11 +692,11 @@ namespace BelviFen.BLL.Terminal
                                         effective = b.valid_flag,
                                         isForce = b.is_duress == 1 ? 3 : 1,
                                         employee = b.employee,
-                                        flag = 2
+                                        flag = (int)TemplateType.FingerPrinter
                                     });
                                 });
 
-                                faceList.AddRange(mergeFaceTemplate(zoneTemplateList.FindAll(t => t.bio_type == 2)));
+                                faceList.AddRange(mergeFaceTemplate(zoneTemplateList.FindAll(t => t.bio_type == (int)BiometricTypes.Face)));
 
                                 // Batch mode is opened only for high-rate mode on old firmware. It
                                 // must be committed with BatchUpdate after all uploads, otherwise

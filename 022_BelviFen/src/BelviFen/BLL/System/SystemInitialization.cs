@@ -386,9 +386,9 @@ namespace BelviFen.BLL.System
             List<object> missing = new List<object>();
             foreach (Template t in Dal<Template>().GetEntities(" from Template t where t.flag = 2 "))
             {
-                if (t.employee != null && !stored.Any(b => b.bio_type == 1 && b.template_no == t.template_index && b.employee != null && b.employee.id == t.employee.id))
+                if (t.employee != null && !stored.Any(b => b.bio_type == (int)BiometricTypes.Fingerprint && b.template_no == t.template_index && b.employee != null && b.employee.id == t.employee.id))
                 {
-                    missing.Add(new BioTemplate() { employee = t.employee, template_no = t.template_index, template_no_index = 0, template_data = t.template_str, bio_type = 1, version = t.template_type + ".0", valid_flag = t.effective, is_duress = 0, data_format = 0 });
+                    missing.Add(new BioTemplate() { employee = t.employee, template_no = t.template_index, template_no_index = 0, template_data = t.template_str, bio_type = (int)BiometricTypes.Fingerprint, version = t.template_type + ".0", valid_flag = t.effective, is_duress = 0, data_format = (int)DataFormat.DataNormal });
                 }
             }
             BatchAdd(missing);

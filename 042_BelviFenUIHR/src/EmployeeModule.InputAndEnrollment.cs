@@ -420,7 +420,7 @@ namespace BelviFen.UI.HR
                             template.version = DivisionFP + ".0";
                             template.valid_flag = 1;
                             template.is_duress = 0;
-                            template.data_format = 0;
+                            template.data_format = (int)DataFormat.DataNormal;
                             if (bioTemplateBll.CreateNewTemplate(template, true) == ErrorCode.SUCCESS)
                             {
                                 LogBLL.CreateLog("Template", "Create", string.Format(crm.GetString("logEnrollFP"), this._employee.emp_Name.Fullname));
@@ -849,7 +849,7 @@ namespace BelviFen.UI.HR
                     template.template_type = int.Parse(template_type);
                     template.template_len = fpVerifyTemplate.Length;
                     template.effective = 1;
-                    template.flag = 2;
+                    template.flag = (int)TemplateType.FingerPrinter;
                     BioTemplate bt = new BioTemplate();
                     bt.template_no = FingerID;
                     bt.template_no_index = 0;
@@ -859,7 +859,7 @@ namespace BelviFen.UI.HR
                     bt.version = template_type + ".0";
                     bt.valid_flag = 1;
                     bt.is_duress = 0;
-                    bt.data_format = 0;
+                    bt.data_format = (int)DataFormat.DataNormal;
                     if (bioTemplateBll.CreateNewTemplate(bt, true) == ErrorCode.SUCCESS)
                     {
                         LogBLL.CreateLog("Template", "Create", string.Format(crm.GetString("logEnrollFP"), this._employee.emp_Name.Fullname));
@@ -912,7 +912,7 @@ namespace BelviFen.UI.HR
                             SyncQueue.DTemp(new Template
                             {
                                 employee = _employee,
-                                flag = 2,
+                                flag = (int)TemplateType.FingerPrinter,
                                 template_index = FingerID,
                                 template_str = _employee.bioTemplateList[i].template_data
                             }, _employee.zoneList);

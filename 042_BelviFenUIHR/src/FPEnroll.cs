@@ -221,7 +221,7 @@ namespace BelviFen.UI.HR
                     // byte size.
                     t.template_len = templateData.Length;
                     t.effective = 1;
-                    t.flag = 2;
+                    t.flag = (int)TemplateType.FingerPrinter;
 
                     BioTemplate bio = new BioTemplate()
                     {
@@ -233,7 +233,7 @@ namespace BelviFen.UI.HR
                         version = template_type + ".0",
                         valid_flag = 1,
                         is_duress = 0,
-                        data_format = 0
+                        data_format = (int)DataFormat.DataNormal
                     };
                     ErrorCode bioRetCode = bioTemplateBll.CreateNewTemplate(bio, true);
                     if (bioRetCode == ErrorCode.NoError)
@@ -441,7 +441,7 @@ namespace BelviFen.UI.HR
                                 version = DivisionFP + ".0",
                                 valid_flag = 1,
                                 is_duress = 0,
-                                data_format = 0
+                                data_format = (int)DataFormat.DataNormal
                             };
                             ErrorCode bioRetCode = bioTemplateBll.CreateNewTemplate(bio, true);
                             if (bioRetCode == ErrorCode.NoError)

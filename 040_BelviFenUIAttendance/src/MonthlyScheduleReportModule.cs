@@ -570,7 +570,7 @@ namespace BelviFen.UI.Attendance
                             Dictionary<DateTime, BelviFen.Entities.Attendance.ExceptionAssign> empExList = dictExceptAssigns.ContainsKey(item.emp_pin) ? dictExceptAssigns[item.emp_pin] : new Dictionary<DateTime, BelviFen.Entities.Attendance.ExceptionAssign>();
                             // emp_operationmode == 1 marks the employee as an hourly worker, which
                             // adds the hourly row to every day.
-                            dictAtts.Add(item.emp_pin, GetEmployeeSchedulsInfo(dtStart, dtEnd, empExList, scheduleBLL.GetEmployeeSchedule(item, dtStart, dtEnd), item.emp_operationmode == 1));
+                            dictAtts.Add(item.emp_pin, GetEmployeeSchedulsInfo(dtStart, dtEnd, empExList, scheduleBLL.GetEmployeeSchedule(item, dtStart, dtEnd), item.emp_operationmode == (int)BelviFen.Global.Core.OperationMode.Hours));
 
                             if (!isSingle && !dictEmpInfoList.ContainsKey(item.emp_pin))
                             {

@@ -278,7 +278,7 @@ namespace BelviFen.UI.Report.SalaryReport
                 data.Rows[i]["emp_name"] = data.Rows[i]["emp_firstname"] + "." + data.Rows[i]["emp_lastname"];
                 // An operation mode of 0 gives OperationMode1 and any other number gives
                 // OperationMode2. An empty cell makes int.Parse throw.
-                data.Rows[i]["emp_type"] = int.Parse(data.Rows[i]["emp_operationmode"].ToString()) == 0
+                data.Rows[i]["emp_type"] = int.Parse(data.Rows[i]["emp_operationmode"].ToString()) == (int)OperationMode.Salary
                     ? operationMode1
                     : operationMode2;
 

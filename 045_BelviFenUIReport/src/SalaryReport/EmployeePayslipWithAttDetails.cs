@@ -345,7 +345,7 @@ namespace BelviFen.UI.Report.SalaryReport
                 data.Rows[i]["totaldays"] = Convert.ToInt32(totalDays);
                 // An operation mode of 0 shows OperationMode1, and any other value shows
                 // OperationMode2. Int32.Parse throws if the column is empty or not numeric.
-                data.Rows[i]["emp_type"] = Int32.Parse(data.Rows[i]["emp_operationmode"].ToString()) == 0 ? operationMode1 : operationMode2;
+                data.Rows[i]["emp_type"] = Int32.Parse(data.Rows[i]["emp_operationmode"].ToString()) == (int)BelviFen.Global.Core.OperationMode.Salary ? operationMode1 : operationMode2;
                 data.Rows[i]["emp_name"] = data.Rows[i]["emp_firstname"];
                 // The last name is added with a "." separator only when it is non-empty. For a
                 // DBNull value, ToString returns an empty string, so no separator is added.

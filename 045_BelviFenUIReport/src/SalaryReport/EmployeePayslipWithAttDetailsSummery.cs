@@ -333,7 +333,7 @@ namespace BelviFen.UI.Report.SalaryReport
 
                 // An operation mode of 0 shows the first mode label, and any other value shows the
                 // second. The column must hold an integer, or int.Parse throws.
-                data.Rows[i]["emp_type"] = int.Parse(data.Rows[i]["emp_operationmode"].ToString()) == 0 ? operationMode1 : operationMode2;
+                data.Rows[i]["emp_type"] = int.Parse(data.Rows[i]["emp_operationmode"].ToString()) == (int)OperationMode.Salary ? operationMode1 : operationMode2;
                 data.Rows[i]["emp_name"] = data.Rows[i]["emp_firstname"];
 
                 // A DBNull last name passes the null check, but its text is empty, so no "."

@@ -140,7 +140,7 @@ namespace BelviFen.DAL.DLL.system
                     foreach (T item in list)
                     {
                         var fingerprint = item as BelviFen.DomainModel.Entities.Template;
-                        if (!string.IsNullOrEmpty(fingerprint.template_str) && fingerprint.template_type != 99 && fingerprint.flag == 2)
+                        if (!string.IsNullOrEmpty(fingerprint.template_str) && fingerprint.template_type != 99 && fingerprint.flag == (int)Global.Core.TemplateType.FingerPrinter)
                         {
                             content = string.Format(template, fingerprint.employee.emp_pin,
                                 fingerprint.finger_id, fingerprint.template_len, fingerprint.template_str);

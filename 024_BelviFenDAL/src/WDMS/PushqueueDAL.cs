@@ -69,7 +69,7 @@ namespace BelviFen.DAL.WDMS
                 else if (item is Template)
                 {
                     Template fingerprint = item as Template;
-                    if (!string.IsNullOrEmpty(fingerprint.template_str) && fingerprint.template_type != 99 && fingerprint.flag == 2)
+                    if (!string.IsNullOrEmpty(fingerprint.template_str) && fingerprint.template_type != 99 && fingerprint.flag == (int)Global.Core.TemplateType.FingerPrinter)
                     {
                         content = string.Format("template {0} PIN={1}\tFID={2}\tSize={3}\tTMP={4}\tStamp={5}\r\n", operation,
                             fingerprint.employee.emp_pin, fingerprint.template_index, fingerprint.template_len, fingerprint.template_str, stamp);

@@ -48,7 +48,7 @@ namespace BelviFen.UI.Terminal
             InitData();
             // Set after LoadText has filled the type items, so the change event shows or hides the
             // recipient panel.
-            cmbMessageType.SelectedIndex = 0;
+            cmbMessageType.SelectedIndex = (int)MessageType.PublicType;
             timeStart.Visible = true;
             timeEnd.Visible = true;
             lblMessageSender.Visible = false;

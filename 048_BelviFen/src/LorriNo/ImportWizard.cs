@@ -566,10 +566,10 @@ namespace BelviFen.LorriNo
                         // A pin that already exists loads the stored employee, and mapped cells
                         // overwrite its fields; unmapped fields keep their stored values and the
                         // defaults above are discarded.
-                        Employee xiEmployee = employeeBLL.GetEmployeeByPin(pin);
-                        if (xiEmployee != null)
+                        Employee storedEmployee = employeeBLL.GetEmployeeByPin(pin);
+                        if (storedEmployee != null)
                         {
-                            emp = xiEmployee;
+                            emp = storedEmployee;
                         }
                         else
                         {

@@ -445,12 +445,12 @@ namespace BelviFen.LorriNo
                         if (dr[iTerminal].ToString() != string.Empty)
                         {
                             string tName = dr[iTerminal].ToString();
-                            Terminal terminals = tBLL.GetTerminalsByName(tName);
-                            if (terminals != null)
+                            Terminal terminal = tBLL.GetTerminalsByName(tName);
+                            if (terminal != null)
                             {
                                 // A terminal name with no match leaves the punch without a
                                 // terminal; the row is still imported.
-                                pun.terminal = terminals;
+                                pun.terminal = terminal;
                             }
                         }
                     }

@@ -330,12 +330,12 @@ namespace BelviFen.LorriNo
             }
         }
 
-        private void GetCheckedEmployees(TreeNode tnc)
+        private void GetCheckedEmployees(TreeNode node)
         {
-            if (tnc == null || tnc.Tag == null || !tnc.Tag.GetType().Name.ToUpper().Equals("Employee".ToUpper()))
+            if (node == null || node.Tag == null || !node.Tag.GetType().Name.ToUpper().Equals("Employee".ToUpper()))
                 return;
 
-            checkedEmployeeList.Add(tnc.Tag as Employee);
+            checkedEmployeeList.Add(node.Tag as Employee);
         }
 
         public void SetCheckedEmployees(List<Employee> employeeList)

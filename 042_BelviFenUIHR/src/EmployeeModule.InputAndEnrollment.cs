@@ -821,7 +821,7 @@ namespace BelviFen.UI.HR
         private bool DownNewTemplate(string StaffCode, int FingerID)
         {
             string fpVerifyTemplate = string.Empty;
-            int tmpLength = 1;
+            int flag = 1;
             int length = 0;
             bool result = false;
 
@@ -831,7 +831,7 @@ namespace BelviFen.UI.HR
                 {
                     // A failure here is ignored and leaves the template empty, so the method
                     // returns false.
-                    SDK.GetEmployeeFPTemplate(StaffCode, FingerID, out fpVerifyTemplate, out length, out tmpLength);
+                    SDK.GetEmployeeFPTemplate(StaffCode, FingerID, out fpVerifyTemplate, out length, out flag);
                 }
                 catch
                 {

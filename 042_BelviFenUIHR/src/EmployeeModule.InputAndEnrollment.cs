@@ -648,7 +648,6 @@ namespace BelviFen.UI.HR
         /// </summary>
         private bool connect_Net(Terminal terminal)
         {
-            string info = string.Empty;
             try
             {
                 SDK = new BelviFen.SDKFactory.SDKS.StandaloneSDK(terminal);

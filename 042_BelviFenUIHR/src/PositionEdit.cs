@@ -582,15 +582,15 @@ namespace BelviFen.UI.HR
         /// <param name="list"></param>
         private void ChildList(System.Windows.Forms.TreeNode node, List<Position> list)
         {
-            int posiCode = 0;
+            int positionId = 0;
             Position position = null;
 
             foreach (TreeNode tnode in node.Nodes)
             {
                 // The tree tag's id is used to reload each descendant from the data layer, one
                 // query per node. Every node below a position must carry a Position tag.
-                posiCode = ((Position)tnode.Tag).id;
-                position = PositionBll.GetPositionByID(posiCode);
+                positionId = ((Position)tnode.Tag).id;
+                position = PositionBll.GetPositionByID(positionId);
                 list.Add(position);
 
                 if (tnode.Nodes.Count > 0)

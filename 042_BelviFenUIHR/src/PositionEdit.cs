@@ -283,9 +283,9 @@ namespace BelviFen.UI.HR
                     {
                         // The search is depth-first. Branches below company nodes are never
                         // entered from here, so callers must pass a company node as pNode.
-                        TreeNode si = GetPositionNode(node, posiID);
-                        if (null != si)
-                            return si;
+                        TreeNode foundNode = GetPositionNode(node, posiID);
+                        if (null != foundNode)
+                            return foundNode;
                     }
                 }
             }

@@ -809,12 +809,12 @@ namespace BelviFen.UI.HR
 
             // The copy is taken before BindModel writes the editor values into selPosition, so the
             // comparison is between the stored state and the edited state.
-            Position oldSearch = SerializationHelper.DeepClone(selPosition) as Position;//复制原对象
+            Position oldPosition = SerializationHelper.DeepClone(selPosition) as Position;//复制原对象
 
             //绑定数据
             if (this.BindModel())
             {
-                if (!oldSearch.Equals(selPosition))
+                if (!oldPosition.Equals(selPosition))
                     return true;
             }
             else

@@ -464,12 +464,12 @@ namespace BelviFen.UI.HR
             { return false; }
             // A deep clone is taken before BindModel writes the form values into selDept.
             // Comparing the clone with the result shows whether the user changed anything.
-            var myself = BelviFen.Global.Utilities.SerializationHelper.DeepClone(this.selDept) as Department;
+            var oldDepartment = BelviFen.Global.Utilities.SerializationHelper.DeepClone(this.selDept) as Department;
             // This check also fills selDept from the controls. Calling ChangedData therefore
             // changes the object being edited.
             if (BindModel())
             {
-                if (!myself.Equals(selDept))
+                if (!oldDepartment.Equals(selDept))
                 {
                     return true;
                 }

@@ -719,7 +719,7 @@ namespace BelviFen.UI.Terminal
                 { return; }
             }
             this.Cursor = Cursors.WaitCursor;
-            string msg1 = btn.Text, msg2 = string.Empty;
+            string commandText = btn.Text, resultMessage = string.Empty;
 
             if (txtTerminalPassword.Text != string.Empty)
             {
@@ -824,16 +824,16 @@ namespace BelviFen.UI.Terminal
                 // resource key "log_" + button name, e.g. "log_btnSyncTime".
                 if (ret > 0)
                 {
-                    msg2 = string.Format("{0} {1}", msg1, successfully_str);
+                    resultMessage = string.Format("{0} {1}", commandText, successfully_str);
                     LogBLL.CreateLog(string.Empty, string.Empty, string.Format(crm.GetString("log_" + btn.Name), _terminal.terminal_name));
                 }
                 else
                 {
-                    msg2 = string.Format("{0} {1}", msg1, failed_str);
+                    resultMessage = string.Format("{0} {1}", commandText, failed_str);
                 }
 
                 this.Cursor = Cursors.Arrow;
-                XtraMessageBoxHelper.Information(msg2);
+                XtraMessageBoxHelper.Information(resultMessage);
                 sdk.Disconnect();
             }
             catch (Exception ex)

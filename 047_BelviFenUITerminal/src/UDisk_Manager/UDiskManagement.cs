@@ -304,11 +304,11 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
         /// </summary>
         /// <param name="listUi"></param>
         /// <param name="bytes"></param>
-        /// <param name="kind"></param>
+        /// <param name="recordLength"></param>
         /// <returns></returns>
-        private bool UserInfoToByteArray(List<UserInfo> listUi, out byte[] bytes, Int32 kind)
+        private bool UserInfoToByteArray(List<UserInfo> listUi, out byte[] bytes, Int32 recordLength)
         {
-            // kind is the record length in bytes; 28 picks the short layout and any other value
+            // recordLength is in bytes; 28 picks the short layout and any other value
             // the 72-byte layout. Returns false for an empty list, where bytes has length zero, or
             // when any record throws. After an error, bytes still holds the records filled before
             // it.
@@ -316,7 +316,7 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
 
             // The array starts zero-filled, so unused password, name and user number bytes stay 0
             // as padding.
-            byte[] b_UserInfo = new byte[kind * listUi.Count];
+            byte[] b_UserInfo = new byte[recordLength * listUi.Count];
 
             if (listUi.Count <= 0)
             {
@@ -324,8 +324,8 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
             }
             else
             {
-                Int32 i = kind;
-                if (kind == 28)
+                Int32 i = recordLength;
+                if (recordLength == 28)
                 {
                     #region For normal jj4
                     try
@@ -358,7 +358,7 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
                                     listUi[y].privilege = 0;
                                     break;
                             }
-                            i = kind * y;
+                            i = recordLength * y;
                             // Only the low 16 bits of pin are kept: 70000 (0x11170) is stored as
                             // 0x1170.
                             b_UserInfo[i] = (Byte)listUi[y].pin;
@@ -456,7 +456,7 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
                                     listUi[y].privilege = 0;
                                     break;
                             }
-                            i = kind * y;
+                            i = recordLength * y;
                             b_UserInfo[i] = (Byte)listUi[y].pin;
                             b_UserInfo[i + 1] = (Byte)(listUi[y].pin >> 8);
                             b_UserInfo[i + 2] = (Byte)listUi[y].privilege;

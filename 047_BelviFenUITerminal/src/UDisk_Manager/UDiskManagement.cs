@@ -72,7 +72,6 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
 
             string strInfo = string.Empty;
             StringBuilder sb = new StringBuilder();
-            string strTemp = string.Empty;
 
             List<UserInfo> exportUsers = TerminalData.Convert2uDiskUser(list_Users);
 
@@ -204,7 +203,6 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
             {
                 int lengthFace = 0;
                 int lengthPalm = 0;
-                string sTmp = string.Empty;
                 StringBuilder sbTmp = new StringBuilder();
                 // Writes one text line per template: tab-separated Key=Value pairs ending in CRLF,
                 // with the template data copied as stored.

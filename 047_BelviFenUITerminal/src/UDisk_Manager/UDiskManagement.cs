@@ -549,9 +549,9 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
             bool success = false;
 
             int fPLength = 608;
-            int bitLength = fPLength * listTi.Count;
+            int byteLength = fPLength * listTi.Count;
             int i = 0;
-            byte[] b_TemplateInfo = new byte[bitLength];
+            byte[] b_TemplateInfo = new byte[byteLength];
 
 
             if (listTi.Count <= 0)
@@ -664,13 +664,13 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
             // The first pass sizes the buffer exactly: templates of 1000 and 1200 bytes give 1006
             // + 1206 = 2212 bytes. This pass runs outside the try, so invalid Base64 throws to the
             // caller, which ExportUserInfo reports as a fingerprint failure.
-            int bitLength = 0;
+            int byteLength = 0;
             for (int i = 0; i < listTi.Count; i++)
             {
                 byte[] fingerprint = Convert.FromBase64String(listTi[i].TemplateStr);
-                bitLength += fingerprint.Length + 6; //Header Length = 6
+                byteLength += fingerprint.Length + 6; //Header Length = 6
             }
-            byte[] b_TemplateInfo = new byte[bitLength];
+            byte[] b_TemplateInfo = new byte[byteLength];
             int j = 0;
 
             if (listTi.Count <= 0)

@@ -99,34 +99,34 @@ namespace BelviFen.UI.HR
 
         private UpdateEmploeeInfo GetNewInfo()
         {
-            UpdateEmploeeInfo obj = new UpdateEmploeeInfo();
-            obj.active = ckbEmpActived.Checked ? 1 : 0;
+            UpdateEmploeeInfo newInfo = new UpdateEmploeeInfo();
+            newInfo.active = ckbEmpActived.Checked ? 1 : 0;
             if (cmbDepartment.SelectedIndex >= 0)
             {
-                obj.department = (Department)cmbDepartment.SelectedItem;
+                newInfo.department = (Department)cmbDepartment.SelectedItem;
             }
             else
             {
-                obj.department = null;
+                newInfo.department = null;
             }
-            obj.operationMode = cmbOperationMode.SelectedIndex;
-            obj.hireDate = dtHireDate.DateTime.Date;
+            newInfo.operationMode = cmbOperationMode.SelectedIndex;
+            newInfo.hireDate = dtHireDate.DateTime.Date;
             List<object> selectZones = cmbTerminalGroupChk.Properties.Items.GetCheckedValues();
             // A null zone list means "leave zones unchanged", so an empty selection can never
             // clear an employee's zones.
             if (selectZones.Count == 0)
             {
-                obj.zoneList = null;
+                newInfo.zoneList = null;
             }
             else
             {
-                obj.zoneList = new List<Zone>();
+                newInfo.zoneList = new List<Zone>();
                 foreach (object o in selectZones)
                 {
-                    obj.zoneList.Add((Zone)o);
+                    newInfo.zoneList.Add((Zone)o);
                 }
             }
-            return obj;
+            return newInfo;
         }
 
         private void UpdateEmployeeZone(Employee emp, List<Zone> oldZoneList, List<Zone> newZoneList)

@@ -901,11 +901,11 @@ namespace BelviFen.UI.HR
         #region 注册指纹详细
         private void btnFPEnroll_Click(object sender, EventArgs e)
         {
-            FPEnrollForm fPEnrollForm_ = new FPEnrollForm();
+            FPEnrollForm fpEnrollForm = new FPEnrollForm();
             if (_employee != null)
             {
-                fPEnrollForm_.StartPosition = FormStartPosition.CenterScreen;
-                fPEnrollForm_.ShowDialog(this._employee);
+                fpEnrollForm.StartPosition = FormStartPosition.CenterScreen;
+                fpEnrollForm.ShowDialog(this._employee);
             }
         }
         #endregion

@@ -502,10 +502,10 @@ namespace BelviFen.UI.Terminal
                 return false;
             // Save changes _zone in place and may swap it for a fresh copy, so the clone is taken
             // first to hold the state before the edit.
-            Zone z = SerializationHelper.DeepClone(_zone) as Zone;
+            Zone oldZone = SerializationHelper.DeepClone(_zone) as Zone;
             if (Save())
             {
-                if (z.Equals(_zone))
+                if (oldZone.Equals(_zone))
                 {
                     return false;
                 }

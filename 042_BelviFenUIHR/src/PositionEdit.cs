@@ -283,9 +283,9 @@ namespace BelviFen.UI.HR
                     {
                         // The search is depth-first. Branches below company nodes are never
                         // entered from here, so callers must pass a company node as pNode.
-                        TreeNode si = GetPositionNode(node, posiID);
-                        if (null != si)
-                            return si;
+                        TreeNode foundNode = GetPositionNode(node, posiID);
+                        if (null != foundNode)
+                            return foundNode;
                     }
                 }
             }
@@ -582,15 +582,15 @@ namespace BelviFen.UI.HR
         /// <param name="list"></param>
         private void ChildList(System.Windows.Forms.TreeNode node, List<Position> list)
         {
-            int posiCode = 0;
+            int positionId = 0;
             Position position = null;
 
             foreach (TreeNode tnode in node.Nodes)
             {
                 // The tree tag's id is used to reload each descendant from the data layer, one
                 // query per node. Every node below a position must carry a Position tag.
-                posiCode = ((Position)tnode.Tag).id;
-                position = PositionBll.GetPositionByID(posiCode);
+                positionId = ((Position)tnode.Tag).id;
+                position = PositionBll.GetPositionByID(positionId);
                 list.Add(position);
 
                 if (tnode.Nodes.Count > 0)
@@ -809,12 +809,12 @@ namespace BelviFen.UI.HR
 
             // The copy is taken before BindModel writes the editor values into selPosition, so the
             // comparison is between the stored state and the edited state.
-            Position oldSearch = SerializationHelper.DeepClone(selPosition) as Position;//复制原对象
+            Position oldPosition = SerializationHelper.DeepClone(selPosition) as Position;//复制原对象
 
             //绑定数据
             if (this.BindModel())
             {
-                if (!oldSearch.Equals(selPosition))
+                if (!oldPosition.Equals(selPosition))
                     return true;
             }
             else

@@ -72,7 +72,6 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
 
             string strInfo = string.Empty;
             StringBuilder sb = new StringBuilder();
-            string strTemp = string.Empty;
 
             List<UserInfo> exportUsers = TerminalData.Convert2uDiskUser(list_Users);
 
@@ -204,7 +203,6 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
             {
                 int lengthFace = 0;
                 int lengthPalm = 0;
-                string sTmp = string.Empty;
                 StringBuilder sbTmp = new StringBuilder();
                 // Writes one text line per template: tab-separated Key=Value pairs ending in CRLF,
                 // with the template data copied as stored.
@@ -304,11 +302,11 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
         /// </summary>
         /// <param name="listUi"></param>
         /// <param name="bytes"></param>
-        /// <param name="kind"></param>
+        /// <param name="recordLength"></param>
         /// <returns></returns>
-        private bool UserInfoToByteArray(List<UserInfo> listUi, out byte[] bytes, Int32 kind)
+        private bool UserInfoToByteArray(List<UserInfo> listUi, out byte[] bytes, Int32 recordLength)
         {
-            // kind is the record length in bytes; 28 picks the short layout and any other value
+            // recordLength is in bytes; 28 picks the short layout and any other value
             // the 72-byte layout. Returns false for an empty list, where bytes has length zero, or
             // when any record throws. After an error, bytes still holds the records filled before
             // it.
@@ -316,7 +314,7 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
 
             // The array starts zero-filled, so unused password, name and user number bytes stay 0
             // as padding.
-            byte[] b_UserInfo = new byte[kind * listUi.Count];
+            byte[] b_UserInfo = new byte[recordLength * listUi.Count];
 
             if (listUi.Count <= 0)
             {
@@ -324,8 +322,8 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
             }
             else
             {
-                Int32 i = kind;
-                if (kind == 28)
+                Int32 i = recordLength;
+                if (recordLength == 28)
                 {
                     #region For normal jj4
                     try
@@ -358,7 +356,7 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
                                     listUi[y].privilege = 0;
                                     break;
                             }
-                            i = kind * y;
+                            i = recordLength * y;
                             // Only the low 16 bits of pin are kept: 70000 (0x11170) is stored as
                             // 0x1170.
                             b_UserInfo[i] = (Byte)listUi[y].pin;
@@ -456,7 +454,7 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
                                     listUi[y].privilege = 0;
                                     break;
                             }
-                            i = kind * y;
+                            i = recordLength * y;
                             b_UserInfo[i] = (Byte)listUi[y].pin;
                             b_UserInfo[i + 1] = (Byte)(listUi[y].pin >> 8);
                             b_UserInfo[i + 2] = (Byte)listUi[y].privilege;
@@ -551,9 +549,9 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
             bool success = false;
 
             int fPLength = 608;
-            int bitLength = fPLength * listTi.Count;
+            int byteLength = fPLength * listTi.Count;
             int i = 0;
-            byte[] b_TemplateInfo = new byte[bitLength];
+            byte[] b_TemplateInfo = new byte[byteLength];
 
 
             if (listTi.Count <= 0)
@@ -666,13 +664,13 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
             // The first pass sizes the buffer exactly: templates of 1000 and 1200 bytes give 1006
             // + 1206 = 2212 bytes. This pass runs outside the try, so invalid Base64 throws to the
             // caller, which ExportUserInfo reports as a fingerprint failure.
-            int bitLength = 0;
+            int byteLength = 0;
             for (int i = 0; i < listTi.Count; i++)
             {
                 byte[] fingerprint = Convert.FromBase64String(listTi[i].TemplateStr);
-                bitLength += fingerprint.Length + 6; //Header Length = 6
+                byteLength += fingerprint.Length + 6; //Header Length = 6
             }
-            byte[] b_TemplateInfo = new byte[bitLength];
+            byte[] b_TemplateInfo = new byte[byteLength];
             int j = 0;
 
             if (listTi.Count <= 0)

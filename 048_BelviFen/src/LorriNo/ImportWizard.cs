@@ -445,12 +445,12 @@ namespace BelviFen.LorriNo
                         if (dr[iTerminal].ToString() != string.Empty)
                         {
                             string tName = dr[iTerminal].ToString();
-                            Terminal terminals = tBLL.GetTerminalsByName(tName);
-                            if (terminals != null)
+                            Terminal terminal = tBLL.GetTerminalsByName(tName);
+                            if (terminal != null)
                             {
                                 // A terminal name with no match leaves the punch without a
                                 // terminal; the row is still imported.
-                                pun.terminal = terminals;
+                                pun.terminal = terminal;
                             }
                         }
                     }
@@ -566,10 +566,10 @@ namespace BelviFen.LorriNo
                         // A pin that already exists loads the stored employee, and mapped cells
                         // overwrite its fields; unmapped fields keep their stored values and the
                         // defaults above are discarded.
-                        Employee xiEmployee = employeeBLL.GetEmployeeByPin(pin);
-                        if (xiEmployee != null)
+                        Employee storedEmployee = employeeBLL.GetEmployeeByPin(pin);
+                        if (storedEmployee != null)
                         {
-                            emp = xiEmployee;
+                            emp = storedEmployee;
                         }
                         else
                         {

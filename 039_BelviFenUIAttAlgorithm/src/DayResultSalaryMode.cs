@@ -370,8 +370,8 @@ namespace BelviFen.UI.AttAlgorithm
                 {
                     #region activeAttStatus:true and timetable!=null
 
-                    DateTime? akey1 = null;
-                    DateTime? akey2 = null;
+                    DateTime? openCheckIn = null;
+                    DateTime? openBreakOut = null;
 
                     // Pairs punches by workstate. 0, 4 and any unknown state open a work span. 1
                     // and 5 close it. 2 is a break-out and 3 a break-in. Work pairs go to dicBOI,
@@ -387,15 +387,15 @@ namespace BelviFen.UI.AttAlgorithm
                                 // Each further check-out overwrites the value for the same open
                                 // check-in, so the last check-out before the next check-in wins.
                                 // Example: in 08:00, out 12:00, out 12:05 gives 08:00 -> 12:05.
-                                if (akey1.HasValue)
+                                if (openCheckIn.HasValue)
                                 {
-                                    if (!dicBOI.ContainsKey((DateTime)akey1))
+                                    if (!dicBOI.ContainsKey((DateTime)openCheckIn))
                                     {
-                                        dicBOI.Add((DateTime)akey1, itemp.punch_time);
+                                        dicBOI.Add((DateTime)openCheckIn, itemp.punch_time);
                                     }
                                     else
                                     {
-                                        dicBOI[(DateTime)akey1] = itemp.punch_time;
+                                        dicBOI[(DateTime)openCheckIn] = itemp.punch_time;
                                     }
                                 }
                                 else if (timetable.firstInLastOut)
@@ -411,18 +411,18 @@ namespace BelviFen.UI.AttAlgorithm
                             case (int)BelviFen.Entities.Data.EnumAttState.BreakOut:
                                 // A break-out followed by another break-out keeps the earlier one
                                 // as an open break with no return time.
-                                if (akey2.HasValue && !dicBIO.ContainsKey((DateTime)akey2))
+                                if (openBreakOut.HasValue && !dicBIO.ContainsKey((DateTime)openBreakOut))
                                 {
-                                    dicBIO.Add((DateTime)akey2, null);
+                                    dicBIO.Add((DateTime)openBreakOut, null);
                                 }
-                                akey2 = itemp.punch_time;
+                                openBreakOut = itemp.punch_time;
                                 break;
                             case (int)BelviFen.Entities.Data.EnumAttState.BreakIn:
-                                if (akey2.HasValue)
+                                if (openBreakOut.HasValue)
                                 {
-                                    if (!dicBIO.ContainsKey((DateTime)akey2))
+                                    if (!dicBIO.ContainsKey((DateTime)openBreakOut))
                                     {
-                                        dicBIO.Add((DateTime)akey2, itemp.punch_time);
+                                        dicBIO.Add((DateTime)openBreakOut, itemp.punch_time);
                                     }
                                     else if (!dicBII.ContainsKey(itemp.punch_time))
                                     {
@@ -437,20 +437,20 @@ namespace BelviFen.UI.AttAlgorithm
                             case (int)BelviFen.Entities.Data.EnumAttState.CheckIn:
                             case (int)BelviFen.Entities.Data.EnumAttState.OT_In:
                             default:
-                                if (akey1.HasValue)
+                                if (openCheckIn.HasValue)
                                 {
                                     // A new check-in only starts a new span once the current one
                                     // has a check-out. With firstInLastOut it never does, so the
                                     // first check-in keeps collecting the latest check-out of the
                                     // day.
-                                    if (dicBOI.ContainsKey((DateTime)akey1) && !timetable.firstInLastOut)
+                                    if (dicBOI.ContainsKey((DateTime)openCheckIn) && !timetable.firstInLastOut)
                                     {
-                                        akey1 = itemp.punch_time;
+                                        openCheckIn = itemp.punch_time;
                                     }
                                 }
                                 else
                                 {
-                                    akey1 = itemp.punch_time;
+                                    openCheckIn = itemp.punch_time;
                                 }
                                 break;
                         }
@@ -458,21 +458,21 @@ namespace BelviFen.UI.AttAlgorithm
 
                     // Flushes the still-open spans so that a trailing check-in or break-out
                     // appears with a null end.
-                    if (akey1.HasValue && !dicBOI.ContainsKey((DateTime)akey1))
+                    if (openCheckIn.HasValue && !dicBOI.ContainsKey((DateTime)openCheckIn))
                     {
-                        dicBOI.Add((DateTime)akey1, null);
+                        dicBOI.Add((DateTime)openCheckIn, null);
                     }
-                    if (akey2.HasValue && !dicBIO.ContainsKey((DateTime)akey2))
+                    if (openBreakOut.HasValue && !dicBIO.ContainsKey((DateTime)openBreakOut))
                     {
-                        dicBIO.Add((DateTime)akey2, null);
+                        dicBIO.Add((DateTime)openBreakOut, null);
                     }
                     #endregion
                 }
                 else
                 {
                     #region activeAttStatus:true and timetable==null
-                    DateTime? akey1 = null;
-                    DateTime? akey2 = null;
+                    DateTime? openCheckIn = null;
+                    DateTime? openBreakOut = null;
 
                     foreach (var itemp in punchesTemp)
                     {
@@ -480,15 +480,15 @@ namespace BelviFen.UI.AttAlgorithm
                         {
                             case (int)BelviFen.Entities.Data.EnumAttState.CheckOut:
                             case (int)BelviFen.Entities.Data.EnumAttState.OT_Out:
-                                if (akey1.HasValue)
+                                if (openCheckIn.HasValue)
                                 {
-                                    if (!dicBOI.ContainsKey((DateTime)akey1))
+                                    if (!dicBOI.ContainsKey((DateTime)openCheckIn))
                                     {
-                                        dicBOI.Add((DateTime)akey1, itemp.punch_time);
+                                        dicBOI.Add((DateTime)openCheckIn, itemp.punch_time);
                                     }
                                     else
                                     {
-                                        dicBOI[(DateTime)akey1] = itemp.punch_time;
+                                        dicBOI[(DateTime)openCheckIn] = itemp.punch_time;
                                     }
                                 }
                                 else if (!dicBOO.ContainsKey(itemp.punch_time))
@@ -497,18 +497,18 @@ namespace BelviFen.UI.AttAlgorithm
                                 }
                                 break;
                             case (int)BelviFen.Entities.Data.EnumAttState.BreakOut:
-                                if (akey2.HasValue && !dicBIO.ContainsKey((DateTime)akey2))
+                                if (openBreakOut.HasValue && !dicBIO.ContainsKey((DateTime)openBreakOut))
                                 {
-                                    dicBIO.Add((DateTime)akey2, null);
+                                    dicBIO.Add((DateTime)openBreakOut, null);
                                 }
-                                akey2 = itemp.punch_time;
+                                openBreakOut = itemp.punch_time;
                                 break;
                             case (int)BelviFen.Entities.Data.EnumAttState.BreakIn:
-                                if (akey2.HasValue)
+                                if (openBreakOut.HasValue)
                                 {
-                                    if (!dicBIO.ContainsKey((DateTime)akey2))
+                                    if (!dicBIO.ContainsKey((DateTime)openBreakOut))
                                     {
-                                        dicBIO.Add((DateTime)akey2, itemp.punch_time);
+                                        dicBIO.Add((DateTime)openBreakOut, itemp.punch_time);
                                     }
                                     else if (!dicBII.ContainsKey(itemp.punch_time))
                                     {
@@ -523,28 +523,28 @@ namespace BelviFen.UI.AttAlgorithm
                             case (int)BelviFen.Entities.Data.EnumAttState.CheckIn:
                             case (int)BelviFen.Entities.Data.EnumAttState.OT_In:
                             default:
-                                if (akey1.HasValue)
+                                if (openCheckIn.HasValue)
                                 {
-                                    if (dicBOI.ContainsKey((DateTime)akey1))
+                                    if (dicBOI.ContainsKey((DateTime)openCheckIn))
                                     {
-                                        akey1 = itemp.punch_time;
+                                        openCheckIn = itemp.punch_time;
                                     }
                                 }
                                 else
                                 {
-                                    akey1 = itemp.punch_time;
+                                    openCheckIn = itemp.punch_time;
                                 }
                                 break;
                         }
                     }
 
-                    if (akey1.HasValue && !dicBOI.ContainsKey((DateTime)akey1))
+                    if (openCheckIn.HasValue && !dicBOI.ContainsKey((DateTime)openCheckIn))
                     {
-                        dicBOI.Add((DateTime)akey1, null);
+                        dicBOI.Add((DateTime)openCheckIn, null);
                     }
-                    if (akey2.HasValue && !dicBIO.ContainsKey((DateTime)akey2))
+                    if (openBreakOut.HasValue && !dicBIO.ContainsKey((DateTime)openBreakOut))
                     {
-                        dicBIO.Add((DateTime)akey2, null);
+                        dicBIO.Add((DateTime)openBreakOut, null);
                     }
                     #endregion
                 }

@@ -735,7 +735,7 @@ namespace BelviFen.UI.AttAlgorithm
                 }
                 // The work code is taken from a punch whose time equals checkin. Checkin has its
                 // seconds dropped, so a punch with non-zero seconds does not match and gives 0.
-                Punches p1 = punchesTemp.Find(r => r.punch_time == checkin);
+                Punches checkinPunch = punchesTemp.Find(r => r.punch_time == checkin);
 
                 DayDetails daytemp = new DayDetails
                 {
@@ -750,7 +750,7 @@ namespace BelviFen.UI.AttAlgorithm
                     breakMinutes = 0,
                     workedMinutes = 0,
                     rworkedMinutes = 0,
-                    wc = p1 == null ? 0 : p1.workcode
+                    wc = checkinPunch == null ? 0 : checkinPunch.workcode
                 };
 
                 // With active punch states, break handling receives the break dictionaries so that

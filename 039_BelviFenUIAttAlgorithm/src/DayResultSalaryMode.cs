@@ -2262,8 +2262,8 @@ namespace BelviFen.UI.AttAlgorithm
             // that spans past either end of the shift creates nothing.
             if (timeIn <= exception.starttime && exception.endtime <= timeOut)
             {
-                object p1 = null;
-                object p2 = null;
+                object leaveStartPunch = null;
+                object leaveEndPunch = null;
                 if (timeIn < exception.starttime)
                 {
                     new BelviFen.BLL.Terminal.PunchesBLL().GetAndCreate(new Punches
@@ -2276,7 +2276,7 @@ namespace BelviFen.UI.AttAlgorithm
                         workcode = 0,
                         workstate = (int)BelviFen.Entities.Data.EnumAttState.CheckOut,
                         punch_type = "1"
-                    }, out p1);
+                    }, out leaveStartPunch);
                 }
                 else if (exception.endtime < timeOut)
                 {
@@ -2290,25 +2290,25 @@ namespace BelviFen.UI.AttAlgorithm
                         workcode = 0,
                         workstate = (int)BelviFen.Entities.Data.EnumAttState.CheckIn,
                         punch_type = "1"
-                    }, out p2);
+                    }, out leaveEndPunch);
                 }
                 // The created punch is also put into the caller's list, because the day's punches
                 // are filtered after this call and must include it. It is not added if a punch at
                 // the same time is already in the list.
-                if (p1 != null)
+                if (leaveStartPunch != null)
                 {
-                    if (punches.FindAll(itemtemp1 => itemtemp1.punch_time == ((Punches)p1).punch_time).Count == 0)
+                    if (punches.FindAll(itemtemp1 => itemtemp1.punch_time == ((Punches)leaveStartPunch).punch_time).Count == 0)
                     {
-                        punches.Add(p1 as Punches);
+                        punches.Add(leaveStartPunch as Punches);
                     }
                 }
-                if (p2 != null)
+                if (leaveEndPunch != null)
                 {
                     try
                     {
-                        if (punches.FindAll(itemtemp1 => itemtemp1.punch_time == ((Punches)p2).punch_time).Count == 0)
+                        if (punches.FindAll(itemtemp1 => itemtemp1.punch_time == ((Punches)leaveEndPunch).punch_time).Count == 0)
                         {
-                            punches.Add(p2 as Punches);
+                            punches.Add(leaveEndPunch as Punches);
                         }
                     }
                     catch (Exception ex)

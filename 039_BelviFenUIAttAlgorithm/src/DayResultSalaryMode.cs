@@ -1979,10 +1979,10 @@ namespace BelviFen.UI.AttAlgorithm
             }
 
             // An absence alert has no punch time, so DateTime.MaxValue is passed in its place.
-            DateTime tmp = DateTime.MaxValue;
+            DateTime noPunchTime = DateTime.MaxValue;
             if (item_absence.item_results > 0)
             {
-                EmailNotify.Notification.CreateEvent(currentEmployee, currentDate, timetable, tmp, (double)item_absence.item_results, 2);
+                EmailNotify.Notification.CreateEvent(currentEmployee, currentDate, timetable, noPunchTime, (double)item_absence.item_results, 2);
             }
 
             // Only smart shifts hand a cut-off time on to the next day. Every other schedule type

@@ -243,10 +243,10 @@ namespace BelviFen.UI.Payroll
         private void SalarySettingModule_Load(object sender, EventArgs e)
         {
             // Save and Reset are enabled only for users holding the Update right on this menu.
-            bool flag = CheckAction.GetRightWithActionButton(LoginManagement.loginUser,
+            bool canUpdate = CheckAction.GetRightWithActionButton(LoginManagement.loginUser,
                   EnumSecondMenu.SalarySetting.ToString(), "Update");
-            btnSave.Enabled = flag;
-            btnReset.Enabled = flag;
+            btnSave.Enabled = canUpdate;
+            btnReset.Enabled = canUpdate;
 
             LoadText();
 

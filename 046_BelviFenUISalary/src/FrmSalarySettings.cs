@@ -414,24 +414,24 @@ namespace BelviFen.UI.Salary
             // The BLL batch calls take a List<object>, so the typed items are copied into one.
             List<object> list_obj = new List<object>();
             savedData.ForEach(i => list_obj.Add(i));
-            bool flag = true;
+            bool saved = true;
 
             // Whether rows existed at load time decides the call: update when the database
             // returned rows, create when it returned none. The choice is not made per row.
             if (this.PayItems.Count > 0)
             {
-                flag = SSBLL.batchUpdateItems(list_obj);
+                saved = SSBLL.batchUpdateItems(list_obj);
             }
             else
             {
-                flag = SSBLL.batchCreateItems(list_obj);
-                if (flag)
+                saved = SSBLL.batchCreateItems(list_obj);
+                if (saved)
                 {
                     this.PayItems = GetDataFromDB();
                 }
             }
 
-            if (flag)
+            if (saved)
                 XtraMessageBoxHelper.Information(saveSuccess);
             else
                 XtraMessageBoxHelper.Error(saveFailed);

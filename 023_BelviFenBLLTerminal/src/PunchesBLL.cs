@@ -420,8 +420,8 @@ namespace BelviFen.BLL.Terminal
                 return new List<Punches>();
             }
 
-            int num = 0;
-            string numStr;
+            int punchCount = 0;
+            string punchCountText;
             // Seeded with "-1" so the IN list is never empty; if it is still "-1" afterwards no
             // odd employee was found.
             string idS = "-1";
@@ -430,11 +430,11 @@ namespace BelviFen.BLL.Terminal
             {
                 if (null != punchObjs[2])
                 {
-                    numStr = punchObjs[2].ToString();
-                    if (!string.IsNullOrWhiteSpace(numStr)
-                        && "null" != numStr.Trim()
-                        && int.TryParse(numStr, out num)
-                        && 1 == num % 2)
+                    punchCountText = punchObjs[2].ToString();
+                    if (!string.IsNullOrWhiteSpace(punchCountText)
+                        && "null" != punchCountText.Trim()
+                        && int.TryParse(punchCountText, out punchCount)
+                        && 1 == punchCount % 2)
                     {
                         // Appends the employee id returned in column 0 of the grouped row to the IN list,
                         // giving e.g. "-1,12,40".

@@ -190,13 +190,13 @@ namespace BelviFen.UI.Payroll
         private bool checkOtherEarning()
         {
             bool result = true;
-            int d = gridView1.GetDataSourceRowIndex(gridView1.FocusedRowHandle);
-            if (d >= 0 && otherEarnings.Count > d)
+            int rowIndex = gridView1.GetDataSourceRowIndex(gridView1.FocusedRowHandle);
+            if (rowIndex >= 0 && otherEarnings.Count > rowIndex)
             {
-                OtherComponent o = otherEarnings[d];
-                if (o != null)
+                OtherComponent component = otherEarnings[rowIndex];
+                if (component != null)
                 {
-                    if (string.IsNullOrEmpty(o.otherType))
+                    if (string.IsNullOrEmpty(component.otherType))
                     {
                         result = false;
                     }
@@ -335,13 +335,13 @@ namespace BelviFen.UI.Payroll
         private bool checkOtherDeductable()
         {
             bool result = true;
-            int d = gridView2.GetDataSourceRowIndex(gridView2.FocusedRowHandle);
-            if (d >= 0 && otherDeductable.Count > d)
+            int rowIndex = gridView2.GetDataSourceRowIndex(gridView2.FocusedRowHandle);
+            if (rowIndex >= 0 && otherDeductable.Count > rowIndex)
             {
-                OtherComponent o = otherDeductable[d];
-                if (o != null)
+                OtherComponent component = otherDeductable[rowIndex];
+                if (component != null)
                 {
-                    if (string.IsNullOrEmpty(o.otherType))
+                    if (string.IsNullOrEmpty(component.otherType))
                     {
                         result = false;
                     }

@@ -405,8 +405,7 @@ namespace BelviFen.UI.Payroll.Reports {
 
             // 设置进度条
             setMaxValue(payrollrecords.Count());
-            data = GetReportData(data, payrollrecords, templateEntity.SelectedEmployeesList);
-            return data;
+            return GetReportData(data, payrollrecords, templateEntity.SelectedEmployeesList);
 
         }
 

@@ -350,12 +350,12 @@ namespace BelviFen.BLL.Terminal
                 getrequestProcess(bReceive, endsocket);
 
                 ///图片获取
-                string sBufferASCII11111 = global::System.Text.Encoding.GetEncoding("gb2312").GetString(bReceive);
+                string sRequestText = global::System.Text.Encoding.GetEncoding("gb2312").GetString(bReceive);
                 int imgsize = 0;
-                string sizestr = sBufferASCII11111.Substring(sBufferASCII11111.IndexOf("size=") + 5);
-                string errinfostr = "0";
-                getnumber(sizestr, ref errinfostr);
-                int.TryParse(errinfostr, out imgsize);
+                string sizestr = sRequestText.Substring(sRequestText.IndexOf("size=") + 5);
+                string sizeDigits = "0";
+                getnumber(sizestr, ref sizeDigits);
+                int.TryParse(sizeDigits, out imgsize);
 
                 if (imgsize == 0)
                 {
@@ -370,9 +370,9 @@ namespace BelviFen.BLL.Terminal
 
                 //获得的命令
                 string sBufferASCII = global::System.Text.Encoding.GetEncoding("gb2312").GetString(bReceive);
-                string numberstr = null;
-                string sizeStr = sBufferASCII.Substring(sBufferASCII.IndexOf("SN=") + 3);
-                getnumber(sizeStr, ref numberstr);
+                string snDigits = null;
+                string snText = sBufferASCII.Substring(sBufferASCII.IndexOf("SN=") + 3);
+                getnumber(snText, ref snDigits);
 
                 string pin = strImageNumber.Replace("PIN=", "");
 
@@ -382,7 +382,7 @@ namespace BelviFen.BLL.Terminal
                     this.OnPhoto(img, pin);
                 }
 
-                long sn = (numberstr == string.Empty) ? 0 : Convert.ToInt64(numberstr);
+                long sn = (snDigits == string.Empty) ? 0 : Convert.ToInt64(snDigits);
 
                 //照片目录,针对部分有时间格式命名的终端                
                 int nIndex = pin.IndexOf("-");

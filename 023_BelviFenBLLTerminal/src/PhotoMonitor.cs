@@ -592,7 +592,7 @@ namespace BelviFen.BLL.Terminal
             sHttpVersion = sBuffer.Substring(sBuffer.IndexOf("HTTP", 1), 8);
 
             //对于新设备的接入，也产生一个getrequest，从这个函数里取出SN，判断是否是本终端授权...
-            string sErrorMsg = getsn(sBuffer);
+            string sSN = getsn(sBuffer);
             sSendString = "OK";
 
             string sGetIP = string.Empty;
@@ -605,7 +605,7 @@ namespace BelviFen.BLL.Terminal
                 LogHelper.Error(ex.Message);
             }
 
-            IsIPExisted(sErrorMsg, sGetIP);
+            IsIPExisted(sSN, sGetIP);
 
             //命令交换，在这里作命令的分析
             //一般情况下,只会收到GET OPTION FROM: sn
@@ -853,8 +853,8 @@ namespace BelviFen.BLL.Terminal
         private void AttPhotoLog(string sBuffer)
         {
             string NumberSN = sBuffer.Substring(sBuffer.IndexOf("SN=") + 3);
-            string sErrorMsg = "";
-            getnumber(NumberSN, ref sErrorMsg);
+            string sSN = "";
+            getnumber(NumberSN, ref sSN);
 
             //get photo Stamp
             string sStamp = sBuffer.Substring(sBuffer.IndexOf("Stamp=") + 6);
@@ -911,19 +911,19 @@ namespace BelviFen.BLL.Terminal
         /// <param name="sBuffer"></param>
         private void AttLog(string sBuffer)
         {
-            string sErrorMsg = getsn(sBuffer);
+            string sSN = getsn(sBuffer);
 
             //get photo Stamp
             string sStamp = sBuffer.Substring(sBuffer.IndexOf("Stamp=") + 6);
             string sPhotoStamp = "";
             getnumber(sStamp, ref sPhotoStamp);
 
-            UpdateTerminalStamp(sErrorMsg, AttLogStampString, ATTPHOTOStamp);
+            UpdateTerminalStamp(sSN, AttLogStampString, ATTPHOTOStamp);
 
             int iFirstTable = sBuffer.IndexOf("\r\n\r\n", 1);
             string sContinue = sBuffer.Substring(iFirstTable + 4);
             //获得第一个Record。           
-            AttLogProcess(sContinue, sErrorMsg);
+            AttLogProcess(sContinue, sSN);
         }
 
         private void AttLogProcess(string sBuffer, string sn)

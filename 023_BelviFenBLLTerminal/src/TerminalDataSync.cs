@@ -1070,7 +1070,7 @@ namespace BelviFen.BLL.Terminal
             // A merged face block must be a whole multiple of 2576 bytes, the same record size
             // that FaceInfoToByteArray writes. Any other length is dropped and returns an empty
             // list rather than throwing.
-            if (Convert.ToInt32(buffer.Length) % 2576 != 0)
+            if (buffer.Length % 2576 != 0)
             {
                 return listBioTemplate;
             }

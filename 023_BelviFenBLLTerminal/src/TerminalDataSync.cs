@@ -1087,14 +1087,14 @@ namespace BelviFen.BLL.Terminal
         /// <returns></returns>
         private bool FaceInfoToByteArray(List<BelviFen.Entities.Terminals.FaceInfo> listFace, out byte[] bytes)
         {
-            bool flag = false;
+            bool succeeded = false;
             // The buffer is sized at 0xa10 (2576) bytes per face before the empty check, so an
             // empty list yields a zero-length array and a false result. Three faces need 7728
             // bytes.
             byte[] destinationArray = new byte[listFace.Count * 0xa10];
             if (listFace.Count <= 0)
             {
-                flag = false;
+                succeeded = false;
             }
             else
             {
@@ -1119,15 +1119,15 @@ namespace BelviFen.BLL.Terminal
                         Array.Copy(sourceBuf, 0, destinationArray, destinationIndex, 0xa10);
                         destinationIndex += 0xa10;
                     }
-                    flag = true;
+                    succeeded = true;
                 }
                 catch
                 {
-                    flag = false;
+                    succeeded = false;
                 }
             }
             bytes = destinationArray;
-            return flag;
+            return succeeded;
         }
         /// <summary>
         /// 将12条face合并成一条

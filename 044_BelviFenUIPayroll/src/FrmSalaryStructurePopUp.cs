@@ -366,7 +366,7 @@ namespace BelviFen.UI.Payroll
             errorProvider.Clear();
             if (this.dtEffectiveDate.Text.Trim() == string.Empty)
             {
-                errorProvider.SetError(this.dtEffectiveDate, (string)this.shouldInput);
+                errorProvider.SetError(this.dtEffectiveDate, this.shouldInput);
                 return false;
             }
 

@@ -122,12 +122,12 @@ namespace BelviFen.DAL.DLL.system
             {
                 case "Employee":
                     content = "userinfo " + operation + " ";
-                    string userinfo;
-                    userinfo = content + "PIN={0}\tName={1}\tPri={2}\tPasswd={3}\tCard={4}\tDeptCode={5}\tStamp=" + stamp + "\r\n";
+                    string userinfoFormat;
+                    userinfoFormat = content + "PIN={0}\tName={1}\tPri={2}\tPasswd={3}\tCard={4}\tDeptCode={5}\tStamp=" + stamp + "\r\n";
                     foreach (T emp in list)
                     {
                         var employee = emp as BelviFen.DomainModel.Entities.Employee;
-                        content = string.Format(userinfo, employee.emp_pin, employee.emp_Name.Fullname ?? "", employee.emp_privilege ?? "0", employee.emp_pwd ?? "",
+                        content = string.Format(userinfoFormat, employee.emp_pin, employee.emp_Name.Fullname ?? "", employee.emp_privilege ?? "0", employee.emp_pwd ?? "",
                                employee.emp_cardNumber ?? "", employee.department == null ? "1" : employee.department.dept_code.ToString());
                         listdatabasequeue.Add(new Pushqueue() { Content = content, cursor1 = stamp, Destination = Destination });
                     }
@@ -135,14 +135,14 @@ namespace BelviFen.DAL.DLL.system
 
                 case "Template":
                     content = "template " + operation + " ";
-                    string template;
-                    template = content + "PIN={0}	FID={1}	Size={2}	TMP={3}	Stamp=" + stamp + "\r\n";
+                    string templateFormat;
+                    templateFormat = content + "PIN={0}	FID={1}	Size={2}	TMP={3}	Stamp=" + stamp + "\r\n";
                     foreach (T item in list)
                     {
                         var fingerprint = item as BelviFen.DomainModel.Entities.Template;
                         if (!string.IsNullOrEmpty(fingerprint.template_str) && fingerprint.template_type != 99 && fingerprint.flag == 2)
                         {
-                            content = string.Format(template, fingerprint.employee.emp_pin,
+                            content = string.Format(templateFormat, fingerprint.employee.emp_pin,
                                 fingerprint.finger_id, fingerprint.template_len, fingerprint.template_str);
                             listdatabasequeue.Add(new Pushqueue() { Content = content, cursor1 = stamp, Destination = Destination });
                         }
@@ -151,23 +151,23 @@ namespace BelviFen.DAL.DLL.system
 
                 case "Terminal":
                     content = "device " + operation + " ";
-                    string terminal;
-                    terminal = content + "SN={0}	Alias={1}	IP={2}	Stamp=" + stamp + "\r\n";
+                    string terminalFormat;
+                    terminalFormat = content + "SN={0}	Alias={1}	IP={2}	Stamp=" + stamp + "\r\n";
                     foreach (T cty in list)
                     {
                         var terminalEntity = cty as BelviFen.DomainModel.Entities.Terminal;
-                        content = string.Format(terminal, terminalEntity.terminal_sn, terminalEntity.terminal_name ?? "", terminalEntity.terminal_tcpip);
+                        content = string.Format(terminalFormat, terminalEntity.terminal_sn, terminalEntity.terminal_name ?? "", terminalEntity.terminal_tcpip);
                         listdatabasequeue.Add(new Pushqueue() { Content = content, cursor1 = stamp, Destination = Destination });
                     }
                     break;
                 case "Department":
                     content = "department " + operation + " ";
-                    string department;
-                    department = content + "DeptName={0}	DeptCode={1}	Stamp=" + stamp + "\r\n";
+                    string departmentFormat;
+                    departmentFormat = content + "DeptName={0}	DeptCode={1}	Stamp=" + stamp + "\r\n";
                     foreach (T cty in list)
                     {
                         var item = cty as BelviFen.DomainModel.Entities.Department;
-                        content = string.Format(department, item.dept_name, item.dept_code);
+                        content = string.Format(departmentFormat, item.dept_name, item.dept_code);
                         listdatabasequeue.Add(new Pushqueue() { Content = content, cursor1 = stamp, Destination = Destination });
                     }
                     break;

@@ -153,9 +153,9 @@ namespace BelviFen.DAL.DLL.system
                     content = "device " + operation + " ";
                     string terminalFormat;
                     terminalFormat = content + "SN={0}	Alias={1}	IP={2}	Stamp=" + stamp + "\r\n";
-                    foreach (T cty in list)
+                    foreach (T entity in list)
                     {
-                        var terminalEntity = cty as BelviFen.DomainModel.Entities.Terminal;
+                        var terminalEntity = entity as BelviFen.DomainModel.Entities.Terminal;
                         content = string.Format(terminalFormat, terminalEntity.terminal_sn, terminalEntity.terminal_name ?? "", terminalEntity.terminal_tcpip);
                         listdatabasequeue.Add(new Pushqueue() { Content = content, cursor1 = stamp, Destination = Destination });
                     }
@@ -164,9 +164,9 @@ namespace BelviFen.DAL.DLL.system
                     content = "department " + operation + " ";
                     string departmentFormat;
                     departmentFormat = content + "DeptName={0}	DeptCode={1}	Stamp=" + stamp + "\r\n";
-                    foreach (T cty in list)
+                    foreach (T entity in list)
                     {
-                        var item = cty as BelviFen.DomainModel.Entities.Department;
+                        var item = entity as BelviFen.DomainModel.Entities.Department;
                         content = string.Format(departmentFormat, item.dept_name, item.dept_code);
                         listdatabasequeue.Add(new Pushqueue() { Content = content, cursor1 = stamp, Destination = Destination });
                     }

@@ -151,11 +151,11 @@ namespace BelviFen.BLL.Push
                 }
                 if (BelviFen.Global.Utils.CommonConstString.PushServiceIsWriteLog)
                 {
-                    string s = "检查数据结果|";
-                    if (personnel == null) s += "Personnel=null";
-                    else s += "Pin=" + personnel.Pin + "|Name=" + personnel.PerName;
-                    s += "|DataRsulteType=" + resultType.ToString() + "|DataPolicy=" + dev.DataPolicy + "|Result=" + isSuccess.ToString() + "Del=" + IsToDpvice.ToString();
-                    BelviFen.Global.Utils.LogHelper.Log(s, true);
+                    string logText = "检查数据结果|";
+                    if (personnel == null) logText += "Personnel=null";
+                    else logText += "Pin=" + personnel.Pin + "|Name=" + personnel.PerName;
+                    logText += "|DataRsulteType=" + resultType.ToString() + "|DataPolicy=" + dev.DataPolicy + "|Result=" + isSuccess.ToString() + "Del=" + IsToDpvice.ToString();
+                    BelviFen.Global.Utils.LogHelper.Log(logText, true);
                 }
                 // A delete request is sent only when the device and the person both pass the same
                 // checks as in CheckPersonnelData, since the delete needs a valid device and pin.

@@ -136,19 +136,19 @@ namespace BelviFen.UI.Salary
                 string[] tempcondition = splitCondition[0].Split(">=".ToCharArray());
                 if (tempcondition.Length >= 3)
                 {
-                    item.colFieldName = tempcondition[0].Trim().ToString();
-                    item.colMin = double.Parse(tempcondition[2].Trim().ToString());
+                    item.colFieldName = tempcondition[0].Trim();
+                    item.colMin = double.Parse(tempcondition[2].Trim());
                 }
 
                 tempcondition = splitCondition[2].Split("<=".ToCharArray());
-                item.colMax = double.Parse(tempcondition[2].Trim().ToString());
+                item.colMax = double.Parse(tempcondition[2].Trim());
 
                 index = retCode.IndexOf("PT =");
                 if (index >= 0)
                 {
                     index += "PT =".Length;
                     string temp2 = retCode.Substring(index, retCode.Length - index - 1);
-                    item.colReturnValue = double.Parse(temp2.Trim().ToString());
+                    item.colReturnValue = double.Parse(temp2.Trim());
                 }
             }
             catch (Exception e)

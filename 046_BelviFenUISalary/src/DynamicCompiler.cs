@@ -130,8 +130,8 @@ namespace BelviFen.UI.Salary
             try
             {
                 index++;
-                string temp = ifCode.Substring(index, ifCode.Length - index - 2);
-                string[] splitCondition = temp.Split("&&".ToCharArray());
+                string conditionText = ifCode.Substring(index, ifCode.Length - index - 2);
+                string[] splitCondition = conditionText.Split("&&".ToCharArray());
 
                 string[] tempcondition = splitCondition[0].Split(">=".ToCharArray());
                 if (tempcondition.Length >= 3)
@@ -147,8 +147,8 @@ namespace BelviFen.UI.Salary
                 if (index >= 0)
                 {
                     index += "PT =".Length;
-                    string temp2 = retCode.Substring(index, retCode.Length - index - 1);
-                    item.colReturnValue = double.Parse(temp2.Trim());
+                    string returnValueText = retCode.Substring(index, retCode.Length - index - 1);
+                    item.colReturnValue = double.Parse(returnValueText.Trim());
                 }
             }
             catch (Exception e)

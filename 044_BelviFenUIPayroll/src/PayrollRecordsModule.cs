@@ -626,7 +626,7 @@ namespace BelviFen.UI.Payroll
 
         private void ToLoadPayRecords(List<PayrollRecord> prList)
         {
-            FormulaResult[] tmp;
+            FormulaResult[] lostFormulas;
             //自适应
             colPayPeriod.FieldName = "TimePeriod";
             colDateFrom.FieldName = "DateStart";
@@ -666,13 +666,13 @@ namespace BelviFen.UI.Payroll
             int lostLength = 0;
             prList.ForEach(item =>
             {
-                DataRow _dr = item.ToDataRow(out tmp);
-                if (tmp.Length > 0)
+                DataRow _dr = item.ToDataRow(out lostFormulas);
+                if (lostFormulas.Length > 0)
                 {
-                    lostsColumn.Add(item.Id, tmp);
-                    if (tmp.Length > lostLength)
+                    lostsColumn.Add(item.Id, lostFormulas);
+                    if (lostFormulas.Length > lostLength)
                     {
-                        lostLength = tmp.Length;
+                        lostLength = lostFormulas.Length;
                     }
                 }
                 DataRow dr = dt.NewRow();

@@ -756,8 +756,8 @@ namespace BelviFen.UI.Payroll
             }
             else if (e.Column.FieldName.StartsWith("f_"))
             {
-                string[] tmp = e.Column.FieldName.Split('_');
-                f = _formulas.Find(f_ => f_.Id.ToString() == tmp[1]);
+                string[] fieldNameParts = e.Column.FieldName.Split('_');
+                f = _formulas.Find(f_ => f_.Id.ToString() == fieldNameParts[1]);
                 // A formula with PaymentType 1 is drawn red like the deduction totals. Any other
                 // type uses the normal colour.
                 if (f != null && f.PaymentType == (int)PaymentTypeEnom.Deduction)

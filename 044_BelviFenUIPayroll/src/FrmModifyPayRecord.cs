@@ -42,12 +42,12 @@ namespace BelviFen.UI.Payroll
         /// Only a record with a positive Id is adopted. Otherwise EditedModel stays null, LoadData
         /// shows nothing and Save closes with OK without writing anything.
         /// </summary>
-        public FrmModifyPayRecord(PayrollRecord obj) : this()
+        public FrmModifyPayRecord(PayrollRecord record) : this()
         {
-            if (obj != null && obj.Id > 0)
+            if (record != null && record.Id > 0)
             {
                 this.dEditFrom.Enabled = false;
-                this.EditedModel = obj;
+                this.EditedModel = record;
             }
             LoadData();
         }

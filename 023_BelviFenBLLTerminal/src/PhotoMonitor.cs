@@ -350,12 +350,12 @@ namespace BelviFen.BLL.Terminal
                 getrequestProcess(bReceive, endsocket);
 
                 ///图片获取
-                string sBufferASCII11111 = global::System.Text.Encoding.GetEncoding("gb2312").GetString(bReceive);
+                string sRequestText = global::System.Text.Encoding.GetEncoding("gb2312").GetString(bReceive);
                 int imgsize = 0;
-                string sizestr = sBufferASCII11111.Substring(sBufferASCII11111.IndexOf("size=") + 5);
-                string errinfostr = "0";
-                getnumber(sizestr, ref errinfostr);
-                int.TryParse(errinfostr, out imgsize);
+                string sizestr = sRequestText.Substring(sRequestText.IndexOf("size=") + 5);
+                string sizeDigits = "0";
+                getnumber(sizestr, ref sizeDigits);
+                int.TryParse(sizeDigits, out imgsize);
 
                 if (imgsize == 0)
                 {
@@ -370,9 +370,9 @@ namespace BelviFen.BLL.Terminal
 
                 //获得的命令
                 string sBufferASCII = global::System.Text.Encoding.GetEncoding("gb2312").GetString(bReceive);
-                string numberstr = null;
-                string sizeStr = sBufferASCII.Substring(sBufferASCII.IndexOf("SN=") + 3);
-                getnumber(sizeStr, ref numberstr);
+                string snDigits = null;
+                string snText = sBufferASCII.Substring(sBufferASCII.IndexOf("SN=") + 3);
+                getnumber(snText, ref snDigits);
 
                 string pin = strImageNumber.Replace("PIN=", "");
 
@@ -382,7 +382,7 @@ namespace BelviFen.BLL.Terminal
                     this.OnPhoto(img, pin);
                 }
 
-                long sn = (numberstr == string.Empty) ? 0 : Convert.ToInt64(numberstr);
+                long sn = (snDigits == string.Empty) ? 0 : Convert.ToInt64(snDigits);
 
                 //照片目录,针对部分有时间格式命名的终端                
                 int nIndex = pin.IndexOf("-");
@@ -592,7 +592,7 @@ namespace BelviFen.BLL.Terminal
             sHttpVersion = sBuffer.Substring(sBuffer.IndexOf("HTTP", 1), 8);
 
             //对于新设备的接入，也产生一个getrequest，从这个函数里取出SN，判断是否是本终端授权...
-            string sErrorMsg = getsn(sBuffer);
+            string sSN = getsn(sBuffer);
             sSendString = "OK";
 
             string sGetIP = string.Empty;
@@ -605,7 +605,7 @@ namespace BelviFen.BLL.Terminal
                 LogHelper.Error(ex.Message);
             }
 
-            IsIPExisted(sErrorMsg, sGetIP);
+            IsIPExisted(sSN, sGetIP);
 
             //命令交换，在这里作命令的分析
             //一般情况下,只会收到GET OPTION FROM: sn
@@ -853,8 +853,8 @@ namespace BelviFen.BLL.Terminal
         private void AttPhotoLog(string sBuffer)
         {
             string NumberSN = sBuffer.Substring(sBuffer.IndexOf("SN=") + 3);
-            string sErrorMsg = "";
-            getnumber(NumberSN, ref sErrorMsg);
+            string sSN = "";
+            getnumber(NumberSN, ref sSN);
 
             //get photo Stamp
             string sStamp = sBuffer.Substring(sBuffer.IndexOf("Stamp=") + 6);
@@ -911,19 +911,19 @@ namespace BelviFen.BLL.Terminal
         /// <param name="sBuffer"></param>
         private void AttLog(string sBuffer)
         {
-            string sErrorMsg = getsn(sBuffer);
+            string sSN = getsn(sBuffer);
 
             //get photo Stamp
             string sStamp = sBuffer.Substring(sBuffer.IndexOf("Stamp=") + 6);
             string sPhotoStamp = "";
             getnumber(sStamp, ref sPhotoStamp);
 
-            UpdateTerminalStamp(sErrorMsg, AttLogStampString, ATTPHOTOStamp);
+            UpdateTerminalStamp(sSN, AttLogStampString, ATTPHOTOStamp);
 
             int iFirstTable = sBuffer.IndexOf("\r\n\r\n", 1);
             string sContinue = sBuffer.Substring(iFirstTable + 4);
             //获得第一个Record。           
-            AttLogProcess(sContinue, sErrorMsg);
+            AttLogProcess(sContinue, sSN);
         }
 
         private void AttLogProcess(string sBuffer, string sn)

@@ -626,7 +626,7 @@ namespace BelviFen.UI.Payroll
 
         private void ToLoadPayRecords(List<PayrollRecord> prList)
         {
-            FormulaResult[] tmp;
+            FormulaResult[] lostFormulas;
             //自适应
             colPayPeriod.FieldName = "TimePeriod";
             colDateFrom.FieldName = "DateStart";
@@ -666,13 +666,13 @@ namespace BelviFen.UI.Payroll
             int lostLength = 0;
             prList.ForEach(item =>
             {
-                DataRow _dr = item.ToDataRow(out tmp);
-                if (tmp.Length > 0)
+                DataRow _dr = item.ToDataRow(out lostFormulas);
+                if (lostFormulas.Length > 0)
                 {
-                    lostsColumn.Add(item.Id, tmp);
-                    if (tmp.Length > lostLength)
+                    lostsColumn.Add(item.Id, lostFormulas);
+                    if (lostFormulas.Length > lostLength)
                     {
-                        lostLength = tmp.Length;
+                        lostLength = lostFormulas.Length;
                     }
                 }
                 DataRow dr = dt.NewRow();
@@ -756,8 +756,8 @@ namespace BelviFen.UI.Payroll
             }
             else if (e.Column.FieldName.StartsWith("f_"))
             {
-                string[] tmp = e.Column.FieldName.Split('_');
-                f = _formulas.Find(f_ => f_.Id.ToString() == tmp[1]);
+                string[] fieldNameParts = e.Column.FieldName.Split('_');
+                f = _formulas.Find(f_ => f_.Id.ToString() == fieldNameParts[1]);
                 // A formula with PaymentType 1 is drawn red like the deduction totals. Any other
                 // type uses the normal colour.
                 if (f != null && f.PaymentType == (int)PaymentTypeEnom.Deduction)

@@ -130,25 +130,25 @@ namespace BelviFen.UI.Salary
             try
             {
                 index++;
-                string temp = ifCode.Substring(index, ifCode.Length - index - 2);
-                string[] splitCondition = temp.Split("&&".ToCharArray());
+                string conditionText = ifCode.Substring(index, ifCode.Length - index - 2);
+                string[] splitCondition = conditionText.Split("&&".ToCharArray());
 
                 string[] tempcondition = splitCondition[0].Split(">=".ToCharArray());
                 if (tempcondition.Length >= 3)
                 {
-                    item.colFieldName = tempcondition[0].Trim().ToString();
-                    item.colMin = double.Parse(tempcondition[2].Trim().ToString());
+                    item.colFieldName = tempcondition[0].Trim();
+                    item.colMin = double.Parse(tempcondition[2].Trim());
                 }
 
                 tempcondition = splitCondition[2].Split("<=".ToCharArray());
-                item.colMax = double.Parse(tempcondition[2].Trim().ToString());
+                item.colMax = double.Parse(tempcondition[2].Trim());
 
                 index = retCode.IndexOf("PT =");
                 if (index >= 0)
                 {
                     index += "PT =".Length;
-                    string temp2 = retCode.Substring(index, retCode.Length - index - 1);
-                    item.colReturnValue = double.Parse(temp2.Trim().ToString());
+                    string returnValueText = retCode.Substring(index, retCode.Length - index - 1);
+                    item.colReturnValue = double.Parse(returnValueText.Trim());
                 }
             }
             catch (Exception e)

@@ -263,15 +263,15 @@ namespace BelviFen.UI.Attendance
             LoadScheduleInfo();
         }
 
-        private void SetMonth(int num)
+        private void SetMonth(int month)
         {
-            IntMonth = num;
-            cmbMonth.SelectedIndex = num - 1;
+            IntMonth = month;
+            cmbMonth.SelectedIndex = month - 1;
         }
 
-        private void SetYear(int num)
+        private void SetYear(int year)
         {
-            IntYear = num;
+            IntYear = year;
             edtYear.Value = IntYear;
         }
 

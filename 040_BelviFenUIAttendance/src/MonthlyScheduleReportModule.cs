@@ -1077,12 +1077,12 @@ namespace BelviFen.UI.Attendance
         {
             if (this.colorSetFrm != null)
             {
-                int thisWidth = this.xtraScrollableControl1.Width - colorSetFrm.Width;
-                int thisHeigth = (int)Math.Floor((xtraScrollableControl1.Height - colorSetFrm.Height) / 2.0);
-                thisWidth = thisWidth < 0 ? 0 : thisWidth;
-                thisHeigth = thisHeigth < 0 ? 0 : thisHeigth;
+                int left = this.xtraScrollableControl1.Width - colorSetFrm.Width;
+                int top = (int)Math.Floor((xtraScrollableControl1.Height - colorSetFrm.Height) / 2.0);
+                left = left < 0 ? 0 : left;
+                top = top < 0 ? 0 : top;
 
-                this.colorSetFrm.Location = new System.Drawing.Point(thisWidth, thisHeigth);
+                this.colorSetFrm.Location = new System.Drawing.Point(left, top);
             }
         }
 
@@ -1099,11 +1099,11 @@ namespace BelviFen.UI.Attendance
                 this.xtraScrollableControl1.Controls.Add(colorSetFrm);
                 colorSetFrm.BringToFront();
 
-                int thisWidth = this.xtraScrollableControl1.Width - colorSetFrm.Width;
-                int thisHeigth = (int)Math.Floor((xtraScrollableControl1.Height - colorSetFrm.Height) / 2.0);
-                thisWidth = thisWidth < 0 ? 0 : thisWidth;
-                thisHeigth = thisHeigth < 0 ? 0 : thisHeigth;
-                this.colorSetFrm.Location = new System.Drawing.Point(thisWidth, thisHeigth);
+                int left = this.xtraScrollableControl1.Width - colorSetFrm.Width;
+                int top = (int)Math.Floor((xtraScrollableControl1.Height - colorSetFrm.Height) / 2.0);
+                left = left < 0 ? 0 : left;
+                top = top < 0 ? 0 : top;
+                this.colorSetFrm.Location = new System.Drawing.Point(left, top);
                 this.colorSetFrm.FrmClosedEvent += CellColorsEvent;
 
                 colorSetFrm.Show();

@@ -1604,7 +1604,7 @@ namespace BelviFen.UI.Attendance
         public void GetDateTime(ref DateTime dtStart, ref DateTime dtEnd)
         {
             DateTime currentDate = new DateTime(IntYear, IntMonth, 1);
-            int day = DateTime.DaysInMonth(currentDate.Year, currentDate.Month);
+            int daysInMonth = DateTime.DaysInMonth(currentDate.Year, currentDate.Month);
             int firstDayOfWeek = Convert.ToInt16(currentDate.DayOfWeek);
             int frontTempday = 0;
             // DayOfWeek 0 is Sunday, so a month starting on Sunday needs no leading days and
@@ -1616,7 +1616,7 @@ namespace BelviFen.UI.Attendance
             }
             // Only a positive remainder extends dtEnd. A month that already fills the grid keeps
             // its own last day.
-            int lastTempDay = 42 - frontTempday - day;
+            int lastTempDay = 42 - frontTempday - daysInMonth;
             if (lastTempDay > 0)
             {
                 dtEnd = dtEnd.AddDays(lastTempDay).Date;

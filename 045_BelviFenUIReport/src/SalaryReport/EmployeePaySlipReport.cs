@@ -181,14 +181,14 @@ namespace BelviFen.UI.Report.SalaryReport
 
         public object GetReportData(AttendanceReportTemplateEntity templateEntity)
         {
-            string rs = "";
+            string subin = "";
             // Month is 1 to 12, and the abbreviation array is indexed from 0.
             titlestr = crm.GetString(GlobaVaribles.strMonthsAbbr[Convert.ToDateTime(templateEntity.FormDate).Month - 1], "");
 
-            rs = GenerateSubCriteria.GetSubin(templateEntity);
+            subin = GenerateSubCriteria.GetSubin(templateEntity);
 
             string month = DateTimeExtend.ToLocaleFormat(Convert.ToDateTime(templateEntity.FormDate));
-            DataTable data = new PaylsipRecordsBLL().getPaylsipRecords(rs, month);
+            DataTable data = new PaylsipRecordsBLL().getPaylsipRecords(subin, month);
 
             // The caller gets null rather than an empty table when there are no payslip records.
             if (data == null || data.Rows.Count == 0)
@@ -221,9 +221,9 @@ namespace BelviFen.UI.Report.SalaryReport
 
             //统计员工应出勤天数
             List<Employee> employees = new List<Employee>();
-            // rs is a comma-separated list of employee ids; an empty rs gives no employees.
-            if (!string.IsNullOrEmpty(rs))
-                foreach (string emp in rs.Split(','))
+            // subin is a comma-separated list of employee ids; an empty subin gives no employees.
+            if (!string.IsNullOrEmpty(subin))
+                foreach (string emp in subin.Split(','))
                     employees.Add(new Employee() { id = emp.ToInt() });
 
 

@@ -154,7 +154,7 @@ namespace BelviFen.UI.Report.SalaryReport
             weeklyOffList = new List<string>();
             holidayList = new List<string>();
             weekandHolidayList = new List<string>();
-            int rvalue = 0;
+            int weekendHolidays = 0;
             for (DateTime temDate = startDate; temDate <= endDate; temDate = temDate.AddDays(1))
             {
                 if (GenerateSubCriteria.isWeekend(company, temDate))
@@ -168,7 +168,7 @@ namespace BelviFen.UI.Report.SalaryReport
                         weeklyOffList.Add(temDate.ToString("yyyyMMdd"));
                         weekandHolidayList.Add(temDate.ToString("yyyyMMdd"));
                         holidayList.Add(temDate.ToString("yyyyMMdd"));
-                        rvalue++;
+                        weekendHolidays++;
                     }
                 }
                 else if (GenerateSubCriteria.isHoliday(new ScheduleBLL(company), temDate) != null)
@@ -176,7 +176,7 @@ namespace BelviFen.UI.Report.SalaryReport
                     holidayList.Add(temDate.ToString("yyyyMMdd"));
                 }
             }
-            return rvalue;
+            return weekendHolidays;
         }
 
         public object GetReportData(AttendanceReportTemplateEntity templateEntity)

@@ -528,8 +528,7 @@ namespace BelviFen.UI.Report.SalaryReport
         {
             if (e.Value != null && !(e.Value is DBNull))
             {
-                decimal temp = Math.Round(decimal.Parse(e.Value.ToString()), 2);
-                e.Value = temp.ToString();
+                e.Value = Math.Round(decimal.Parse(e.Value.ToString()), 2).ToString();
             }
         }
 

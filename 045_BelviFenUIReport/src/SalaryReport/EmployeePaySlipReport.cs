@@ -29,7 +29,7 @@ namespace BelviFen.UI.Report.SalaryReport
         /// Finds the paycode whose yearlyLimit sets the leave balance. Keep it in step with the
         /// pc_code 14 tests in the per-employee exception loop.
         /// </summary>
-        private static readonly Predicate<Paycode> eq=delegate(Paycode item)
+        private static readonly Predicate<Paycode> isExceptionLeave=delegate(Paycode item)
         {
             if (item.pc_code == 14)
                 return true;
@@ -249,7 +249,7 @@ namespace BelviFen.UI.Report.SalaryReport
                 });
 
             //找出各个员工的薪资扣除方式的项目
-            Paycode pcExceptionLeave = (new PaycodeBLL()).GetAllPaycode().Find(eq);
+            Paycode pcExceptionLeave = (new PaycodeBLL()).GetAllPaycode().Find(isExceptionLeave);
 
             data.Columns.Add("Location");
             data.Columns.Add("emp_type");

@@ -99,22 +99,22 @@ namespace BelviFen.UI.Report.AttendanceReport
         /// <param name="templateEntity">模板实体</param>
         public object GetReportData(AttendanceReportTemplateEntity templateEntity)
         {
-            List<int> listDepts = new List<int>();
-            string stringDepartID = GenerateSubCriteria.GetSubin(templateEntity);
-            if (!string.IsNullOrEmpty(stringDepartID))
+            List<int> employeeIds = new List<int>();
+            string subin = GenerateSubCriteria.GetSubin(templateEntity);
+            if (!string.IsNullOrEmpty(subin))
             {
                 // Each comma-separated item must parse as an int, or int.Parse throws; with no
-                // department string the list stays empty.
-                string[] departid = stringDepartID.Split(',');
+                // employee ids the list stays empty.
+                string[] ids = subin.Split(',');
 
-                for (int i = 0; i < departid.Length; i++)
+                for (int i = 0; i < ids.Length; i++)
                 {
-                    listDepts.Add(int.Parse(departid[i]));
+                    employeeIds.Add(int.Parse(ids[i]));
                 }
             }
             EmployeeBLL objEmployeeBLL = new EmployeeBLL();
 
-            List<Employee> employeeList = objEmployeeBLL.GetSelectedEmployees(listDepts);
+            List<Employee> employeeList = objEmployeeBLL.GetSelectedEmployees(employeeIds);
 
             DateTime beginDate = new DateTime(DateTime.Now.Year, 1, 1);
             DateTime endDate = new DateTime(DateTime.Now.Year, 12, 31);

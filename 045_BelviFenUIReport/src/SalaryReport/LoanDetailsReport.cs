@@ -63,12 +63,12 @@ namespace BelviFen.UI.Report.SalaryReport
         /// <returns></returns>
         public object GetReportData(BelviFen.Entities.Report.AttendanceReportTemplateEntity templateEntity)
         {
-            string DeptIDs = GenerateSubCriteria.GetSubin(templateEntity);
+            string subin = GenerateSubCriteria.GetSubin(templateEntity);
             DateTime fromDate = Convert.ToDateTime(templateEntity.FormDate);
             DateTime toDate = Convert.ToDateTime(templateEntity.ToDate);
 
             LoanDetailsBLL loanDetailsBLL = new LoanDetailsBLL();
-            DataTable tempTable = loanDetailsBLL.getLoanDetails(DeptIDs, fromDate, toDate);
+            DataTable tempTable = loanDetailsBLL.getLoanDetails(subin, fromDate, toDate);
 
             // All repayments are loaded once and filtered in memory for each row, rather than
             // queried per loan.

@@ -265,15 +265,15 @@ namespace BelviFen.UI.Report.AttendanceReport
             // setMaxValue and increment must both be assigned before this call, because they are
             // invoked without a null check.
             setMaxValue(employeeList.Count);
-            Double totalTotalMinutes;
+            Double paidDays;
             Double lateTimesCount;
             foreach (Employee employee in employeeList)
             {
                 if (employee.emp_active != 1) continue;
 
-                // Per-employee counters. totalTotalMinutes counts paid days, not minutes, and it
-                // rises by 1 only for a "P" day or a paid leave day.
-                totalTotalMinutes = 0;
+                // Per-employee counters. paidDays rises by 1 only for a "P" day or a paid leave
+                // day.
+                paidDays = 0;
                 lateTimesCount = 0;
 
                 // Only fromDate is cut to midnight. A time part on toDate still lets its date in,
@@ -543,7 +543,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                                 // 480.
                                 dr["ExceptionHours"] = tt.TotalMinutes;
 
-                                totalTotalMinutes += 1;
+                                paidDays += 1;
                             }
 
                             dr["leaveDays"] = 1;
@@ -588,14 +588,14 @@ namespace BelviFen.UI.Report.AttendanceReport
                                     else
                                     {
                                         dr["status"] = "P";
-                                        totalTotalMinutes += 1;
+                                        paidDays += 1;
                                         dr["ExceptionHours"] = 0;
                                     }
                                 }
                                 else
                                 {
                                     dr["status"] = "P";
-                                    totalTotalMinutes += 1;
+                                    paidDays += 1;
                                     dr["ExceptionHours"] = 0;
                                 }
                             }
@@ -625,7 +625,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 // payDays and lateCutDays sit on the employee's last day row only, so the
                 // group-footer Sum shows each value exactly once.
                 DataRow lastRow = dt.Rows[dt.Rows.Count - 1];
-                lastRow["payDays"] = totalTotalMinutes;
+                lastRow["payDays"] = paidDays;
 
                 if (countLateTimes)
                 {
@@ -637,9 +637,9 @@ namespace BelviFen.UI.Report.AttendanceReport
                         lastRow["lateCutDays"] = deductPayDays;
                         // Pay days never go below zero. For example, 22 paid days less 1 gives 21,
                         // while 0.5 paid days less 1 gives 0.
-                        if (totalTotalMinutes >= deductPayDays)
+                        if (paidDays >= deductPayDays)
                         {
-                            lastRow["payDays"] = totalTotalMinutes - deductPayDays;
+                            lastRow["payDays"] = paidDays - deductPayDays;
                         }
                         else
                         {

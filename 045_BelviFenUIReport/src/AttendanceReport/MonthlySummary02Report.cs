@@ -187,9 +187,7 @@ namespace BelviFen.UI.Report.AttendanceReport
             List<StatisticItem> paycodeList = paycodeBll.GetAllPaycode();
 
             DaySummaryBLL daySummaryBll = new DaySummaryBLL();
-            DataTable dataTable = daySummaryBll.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
-
-            return dataTable;
+            return daySummaryBll.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
         }
 
         /// <summary>

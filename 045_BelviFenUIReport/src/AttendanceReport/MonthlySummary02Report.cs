@@ -752,16 +752,16 @@ namespace BelviFen.UI.Report.AttendanceReport
 
             #region Logo
 
-            String str = string.Empty;
-            bool boolshow;
+            String companyName = string.Empty;
+            bool showLogo;
             Image img = null;
-            BLL.HR.CompanyLogo.Get(out str, out img, out boolshow);
+            BLL.HR.CompanyLogo.Get(out companyName, out img, out showLogo);
 
-            CompanyName.Text = str;
+            CompanyName.Text = companyName;
             PictureBoxCompanyLogo.Image = img;
             // Without a logo, the header labels stretch to the full width of the employee table,
             // so they centre across the page.
-            if (!boolshow)
+            if (!showLogo)
             {
                 CompanyName.LeftF = xrTable1.LeftF;
                 CompanyName.WidthF = xrTable1.WidthF;

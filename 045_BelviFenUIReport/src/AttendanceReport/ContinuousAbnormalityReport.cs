@@ -315,14 +315,14 @@ namespace BelviFen.UI.Report.AttendanceReport
             this.ApprovedBy.Text = crm.GetString("ApprovedBy", "Approved By");
 
             string name = string.Empty;
-            bool isDefaultLogo = false;
+            bool showLogo = false;
             Image logo = null;
-            CompanyLogo.Get(out name, out logo, out isDefaultLogo);
+            CompanyLogo.Get(out name, out logo, out showLogo);
             this.CompanyName.Text = name;
             this.PictureBoxCompanyLogo.Image = logo;
             // When the logo is not the default one, the heading labels span the full width of
             // spLine instead of the area beside the logo box.
-            if (!isDefaultLogo)
+            if (!showLogo)
             {
                 this.CompanyName.LeftF = this.spLine.LeftF;
                 this.CompanyName.WidthF = this.spLine.WidthF;

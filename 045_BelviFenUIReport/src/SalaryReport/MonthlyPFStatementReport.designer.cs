@@ -206,13 +206,13 @@ namespace BelviFen.UI.Report.SalaryReport
 
 
             string cName = string.Empty;
-            bool isSuccessful = false;
+            bool showLogo = false;
             Image logo = null;
-            CompanyLogo.Get(out cName, out logo, out isSuccessful);
+            CompanyLogo.Get(out cName, out logo, out showLogo);
 
             CompanyName.Text = cName;
             PictureBoxCompanyLogo.Image = logo;
-            if (isSuccessful == false)
+            if (showLogo == false)
             {
                 this.CompanyName.LeftF = this.spLine.LeftF;
                 this.CompanyName.WidthF = this.spLine.WidthF;

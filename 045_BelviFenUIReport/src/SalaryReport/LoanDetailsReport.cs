@@ -183,15 +183,15 @@ namespace BelviFen.UI.Report.SalaryReport
 
             //设置标题
             string strCompanyName = string.Empty;
-            bool LogoIsEmpty = false;
+            bool showLogo = false;
             Image imgLogo = null;
-            BelviFen.BLL.HR.CompanyLogo.Get(out strCompanyName, out imgLogo, out LogoIsEmpty);
+            BelviFen.BLL.HR.CompanyLogo.Get(out strCompanyName, out imgLogo, out showLogo);
 
             CompanyName.Text = strCompanyName;
             PictureBoxCompanyLogo.Image = imgLogo;
 
             // When a logo is present, the three header labels take spLine's left edge and width.
-            if (LogoIsEmpty==false)
+            if (showLogo==false)
             {
                 this.CompanyName.LeftF = this.spLine.LeftF;
                 this.CompanyName.WidthF =this.spLine.WidthF;

@@ -101,13 +101,13 @@ namespace BelviFen.UI.Report.SalaryReport
             this.PageDateTime.Text = crm.GetString("TipPageDateTime") + ReportDateTimeFormat.GetReportDateTimeString(DateTime.Now.ToString());
 
             string title = string.Empty;
-            bool is_null = false;
+            bool showLogo = false;
             Image ing = null;
-            CompanyLogo.Get(out title, out ing, out is_null);
+            CompanyLogo.Get(out title, out ing, out showLogo);
             this.CompanyName.Text = title;
             PictureBoxCompanyLogo.Image = ing;
             //如果公司Logo非空，则公司名称和报表标题和区间都左右移一部分
-            if (!is_null)
+            if (!showLogo)
             {
                 // The labels move from x=270, width 381, to the separator line's full span of x=0,
                 // width 791.

@@ -100,12 +100,12 @@ namespace BelviFen.UI.Report.SalaryReport
             // The time is taken when the report is set up, not when each page is printed.
             this.PageDateTime.Text = crm.GetString("TipPageDateTime") + ReportDateTimeFormat.GetReportDateTimeString(DateTime.Now.ToString());
 
-            string title = string.Empty;
+            string companyName = string.Empty;
             bool showLogo = false;
-            Image ing = null;
-            CompanyLogo.Get(out title, out ing, out showLogo);
-            this.CompanyName.Text = title;
-            PictureBoxCompanyLogo.Image = ing;
+            Image logo = null;
+            CompanyLogo.Get(out companyName, out logo, out showLogo);
+            this.CompanyName.Text = companyName;
+            PictureBoxCompanyLogo.Image = logo;
             //如果公司Logo非空，则公司名称和报表标题和区间都左右移一部分
             if (!showLogo)
             {

@@ -279,12 +279,12 @@ namespace BelviFen.UI.Report.SalaryReport
             this.PageInfo.Format = crm.GetString("TipPageInfo");
             this.PageDateTime.Text = crm.GetString("TipPageDateTime") + BelviFen.Global.Utilities.ReportDateTimeFormat.GetReportDateTimeString(DateTime.Now.ToString());
 
-            string text;
+            string companyName;
             bool isVisible;
             Image image;
-            BelviFen.BLL.HR.CompanyLogo.Get(out text, out image, out isVisible);
+            BelviFen.BLL.HR.CompanyLogo.Get(out companyName, out image, out isVisible);
 
-            this.CompanyName.Text = text;
+            this.CompanyName.Text = companyName;
             this.PictureBoxCompanyLogo.Image = image;
 
             // With the logo hidden, the header labels take the separator line's full width. They

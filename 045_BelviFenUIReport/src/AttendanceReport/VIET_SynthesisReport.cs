@@ -540,8 +540,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 TimeSpan ts = TimeSpan.FromMinutes(kv.Value);
                 // The dictionary values are minutes. Each one is wrapped in a TimeSpan and rounded
                 // according to the rule for its own item.
-                double min = ReportSettings.Round(kv.Key, ts, BelviFen.BLL.Report.Unit.Minute);
-                dict[kv.Key] = min;
+                dict[kv.Key] = ReportSettings.Round(kv.Key, ts, BelviFen.BLL.Report.Unit.Minute);
             }
         }
 

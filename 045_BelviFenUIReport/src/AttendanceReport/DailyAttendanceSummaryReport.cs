@@ -91,9 +91,7 @@ namespace BelviFen.UI.Report.AttendanceReport
 
             BLL.Attendance.DaySummaryBLL daySummaryBll = new BLL.Attendance.DaySummaryBLL();
             
-            var dt = daySummaryBll.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
-
-            return dt;
+            return daySummaryBll.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
         }
 
         /// <summary>

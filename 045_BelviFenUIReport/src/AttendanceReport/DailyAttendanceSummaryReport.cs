@@ -468,7 +468,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                     // The percentage denominator is the number of day-summary rows for this date.
                     // For example, 8 presents out of 20 rows gives 40. Math.Round rounds halves to
                     // even, so 1 out of 8 (12.5) gives 12.
-                    var presentCount = DaySummaryInfoDt.Select("att_date='" + beginDate.ToString() + "'").Length;
+                    var summaryRowCount = DaySummaryInfoDt.Select("att_date='" + beginDate.ToString() + "'").Length;
 
                     var presents = repdt.Select("att_date='" + beginDate.ToString() + "' and status='P'").Length;
                     var absents = repdt.Select("att_date='" + beginDate.ToString() + "' and status='A'").Length;
@@ -488,14 +488,14 @@ namespace BelviFen.UI.Report.AttendanceReport
 
                     // With no summary rows for the date, the percentage columns stay DBNull rather
                     // than dividing by zero.
-                    if (presentCount > 0)
+                    if (summaryRowCount > 0)
                     {
-                        row["PresentsPer"] = Math.Round(((double)presents) / presentCount * 100);
-                        row["AbsentsPer"] = Math.Round(((double)absents) / presentCount * 100);
+                        row["PresentsPer"] = Math.Round(((double)presents) / summaryRowCount * 100);
+                        row["AbsentsPer"] = Math.Round(((double)absents) / summaryRowCount * 100);
 
-                        row["LatesPer"] = Math.Round(((double)lates) / presentCount * 100);
-                        row["EarlysPer"] = Math.Round(((double)earlys) / presentCount * 100);
-                        row["LeavesPer"] = Math.Round(((double)leaves) / presentCount * 100);
+                        row["LatesPer"] = Math.Round(((double)lates) / summaryRowCount * 100);
+                        row["EarlysPer"] = Math.Round(((double)earlys) / summaryRowCount * 100);
+                        row["LeavesPer"] = Math.Round(((double)leaves) / summaryRowCount * 100);
                     }
                 }
                 increment();

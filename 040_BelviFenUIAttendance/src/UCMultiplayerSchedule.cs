@@ -268,7 +268,7 @@ namespace BelviFen.UI.Attendance
                 }
                 Application.DoEvents();
                 this.tableLayoutPanel1.SuspendLayout();
-                int firstDay = 0;
+                int day = 0;
                 for (int columnNum = 1; columnNum <= ShowDayaNum; columnNum++)
                 {
                     // Header labels are named lab1 to lab7. Employee labels always carry a row
@@ -295,14 +295,14 @@ namespace BelviFen.UI.Attendance
                     }
                     // Header label "labN" shows day CurrentFirstDay + N - 1. If that day is not in
                     // monthDayAndWeekList, the label keeps its previous text.
-                    firstDay = CurrentFirstDay + columnNum - 1;
-                    if (monthDayAndWeekList.ContainsKey(firstDay))
+                    day = CurrentFirstDay + columnNum - 1;
+                    if (monthDayAndWeekList.ContainsKey(day))
                     {
-                        item.DayNum = firstDay;
-                        item.WeekNum = monthDayAndWeekList[firstDay].WeekNum;
-                        item.WeekName = monthDayAndWeekList[firstDay].WeekName;
+                        item.DayNum = day;
+                        item.WeekNum = monthDayAndWeekList[day].WeekNum;
+                        item.WeekName = monthDayAndWeekList[day].WeekName;
                         labDayWeek.Tag = item;
-                        labDayWeek.Text = string.Format("{0} / {1}", firstDay, crm.GetString(item.WeekName, ""));
+                        labDayWeek.Text = string.Format("{0} / {1}", day, crm.GetString(item.WeekName, ""));
                     }
                 }
                 this.tableLayoutPanel1.ResumeLayout();

@@ -442,12 +442,12 @@ namespace BelviFen.UI.Report.CustomReport
                                         // Items are matched by comparing item_code as text with
                                         // RelationField. Entries with no statistic item are
                                         // ignored.
-                                        bool one = dsu != null && dsu.statisticItem != null && dsu.statisticItem.item_code.ToString() == kv.Value.RelationField;
-                                        if (one)
+                                        bool matches = dsu != null && dsu.statisticItem != null && dsu.statisticItem.item_code.ToString() == kv.Value.RelationField;
+                                        if (matches)
                                         {
                                             sum += dsu.item_results;
                                         }
-                                        return one;
+                                        return matches;
                                     });
                                 #region Count Handle
                                 //  计数处理

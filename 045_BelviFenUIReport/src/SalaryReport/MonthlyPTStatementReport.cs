@@ -135,8 +135,7 @@ namespace BelviFen.UI.Report.SalaryReport
                 // This handler is attached to both the Salary and PT cells. Rounding only drops
                 // digits beyond two places and never pads, so "200.456" shows as "200.46" while
                 // "200.5" stays "200.5".
-                decimal d = Math.Round(decimal.Parse(e.Value.ToString()), 2);
-                e.Value = d.ToString();
+                e.Value = Math.Round(decimal.Parse(e.Value.ToString()), 2).ToString();
             }
         }
         protected override void Dispose(bool disposing)

@@ -230,8 +230,7 @@ namespace BelviFen.UI.Report.SalaryReport
         {
             if (e.Value != null && e.Value != DBNull.Value)
             {
-                decimal val = Math.Round(Decimal.Parse(e.Value.ToString()), 2);
-                e.Value = val.ToString();
+                e.Value = Math.Round(Decimal.Parse(e.Value.ToString()), 2).ToString();
             }
 
         }

@@ -215,8 +215,7 @@ namespace BelviFen.UI.Report.SalaryReport
             // 2.34.
             if (e.Value != null && !string.IsNullOrEmpty(e.Value.ToString()))
             {
-                decimal realValue = Math.Round(decimal.Parse(e.Value.ToString()),2);
-                e.Value = realValue.ToString();
+                e.Value = Math.Round(decimal.Parse(e.Value.ToString()),2).ToString();
             }
         }
     }

@@ -309,8 +309,7 @@ namespace BelviFen.UI.Report.SalaryReport
         {
             if (e.Value != null && e.Value != DBNull.Value)
             { 
-                decimal netPay = Math.Round(decimal.Parse(e.Value.ToString()), 2, MidpointRounding.ToEven);
-                e.Value = netPay.ToString();
+                e.Value = Math.Round(decimal.Parse(e.Value.ToString()), 2, MidpointRounding.ToEven).ToString();
             }
         }
 

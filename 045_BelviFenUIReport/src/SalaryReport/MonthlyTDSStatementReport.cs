@@ -182,8 +182,7 @@ namespace BelviFen.UI.Report.SalaryReport
         {
             if (e.Value != null && !(e.Value is DBNull))
             {
-                decimal d = Math.Round(decimal.Parse(e.Value.ToString()), 2);
-                e.Value = d.ToString();
+                e.Value = Math.Round(decimal.Parse(e.Value.ToString()), 2).ToString();
             }
         }
 

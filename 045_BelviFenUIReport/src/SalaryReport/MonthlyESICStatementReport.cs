@@ -131,8 +131,7 @@ namespace BelviFen.UI.Report.SalaryReport
                 // Round to two places before display, e.g. 1234.567 becomes 1234.57. Decimal
                 // Math.Round rounds midpoints to even, so 2.345 gives 2.34. Parsing uses the
                 // current culture.
-                decimal d = Math.Round(decimal.Parse(e.Value.ToString()), 2);
-                e.Value = d.ToString();
+                e.Value = Math.Round(decimal.Parse(e.Value.ToString()), 2).ToString();
             }
         }
     }

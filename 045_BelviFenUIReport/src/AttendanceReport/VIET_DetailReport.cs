@@ -342,9 +342,7 @@ namespace BelviFen.UI.Report.AttendanceReport
 
             DaySummaryBLL daySummaryBLL = new DaySummaryBLL();
 
-            DataTable detaillInfo = daySummaryBLL.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
-
-            return detaillInfo;
+            return daySummaryBLL.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
         }
 
         private DataRow GetEmployeeDaySummary(DataTable dt, string emp_pin, DateTime att_date)

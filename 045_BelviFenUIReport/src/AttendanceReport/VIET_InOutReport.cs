@@ -209,8 +209,8 @@ namespace BelviFen.UI.Report.AttendanceReport
             InitializeComponent();
             // The paycode list is loaded once per report instance and reused by every call to
             // GetReportData.
-            StatisticItemBLL item = new StatisticItemBLL();
-            this.paycodeList = item.GetAllPaycode();
+            StatisticItemBLL statisticItemBLL = new StatisticItemBLL();
+            this.paycodeList = statisticItemBLL.GetAllPaycode();
 
             // The display settings are cloned, so changes made elsewhere after construction do not
             // affect the formatting of this report.

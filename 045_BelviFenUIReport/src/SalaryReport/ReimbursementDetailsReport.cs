@@ -187,9 +187,7 @@ namespace BelviFen.UI.Report.SalaryReport
             // "12.3".
             if (e.Value != null && e.Value != DBNull.Value)
             {
-                Decimal result = Math.Round(Decimal.Parse(e.Value.ToString() ), 2);
-
-                e.Value = result.ToString();
+                e.Value = Math.Round(Decimal.Parse(e.Value.ToString() ), 2).ToString();
             }
         }
 

@@ -425,10 +425,10 @@ namespace BelviFen.UI.Report.CustomReport
             {
                 for (int i = 0; i < objs.Count; i++)
                 {
-                    object item1 = objs[i];
-                    if (item1 is CheckItem)
+                    object checkedValue = objs[i];
+                    if (checkedValue is CheckItem)
                     {
-                        CustomAttribute ca = (item1 as CheckItem).value as CustomAttribute;
+                        CustomAttribute ca = (checkedValue as CheckItem).value as CustomAttribute;
                         // Reuses an existing ReportField with the same fieldKey so its identity is
                         // kept. Only fields with no match are created new.
                         ReportField reportField = reportFields.Find(p => p.fieldKey == ca.FieldKey);

@@ -280,11 +280,11 @@ namespace BelviFen.UI.Report.SalaryReport
             BelviFen.BLL.Attendance.ScheduleBLL scheduleBll = new BelviFen.BLL.Attendance.ScheduleBLL(company);
             BelviFen.BLL.Attendance.ExceptionAssignBLL ExceptBLL = new BelviFen.BLL.Attendance.ExceptionAssignBLL();
 
-            List<string> weeklyOffList = new List<string>(), holidayList = new List<string>(), deathWorkingList = new List<string>();
+            List<string> weeklyOffList = new List<string>(), holidayList = new List<string>(), weekandHolidayList = new List<string>();
             // The third list holds the days that are both weekend and holiday, in "yyyyMMdd" form.
             // It is used later in the present-days filter, so its entries must use the same text
             // form as DaySummary.workday, or Contains never matches.
-            int weekAndHoliday = CalculateDays(company, startDate, endDate, out weeklyOffList, out holidayList, out deathWorkingList);
+            int weekAndHoliday = CalculateDays(company, startDate, endDate, out weeklyOffList, out holidayList, out weekandHolidayList);
 
             int weeklyOffCount = weeklyOffList.Count;
             int holidayCount = holidayList.Count;

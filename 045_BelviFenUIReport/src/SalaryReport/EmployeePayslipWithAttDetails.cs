@@ -376,11 +376,11 @@ namespace BelviFen.UI.Report.SalaryReport
 
                 // The filter is built by string concatenation with employee_id inside quotes. A
                 // value that contains a quote would break the Select expression.
-                DataRow[] datastatic = paylsipCodeData.Select(("employee_id='") + data.Rows[i]["employee_id"].ToString() + "'");
-                for (int j = 0; j < datastatic.Length; j++)
+                DataRow[] paycodeRows = paylsipCodeData.Select(("employee_id='") + data.Rows[i]["employee_id"].ToString() + "'");
+                for (int j = 0; j < paycodeRows.Length; j++)
                 {
 
-                         var employeeExceptionId = datastatic[j]["pc_code"].ToString();
+                         var employeeExceptionId = paycodeRows[j]["pc_code"].ToString();
 
                          // pc_code "11" is stored as SL, "13" as PL and "14" as CL. Any other code
                          // is ignored.
@@ -390,28 +390,28 @@ namespace BelviFen.UI.Report.SalaryReport
 
                                  if (SL == -1)
                                  {
-                                     SL = Convert.ToDecimal(datastatic[j]["yearlyLimit"]);
+                                     SL = Convert.ToDecimal(paycodeRows[j]["yearlyLimit"]);
                                      data.Rows[i]["sansl"] = SL;
                                  }
-                                 balancedSL += Convert.ToDecimal(datastatic[j]["exceptionDays"]);
+                                 balancedSL += Convert.ToDecimal(paycodeRows[j]["exceptionDays"]);
                                  break;
 
                              case "13":
                                  if (PL == -1)
                                  {
-                                     PL = Convert.ToDecimal(datastatic[j]["yearlyLimit"]);
+                                     PL = Convert.ToDecimal(paycodeRows[j]["yearlyLimit"]);
                                      data.Rows[i]["sanpl"] = PL;
                                  }
-                                 balancePL += Convert.ToDecimal(datastatic[j]["exceptionDays"]);
+                                 balancePL += Convert.ToDecimal(paycodeRows[j]["exceptionDays"]);
                                  break;
 
                              case "14":
                                  if (CL == -1)
                                  {
-                                     CL = Convert.ToDecimal(datastatic[j]["yearlyLimit"]);
+                                     CL = Convert.ToDecimal(paycodeRows[j]["yearlyLimit"]);
                                      data.Rows[i]["sancl"] = CL;
                                  }
-                                 balancedCL += Convert.ToDecimal(datastatic[j]["exceptionDays"]);
+                                 balancedCL += Convert.ToDecimal(paycodeRows[j]["exceptionDays"]);
                                  break;
                          }
                  }

@@ -258,10 +258,10 @@ namespace BelviFen.UI.Report.SalaryReport
             // The month is taken from FormDate as 1 to 12, and the minus 1 turns it into a 0-based
             // index into the abbreviation array.
             titlestr = crm.GetString(BelviFen.Global.Core.GlobaVaribles.strMonthsAbbr[Convert.ToDateTime(templateEntity.FormDate).Month - 1], "");
-            BelviFen.BLL.Salary.PaylsipRecordsBLL paylsipDal = new BelviFen.BLL.Salary.PaylsipRecordsBLL();
-            DataTable paylsipCodeData = paylsipDal.getPaycode(subin, salaryMonth);
+            BelviFen.BLL.Salary.PaylsipRecordsBLL paylsipRecordsBLL = new BelviFen.BLL.Salary.PaylsipRecordsBLL();
+            DataTable paylsipCodeData = paylsipRecordsBLL.getPaycode(subin, salaryMonth);
 
-            DataTable data = paylsipDal.getPaylsipRecords(subin, salaryMonth);
+            DataTable data = paylsipRecordsBLL.getPaylsipRecords(subin, salaryMonth);
             // With no payslip rows for the month, the method returns null, so callers must handle
             // null as no report. The running totals stay unchanged in that case.
             if (data == null || data.Rows.Count == 0)

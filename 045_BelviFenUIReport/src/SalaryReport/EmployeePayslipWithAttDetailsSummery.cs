@@ -271,21 +271,21 @@ namespace BelviFen.UI.Report.SalaryReport
             int weekoff = weeklyOffList.Count;
             int paidHoliday = holidayList.Count;
 
-            List<Employee> pins = new List<Employee>();
-            // subin is a comma-separated list of employee ids. When it is empty, pins stays empty
-            // and is passed on as it is.
+            List<Employee> employeeList = new List<Employee>();
+            // subin is a comma-separated list of employee ids. When it is empty, employeeList
+            // stays empty and is passed on as it is.
             if (!string.IsNullOrEmpty(subin))
             {
                 string[] strs = subin.Split(',');
                 foreach (string str in strs)
                 {
-                    pins.Add(new Employee() { id = StringExtendMethod.ToInt(str) });
+                    employeeList.Add(new Employee() { id = StringExtendMethod.ToInt(str) });
                 }
             }
 
             
             // The days worked: the day's work (pay code 2) above zero.
-            List<DaySummary> summaryList = new DaySummaryBLL().GetEmployeesDailySummary(pins, startdate, enddate).FindAll(item => item.paycode.pc_code == 2 && item.pc_results > 0);
+            List<DaySummary> summaryList = new DaySummaryBLL().GetEmployeesDailySummary(employeeList, startdate, enddate).FindAll(item => item.paycode.pc_code == 2 && item.pc_results > 0);
 
             // The paid holidays: the period's exceptions of a pay code that is not deducted.
             List<ExceptionAssign> exceptAssignList = new ExceptionAssignBLL().GetAll().FindAll(item => item.exception_date >= startdate && item.exception_date <= enddate && item.paycode != null && !item.paycode.deduct);

@@ -239,7 +239,7 @@ namespace BelviFen.UI.Attendance
                 {
                     if (((CheckEdit)this.grpWeekendSetting.Controls[count]).Checked == true)
                     {
-                        _payclass.WeekendSet += ((CheckEdit)this.grpWeekendSetting.Controls[count]).Tag.ToString() + ",";
+                        _payclass.WeekendSet += this.grpWeekendSetting.Controls[count].Tag.ToString() + ",";
 
                     }
                 }

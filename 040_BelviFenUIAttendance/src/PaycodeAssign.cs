@@ -98,19 +98,19 @@ namespace BelviFen.UI.Attendance
                 {
                     if (obj is Department)
                     {
-                        dynamic leaveType = null;
+                        dynamic leaveTypes = null;
                         (obj as Department).departmentLeaveTypeList = new DepartmentLeaveTypeBLL().GetDPaycodeByDepartmentid((obj as Department).id);
                         if ((obj as Department).departmentLeaveTypeList != null)
                         {
                             // Records are matched to the pay code by item code. Only the first
                             // match is shown and edited.
-                            leaveType = (obj as Department).departmentLeaveTypeList.ToList().FindAll(item => item.dl_code == this.paycode.item_code);
+                            leaveTypes = (obj as Department).departmentLeaveTypeList.ToList().FindAll(item => item.dl_code == this.paycode.item_code);
 
                         }
-                        if (leaveType != null && leaveType.Count > 0)
+                        if (leaveTypes != null && leaveTypes.Count > 0)
                         {
-                            LoadAssignPaycode(leaveType[0]);
-                            return leaveType[0];
+                            LoadAssignPaycode(leaveTypes[0]);
+                            return leaveTypes[0];
                         }
                         else
                         {
@@ -121,17 +121,17 @@ namespace BelviFen.UI.Attendance
                     }
                     else if (obj is Employee)
                     {
-                        dynamic leaveType = null;
+                        dynamic leaveTypes = null;
                         (obj as Employee).employeeLeaveTypeList = new EmployeeLeaveTypeBLL().GetEPaycodeByEmployeeid((obj as Employee).id);
                         if ((obj as Employee).employeeLeaveTypeList != null)
                         {
-                            leaveType = (obj as Employee).employeeLeaveTypeList.ToList().FindAll(item => item.el_code == this.paycode.item_code);
+                            leaveTypes = (obj as Employee).employeeLeaveTypeList.ToList().FindAll(item => item.el_code == this.paycode.item_code);
 
                         }
-                        if (leaveType != null && leaveType.Count > 0)
+                        if (leaveTypes != null && leaveTypes.Count > 0)
                         {
-                            LoadAssignPaycode(leaveType[0]);
-                            return leaveType[0];
+                            LoadAssignPaycode(leaveTypes[0]);
+                            return leaveTypes[0];
                         }
                         else
                         {

@@ -143,8 +143,6 @@ namespace BelviFen.UI.Attendance
 
                         if (obj is Department)
                         {
-                            Department objDepartment = obj as Department;
-
                             assign = datasDetail.FindAll(delegate(SmartAssignDetail itemDetail)
                             {
                                 if (itemDetail.type == (int)EnumAssignType.Department && itemDetail.department != null)
@@ -163,7 +161,6 @@ namespace BelviFen.UI.Attendance
                         }
                         else if (obj is Employee)
                         {
-                            Employee objEmployee = obj as Employee;
                             assign = datasDetail.FindAll(delegate(SmartAssignDetail itemDetail)
                             {
                                 if (itemDetail.type == (int)EnumAssignType.Employee && itemDetail.employee != null)

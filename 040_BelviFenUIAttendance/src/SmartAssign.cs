@@ -192,19 +192,19 @@ namespace BelviFen.UI.Attendance
                         {
                             // Matches by shift id only; when several stored rows share the shift,
                             // the first row's id and Inherited flag are carried over.
-                            List<SmartAssignObject> tmpAssignObject = assign.shifts.FindAll(delegate(SmartAssignObject itemtmp1)
+                            List<SmartAssignObject> storedShifts = assign.shifts.FindAll(delegate(SmartAssignObject stored)
                             {
-                                return (itemtmp1.shift.id == itemshift.id);
+                                return (stored.shift.id == itemshift.id);
                             });
 
-                            if (tmpAssignObject != null && tmpAssignObject.Count > 0)
+                            if (storedShifts != null && storedShifts.Count > 0)
                             {
                                 // The Shift from this.shifts replaces the stored one, so both
                                 // lists always hold the objects loaded when the form opened.
                                 shiftsRight.Add(new SmartAssignObject()
                                 {
-                                    id = tmpAssignObject[0].id,
-                                    Inherited = tmpAssignObject[0].Inherited,
+                                    id = storedShifts[0].id,
+                                    Inherited = storedShifts[0].Inherited,
                                     shift = itemshift
                                 });
                             }

@@ -137,7 +137,7 @@ namespace BelviFen.UI.Attendance
 
             int thisHeight = 25;
             int panWidth = this.flPan_Exception.Width - 6;
-            bool colorEqual = false;
+            bool colorsDiffer = false;
             Color firstColor = Color.White;
 
             if (ExceptionList.Count > 0 && ExceptionList.ValuesToList().FirstOrDefault() != null)
@@ -154,11 +154,11 @@ namespace BelviFen.UI.Attendance
                 this.flPan_Exception.Controls.Add(thisUC);
                 thisUC.Size = new Size(panWidth, thisHeight);
 
-                // colorEqual ends up true when any exception's colour differs from the first one,
+                // colorsDiffer ends up true when any exception's colour differs from the first one,
                 // so a true value means the colours are mixed.
                 if (firstColor != element.Color)
                 {
-                    colorEqual = true;
+                    colorsDiffer = true;
                 }
             }
 
@@ -174,11 +174,11 @@ namespace BelviFen.UI.Attendance
             // Only when every exception shares one colour does the shared swatch take that colour
             // and the "all" box stay checked. Otherwise the swatch keeps the White set in
             // LoadBaseColorOption and each row is edited on its own.
-            if (!colorEqual)
+            if (!colorsDiffer)
             {
                 this.edtException.BackColor = firstColor;
             }
-            this.chb_ExceptionAll.Checked = !colorEqual;
+            this.chb_ExceptionAll.Checked = !colorsDiffer;
         }
 
         #endregion

@@ -230,10 +230,10 @@ namespace BelviFen.UI.Attendance
                 // and any per-row colours are ignored.
                 if (this.chb_ExceptionAll.Checked)
                 {
-                    Color thisException = this.edtException.BackColor;
+                    Color exceptionColor = this.edtException.BackColor;
                     foreach (StatisticItem element in this.ExceptionList.ValuesToList())
                     {
-                        element.Color = thisException;
+                        element.Color = exceptionColor;
                     }
                 }
                 else

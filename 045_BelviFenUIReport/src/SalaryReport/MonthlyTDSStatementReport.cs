@@ -76,12 +76,12 @@ namespace BelviFen.UI.Report.SalaryReport
         public object GetReportData(AttendanceReportTemplateEntity templateEntity)
         {
             //部门查询
-            string sqlCriteria = GenerateSubCriteria.GetSubin(templateEntity);
+            string subin = GenerateSubCriteria.GetSubin(templateEntity);
             
             string fromDate = Convert.ToDateTime(templateEntity.FormDate).ToLocaleFormat();
       
             PaylsipRecordsBLL paylsipRecordsBLL = new PaylsipRecordsBLL();
-            DataTable data = paylsipRecordsBLL.getPaylsipRecords(sqlCriteria,fromDate);
+            DataTable data = paylsipRecordsBLL.getPaylsipRecords(subin,fromDate);
             // These columns must exist before InitReport binds the "SNO" and "fullname" fields.
             data.Columns.Add("SNO", typeof(int));
             data.Columns.Add("fullname");

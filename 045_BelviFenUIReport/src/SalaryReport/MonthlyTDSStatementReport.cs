@@ -78,10 +78,10 @@ namespace BelviFen.UI.Report.SalaryReport
             //部门查询
             string subin = GenerateSubCriteria.GetSubin(templateEntity);
             
-            string fromDate = Convert.ToDateTime(templateEntity.FormDate).ToLocaleFormat();
+            string month = Convert.ToDateTime(templateEntity.FormDate).ToLocaleFormat();
       
             PaylsipRecordsBLL paylsipRecordsBLL = new PaylsipRecordsBLL();
-            DataTable data = paylsipRecordsBLL.getPaylsipRecords(subin,fromDate);
+            DataTable data = paylsipRecordsBLL.getPaylsipRecords(subin,month);
             // These columns must exist before InitReport binds the "SNO" and "fullname" fields.
             data.Columns.Add("SNO", typeof(int));
             data.Columns.Add("fullname");

@@ -28,11 +28,11 @@ namespace BelviFen.UI.Report.SalaryReport
 
         public object GetReportData(AttendanceReportTemplateEntity templateEntity)
         {
-            string strDepartmentPin
+            string subin
                 = GenerateSubCriteria.GetSubin(templateEntity);
             string fromDate = Convert.ToDateTime(templateEntity.FormDate).ToLocaleFormat();           
 
-            DataTable dtSource = new PaylsipRecordsBLL().getPaylsipRecords(strDepartmentPin, fromDate);
+            DataTable dtSource = new PaylsipRecordsBLL().getPaylsipRecords(subin, fromDate);
             // These added columns are the "SNO" and "fullname" names that InitReport binds to.
             dtSource.Columns.Add("SNO", typeof(int));
             dtSource.Columns.Add("fullname");

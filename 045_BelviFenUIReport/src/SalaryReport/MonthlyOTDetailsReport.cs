@@ -30,9 +30,9 @@ namespace BelviFen.UI.Report.SalaryReport
         {
             string subin
                 = GenerateSubCriteria.GetSubin(templateEntity);
-            string fromDate = Convert.ToDateTime(templateEntity.FormDate).ToLocaleFormat();           
+            string month = Convert.ToDateTime(templateEntity.FormDate).ToLocaleFormat();           
 
-            DataTable dtSource = new PaylsipRecordsBLL().getPaylsipRecords(subin, fromDate);
+            DataTable dtSource = new PaylsipRecordsBLL().getPaylsipRecords(subin, month);
             // These added columns are the "SNO" and "fullname" names that InitReport binds to.
             dtSource.Columns.Add("SNO", typeof(int));
             dtSource.Columns.Add("fullname");

@@ -66,10 +66,10 @@ namespace BelviFen.UI.Report.SalaryReport
         //Report data query
         public object GetReportData(AttendanceReportTemplateEntity templateEntity)
         {
-            string sunbstring = GenerateSubCriteria.GetSubin(templateEntity);
+            string subin = GenerateSubCriteria.GetSubin(templateEntity);
             DateTime fromdate = Convert.ToDateTime(templateEntity.FormDate);
             DateTime todate = Convert.ToDateTime(templateEntity.ToDate);
-            DataTable data = new ReimbursementBLL().getReimbursement(sunbstring, fromdate, todate);
+            DataTable data = new ReimbursementBLL().getReimbursement(subin, fromdate, todate);
             // SNO and fullname are added here because the query result does not include them, and
             // InitReport binds to both.
             data.Columns.Add("SNO", typeof(int));

@@ -49,10 +49,10 @@ namespace BelviFen.UI.Attendance
             // Clearing first means the result holds only the rows ticked now. Rows whose id is
             // null, DBNull or not an integer are skipped.
             selectedBreaks.Clear();
-            foreach (int x in gridViewMain.GetSelectedRows())
+            foreach (int rowHandle in gridViewMain.GetSelectedRows())
             {
                 int id;
-                var dr = gridViewMain.GetDataRow(x);
+                var dr = gridViewMain.GetDataRow(rowHandle);
                 if (dr["id"] != null && int.TryParse(dr["id"].ToString(), out id))
                 {
                     selectedBreaks.Add(id);

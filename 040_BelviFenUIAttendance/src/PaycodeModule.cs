@@ -165,7 +165,7 @@ namespace BelviFen.UI.Attendance
 
         public bool DeleteData(bool cancel = false)
         {
-            bool isLast = false;
+            bool success = false;
             CleanTextEditValue();
 
             // On cancel, reloads the previous record if there is one. Otherwise the panel stays
@@ -175,13 +175,13 @@ namespace BelviFen.UI.Attendance
                 if (historyPaycode != null)
                 {
                     LoadData(historyPaycode);
-                    return isLast;
+                    return success;
                 }
                 _paycode = null;
                 CCurrentRecord.AllowDelete = false;
             }
 
-            return isLast;
+            return success;
         }
 
         #endregion

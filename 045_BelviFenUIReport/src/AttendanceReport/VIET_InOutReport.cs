@@ -367,9 +367,7 @@ namespace BelviFen.UI.Report.AttendanceReport
             }
             DataTable dtDetail = new DataTable();
             DataTable dtSummary = new DataTable();
-            // Inside this method ds is the day-summary data source and hides the DisplaySettings
-            // field of the same name.
-            DaySummaryBLL ds = new DaySummaryBLL();
+            DaySummaryBLL daySummaryBLL = new DaySummaryBLL();
             DayDetailsBLL dd = new DayDetailsBLL();
 
             // Employee ids are sent in batches of at most 2000. For example, 4500 selected
@@ -403,11 +401,11 @@ namespace BelviFen.UI.Report.AttendanceReport
 
                 if (dtSummary.Rows.Count == 0)
                 {
-                    dtSummary = ds.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false);
+                    dtSummary = daySummaryBLL.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false);
                 }
                 else
                 {
-                    dtSummary.Merge(ds.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false));
+                    dtSummary.Merge(daySummaryBLL.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false));
                 }
             }
             if (remainder > 0)
@@ -430,11 +428,11 @@ namespace BelviFen.UI.Report.AttendanceReport
 
                 if (dtSummary.Rows.Count == 0)
                 {
-                    dtSummary = ds.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false);
+                    dtSummary = daySummaryBLL.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false);
                 }
                 else
                 {
-                    dtSummary.Merge(ds.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false));
+                    dtSummary.Merge(daySummaryBLL.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false));
                 }
             }
 

@@ -368,7 +368,7 @@ namespace BelviFen.UI.Report.AttendanceReport
             DataTable dtDetail = new DataTable();
             DataTable dtSummary = new DataTable();
             DaySummaryBLL daySummaryBLL = new DaySummaryBLL();
-            DayDetailsBLL dd = new DayDetailsBLL();
+            DayDetailsBLL dayDetailsBLL = new DayDetailsBLL();
 
             // Employee ids are sent in batches of at most 2000. For example, 4500 selected
             // employees give batchCount = 2 full batches and remainder = 500 left over, so there
@@ -392,11 +392,11 @@ namespace BelviFen.UI.Report.AttendanceReport
                 // returns no rows, the next batch's table takes its place.
                 if (dtDetail.Rows.Count == 0)
                 {
-                    dtDetail = dd.GetEmployeesDailyDetail(ids, templateEntity, false);
+                    dtDetail = dayDetailsBLL.GetEmployeesDailyDetail(ids, templateEntity, false);
                 }
                 else
                 {
-                    dtDetail.Merge(dd.GetEmployeesDailyDetail(ids, templateEntity, false));
+                    dtDetail.Merge(dayDetailsBLL.GetEmployeesDailyDetail(ids, templateEntity, false));
                 }
 
                 if (dtSummary.Rows.Count == 0)
@@ -419,11 +419,11 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 if (dtDetail.Rows.Count == 0)
                 {
-                    dtDetail = dd.GetEmployeesDailyDetail(ids, templateEntity, false);
+                    dtDetail = dayDetailsBLL.GetEmployeesDailyDetail(ids, templateEntity, false);
                 }
                 else
                 {
-                    dtDetail.Merge(dd.GetEmployeesDailyDetail(ids, templateEntity, false));
+                    dtDetail.Merge(dayDetailsBLL.GetEmployeesDailyDetail(ids, templateEntity, false));
                 }
 
                 if (dtSummary.Rows.Count == 0)

@@ -512,14 +512,12 @@ namespace BelviFen.UI.Report.AttendanceReport
                 {
                     if (!string.IsNullOrEmpty(item["checkin"].ToString()))
                     {
-                        string inDateTime = ReportDateTimeFormat.convertToDateTime(item["checkin"]).ToString(GlobaVaribles.TimeFormatStr);
-                        strIn += inDateTime;
+                        strIn += ReportDateTimeFormat.convertToDateTime(item["checkin"]).ToString(GlobaVaribles.TimeFormatStr);
                     }
                     strIn += "\n";
                     if (!string.IsNullOrEmpty(item["checkout"].ToString()))
                     {
-                        string outDateTime = ReportDateTimeFormat.convertToDateTime(item["checkout"]).ToString(GlobaVaribles.TimeFormatStr);
-                        strOut += outDateTime;
+                        strOut += ReportDateTimeFormat.convertToDateTime(item["checkout"]).ToString(GlobaVaribles.TimeFormatStr);
                     }
                     strOut += "\n";
                 }

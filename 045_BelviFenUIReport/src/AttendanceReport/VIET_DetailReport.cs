@@ -563,8 +563,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 {
                     if (!string.IsNullOrEmpty(temp["checkin"].ToString()))
                     {
-                        string checkInRe = ReportDateTimeFormat.convertToDateTime(temp["checkin"]).ToString(BelviFen.Global.Core.GlobaVaribles.TimeFormatStr);
-                        inStr += checkInRe;
+                        inStr += ReportDateTimeFormat.convertToDateTime(temp["checkin"]).ToString(BelviFen.Global.Core.GlobaVaribles.TimeFormatStr);
                     }
                     // A newline is added even when the check-in is empty, so line k of "in" and
                     // line k of "out" always come from the same detail row.
@@ -572,8 +571,7 @@ namespace BelviFen.UI.Report.AttendanceReport
 
                     if (!string.IsNullOrEmpty(temp["checkout"].ToString()))
                     {
-                        string checkOutRe = ReportDateTimeFormat.convertToDateTime(temp["checkout"]).ToString(BelviFen.Global.Core.GlobaVaribles.TimeFormatStr);
-                        outStr += checkOutRe;
+                        outStr += ReportDateTimeFormat.convertToDateTime(temp["checkout"]).ToString(BelviFen.Global.Core.GlobaVaribles.TimeFormatStr);
                     }
                     outStr += "\n";
                 }

@@ -24,10 +24,10 @@ namespace BelviFen.UI.Report.AttendanceReport
         {
             InitializeComponent();
 
-            BelviFen.BLL.Attendance.StatisticItemBLL bllS = new BelviFen.BLL.Attendance.StatisticItemBLL();
+            BelviFen.BLL.Attendance.StatisticItemBLL statisticItemBLL = new BelviFen.BLL.Attendance.StatisticItemBLL();
             // paycodeList must be filled before GetReportData and InitReport, which use it to pick
             // the summary columns and the header signs.
-            paycodeList = bllS.GetAllPaycode();
+            paycodeList = statisticItemBLL.GetAllPaycode();
 
             ds = ReportSettings.DisplaySettings.Clone() as DisplaySettings;
             // fmt is read once here. Every numeric cell handler formats with this same pattern.
@@ -164,8 +164,8 @@ namespace BelviFen.UI.Report.AttendanceReport
         private DataTable GetEmployeeSummaryData(string subin, AttendanceReportTemplateEntity templateEntity)
         {
             // 以薪酬项目为列进行统计
-            BelviFen.BLL.Attendance.StatisticItemBLL bllS = new BelviFen.BLL.Attendance.StatisticItemBLL();
-            paycodeList = bllS.GetAllPaycode();
+            BelviFen.BLL.Attendance.StatisticItemBLL statisticItemBLL = new BelviFen.BLL.Attendance.StatisticItemBLL();
+            paycodeList = statisticItemBLL.GetAllPaycode();
 
             BelviFen.BLL.Attendance.DaySummaryBLL dsbll = new BelviFen.BLL.Attendance.DaySummaryBLL();
             // The false argument is passed through to ConvertTableRowAndCol, the same as in

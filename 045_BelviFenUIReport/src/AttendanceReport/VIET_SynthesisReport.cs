@@ -167,10 +167,10 @@ namespace BelviFen.UI.Report.AttendanceReport
             BelviFen.BLL.Attendance.StatisticItemBLL statisticItemBLL = new BelviFen.BLL.Attendance.StatisticItemBLL();
             paycodeList = statisticItemBLL.GetAllPaycode();
 
-            BelviFen.BLL.Attendance.DaySummaryBLL dsbll = new BelviFen.BLL.Attendance.DaySummaryBLL();
+            BelviFen.BLL.Attendance.DaySummaryBLL daySummaryBLL = new BelviFen.BLL.Attendance.DaySummaryBLL();
             // The false argument is passed through to ConvertTableRowAndCol, the same as in
             // GetReportData.
-            return dsbll.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
+            return daySummaryBLL.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
         }
 
         private DataRow GetEmployeeDaySummary(DataTable dt, int emp_id, DateTime att_date)
@@ -201,7 +201,7 @@ namespace BelviFen.UI.Report.AttendanceReport
             BelviFen.BLL.Attendance.ScheduleBLL scheduleBLL = new BelviFen.BLL.Attendance.ScheduleBLL(company);
             DataTable summaryTable = new DataTable();
             #region GetDataTablFromSummaryBLL
-            BelviFen.BLL.Attendance.DaySummaryBLL dsbll = new BelviFen.BLL.Attendance.DaySummaryBLL();
+            BelviFen.BLL.Attendance.DaySummaryBLL daySummaryBLL = new BelviFen.BLL.Attendance.DaySummaryBLL();
             int pageCapacity = 2000;
 
             // The employee ids are sent in batches of 2000. For example, 4500 employees give 2
@@ -223,10 +223,10 @@ namespace BelviFen.UI.Report.AttendanceReport
                 // the schema. Later batches are merged into it. A batch that returns no rows is
                 // replaced again by the next batch.
                 if (summaryTable.Rows.Count == 0)
-                    summaryTable = dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
+                    summaryTable = daySummaryBLL.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
                 else
                 {
-                    summaryTable.Merge(dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false));
+                    summaryTable.Merge(daySummaryBLL.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false));
                 }
             }
 
@@ -242,11 +242,11 @@ namespace BelviFen.UI.Report.AttendanceReport
 
                 if (summaryTable.Rows.Count == 0)
                 {
-                    summaryTable = dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
+                    summaryTable = daySummaryBLL.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
                 }
                 else
                 {
-                    summaryTable.Merge(dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false));
+                    summaryTable.Merge(daySummaryBLL.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false));
                 }
             }
 

@@ -302,11 +302,11 @@ namespace BelviFen.UI.Report.CustomReport
                             // Clamps the stored Sort into 0..Count so a stale or out-of-range
                             // value cannot throw on Insert. For example, with 10 items left after
                             // removal, a Sort of 25 inserts at 10 and a Sort of -3 inserts at 0.
-                            int by = field.Sort < 0 ? 0 : field.Sort > this.chkListBoxFields.Items.Count ? this.chkListBoxFields.Items.Count : field.Sort;
+                            int insertIndex = field.Sort < 0 ? 0 : field.Sort > this.chkListBoxFields.Items.Count ? this.chkListBoxFields.Items.Count : field.Sort;
                             // Items are placed in list order, not Sort order. A later insert can
                             // shift an earlier one, so the final positions match Sort only when
                             // the saved sorts are consistent.
-                            this.chkListBoxFields.Items.Insert(by, item);
+                            this.chkListBoxFields.Items.Insert(insertIndex, item);
                         }
                     }
                 }

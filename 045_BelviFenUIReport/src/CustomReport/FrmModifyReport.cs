@@ -369,13 +369,13 @@ namespace BelviFen.UI.Report.CustomReport
                 DevExpress.XtraEditors.Controls.CheckedListBoxItem item = checkedListBoxControl.Items[index];
                 // The check state is saved before the slot is overwritten. Replacing the item does
                 // not keep the state, so it is restored on the item at its new position.
-                CheckState bl = checkedListBoxControl.GetItemCheckState(index);
+                CheckState checkState = checkedListBoxControl.GetItemCheckState(index);
 
                 checkedListBoxControl.Items[index] = checkedListBoxControl.Items[up];
                 checkedListBoxControl.SetItemChecked(index, checkedListBoxControl.GetItemChecked(up));
 
                 checkedListBoxControl.Items[up] = item;
-                checkedListBoxControl.Items[up].CheckState = bl;
+                checkedListBoxControl.Items[up].CheckState = checkState;
                 checkedListBoxControl.SelectedIndex = up;
             }
         }

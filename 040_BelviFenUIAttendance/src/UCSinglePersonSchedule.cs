@@ -64,8 +64,8 @@ namespace BelviFen.UI.Attendance
         {
             // The label name minus "lab" is the lookup key, for example labSunday gives Sunday.
             // Renaming a label changes its key.
-            string tag = lab.Name.Substring("lab".Length);
-            lab.Text = crm.GetString(tag, tag);
+            string key = lab.Name.Substring("lab".Length);
+            lab.Text = crm.GetString(key, key);
         }
 
         #endregion 构造函数

@@ -263,15 +263,15 @@ namespace BelviFen.UI.Attendance
             LoadScheduleInfo();
         }
 
-        private void SetMonth(int num)
+        private void SetMonth(int month)
         {
-            IntMonth = num;
-            cmbMonth.SelectedIndex = num - 1;
+            IntMonth = month;
+            cmbMonth.SelectedIndex = month - 1;
         }
 
-        private void SetYear(int num)
+        private void SetYear(int year)
         {
-            IntYear = num;
+            IntYear = year;
             edtYear.Value = IntYear;
         }
 
@@ -1077,12 +1077,12 @@ namespace BelviFen.UI.Attendance
         {
             if (this.colorSetFrm != null)
             {
-                int thisWidth = this.xtraScrollableControl1.Width - colorSetFrm.Width;
-                int thisHeigth = (int)Math.Floor((xtraScrollableControl1.Height - colorSetFrm.Height) / 2.0);
-                thisWidth = thisWidth < 0 ? 0 : thisWidth;
-                thisHeigth = thisHeigth < 0 ? 0 : thisHeigth;
+                int left = this.xtraScrollableControl1.Width - colorSetFrm.Width;
+                int top = (int)Math.Floor((xtraScrollableControl1.Height - colorSetFrm.Height) / 2.0);
+                left = left < 0 ? 0 : left;
+                top = top < 0 ? 0 : top;
 
-                this.colorSetFrm.Location = new System.Drawing.Point(thisWidth, thisHeigth);
+                this.colorSetFrm.Location = new System.Drawing.Point(left, top);
             }
         }
 
@@ -1099,11 +1099,11 @@ namespace BelviFen.UI.Attendance
                 this.xtraScrollableControl1.Controls.Add(colorSetFrm);
                 colorSetFrm.BringToFront();
 
-                int thisWidth = this.xtraScrollableControl1.Width - colorSetFrm.Width;
-                int thisHeigth = (int)Math.Floor((xtraScrollableControl1.Height - colorSetFrm.Height) / 2.0);
-                thisWidth = thisWidth < 0 ? 0 : thisWidth;
-                thisHeigth = thisHeigth < 0 ? 0 : thisHeigth;
-                this.colorSetFrm.Location = new System.Drawing.Point(thisWidth, thisHeigth);
+                int left = this.xtraScrollableControl1.Width - colorSetFrm.Width;
+                int top = (int)Math.Floor((xtraScrollableControl1.Height - colorSetFrm.Height) / 2.0);
+                left = left < 0 ? 0 : left;
+                top = top < 0 ? 0 : top;
+                this.colorSetFrm.Location = new System.Drawing.Point(left, top);
                 this.colorSetFrm.FrmClosedEvent += CellColorsEvent;
 
                 colorSetFrm.Show();
@@ -1604,7 +1604,7 @@ namespace BelviFen.UI.Attendance
         public void GetDateTime(ref DateTime dtStart, ref DateTime dtEnd)
         {
             DateTime currentDate = new DateTime(IntYear, IntMonth, 1);
-            int day = DateTime.DaysInMonth(currentDate.Year, currentDate.Month);
+            int daysInMonth = DateTime.DaysInMonth(currentDate.Year, currentDate.Month);
             int firstDayOfWeek = Convert.ToInt16(currentDate.DayOfWeek);
             int frontTempday = 0;
             // DayOfWeek 0 is Sunday, so a month starting on Sunday needs no leading days and
@@ -1616,7 +1616,7 @@ namespace BelviFen.UI.Attendance
             }
             // Only a positive remainder extends dtEnd. A month that already fills the grid keeps
             // its own last day.
-            int lastTempDay = 42 - frontTempday - day;
+            int lastTempDay = 42 - frontTempday - daysInMonth;
             if (lastTempDay > 0)
             {
                 dtEnd = dtEnd.AddDays(lastTempDay).Date;

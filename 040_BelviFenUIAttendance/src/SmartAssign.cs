@@ -143,8 +143,6 @@ namespace BelviFen.UI.Attendance
 
                         if (obj is Department)
                         {
-                            Department objDepartment = obj as Department;
-
                             assign = datasDetail.FindAll(delegate(SmartAssignDetail itemDetail)
                             {
                                 if (itemDetail.type == (int)EnumAssignType.Department && itemDetail.department != null)
@@ -163,7 +161,6 @@ namespace BelviFen.UI.Attendance
                         }
                         else if (obj is Employee)
                         {
-                            Employee objEmployee = obj as Employee;
                             assign = datasDetail.FindAll(delegate(SmartAssignDetail itemDetail)
                             {
                                 if (itemDetail.type == (int)EnumAssignType.Employee && itemDetail.employee != null)
@@ -195,19 +192,19 @@ namespace BelviFen.UI.Attendance
                         {
                             // Matches by shift id only; when several stored rows share the shift,
                             // the first row's id and Inherited flag are carried over.
-                            List<SmartAssignObject> tmpAssignObject = assign.shifts.FindAll(delegate(SmartAssignObject itemtmp1)
+                            List<SmartAssignObject> storedShifts = assign.shifts.FindAll(delegate(SmartAssignObject stored)
                             {
-                                return (itemtmp1.shift.id == itemshift.id);
+                                return (stored.shift.id == itemshift.id);
                             });
 
-                            if (tmpAssignObject != null && tmpAssignObject.Count > 0)
+                            if (storedShifts != null && storedShifts.Count > 0)
                             {
                                 // The Shift from this.shifts replaces the stored one, so both
                                 // lists always hold the objects loaded when the form opened.
                                 shiftsRight.Add(new SmartAssignObject()
                                 {
-                                    id = tmpAssignObject[0].id,
-                                    Inherited = tmpAssignObject[0].Inherited,
+                                    id = storedShifts[0].id,
+                                    Inherited = storedShifts[0].Inherited,
                                     shift = itemshift
                                 });
                             }

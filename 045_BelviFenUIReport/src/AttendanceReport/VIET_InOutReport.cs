@@ -209,8 +209,8 @@ namespace BelviFen.UI.Report.AttendanceReport
             InitializeComponent();
             // The paycode list is loaded once per report instance and reused by every call to
             // GetReportData.
-            StatisticItemBLL item = new StatisticItemBLL();
-            this.paycodeList = item.GetAllPaycode();
+            StatisticItemBLL statisticItemBLL = new StatisticItemBLL();
+            this.paycodeList = statisticItemBLL.GetAllPaycode();
 
             // The display settings are cloned, so changes made elsewhere after construction do not
             // affect the formatting of this report.
@@ -367,10 +367,8 @@ namespace BelviFen.UI.Report.AttendanceReport
             }
             DataTable dtDetail = new DataTable();
             DataTable dtSummary = new DataTable();
-            // Inside this method ds is the day-summary data source and hides the DisplaySettings
-            // field of the same name.
-            DaySummaryBLL ds = new DaySummaryBLL();
-            DayDetailsBLL dd = new DayDetailsBLL();
+            DaySummaryBLL daySummaryBLL = new DaySummaryBLL();
+            DayDetailsBLL dayDetailsBLL = new DayDetailsBLL();
 
             // Employee ids are sent in batches of at most 2000. For example, 4500 selected
             // employees give batchCount = 2 full batches and remainder = 500 left over, so there
@@ -394,20 +392,20 @@ namespace BelviFen.UI.Report.AttendanceReport
                 // returns no rows, the next batch's table takes its place.
                 if (dtDetail.Rows.Count == 0)
                 {
-                    dtDetail = dd.GetEmployeesDailyDetail(ids, templateEntity, false);
+                    dtDetail = dayDetailsBLL.GetEmployeesDailyDetail(ids, templateEntity, false);
                 }
                 else
                 {
-                    dtDetail.Merge(dd.GetEmployeesDailyDetail(ids, templateEntity, false));
+                    dtDetail.Merge(dayDetailsBLL.GetEmployeesDailyDetail(ids, templateEntity, false));
                 }
 
                 if (dtSummary.Rows.Count == 0)
                 {
-                    dtSummary = ds.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false);
+                    dtSummary = daySummaryBLL.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false);
                 }
                 else
                 {
-                    dtSummary.Merge(ds.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false));
+                    dtSummary.Merge(daySummaryBLL.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false));
                 }
             }
             if (remainder > 0)
@@ -421,20 +419,20 @@ namespace BelviFen.UI.Report.AttendanceReport
                 }
                 if (dtDetail.Rows.Count == 0)
                 {
-                    dtDetail = dd.GetEmployeesDailyDetail(ids, templateEntity, false);
+                    dtDetail = dayDetailsBLL.GetEmployeesDailyDetail(ids, templateEntity, false);
                 }
                 else
                 {
-                    dtDetail.Merge(dd.GetEmployeesDailyDetail(ids, templateEntity, false));
+                    dtDetail.Merge(dayDetailsBLL.GetEmployeesDailyDetail(ids, templateEntity, false));
                 }
 
                 if (dtSummary.Rows.Count == 0)
                 {
-                    dtSummary = ds.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false);
+                    dtSummary = daySummaryBLL.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false);
                 }
                 else
                 {
-                    dtSummary.Merge(ds.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false));
+                    dtSummary.Merge(daySummaryBLL.ConvertTableRowAndCol(paycodeList, ids, templateEntity, false));
                 }
             }
 
@@ -514,14 +512,12 @@ namespace BelviFen.UI.Report.AttendanceReport
                 {
                     if (!string.IsNullOrEmpty(item["checkin"].ToString()))
                     {
-                        string inDateTime = ReportDateTimeFormat.convertToDateTime(item["checkin"]).ToString(GlobaVaribles.TimeFormatStr);
-                        strIn += inDateTime;
+                        strIn += ReportDateTimeFormat.convertToDateTime(item["checkin"]).ToString(GlobaVaribles.TimeFormatStr);
                     }
                     strIn += "\n";
                     if (!string.IsNullOrEmpty(item["checkout"].ToString()))
                     {
-                        string outDateTime = ReportDateTimeFormat.convertToDateTime(item["checkout"]).ToString(GlobaVaribles.TimeFormatStr);
-                        strOut += outDateTime;
+                        strOut += ReportDateTimeFormat.convertToDateTime(item["checkout"]).ToString(GlobaVaribles.TimeFormatStr);
                     }
                     strOut += "\n";
                 }

@@ -24,10 +24,10 @@ namespace BelviFen.UI.Report.AttendanceReport
         {
             InitializeComponent();
 
-            BelviFen.BLL.Attendance.StatisticItemBLL bllS = new BelviFen.BLL.Attendance.StatisticItemBLL();
+            BelviFen.BLL.Attendance.StatisticItemBLL statisticItemBLL = new BelviFen.BLL.Attendance.StatisticItemBLL();
             // paycodeList must be filled before GetReportData and InitReport, which use it to pick
             // the summary columns and the header signs.
-            paycodeList = bllS.GetAllPaycode();
+            paycodeList = statisticItemBLL.GetAllPaycode();
 
             ds = ReportSettings.DisplaySettings.Clone() as DisplaySettings;
             // fmt is read once here. Every numeric cell handler formats with this same pattern.
@@ -164,13 +164,13 @@ namespace BelviFen.UI.Report.AttendanceReport
         private DataTable GetEmployeeSummaryData(string subin, AttendanceReportTemplateEntity templateEntity)
         {
             // 以薪酬项目为列进行统计
-            BelviFen.BLL.Attendance.StatisticItemBLL bllS = new BelviFen.BLL.Attendance.StatisticItemBLL();
-            paycodeList = bllS.GetAllPaycode();
+            BelviFen.BLL.Attendance.StatisticItemBLL statisticItemBLL = new BelviFen.BLL.Attendance.StatisticItemBLL();
+            paycodeList = statisticItemBLL.GetAllPaycode();
 
-            BelviFen.BLL.Attendance.DaySummaryBLL dsbll = new BelviFen.BLL.Attendance.DaySummaryBLL();
+            BelviFen.BLL.Attendance.DaySummaryBLL daySummaryBLL = new BelviFen.BLL.Attendance.DaySummaryBLL();
             // The false argument is passed through to ConvertTableRowAndCol, the same as in
             // GetReportData.
-            return dsbll.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
+            return daySummaryBLL.ConvertTableRowAndCol(paycodeList, subin, templateEntity, false);
         }
 
         private DataRow GetEmployeeDaySummary(DataTable dt, int emp_id, DateTime att_date)
@@ -201,7 +201,7 @@ namespace BelviFen.UI.Report.AttendanceReport
             BelviFen.BLL.Attendance.ScheduleBLL scheduleBLL = new BelviFen.BLL.Attendance.ScheduleBLL(company);
             DataTable summaryTable = new DataTable();
             #region GetDataTablFromSummaryBLL
-            BelviFen.BLL.Attendance.DaySummaryBLL dsbll = new BelviFen.BLL.Attendance.DaySummaryBLL();
+            BelviFen.BLL.Attendance.DaySummaryBLL daySummaryBLL = new BelviFen.BLL.Attendance.DaySummaryBLL();
             int pageCapacity = 2000;
 
             // The employee ids are sent in batches of 2000. For example, 4500 employees give 2
@@ -223,10 +223,10 @@ namespace BelviFen.UI.Report.AttendanceReport
                 // the schema. Later batches are merged into it. A batch that returns no rows is
                 // replaced again by the next batch.
                 if (summaryTable.Rows.Count == 0)
-                    summaryTable = dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
+                    summaryTable = daySummaryBLL.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
                 else
                 {
-                    summaryTable.Merge(dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false));
+                    summaryTable.Merge(daySummaryBLL.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false));
                 }
             }
 
@@ -242,11 +242,11 @@ namespace BelviFen.UI.Report.AttendanceReport
 
                 if (summaryTable.Rows.Count == 0)
                 {
-                    summaryTable = dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
+                    summaryTable = daySummaryBLL.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false);
                 }
                 else
                 {
-                    summaryTable.Merge(dsbll.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false));
+                    summaryTable.Merge(daySummaryBLL.ConvertTableRowAndCol(paycodeList, empIds, templateEntity, false));
                 }
             }
 
@@ -540,8 +540,7 @@ namespace BelviFen.UI.Report.AttendanceReport
                 TimeSpan ts = TimeSpan.FromMinutes(kv.Value);
                 // The dictionary values are minutes. Each one is wrapped in a TimeSpan and rounded
                 // according to the rule for its own item.
-                double min = ReportSettings.Round(kv.Key, ts, BelviFen.BLL.Report.Unit.Minute);
-                dict[kv.Key] = min;
+                dict[kv.Key] = ReportSettings.Round(kv.Key, ts, BelviFen.BLL.Report.Unit.Minute);
             }
         }
 

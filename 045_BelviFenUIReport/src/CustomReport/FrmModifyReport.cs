@@ -302,11 +302,11 @@ namespace BelviFen.UI.Report.CustomReport
                             // Clamps the stored Sort into 0..Count so a stale or out-of-range
                             // value cannot throw on Insert. For example, with 10 items left after
                             // removal, a Sort of 25 inserts at 10 and a Sort of -3 inserts at 0.
-                            int by = field.Sort < 0 ? 0 : field.Sort > this.chkListBoxFields.Items.Count ? this.chkListBoxFields.Items.Count : field.Sort;
+                            int insertIndex = field.Sort < 0 ? 0 : field.Sort > this.chkListBoxFields.Items.Count ? this.chkListBoxFields.Items.Count : field.Sort;
                             // Items are placed in list order, not Sort order. A later insert can
                             // shift an earlier one, so the final positions match Sort only when
                             // the saved sorts are consistent.
-                            this.chkListBoxFields.Items.Insert(by, item);
+                            this.chkListBoxFields.Items.Insert(insertIndex, item);
                         }
                     }
                 }
@@ -369,13 +369,13 @@ namespace BelviFen.UI.Report.CustomReport
                 DevExpress.XtraEditors.Controls.CheckedListBoxItem item = checkedListBoxControl.Items[index];
                 // The check state is saved before the slot is overwritten. Replacing the item does
                 // not keep the state, so it is restored on the item at its new position.
-                CheckState bl = checkedListBoxControl.GetItemCheckState(index);
+                CheckState checkState = checkedListBoxControl.GetItemCheckState(index);
 
                 checkedListBoxControl.Items[index] = checkedListBoxControl.Items[up];
                 checkedListBoxControl.SetItemChecked(index, checkedListBoxControl.GetItemChecked(up));
 
                 checkedListBoxControl.Items[up] = item;
-                checkedListBoxControl.Items[up].CheckState = bl;
+                checkedListBoxControl.Items[up].CheckState = checkState;
                 checkedListBoxControl.SelectedIndex = up;
             }
         }
@@ -425,10 +425,10 @@ namespace BelviFen.UI.Report.CustomReport
             {
                 for (int i = 0; i < objs.Count; i++)
                 {
-                    object item1 = objs[i];
-                    if (item1 is CheckItem)
+                    object checkedValue = objs[i];
+                    if (checkedValue is CheckItem)
                     {
-                        CustomAttribute ca = (item1 as CheckItem).value as CustomAttribute;
+                        CustomAttribute ca = (checkedValue as CheckItem).value as CustomAttribute;
                         // Reuses an existing ReportField with the same fieldKey so its identity is
                         // kept. Only fields with no match are created new.
                         ReportField reportField = reportFields.Find(p => p.fieldKey == ca.FieldKey);

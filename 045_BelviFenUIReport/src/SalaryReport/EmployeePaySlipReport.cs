@@ -29,7 +29,7 @@ namespace BelviFen.UI.Report.SalaryReport
         /// Finds the paycode whose yearlyLimit sets the leave balance. Keep it in step with the
         /// pc_code 14 tests in the per-employee exception loop.
         /// </summary>
-        private static readonly Predicate<Paycode> eq=delegate(Paycode item)
+        private static readonly Predicate<Paycode> isExceptionLeave=delegate(Paycode item)
         {
             if (item.pc_code == 14)
                 return true;
@@ -154,7 +154,7 @@ namespace BelviFen.UI.Report.SalaryReport
             weeklyOffList = new List<string>();
             holidayList = new List<string>();
             weekandHolidayList = new List<string>();
-            int rvalue = 0;
+            int weekendHolidays = 0;
             for (DateTime temDate = startDate; temDate <= endDate; temDate = temDate.AddDays(1))
             {
                 if (GenerateSubCriteria.isWeekend(company, temDate))
@@ -168,7 +168,7 @@ namespace BelviFen.UI.Report.SalaryReport
                         weeklyOffList.Add(temDate.ToString("yyyyMMdd"));
                         weekandHolidayList.Add(temDate.ToString("yyyyMMdd"));
                         holidayList.Add(temDate.ToString("yyyyMMdd"));
-                        rvalue++;
+                        weekendHolidays++;
                     }
                 }
                 else if (GenerateSubCriteria.isHoliday(new ScheduleBLL(company), temDate) != null)
@@ -176,19 +176,19 @@ namespace BelviFen.UI.Report.SalaryReport
                     holidayList.Add(temDate.ToString("yyyyMMdd"));
                 }
             }
-            return rvalue;
+            return weekendHolidays;
         }
 
         public object GetReportData(AttendanceReportTemplateEntity templateEntity)
         {
-            string rs = "";
+            string subin = "";
             // Month is 1 to 12, and the abbreviation array is indexed from 0.
             titlestr = crm.GetString(GlobaVaribles.strMonthsAbbr[Convert.ToDateTime(templateEntity.FormDate).Month - 1], "");
 
-            rs = GenerateSubCriteria.GetSubin(templateEntity);
+            subin = GenerateSubCriteria.GetSubin(templateEntity);
 
             string month = DateTimeExtend.ToLocaleFormat(Convert.ToDateTime(templateEntity.FormDate));
-            DataTable data = new PaylsipRecordsBLL().getPaylsipRecords(rs, month);
+            DataTable data = new PaylsipRecordsBLL().getPaylsipRecords(subin, month);
 
             // The caller gets null rather than an empty table when there are no payslip records.
             if (data == null || data.Rows.Count == 0)
@@ -221,9 +221,9 @@ namespace BelviFen.UI.Report.SalaryReport
 
             //统计员工应出勤天数
             List<Employee> employees = new List<Employee>();
-            // rs is a comma-separated list of employee ids; an empty rs gives no employees.
-            if (!string.IsNullOrEmpty(rs))
-                foreach (string emp in rs.Split(','))
+            // subin is a comma-separated list of employee ids; an empty subin gives no employees.
+            if (!string.IsNullOrEmpty(subin))
+                foreach (string emp in subin.Split(','))
                     employees.Add(new Employee() { id = emp.ToInt() });
 
 
@@ -249,7 +249,7 @@ namespace BelviFen.UI.Report.SalaryReport
                 });
 
             //找出各个员工的薪资扣除方式的项目
-            Paycode pcExceptionLeave = (new PaycodeBLL()).GetAllPaycode().Find(eq);
+            Paycode pcExceptionLeave = (new PaycodeBLL()).GetAllPaycode().Find(isExceptionLeave);
 
             data.Columns.Add("Location");
             data.Columns.Add("emp_type");
@@ -528,8 +528,7 @@ namespace BelviFen.UI.Report.SalaryReport
         {
             if (e.Value != null && !(e.Value is DBNull))
             {
-                decimal temp = Math.Round(decimal.Parse(e.Value.ToString()), 2);
-                e.Value = temp.ToString();
+                e.Value = Math.Round(decimal.Parse(e.Value.ToString()), 2).ToString();
             }
         }
 

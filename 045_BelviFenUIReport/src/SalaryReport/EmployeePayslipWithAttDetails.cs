@@ -258,10 +258,10 @@ namespace BelviFen.UI.Report.SalaryReport
             // The month is taken from FormDate as 1 to 12, and the minus 1 turns it into a 0-based
             // index into the abbreviation array.
             titlestr = crm.GetString(BelviFen.Global.Core.GlobaVaribles.strMonthsAbbr[Convert.ToDateTime(templateEntity.FormDate).Month - 1], "");
-            BelviFen.BLL.Salary.PaylsipRecordsBLL paylsipDal = new BelviFen.BLL.Salary.PaylsipRecordsBLL();
-            DataTable paylsipCodeData = paylsipDal.getPaycode(subin, salaryMonth);
+            BelviFen.BLL.Salary.PaylsipRecordsBLL paylsipRecordsBLL = new BelviFen.BLL.Salary.PaylsipRecordsBLL();
+            DataTable paylsipCodeData = paylsipRecordsBLL.getPaycode(subin, salaryMonth);
 
-            DataTable data = paylsipDal.getPaylsipRecords(subin, salaryMonth);
+            DataTable data = paylsipRecordsBLL.getPaylsipRecords(subin, salaryMonth);
             // With no payslip rows for the month, the method returns null, so callers must handle
             // null as no report. The running totals stay unchanged in that case.
             if (data == null || data.Rows.Count == 0)
@@ -280,11 +280,11 @@ namespace BelviFen.UI.Report.SalaryReport
             BelviFen.BLL.Attendance.ScheduleBLL scheduleBll = new BelviFen.BLL.Attendance.ScheduleBLL(company);
             BelviFen.BLL.Attendance.ExceptionAssignBLL ExceptBLL = new BelviFen.BLL.Attendance.ExceptionAssignBLL();
 
-            List<string> weeklyOffList = new List<string>(), holidayList = new List<string>(), deathWorkingList = new List<string>();
+            List<string> weeklyOffList = new List<string>(), holidayList = new List<string>(), weekandHolidayList = new List<string>();
             // The third list holds the days that are both weekend and holiday, in "yyyyMMdd" form.
             // It is used later in the present-days filter, so its entries must use the same text
             // form as DaySummary.workday, or Contains never matches.
-            int weekAndHoliday = CalculateDays(company, startDate, endDate, out weeklyOffList, out holidayList, out deathWorkingList);
+            int weekAndHoliday = CalculateDays(company, startDate, endDate, out weeklyOffList, out holidayList, out weekandHolidayList);
 
             int weeklyOffCount = weeklyOffList.Count;
             int holidayCount = holidayList.Count;
@@ -376,11 +376,11 @@ namespace BelviFen.UI.Report.SalaryReport
 
                 // The filter is built by string concatenation with employee_id inside quotes. A
                 // value that contains a quote would break the Select expression.
-                DataRow[] datastatic = paylsipCodeData.Select(("employee_id='") + data.Rows[i]["employee_id"].ToString() + "'");
-                for (int j = 0; j < datastatic.Length; j++)
+                DataRow[] paycodeRows = paylsipCodeData.Select(("employee_id='") + data.Rows[i]["employee_id"].ToString() + "'");
+                for (int j = 0; j < paycodeRows.Length; j++)
                 {
 
-                         var employeeExceptionId = datastatic[j]["pc_code"].ToString();
+                         var employeeExceptionId = paycodeRows[j]["pc_code"].ToString();
 
                          // pc_code "11" is stored as SL, "13" as PL and "14" as CL. Any other code
                          // is ignored.
@@ -390,28 +390,28 @@ namespace BelviFen.UI.Report.SalaryReport
 
                                  if (SL == -1)
                                  {
-                                     SL = Convert.ToDecimal(datastatic[j]["yearlyLimit"]);
+                                     SL = Convert.ToDecimal(paycodeRows[j]["yearlyLimit"]);
                                      data.Rows[i]["sansl"] = SL;
                                  }
-                                 balancedSL += Convert.ToDecimal(datastatic[j]["exceptionDays"]);
+                                 balancedSL += Convert.ToDecimal(paycodeRows[j]["exceptionDays"]);
                                  break;
 
                              case "13":
                                  if (PL == -1)
                                  {
-                                     PL = Convert.ToDecimal(datastatic[j]["yearlyLimit"]);
+                                     PL = Convert.ToDecimal(paycodeRows[j]["yearlyLimit"]);
                                      data.Rows[i]["sanpl"] = PL;
                                  }
-                                 balancePL += Convert.ToDecimal(datastatic[j]["exceptionDays"]);
+                                 balancePL += Convert.ToDecimal(paycodeRows[j]["exceptionDays"]);
                                  break;
 
                              case "14":
                                  if (CL == -1)
                                  {
-                                     CL = Convert.ToDecimal(datastatic[j]["yearlyLimit"]);
+                                     CL = Convert.ToDecimal(paycodeRows[j]["yearlyLimit"]);
                                      data.Rows[i]["sancl"] = CL;
                                  }
-                                 balancedCL += Convert.ToDecimal(datastatic[j]["exceptionDays"]);
+                                 balancedCL += Convert.ToDecimal(paycodeRows[j]["exceptionDays"]);
                                  break;
                          }
                  }

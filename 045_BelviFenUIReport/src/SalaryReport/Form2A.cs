@@ -279,12 +279,12 @@ namespace BelviFen.UI.Report.SalaryReport
             this.PageInfo.Format = crm.GetString("TipPageInfo");
             this.PageDateTime.Text = crm.GetString("TipPageDateTime") + BelviFen.Global.Utilities.ReportDateTimeFormat.GetReportDateTimeString(DateTime.Now.ToString());
 
-            string text;
+            string companyName;
             bool isVisible;
             Image image;
-            BelviFen.BLL.HR.CompanyLogo.Get(out text, out image, out isVisible);
+            BelviFen.BLL.HR.CompanyLogo.Get(out companyName, out image, out isVisible);
 
-            this.CompanyName.Text = text;
+            this.CompanyName.Text = companyName;
             this.PictureBoxCompanyLogo.Image = image;
 
             // With the logo hidden, the header labels take the separator line's full width. They
@@ -309,8 +309,7 @@ namespace BelviFen.UI.Report.SalaryReport
         {
             if (e.Value != null && e.Value != DBNull.Value)
             { 
-                decimal netPay = Math.Round(decimal.Parse(e.Value.ToString()), 2, MidpointRounding.ToEven);
-                e.Value = netPay.ToString();
+                e.Value = Math.Round(decimal.Parse(e.Value.ToString()), 2, MidpointRounding.ToEven).ToString();
             }
         }
 

@@ -63,12 +63,12 @@ namespace BelviFen.UI.Report.SalaryReport
         /// <returns></returns>
         public object GetReportData(BelviFen.Entities.Report.AttendanceReportTemplateEntity templateEntity)
         {
-            string DeptIDs = GenerateSubCriteria.GetSubin(templateEntity);
+            string subin = GenerateSubCriteria.GetSubin(templateEntity);
             DateTime fromDate = Convert.ToDateTime(templateEntity.FormDate);
             DateTime toDate = Convert.ToDateTime(templateEntity.ToDate);
 
             LoanDetailsBLL loanDetailsBLL = new LoanDetailsBLL();
-            DataTable tempTable = loanDetailsBLL.getLoanDetails(DeptIDs, fromDate, toDate);
+            DataTable tempTable = loanDetailsBLL.getLoanDetails(subin, fromDate, toDate);
 
             // All repayments are loaded once and filtered in memory for each row, rather than
             // queried per loan.
@@ -183,15 +183,15 @@ namespace BelviFen.UI.Report.SalaryReport
 
             //设置标题
             string strCompanyName = string.Empty;
-            bool LogoIsEmpty = false;
+            bool showLogo = false;
             Image imgLogo = null;
-            BelviFen.BLL.HR.CompanyLogo.Get(out strCompanyName, out imgLogo, out LogoIsEmpty);
+            BelviFen.BLL.HR.CompanyLogo.Get(out strCompanyName, out imgLogo, out showLogo);
 
             CompanyName.Text = strCompanyName;
             PictureBoxCompanyLogo.Image = imgLogo;
 
             // When a logo is present, the three header labels take spLine's left edge and width.
-            if (LogoIsEmpty==false)
+            if (showLogo==false)
             {
                 this.CompanyName.LeftF = this.spLine.LeftF;
                 this.CompanyName.WidthF =this.spLine.WidthF;
@@ -215,8 +215,7 @@ namespace BelviFen.UI.Report.SalaryReport
             // 2.34.
             if (e.Value != null && !string.IsNullOrEmpty(e.Value.ToString()))
             {
-                decimal realValue = Math.Round(decimal.Parse(e.Value.ToString()),2);
-                e.Value = realValue.ToString();
+                e.Value = Math.Round(decimal.Parse(e.Value.ToString()),2).ToString();
             }
         }
     }

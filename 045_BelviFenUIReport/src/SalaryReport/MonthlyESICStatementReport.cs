@@ -100,14 +100,14 @@ namespace BelviFen.UI.Report.SalaryReport
             // The time is taken when the report is set up, not when each page is printed.
             this.PageDateTime.Text = crm.GetString("TipPageDateTime") + ReportDateTimeFormat.GetReportDateTimeString(DateTime.Now.ToString());
 
-            string title = string.Empty;
-            bool is_null = false;
-            Image ing = null;
-            CompanyLogo.Get(out title, out ing, out is_null);
-            this.CompanyName.Text = title;
-            PictureBoxCompanyLogo.Image = ing;
+            string companyName = string.Empty;
+            bool showLogo = false;
+            Image logo = null;
+            CompanyLogo.Get(out companyName, out logo, out showLogo);
+            this.CompanyName.Text = companyName;
+            PictureBoxCompanyLogo.Image = logo;
             //如果公司Logo非空，则公司名称和报表标题和区间都左右移一部分
-            if (!is_null)
+            if (!showLogo)
             {
                 // The labels move from x=270, width 381, to the separator line's full span of x=0,
                 // width 791.
@@ -131,8 +131,7 @@ namespace BelviFen.UI.Report.SalaryReport
                 // Round to two places before display, e.g. 1234.567 becomes 1234.57. Decimal
                 // Math.Round rounds midpoints to even, so 2.345 gives 2.34. Parsing uses the
                 // current culture.
-                decimal d = Math.Round(decimal.Parse(e.Value.ToString()), 2);
-                e.Value = d.ToString();
+                e.Value = Math.Round(decimal.Parse(e.Value.ToString()), 2).ToString();
             }
         }
     }

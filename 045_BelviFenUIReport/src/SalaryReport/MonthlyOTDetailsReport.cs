@@ -28,11 +28,11 @@ namespace BelviFen.UI.Report.SalaryReport
 
         public object GetReportData(AttendanceReportTemplateEntity templateEntity)
         {
-            string strDepartmentPin
+            string subin
                 = GenerateSubCriteria.GetSubin(templateEntity);
-            string fromDate = Convert.ToDateTime(templateEntity.FormDate).ToLocaleFormat();           
+            string month = Convert.ToDateTime(templateEntity.FormDate).ToLocaleFormat();           
 
-            DataTable dtSource = new PaylsipRecordsBLL().getPaylsipRecords(strDepartmentPin, fromDate);
+            DataTable dtSource = new PaylsipRecordsBLL().getPaylsipRecords(subin, month);
             // These added columns are the "SNO" and "fullname" names that InitReport binds to.
             dtSource.Columns.Add("SNO", typeof(int));
             dtSource.Columns.Add("fullname");
@@ -130,8 +130,7 @@ namespace BelviFen.UI.Report.SalaryReport
         {
             if (e.Value != null && e.Value != DBNull.Value)
             {
-                decimal d = Math.Round(decimal.Parse(e.Value.ToString()), 2);
-                e.Value = d.ToString();
+                e.Value = Math.Round(decimal.Parse(e.Value.ToString()), 2).ToString();
             }
         }
     }

@@ -76,12 +76,12 @@ namespace BelviFen.UI.Report.SalaryReport
         public object GetReportData(AttendanceReportTemplateEntity templateEntity)
         {
             //部门查询
-            string sqlCriteria = GenerateSubCriteria.GetSubin(templateEntity);
+            string subin = GenerateSubCriteria.GetSubin(templateEntity);
             
-            string fromDate = Convert.ToDateTime(templateEntity.FormDate).ToLocaleFormat();
+            string month = Convert.ToDateTime(templateEntity.FormDate).ToLocaleFormat();
       
             PaylsipRecordsBLL paylsipRecordsBLL = new PaylsipRecordsBLL();
-            DataTable data = paylsipRecordsBLL.getPaylsipRecords(sqlCriteria,fromDate);
+            DataTable data = paylsipRecordsBLL.getPaylsipRecords(subin,month);
             // These columns must exist before InitReport binds the "SNO" and "fullname" fields.
             data.Columns.Add("SNO", typeof(int));
             data.Columns.Add("fullname");
@@ -182,8 +182,7 @@ namespace BelviFen.UI.Report.SalaryReport
         {
             if (e.Value != null && !(e.Value is DBNull))
             {
-                decimal d = Math.Round(decimal.Parse(e.Value.ToString()), 2);
-                e.Value = d.ToString();
+                e.Value = Math.Round(decimal.Parse(e.Value.ToString()), 2).ToString();
             }
         }
 

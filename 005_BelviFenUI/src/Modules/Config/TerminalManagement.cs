@@ -194,8 +194,7 @@ namespace BelviFen.UI.Modules.Config
                 con = con.Parent;
             }
 
-            MainForm main = (MainForm)con;
-            return main;
+            return (MainForm)con;
         }
 
         /// <summary>

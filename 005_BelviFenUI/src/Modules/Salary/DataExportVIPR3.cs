@@ -14,11 +14,9 @@ namespace BelviFen.UI.Modules.Salary
 
         public bool Export(DataTable dt, string fileName)
         {
-            bool result = false;
             string[] strs = DataTable2StrArray(dt);
             FileHelper fileHelper = new FileHelper();
-            result = fileHelper.Write(strs, fileName);
-            return result;
+            return fileHelper.Write(strs, fileName);
         }
         /// <summary>
         /// PadLeft only widens, so a longer value keeps its full length and shifts every later

@@ -15,11 +15,9 @@ namespace BelviFen.UI.Modules.Salary
 
         public bool Export(DataTable dt, string fileName)
         {
-            bool result = false;
             string[] strs = DataTable2StrArray(dt);
             FileHelper fileHelper = new FileHelper();
-            result = fileHelper.Write(strs, fileName);
-            return result;
+            return fileHelper.Write(strs, fileName);
         }
         /// <summary>
         /// PadLeft only widens, so a value longer than its width shifts later fields. Null cells

@@ -188,13 +188,12 @@ namespace BelviFen.UI.Modules.Salary
             if (rbGroupFilter.Checked)
             {
                 type = 1;
-                // Assumes the picker returns a List<int>.
-                selectedIds = (List<int>)selectGroupModel.GetSelectedGroupItemID();
+                selectedIds = selectGroupModel.GetSelectedGroupItemID();
             }
             if (rbSelectFrom.Checked)
             {
                 type = 2;
-                selectedIds = (List<int>)selectEmployeeModel.GetSelectedEmployeeID();
+                selectedIds = selectEmployeeModel.GetSelectedEmployeeID();
             }
 
             //是不是有需要选择人员和班次，但是没有选择的情况。
@@ -426,9 +425,9 @@ namespace BelviFen.UI.Modules.Salary
             {
                 SelectAllEmployeeChecked=rbAllFilter.Checked,
                 SelectGroupChecked = rbGroupFilter.Checked,
-                SelectedGroupList = (List<int>)selectGroupModel.GetSelectedGroupItemID(),
+                SelectedGroupList = selectGroupModel.GetSelectedGroupItemID(),
                 SelectEmployeeListChecked = rbSelectFrom.Checked,
-                SelectedEmployeesList = (List<int>)selectEmployeeModel.GetSelectedEmployeeID()
+                SelectedEmployeesList = selectEmployeeModel.GetSelectedEmployeeID()
             };
 
             // This is the only place subin is set.

@@ -219,7 +219,7 @@ namespace BelviFen.UI.Modules.Salary
 
 
             //用于存储代码与工资软件对应关系。(key是 export_code);
-            Dictionary<string, List<PaycodeIndex>> dictinount = ParseInterface(exports);
+            Dictionary<string, List<PaycodeIndex>> exportsConfig = ParseInterface(exports);
             //处理时间
             System.Data.DataTable dt = CreateExportDT();
 
@@ -231,7 +231,7 @@ namespace BelviFen.UI.Modules.Salary
             {
                 drSummary = dtSummary.Rows[i];
                 // Each employee gets one "D" row per export_code.
-                foreach (System.Collections.Generic.KeyValuePair<string, List<PaycodeIndex>> kvp in dictinount)
+                foreach (System.Collections.Generic.KeyValuePair<string, List<PaycodeIndex>> kvp in exportsConfig)
                 {
                     dr = dt.NewRow();
                     dr[0] = "D";

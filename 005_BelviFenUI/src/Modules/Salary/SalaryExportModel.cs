@@ -225,7 +225,7 @@ namespace BelviFen.UI.Modules.Salary
 
             DataRow dr,drSummary;
 
-            int emppaycode = 0;
+            int paycodeCount = 0;
 
             for (int i = 0; i < dtSummary.Rows.Count; i++)
             {
@@ -238,8 +238,8 @@ namespace BelviFen.UI.Modules.Salary
                     dr[1] = drSummary["cmp_code"].ToString();
                     dr[2] = kvp.Key;
                     dr[3] = drSummary["emp_code"].ToString();
-                    emppaycode = kvp.Value.Count;
-                    for (int idx = 0; idx < emppaycode; idx++)
+                    paycodeCount = kvp.Value.Count;
+                    for (int idx = 0; idx < paycodeCount; idx++)
                     {
                         // Value and sign columns come in pairs from column 4: idx 0 fills columns
                         // 4 and 5, idx 5 fills 14 and 15. The layout has room for six pairs before

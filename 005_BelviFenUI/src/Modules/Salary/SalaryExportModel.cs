@@ -344,14 +344,14 @@ namespace BelviFen.UI.Modules.Salary
             PayCode paycodeDAL = new PayCode();
             IList<Paycode> paycodeList = paycodeDAL.FindAll();
 
-            StringBuilder strd = new StringBuilder();
+            StringBuilder strPaycode = new StringBuilder();
             string strSelect = " select a.employee_id ";
             foreach (Paycode paycode in paycodeList)
             {
                 // Adds one sum column per paycode, aliased by the paycode id, so each summary row
                 // carries every paycode's total. Paycodes with no entries for an employee sum to
                 // 0.
-                strd.Append(string.Format(", sum(case b.id when  {0}  then a.pc_results  else 0 end ) as '{1}' ", paycode.id, paycode.id));
+                strPaycode.Append(string.Format(", sum(case b.id when  {0}  then a.pc_results  else 0 end ) as '{1}' ", paycode.id, paycode.id));
             }
 
             string strFrom = "from att_day_summary a left outer join att_paycode b on a.paycode_id=b.id left outer join hr_employee c on a.employee_id=c.id ";
@@ -367,7 +367,7 @@ namespace BelviFen.UI.Modules.Salary
             string strGroupby = " group by a.employee_id ";
 
 
-            string strSQL = strSelect + strd.ToString() + strFrom + strWhere + strGroupby;
+            string strSQL = strSelect + strPaycode.ToString() + strFrom + strWhere + strGroupby;
 
             System.Collections.Hashtable ht = new System.Collections.Hashtable();
             ht.Add("@DateStart", deFromDate.DateTime.Date);

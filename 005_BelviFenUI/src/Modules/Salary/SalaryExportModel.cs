@@ -111,15 +111,13 @@ namespace BelviFen.UI.Modules.Salary
 
         public bool SaveData(out string TemplateName)
         {
-            bool Result = false;
             TemplateName = "";
-            return Result;
+            return false;
         }
 
         public bool DeleteData()
         {
-            bool result = false;
-            return result;
+            return false;
         }
 
 
@@ -436,10 +434,7 @@ namespace BelviFen.UI.Modules.Salary
 
 
             BelviFen.DAL.DLL.Employee.Employee employeeDal = new BelviFen.DAL.DLL.Employee.Employee();
-            IList<BelviFen.DomainModel.Entities.Employee> queryData = employeeDal.FindAll();
-
-
-            return queryData;
+            return employeeDal.FindAll();
         }
 
 

@@ -25,8 +25,7 @@ namespace BelviFen.UI.attAlgorithm
             {
                 return dict;
             }
-            dict = GetShiftsFromCycleSchedule(schedule, start, end);
-            return dict;
+            return GetShiftsFromCycleSchedule(schedule, start, end);
         }
         /// <summary>
         ///  获取不固定班次  

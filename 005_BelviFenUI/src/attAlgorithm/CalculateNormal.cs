@@ -1240,11 +1240,9 @@ namespace BelviFen.UI.attAlgorithm
         /// <returns></returns>
         public DateTime TimePlusMin(DateTime date, DateTime time, int plusMin)
         {
-            DateTime dateTime;
             // Takes the date from date and the hour and minute from time. The seconds of time are
             // dropped, and plusMin may be negative.
-            dateTime = new DateTime(date.Year, date.Month, date.Day, time.Hour, time.Minute, 0).AddMinutes((double)plusMin);
-            return dateTime;
+            return new DateTime(date.Year, date.Month, date.Day, time.Hour, time.Minute, 0).AddMinutes((double)plusMin);
             
         }
 

@@ -399,7 +399,7 @@ namespace BelviFen.UI.Modules.attendance
 
             BelviFen.DomainModel.Entities.Terminal terminal = new BelviFen.DomainModel.Entities.Terminal();
             List<BelviFen.DomainModel.Entities.Punches> listP = new List<BelviFen.DomainModel.Entities.Punches>();
-            PunchesDAL punch = new PunchesDAL();
+            PunchesDAL punchesDal = new PunchesDAL();
             int count = 0;//导入成功的记录数
             int processed = 0;//已处理的记录数
             StringBuilder message = new StringBuilder();
@@ -423,7 +423,7 @@ namespace BelviFen.UI.Modules.attendance
                         // A punch is new only when no row has the same employee id and punch time.
                         // If p.employee is null, reading its id throws; the catch below logs it,
                         // and the punch is neither saved nor counted as processed.
-                        if (!punch.punchExists(p.employee.id, p.punch_time))
+                        if (!punchesDal.punchExists(p.employee.id, p.punch_time))
                         {
                             listNewP.Add(p);
                             count++;
@@ -436,7 +436,7 @@ namespace BelviFen.UI.Modules.attendance
                             // Distinct with CompareDuplicatePunches drops the repeat from the
                             // batch.
                             listObjP = listNewP.Distinct(comparer).ToList<object>();
-                            punch.AddBatchEntities(listObjP);
+                            punchesDal.AddBatchEntities(listObjP);
                             //清空这个，若果规模大的话，引用太多对象会内存不足的
                             listObjP.Clear();
                             listNewP.Clear();
@@ -456,7 +456,7 @@ namespace BelviFen.UI.Modules.attendance
                 if (listNewP.Count > 0)
                 {
                     listObjP = listNewP.Distinct(comparer).ToList<object>();
-                    punch.AddBatchEntities(listObjP);
+                    punchesDal.AddBatchEntities(listObjP);
                     //清空这个，若果规模大的话，引用太多对象会内存不足的
                     listObjP.Clear();
                     listNewP.Clear();

@@ -842,7 +842,7 @@ namespace BelviFen.UI.Modules.attendance
             }
             else
             {
-                int len = userKind;
+                int offset = userKind;
                 if (kind == 28)
                 {
                     try
@@ -851,13 +851,13 @@ namespace BelviFen.UI.Modules.attendance
                         {
                             try
                             {
-                                len = userKind * i;
+                                offset = userKind * i;
 
                                 //userNo
-                                info[len + 0] = (byte)System.Convert.ToUInt16(listUi[i].Pin2);
-                                info[len + 1] = (byte)(System.Convert.ToUInt16(listUi[i].Pin2) >> 8);
+                                info[offset + 0] = (byte)System.Convert.ToUInt16(listUi[i].Pin2);
+                                info[offset + 1] = (byte)(System.Convert.ToUInt16(listUi[i].Pin2) >> 8);
                                 //privilege
-                                info[len + 2] = (byte)listUi[i].privilege;
+                                info[offset + 2] = (byte)listUi[i].privilege;
                                 //userpwd
                                 if (listUi[i].userPwd == null)
                                 {
@@ -876,7 +876,7 @@ namespace BelviFen.UI.Modules.attendance
                                     // Convert.ToByte throws for characters above U+00FF; the
                                     // per-user catch logs it, and the rest of that record stays
                                     // zero.
-                                    info[len + f + 3] = Convert.ToByte(pwdchars[f]);
+                                    info[offset + f + 3] = Convert.ToByte(pwdchars[f]);
                                 }
                                 //Name
                                 char[] namechars = listUi[i].Name.ToCharArray();
@@ -887,26 +887,26 @@ namespace BelviFen.UI.Modules.attendance
                                 }
                                 for (int f = 0; f < nameLen; f++)
                                 {
-                                    info[len + f + 8] = Convert.ToByte(namechars[f]);
+                                    info[offset + f + 8] = Convert.ToByte(namechars[f]);
                                 }
                                 //card
-                                info[len + 16] = (byte)System.Convert.ToUInt32(listUi[i].cardNo);
-                                info[len + 17] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 8);
-                                info[len + 18] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 16);
-                                info[len + 19] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 24);
+                                info[offset + 16] = (byte)System.Convert.ToUInt32(listUi[i].cardNo);
+                                info[offset + 17] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 8);
+                                info[offset + 18] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 16);
+                                info[offset + 19] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 24);
                                 // The card slot is 5 bytes wide in this layout; the fifth byte is
                                 // always zero.
-                                info[len + 20] = (byte)0;
+                                info[offset + 20] = (byte)0;
                                 //group
-                                info[len + 21] = (byte)System.Convert.ToUInt32(listUi[i].Group);
+                                info[offset + 21] = (byte)System.Convert.ToUInt32(listUi[i].Group);
                                 //Timezone
-                                info[len + 22] = (byte)System.Convert.ToUInt16(listUi[i].timeZones);
-                                info[len + 23] = (byte)(System.Convert.ToUInt16(listUi[i].timeZones) >> 8);
+                                info[offset + 22] = (byte)System.Convert.ToUInt16(listUi[i].timeZones);
+                                info[offset + 23] = (byte)(System.Convert.ToUInt16(listUi[i].timeZones) >> 8);
                                 //Pin2
-                                info[len + 24] = (byte)System.Convert.ToUInt32(listUi[i].userNo);
-                                info[len + 25] = (byte)(System.Convert.ToUInt32(listUi[i].userNo) >> 8);
-                                info[len + 26] = (byte)(System.Convert.ToUInt32(listUi[i].userNo) >> 16);
-                                info[len + 27] = (byte)(System.Convert.ToUInt32(listUi[i].userNo) >> 24);
+                                info[offset + 24] = (byte)System.Convert.ToUInt32(listUi[i].userNo);
+                                info[offset + 25] = (byte)(System.Convert.ToUInt32(listUi[i].userNo) >> 8);
+                                info[offset + 26] = (byte)(System.Convert.ToUInt32(listUi[i].userNo) >> 16);
+                                info[offset + 27] = (byte)(System.Convert.ToUInt32(listUi[i].userNo) >> 24);
                             }
                             catch (Exception ex)
                             {
@@ -928,13 +928,13 @@ namespace BelviFen.UI.Modules.attendance
                         {
                             try
                             {
-                                len = userKind * i;
+                                offset = userKind * i;
                                 //userNo
-                                info[len + 0] = (byte)System.Convert.ToUInt16(listUi[i].Pin2);
-                                info[len + 1] = (byte)(System.Convert.ToUInt16(listUi[i].Pin2) >> 8);
+                                info[offset + 0] = (byte)System.Convert.ToUInt16(listUi[i].Pin2);
+                                info[offset + 1] = (byte)(System.Convert.ToUInt16(listUi[i].Pin2) >> 8);
 
                                 //privilege
-                                info[len + 2] = (byte)listUi[i].privilege;
+                                info[offset + 2] = (byte)listUi[i].privilege;
 
                                 //userpwd
                                 if (listUi[i].userPwd == null)
@@ -949,7 +949,7 @@ namespace BelviFen.UI.Modules.attendance
                                 }
                                 for (int f = 0; f < pwdLen; f++)
                                 {
-                                    info[len + f + 3] = Convert.ToByte(pwdchars[f]);
+                                    info[offset + f + 3] = Convert.ToByte(pwdchars[f]);
                                 }
 
                                 //Name
@@ -961,27 +961,27 @@ namespace BelviFen.UI.Modules.attendance
                                 }
                                 for (int f = 0; f < nameLen; f++)
                                 {
-                                    info[len + f + 11] = Convert.ToByte(namechars[f]);
+                                    info[offset + f + 11] = Convert.ToByte(namechars[f]);
                                 }
 
                                 //card
-                                info[len + 35] = (byte)System.Convert.ToUInt32(listUi[i].cardNo);
-                                info[len + 36] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 8);
-                                info[len + 37] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 16);
-                                info[len + 38] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 24);
+                                info[offset + 35] = (byte)System.Convert.ToUInt32(listUi[i].cardNo);
+                                info[offset + 36] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 8);
+                                info[offset + 37] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 16);
+                                info[offset + 38] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 24);
 
                                 //group
-                                info[len + 39] = (byte)System.Convert.ToUInt32(listUi[i].Group);
+                                info[offset + 39] = (byte)System.Convert.ToUInt32(listUi[i].Group);
 
                                 //Timezone
-                                info[len + 40] = (byte)System.Convert.ToUInt64(listUi[i].timeZones);
-                                info[len + 41] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 8);
-                                info[len + 42] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 16);
-                                info[len + 43] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 24);
-                                info[len + 44] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 32);
-                                info[len + 45] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 40);
-                                info[len + 46] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 48);
-                                info[len + 47] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 56);
+                                info[offset + 40] = (byte)System.Convert.ToUInt64(listUi[i].timeZones);
+                                info[offset + 41] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 8);
+                                info[offset + 42] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 16);
+                                info[offset + 43] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 24);
+                                info[offset + 44] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 32);
+                                info[offset + 45] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 40);
+                                info[offset + 46] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 48);
+                                info[offset + 47] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 56);
 
                                 //Pin2
                                 char[] opin = listUi[i].userNo.ToString().ToCharArray();
@@ -992,7 +992,7 @@ namespace BelviFen.UI.Modules.attendance
                                 }
                                 for (int f = 0; f < oLen; f++)
                                 {
-                                    info[len + f + 48] = Convert.ToByte(opin[f]);
+                                    info[offset + f + 48] = Convert.ToByte(opin[f]);
                                 }
                             }
                             catch (Exception ex)

@@ -1326,7 +1326,7 @@ namespace BelviFen.UI.Modules.attendance
             List<TemplateInfo> listTi = new List<TemplateInfo>();
 
             string message = string.Empty;
-            StringBuilder Aug = new StringBuilder();
+            StringBuilder messages = new StringBuilder();
             //获取对所有的usr，可能会引起赋值脏数据
             string TYPE = string.Empty;
 
@@ -1359,7 +1359,7 @@ namespace BelviFen.UI.Modules.attendance
             {
                 message = this.ExportUserInfoFailed;
             }
-            Aug.AppendLine(message + "\n");
+            messages.AppendLine(message + "\n");
 
             List<Employee> selectedEmployees = BelviFen.UI.Utility.TerminalData.GetAllSelectedUser(ListU);
             List<BelviFen.DomainModel.Entities.Template> listTmp = BelviFen.UI.Utility.TerminalData.GetSelectedUserFP(selectedEmployees);
@@ -1396,10 +1396,10 @@ namespace BelviFen.UI.Modules.attendance
             {
                 message = this.ExportTempInfoFailed;
             }
-            Aug.AppendLine(message);
+            messages.AppendLine(message);
 
             this.Cursor = Cursors.Arrow;
-            XtraMessageBoxHelper.Information(Aug.ToString());
+            XtraMessageBoxHelper.Information(messages.ToString());
         }
 
         #endregion 导入/导出

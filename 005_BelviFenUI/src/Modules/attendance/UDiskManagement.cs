@@ -832,8 +832,7 @@ namespace BelviFen.UI.Modules.attendance
         private bool UserInfoToByteArray(List<BWUserInfo> listUi, out byte[] bytes, int kind)
         {
             bool flag = false;
-            int userKind = kind;
-            int taken = userKind * listUi.Count;
+            int taken = kind * listUi.Count;
             byte[] info = new byte[taken];
 
             if (listUi.Count <= 0)
@@ -842,7 +841,7 @@ namespace BelviFen.UI.Modules.attendance
             }
             else
             {
-                int offset = userKind;
+                int offset = kind;
                 if (kind == 28)
                 {
                     try
@@ -851,7 +850,7 @@ namespace BelviFen.UI.Modules.attendance
                         {
                             try
                             {
-                                offset = userKind * i;
+                                offset = kind * i;
 
                                 //userNo
                                 info[offset + 0] = (byte)System.Convert.ToUInt16(listUi[i].Pin2);
@@ -928,7 +927,7 @@ namespace BelviFen.UI.Modules.attendance
                         {
                             try
                             {
-                                offset = userKind * i;
+                                offset = kind * i;
                                 //userNo
                                 info[offset + 0] = (byte)System.Convert.ToUInt16(listUi[i].Pin2);
                                 info[offset + 1] = (byte)(System.Convert.ToUInt16(listUi[i].Pin2) >> 8);

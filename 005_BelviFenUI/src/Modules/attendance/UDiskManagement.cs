@@ -1286,9 +1286,9 @@ namespace BelviFen.UI.Modules.attendance
 
                 if (listTi.Count > 0)
                 {
-                    List<BelviFen.Terminal.DataType.Template> listP = BelviFen.UI.Utility.TerminalData.Convert2TerminalTemplate(listTi, TYPE);
+                    List<BelviFen.Terminal.DataType.Template> templates = BelviFen.UI.Utility.TerminalData.Convert2TerminalTemplate(listTi, TYPE);
                     //修改实体中pin
-                    foreach (BelviFen.Terminal.DataType.Template tmp in listP)
+                    foreach (BelviFen.Terminal.DataType.Template tmp in templates)
                     {
                         // Templates whose pin equals the pin2 of a user imported above are moved
                         // to that user's pin. Templates with no match keep the file's number. When
@@ -1300,10 +1300,10 @@ namespace BelviFen.UI.Modules.attendance
                         }
                     }
 
-                    bool isSucceed = BelviFen.UI.Utility.TerminalData.SaveTemplate2DB(listP, true);
+                    bool isSucceed = BelviFen.UI.Utility.TerminalData.SaveTemplate2DB(templates, true);
                     if (isSucceed)
                     {
-                        tempCount = listP.Count;
+                        tempCount = templates.Count;
                     }
                 }
                 sb.AppendLine(string.Format(ImportTempInfoNotify, tempCount));

@@ -136,10 +136,10 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             table.Columns.Add("shiftdesc");
 
             table.Columns.Add("fullname");
-            int beforPIN = 0;
-            DateTime beforAttdate = new DateTime();
-            int beforsort = 0;
-            int beforcompany = 0;
+            int currentPIN = 0;
+            DateTime currentAttdate = new DateTime();
+            int currentsort = 0;
+            int prevPIN = 0;
             DateTime prevAttdate = new DateTime();
             int prevsort = 0;
 
@@ -151,11 +151,11 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             {
                 // Read first because the weekday fallback needs it and the tracking at the end of
                 // the loop stores it.
-                beforAttdate = Convert.ToDateTime(table.Rows[i]["att_date"].ToString());
+                currentAttdate = Convert.ToDateTime(table.Rows[i]["att_date"].ToString());
                 if(string.IsNullOrEmpty(table.Rows[i]["cuser3"].ToString()))
                 {
                     // strDays is indexed by DayOfWeek, where Sunday is 0.
-                    table.Rows[i]["cuser3"] = crm.GetString(GlobaVarrible.strDays[(int)beforAttdate.DayOfWeek], "");
+                    table.Rows[i]["cuser3"] = crm.GetString(GlobaVarrible.strDays[(int)currentAttdate.DayOfWeek], "");
                 }
                 else
                 {
@@ -177,17 +177,17 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     }
                     else
                     {
-                        beforPIN = int.Parse(table.Rows[i]["emp_pin"].ToString());
-                        beforsort = int.Parse(table.Rows[i]["sortindex"].ToString());
+                        currentPIN = int.Parse(table.Rows[i]["emp_pin"].ToString());
+                        currentsort = int.Parse(table.Rows[i]["sortindex"].ToString());
                         // Keeps only the first shift row per employee and day. A later row with
                         // the same PIN and date and a higher sortindex is dropped, and it becomes
                         // the new reference, so a third row that day is dropped too.
-                        if (beforPIN == beforcompany && beforAttdate == prevAttdate && beforsort > prevsort)
+                        if (currentPIN == prevPIN && currentAttdate == prevAttdate && currentsort > prevsort)
                         {
                             table.Rows[i--].Delete();
-                            beforcompany = beforPIN;
-                            prevAttdate = beforAttdate;
-                            prevsort = beforsort;
+                            prevPIN = currentPIN;
+                            prevAttdate = currentAttdate;
+                            prevsort = currentsort;
                             continue;
                         }
                         DateTime shift_start = Convert.ToDateTime(table.Rows[i]["schedule_start"].ToString());
@@ -206,9 +206,9 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                         if (ts.Hours <= 0 && ts.Minutes <= 0)
                         {
                             table.Rows[i--].Delete();
-                            beforcompany = beforPIN;
-                            prevAttdate = beforAttdate;
-                            prevsort = beforsort;
+                            prevPIN = currentPIN;
+                            prevAttdate = currentAttdate;
+                            prevsort = currentsort;
                             continue;
                         }
 
@@ -228,9 +228,9 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                         else
                         {
                             table.Rows[i--].Delete();
-                            beforcompany = beforPIN;
-                            prevAttdate = beforAttdate;
-                            prevsort = beforsort;
+                            prevPIN = currentPIN;
+                            prevAttdate = currentAttdate;
+                            prevsort = currentsort;
                             continue;
                         }
                         table.Rows[i]["fullname"] = string.Format("{0} {1}", table.Rows[i]["emp_firstname"], table.Rows[i]["emp_lastname"]);
@@ -255,9 +255,9 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                         // and sortindex. Rows dropped for a missing shift, a shift that does not
                         // track lateness, or a missing check-in leave the previous values as they
                         // were.
-                        beforcompany = beforPIN;
-                        prevAttdate = beforAttdate;
-                        prevsort = beforsort;
+                        prevPIN = currentPIN;
+                        prevAttdate = currentAttdate;
+                        prevsort = currentsort;
                     }
                 }
             }

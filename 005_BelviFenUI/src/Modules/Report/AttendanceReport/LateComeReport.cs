@@ -282,18 +282,18 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             EmployeeGroupHeader.GroupFields.Add(new GroupField("emp_pin", XRColumnSortOrder.Ascending));
 
             //获取时间格式
-            string st = GlobaVarrible.GetReportTimeFormat();
-            string dt = GlobaVarrible.GetReportDataFormat();
+            string timeFormat = GlobaVarrible.GetReportTimeFormat();
+            string dateFormat = GlobaVarrible.GetReportDataFormat();
 
             //绑定数据
             this.Department.DataBindings.Add("Text", data, "dept_name");
             this.FullName.DataBindings.Add("Text", data, "fullname");
             this.CardNumber.DataBindings.Add("Text", data, "emp_cardNumber");
             this.JobNumber.DataBindings.Add("Text", data, "emp_pin");
-            this.Date.DataBindings.Add("Text", data, "att_date",dt);
+            this.Date.DataBindings.Add("Text", data, "att_date",dateFormat);
             Week.DataBindings.Add("Text", data, "cuser3");
             Shift.DataBindings.Add("Text", data, "shiftdesc");
-            In.DataBindings.Add("Text", data, "checkin", st);
+            In.DataBindings.Add("Text", data, "checkin", timeFormat);
             Late.DataBindings.Add("Text", data, "cuser2");
 
             // The parameter is read late bound. It must expose fromDate and toDate, or a runtime

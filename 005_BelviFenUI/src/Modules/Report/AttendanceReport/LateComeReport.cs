@@ -429,10 +429,10 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                 {
                     // The sum of iuser3 is whole minutes. This handler is shared by Hours,
                     // DepartmentHours and TotalHours.
-                    int tt = int.Parse(e.Value.ToString());
+                    int minutes = int.Parse(e.Value.ToString());
 
                     //统一调用以便多语言化控制
-                    e.Text = GlobaVarrible.TimetoString(tt);
+                    e.Text = GlobaVarrible.TimetoString(minutes);
 
                 }
         }

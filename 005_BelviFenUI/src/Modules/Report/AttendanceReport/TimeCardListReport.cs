@@ -198,11 +198,11 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             string groupby = " group by a.employee_id , a.att_date";
             string strSql = sql + strPaycode.ToString() + tab + ex + where + groupby;
 
-            Hashtable tt = new Hashtable();
+            Hashtable parameters = new Hashtable();
             // Both dates go in as parameters, not as text in the SQL.
-            tt.Add("@FromDate", Convert.ToDateTime(templateEntity.FormDate));
-            tt.Add("@ToDate", Convert.ToDateTime(templateEntity.ToDate));
-            DataSet ds = NHibernateDaoHelper.ExecuteDataSet(strSql, tt);
+            parameters.Add("@FromDate", Convert.ToDateTime(templateEntity.FormDate));
+            parameters.Add("@ToDate", Convert.ToDateTime(templateEntity.ToDate));
+            DataSet ds = NHibernateDaoHelper.ExecuteDataSet(strSql, parameters);
 
             // Returns null rather than an empty table when nothing falls in the range.
             if (ds.Tables[0].Rows.Count <= 0)

@@ -153,7 +153,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             if (dtSummayTable != null)
             {
 
-                int lateMinues = 0;
+                int minutes = 0;
 
                 string lateComeString;
                 string earlyOutString;
@@ -167,23 +167,23 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     // so the inner checks below always pass.
                     if (!string.IsNullOrEmpty(row2["[lateCome]"].ToString()) && !string.IsNullOrEmpty(row2["[earlyOut]"].ToString()))
                     {
-                        lateMinues = 0;
+                        minutes = 0;
                         if (!string.IsNullOrEmpty(row2["[lateCome]"].ToString()))
                         {
                             // Math.Round on decimal rounds half to even, and the Floor after it
                             // changes nothing. For example, 12.5 gives 12 and 13.5 gives 14.
-                            lateMinues = (int)Math.Floor(Math.Round(decimal.Parse(row2["[lateCome]"].ToString())));
+                            minutes = (int)Math.Floor(Math.Round(decimal.Parse(row2["[lateCome]"].ToString())));
                         }
 
-                        lateComeString = GlobaVarrible.TimetoString(lateMinues);
+                        lateComeString = GlobaVarrible.TimetoString(minutes);
 
-                        lateMinues = 0;
+                        minutes = 0;
                         if (!string.IsNullOrEmpty(row2["[earlyOut]"].ToString()))
                         {
-                            lateMinues = (int)Math.Floor(Math.Round(decimal.Parse(row2["[earlyOut]"].ToString())));
+                            minutes = (int)Math.Floor(Math.Round(decimal.Parse(row2["[earlyOut]"].ToString())));
                         }
 
-                        earlyOutString = GlobaVarrible.TimetoString(lateMinues);
+                        earlyOutString = GlobaVarrible.TimetoString(minutes);
 
                         // The row is skipped only when both values are zero, which TimetoString
                         // renders "00:00".

@@ -69,29 +69,29 @@ namespace BelviFen.UI.Modules.Setups
             shouldInput = crm.GetString("MsgShouldInput");
             NameRepeat = crm.GetString("MsgNameRepeat");
 
-            string msg1 = crm.GetString("FrmShiftlblMins");
-            string cou1 = crm.GetString("FrmShiftlblCount");
+            string minsText = crm.GetString("FrmShiftlblMins");
+            string countText = crm.GetString("FrmShiftlblCount");
 
             this.colRoundTime.Caption = crm.GetString("colRoundTime");
             this.colRoundFrom.Caption = crm.GetString("colRoundFrom");
             this.colRoundTo.Caption = crm.GetString("colRoundTo");
 
-            this.lblCount1.Text = cou1;
-            this.lblCount2.Text = cou1;
-            this.lblMins1.Text = msg1;
-            this.lblMins2.Text = msg1;
-            this.lblMins3.Text = msg1;
-            this.lblMins4.Text = msg1;
-            this.lblMins5.Text = msg1;
-            this.lblMins6.Text = msg1;
-            this.lblMins7.Text = msg1;
-            this.lblMins8.Text = msg1;
-            this.lblMins9.Text = msg1;
-            this.lblMins10.Text = msg1;
-            this.lblMins11.Text = msg1;
-            this.lblMins12.Text = msg1;
-            this.lblMins13.Text = msg1;
-            this.lblMins14.Text = msg1;
+            this.lblCount1.Text = countText;
+            this.lblCount2.Text = countText;
+            this.lblMins1.Text = minsText;
+            this.lblMins2.Text = minsText;
+            this.lblMins3.Text = minsText;
+            this.lblMins4.Text = minsText;
+            this.lblMins5.Text = minsText;
+            this.lblMins6.Text = minsText;
+            this.lblMins7.Text = minsText;
+            this.lblMins8.Text = minsText;
+            this.lblMins9.Text = minsText;
+            this.lblMins10.Text = minsText;
+            this.lblMins11.Text = minsText;
+            this.lblMins12.Text = minsText;
+            this.lblMins13.Text = minsText;
+            this.lblMins14.Text = minsText;
             
         }
         /// <summary>

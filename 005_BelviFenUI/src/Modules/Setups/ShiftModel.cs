@@ -826,7 +826,7 @@ namespace BelviFen.UI.Modules.Setups
         {
             if (e != null && e.Column != null)
             {
-                System.Drawing.Graphics g = (System.Drawing.Graphics)e.Graphics;
+                System.Drawing.Graphics g = e.Graphics;
                 Rectangle r = e.Bounds;
                 Rectangle rc = new Rectangle();
                 rc.Y = r.Top + 1;

@@ -314,7 +314,7 @@ namespace BelviFen.UI.Modules.Employees
 
         private void LoadPayClass()
         {
-            DAL.DLL.Setups.PayClass PayClassDal = new BelviFen.DAL.DLL.Setups.PayClass() as DAL.DLL.Setups.PayClass;
+            DAL.DLL.Setups.PayClass PayClassDal = new BelviFen.DAL.DLL.Setups.PayClass();
 
             PayClassList = new List<Payclass>(PayClassDal.FindAll());
 
@@ -333,7 +333,7 @@ namespace BelviFen.UI.Modules.Employees
 
         private void LoadDepartment()
         {
-            BelviFen.DAL.DLL.Employee.Department DepartmentDal = new BelviFen.DAL.DLL.Employee.Department() as DAL.DLL.Employee.Department;
+            BelviFen.DAL.DLL.Employee.Department DepartmentDal = new BelviFen.DAL.DLL.Employee.Department();
 
             DepartmentList = new List<Department>(DepartmentDal.FindAll());
 
@@ -370,7 +370,7 @@ namespace BelviFen.UI.Modules.Employees
         /// </summary>
         private void LoadUserGroup()
         {
-            BelviFen.DAL.DLL.Employee.CmpGroup info = new DAL.DLL.Employee.CmpGroup() as DAL.DLL.Employee.CmpGroup;
+            BelviFen.DAL.DLL.Employee.CmpGroup info = new DAL.DLL.Employee.CmpGroup();
 
             //查找所有记录
             BindingList<CmpGroup> list = new BindingList<CmpGroup>((info.GetAllGroup()));
@@ -414,7 +414,7 @@ namespace BelviFen.UI.Modules.Employees
 
             cloneEmployeeSchedule = null;
 
-            BelviFen.DAL.DLL.Setups.Schedule scheduleDal = new DAL.DLL.Setups.Schedule() as DAL.DLL.Setups.Schedule;
+            BelviFen.DAL.DLL.Setups.Schedule scheduleDal = new DAL.DLL.Setups.Schedule();
 
             BindingList<Schedule> schlist = null;
 

@@ -370,10 +370,10 @@ namespace BelviFen.UI.Modules.Employees
         /// </summary>
         private void LoadUserGroup()
         {
-            BelviFen.DAL.DLL.Employee.CmpGroup info = new DAL.DLL.Employee.CmpGroup();
+            BelviFen.DAL.DLL.Employee.CmpGroup groupDal = new DAL.DLL.Employee.CmpGroup();
 
             //查找所有记录
-            BindingList<CmpGroup> list = new BindingList<CmpGroup>((info.GetAllGroup()));
+            BindingList<CmpGroup> list = new BindingList<CmpGroup>((groupDal.GetAllGroup()));
 
             for (int i = 0; i < FrmEmpGrpUserGroup.Controls.Count; i++)
             {

@@ -731,14 +731,14 @@ namespace BelviFen.UI.Modules.Employees
                     aZKFPEngX.FreeFPCacheDB(fpcHandle);
                     fpcHandle = aZKFPEngX.CreateFPCacheDB();
 
-                    var fp = new List<Template>(TemplateDal.FindAll());
-                    for (var i = 0; i < fp.Count; i++)
+                    var templates = new List<Template>(TemplateDal.FindAll());
+                    for (var i = 0; i < templates.Count; i++)
                     {
-                        if (fp[i].template_str != null)
+                        if (templates[i].template_str != null)
                         {
-                            if (fp[i].template_type == DivisionFP)
+                            if (templates[i].template_type == DivisionFP)
                             {
-                                aZKFPEngX.AddRegTemplateStrToFPCacheDB(fpcHandle, fp[i].id, fp[i].template_str);
+                                aZKFPEngX.AddRegTemplateStrToFPCacheDB(fpcHandle, templates[i].id, templates[i].template_str);
                             }
                         }
                     }

@@ -209,9 +209,7 @@ namespace BelviFen.UI.Modules.TerminalMenu
             MainForm mf = (MainForm)ctr;
             List<TerminalList> terlst = mf.dataListModel1.GetCheckedTermianl();
             // Keeps only checked terminals whose disable flag is true.
-            List<TerminalList> foundedTers = terlst.FindAll(terlst1 => terlst1.disable);
-
-            return foundedTers;
+            return terlst.FindAll(terlst1 => terlst1.disable);
 
         }
         #region Down load employee information

@@ -181,10 +181,9 @@ namespace BelviFen.UI.Modules.Setups
             }
 
             DateTime date = this.dtCycleStartDate.DateTime;
-            System.Data.SqlTypes.SqlDateTime dt1 = System.Data.SqlTypes.SqlDateTime.MinValue;
             // SqlDateTime.MinValue is 1 January 1753, the lowest SQL Server datetime. Earlier
             // dates are saved as a null start date.
-            if (date < dt1.Value)
+            if (date < System.Data.SqlTypes.SqlDateTime.MinValue.Value)
             {
                 sch.start_date = null;
             }

@@ -299,11 +299,11 @@ namespace BelviFen.UI.Modules.Setups
                 List<Scheduledetails> lst = new List<Scheduledetails>();
 
                 //过滤建立单天信息的记录
-                foreach (Scheduledetails i in sch.schedule_detailsList)
+                foreach (Scheduledetails detail in sch.schedule_detailsList)
                 {
-                    if (i.detailtype == (int)BelviFen.Global.ScheduleDetailsType.CycleShiftByDate)
+                    if (detail.detailtype == (int)BelviFen.Global.ScheduleDetailsType.CycleShiftByDate)
                     {
-                        lst.Add(i);
+                        lst.Add(detail);
                     }
                 }
 

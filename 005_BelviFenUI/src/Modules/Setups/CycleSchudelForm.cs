@@ -540,9 +540,9 @@ namespace BelviFen.UI.Modules.Setups
                 {
                     // Other types show the day's position in the cycle followed by StringDay. The
                     // start date is "1" and the third day is "3".
-                    TimeSpan x = d.Date - this.dtCycleStartDate.DateTime.Date;
-                    int y = x.Days + 1;
-                    e.DisplayText = y + " " + StringDay;
+                    TimeSpan sinceStart = d.Date - this.dtCycleStartDate.DateTime.Date;
+                    int dayNumber = sinceStart.Days + 1;
+                    e.DisplayText = dayNumber + " " + StringDay;
                     
                 }
             }

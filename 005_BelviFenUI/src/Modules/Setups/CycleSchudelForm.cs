@@ -474,22 +474,22 @@ namespace BelviFen.UI.Modules.Setups
         /// </summary>
         private int GetCycleDays()
         {
-            int p = 0;
+            int days = 0;
             if (this.cmbCycleType.SelectedIndex == (int)ScheduleCycleType.Weekly) //周期天数
             {
-                p = (int)Math.Floor(this.edtCycles.Value);
+                days = (int)Math.Floor(this.edtCycles.Value);
             }
             else if (this.cmbCycleType.SelectedIndex == (int)ScheduleCycleType.NoFixedWeek)
             {
-                p = 7 * (int)Math.Floor(this.edtCycles.Value);
+                days = 7 * (int)Math.Floor(this.edtCycles.Value);
             }
 
-            if (p > 0)
+            if (days > 0)
             {
-                p--;
+                days--;
             }
 
-            return p;
+            return days;
         }
 
         private void SetDTControlDateFormat()

@@ -198,22 +198,22 @@ namespace BelviFen.UI.Modules.Setups
             // ct now equals the number of filled cells: the leading days plus the days of the
             // month. For March 2013 (1st is a Friday) that is 5 + 31 = 36.
             ct++;
-            int cDays = ct / 7;
-            int cCols;
+            int row = ct / 7;
+            int startCol;
             int nextIndex = 0;
-            for (int cRows = cDays; cRows < 6; cRows++)
+            for (int cRows = row; cRows < 6; cRows++)
             {
                 // This is the first empty column of the current row. For 36 cells, row 5 gets
                 // April 1–6 in columns 1–6. Later rows start at column 0 because ct has reached a
                 // multiple of 7.
-                cCols = ct - (cDays * 7);
-                for (int k = cCols; k < 7; k++)
+                startCol = ct - (row * 7);
+                for (int k = startCol; k < 7; k++)
                 {
                     arrDates[k, cRows] = ndams[nextIndex];
                     nextIndex++;
                     ct++;
                 }
-                cDays += 1;
+                row += 1;
             }
         }
 

@@ -148,19 +148,19 @@ namespace BelviFen.UI.Modules.Setups
             int cnmth = System.DateTime.DaysInMonth(nxtmth.Year, nxtmth.Month);
 
             DateTime[] mthdays = new DateTime[cdmth];
-            DateTime[] duedays = new DateTime[clmth];
-            DateTime[] ndams = new DateTime[cnmth];
+            DateTime[] prevMonthDays = new DateTime[clmth];
+            DateTime[] nextMonthDays = new DateTime[cnmth];
             for (int i = 0; i < cdmth; i++)
             {
                 mthdays[i] = new DateTime(datCurrent.Year, datCurrent.Month, i + 1);
             }
             for (int i = 0; i < clmth; i++)
             {
-                duedays[i] = new DateTime(prevmth.Year, prevmth.Month, i + 1);
+                prevMonthDays[i] = new DateTime(prevmth.Year, prevmth.Month, i + 1);
             }
             for (int i = 0; i < cnmth; i++)
             {
-                ndams[i] = new DateTime(nxtmth.Year, nxtmth.Month, i + 1);
+                nextMonthDays[i] = new DateTime(nxtmth.Year, nxtmth.Month, i + 1);
             }
 
             arrDates = new DateTime[7, 6];
@@ -187,7 +187,7 @@ namespace BelviFen.UI.Modules.Setups
                     {
                         for (int j = dayow - 1; j >= 0; j--)
                         {
-                            arrDates[j, 0] = duedays[dim - 1];
+                            arrDates[j, 0] = prevMonthDays[dim - 1];
                             dim -= 1;
                             ct += 1;
                         }
@@ -209,7 +209,7 @@ namespace BelviFen.UI.Modules.Setups
                 startCol = ct - (row * 7);
                 for (int k = startCol; k < 7; k++)
                 {
-                    arrDates[k, cRows] = ndams[nextIndex];
+                    arrDates[k, cRows] = nextMonthDays[nextIndex];
                     nextIndex++;
                     ct++;
                 }

@@ -299,9 +299,9 @@ namespace BelviFen.UI.Modules.Setups
             }
             else if (this.currentCompany != null)
             {
-                DAL.DLL.Employee.holiday2company HolidayList = new DAL.DLL.Employee.holiday2company();
+                DAL.DLL.Employee.holiday2company holiday2companyDal = new DAL.DLL.Employee.holiday2company();
 
-                this.currentCompany.holiday2companyList = new List<Holiday2Company>(HolidayList.GetHolidaysByCompany(this.currentCompany.id));
+                this.currentCompany.holiday2companyList = new List<Holiday2Company>(holiday2companyDal.GetHolidaysByCompany(this.currentCompany.id));
 
                 List<HolidayDetails> tmpList = new List<HolidayDetails>();
 

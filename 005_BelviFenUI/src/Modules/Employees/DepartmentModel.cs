@@ -347,14 +347,14 @@ namespace BelviFen.UI.Modules.Employees
         }
         private void SelectDefaultSchedule()
         {
-            for (int schModel = 0; schModel < this.cmbSchedules.Properties.Items.Count; schModel++)
+            for (int i = 0; i < this.cmbSchedules.Properties.Items.Count; i++)
             {
-                Schedule __schedule = ((this.cmbSchedules.Properties.Items[schModel] as ComboxDataExtension).Value as Schedule);
+                Schedule __schedule = ((this.cmbSchedules.Properties.Items[i] as ComboxDataExtension).Value as Schedule);
                 // The schedule with id 1 is preferred. Without it, the first schedule chosen by
                 // ResetTextBox stays selected.
                 if (__schedule.id == 1)//Set default Schedule
                 {
-                    this.cmbSchedules.SelectedIndex = schModel;
+                    this.cmbSchedules.SelectedIndex = i;
                     break;
                 }
             }

@@ -96,9 +96,9 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             TipCheckOut.Text = crm.GetString("CheckStatus2", "");
             PageDateTime.Text = crm.GetString("TipPageDateTime", "") + BelviFen.Global.GlobaVarrible.GetReportDateTimeString(System.DateTime.Now.ToString());
             PageInfo.Format = crm.GetString("TipPageInfo", "");
-            String logoPath;
-            UI.Utility.CompanyLogo.Get(out  logoPath);
-            CompanyName.Text = logoPath;
+            String companyName;
+            UI.Utility.CompanyLogo.Get(out  companyName);
+            CompanyName.Text = companyName;
         }
 
         private DataSet CreateSubQuery(AttendanceReportTemplateEntity templateEntity)

@@ -158,7 +158,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                 data.Tables[0].Columns.Add("Fullname");
                 BelviFen.DAL.DLL.Setups.WorkState work = new BelviFen.DAL.DLL.Setups.WorkState();
                 // Work states are loaded once and reused for every row.
-                IList<Workstate> template = work.FindAll();
+                IList<Workstate> workStates = work.FindAll();
                 for (int i = 0; i < data.Tables[0].Rows.Count; i++)
                 {
                     // DBNull renders as empty text, so a missing last name gives "Ann " with a
@@ -178,7 +178,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                     // Codes are matched by their string form. With duplicate codes the first alias
                     // wins, and an unknown code leaves the state blank.
                     IEnumerable<BelviFen.DomainModel.Entities.Workstate> tmpWorkState =
-                        template.Where(P => P.ws_code.ToString() == data.Tables[0].Rows[i]["workstate"].ToString());
+                        workStates.Where(P => P.ws_code.ToString() == data.Tables[0].Rows[i]["workstate"].ToString());
                     if (tmpWorkState.Count() > 0)
                     {
                         data.Tables[0].Rows[i]["workstate"] = tmpWorkState.First().ws_alias;

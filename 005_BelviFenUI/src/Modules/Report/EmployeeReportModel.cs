@@ -162,8 +162,8 @@ namespace BelviFen.UI.Modules.Report
                 if (currentTemplate != null)
                 {
                     Object eObj =SerializationHelper.DeserializeFromBytes(currentTemplate.Template);
-                    EmployeeReportTemplateEntity monthReportEntity = (eObj as EmployeeReportTemplateEntity);
-                    _dispalyField = monthReportEntity.DispalyField;
+                    EmployeeReportTemplateEntity employeeReportEntity = (eObj as EmployeeReportTemplateEntity);
+                    _dispalyField = employeeReportEntity.DispalyField;
                 }
                
                 // Only one radio button stays checked, and checking the group or employee button

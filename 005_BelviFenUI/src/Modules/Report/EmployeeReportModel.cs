@@ -412,8 +412,8 @@ namespace BelviFen.UI.Modules.Report
                     // "-1,3,7,". An empty list is passed on unchanged.
                     subin = "-1," + subin + ",";
                 }
-                BelviFen.DAL.DLL.Employee.Employee empbll = new BelviFen.DAL.DLL.Employee.Employee();
-                IList<BelviFen.DomainModel.Entities.Employee> empList = empbll.GetSelectedEmployees(subin);
+                BelviFen.DAL.DLL.Employee.Employee employeeDal = new BelviFen.DAL.DLL.Employee.Employee();
+                IList<BelviFen.DomainModel.Entities.Employee> empList = employeeDal.GetSelectedEmployees(subin);
                 
                 if (empList.Count <= 0)
                 {

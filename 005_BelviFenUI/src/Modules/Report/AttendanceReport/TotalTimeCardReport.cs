@@ -232,13 +232,13 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
 
                 if (dsTable.Tables[0].Rows.Count > 0)
                 {
-                    int[] strArr = new int[dsTable.Tables[0].Rows.Count];
+                    int[] ids = new int[dsTable.Tables[0].Rows.Count];
                     for (int i = 0; i < dsTable.Tables[0].Rows.Count; i++)
                     {
-                        strArr[i] = Convert.ToInt32(dsTable.Tables[0].Rows[i][0].ToString());
+                        ids[i] = Convert.ToInt32(dsTable.Tables[0].Rows[i][0].ToString());
                     }
                     // Criteria are ANDed, so with both lists set only employees in both remain.
-                    queryDetachedc.Add(Restrictions.In("a.id", strArr));
+                    queryDetachedc.Add(Restrictions.In("a.id", ids));
                 }
                 else
                     queryDetachedc.Add(Expression.Sql("1=0"));

@@ -74,9 +74,9 @@ namespace  BelviFen.UI.Modules.Report.AttendanceReport
         #region 固定代码
         public object GetReportData(AttendanceReportTemplateEntity templateEntity)
         {
-            BelviFen.DAL.DLL.Attendance.ExceptionAssign command = new BelviFen.DAL.DLL.Attendance.ExceptionAssign();
+            BelviFen.DAL.DLL.Attendance.ExceptionAssign exceptionDal = new BelviFen.DAL.DLL.Attendance.ExceptionAssign();
             string subSql = GenerateSubCriteria.GetSubin(templateEntity);
-            DataTable data = command.GetExceptions(subSql, templateEntity);
+            DataTable data = exceptionDal.GetExceptions(subSql, templateEntity);
 
             // Columns added by name alone are string-typed, so Hours holds the minutes as text and
             // is parsed back in Hours_EvaluateBinding.

@@ -212,8 +212,8 @@ namespace  BelviFen.UI.Modules.Report.AttendanceReport
             {
                 // Decimal rounding is banker's rounding: 90.5 becomes 90 and 91.5 becomes 92. The
                 // Floor after it changes nothing.
-                int temp = (int)Math.Floor(Math.Round(Decimal.Parse(e.Value.ToString())));
-                e.Value = GlobaVarrible.TimetoString(temp);
+                int minutes = (int)Math.Floor(Math.Round(Decimal.Parse(e.Value.ToString())));
+                e.Value = GlobaVarrible.TimetoString(minutes);
             }
         }
 

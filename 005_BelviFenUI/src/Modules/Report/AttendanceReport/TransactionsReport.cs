@@ -147,12 +147,12 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             }
             // Rows are sorted by staff number, then by punch time within each staff member.
             sqlString = sqlString + " order by employee.emp_pin asc, punches.punch_time asc ";
-            Hashtable list = new Hashtable();
+            Hashtable parameters = new Hashtable();
             if (!templateEntity.FormDate.Equals(string.Empty))
-                list.Add("@FromDate", Convert.ToDateTime(templateEntity.FormDate));
+                parameters.Add("@FromDate", Convert.ToDateTime(templateEntity.FormDate));
             if (!templateEntity.ToDate.Equals(string.Empty))
-                list.Add("@ToDate", Convert.ToDateTime(templateEntity.ToDate));
-            var data = NHibernateDaoHelper.ExecuteDataSet(sqlString, list);
+                parameters.Add("@ToDate", Convert.ToDateTime(templateEntity.ToDate));
+            var data = NHibernateDaoHelper.ExecuteDataSet(sqlString, parameters);
             // With no rows, the table is returned without the Fullname column.
             if (data.Tables[0].Rows.Count <= 0) return data;
             data.Tables[0].Columns.Add("Fullname");

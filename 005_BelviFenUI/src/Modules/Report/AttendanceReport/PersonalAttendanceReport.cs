@@ -236,8 +236,8 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             {
                 // Round uses banker's rounding, e.g. 2.5 gives 2 and 3.5 gives 4. After rounding,
                 // Floor changes nothing.
-                int seconds = (int)Math.Floor(Math.Round(decimal.Parse(e.Value.ToString())));
-                e.Text = GlobaVarrible.TimetoString(seconds);
+                int minutes = (int)Math.Floor(Math.Round(decimal.Parse(e.Value.ToString())));
+                e.Text = GlobaVarrible.TimetoString(minutes);
             }
         }
 

@@ -263,9 +263,9 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
         /// <summary>
         /// 把Time float值转换为10进制小数
         /// </summary>
-        private String TimeToFloat(decimal hours)
+        private String TimeToFloat(decimal minutes)
         {
-            return Math.Round(hours / 60, 2).ToString("0.00");
+            return Math.Round(minutes / 60, 2).ToString("0.00");
         }
     }
 }

@@ -33,13 +33,13 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             string subcriteria = EmployeeReport.GenerateSubCriteria.GetSubin(templateEntity);
             BelviFen.DAL.DLL.Setups.PayCode paycode = new BelviFen.DAL.DLL.Setups.PayCode();
             IList<BelviFen.DomainModel.Entities.Paycode> paycodelist = paycode.GetAllEntity();
-            StringBuilder sql1 = new StringBuilder();
+            StringBuilder strPaycode = new StringBuilder();
             string SqlSelectParameter = " select a.employee_id,a.att_date ";
             foreach (Paycode p_paycode in paycodelist)
             {
                 // One summed column per paycode. Quotes inside the description are doubled so the
                 // quoted alias stays one literal. For other rows of the day the CASE adds 0.
-                sql1.Append(string.Format(", sum(case b.id when  {0}  then a.pc_results  else 0 end ) as '[{1}]' ", p_paycode.id, (p_paycode.pc_desc ?? "").Replace("'", "''")));
+                strPaycode.Append(string.Format(", sum(case b.id when  {0}  then a.pc_results  else 0 end ) as '[{1}]' ", p_paycode.id, (p_paycode.pc_desc ?? "").Replace("'", "''")));
             }
             string SqlFrom = "from att_day_summary a left outer join att_paycode b on a.paycode_id=b.id left outer join hr_employee c on a.employee_id=c.id ";
             string SqlExceptionJoin = " left join (select distinct employee_id, exception_date from att_exceptionassign) ex on a.employee_id=ex.employee_id and a.att_date=ex.exception_date ";
@@ -51,14 +51,14 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             // Grouping by employee and date gives one row per person per day, which the per-day
             // flags rely on.
             string SqlGroupbyEmployeeId= " group by a.employee_id , a.att_date";
-            string querySql = SqlSelectParameter + sql1.ToString() + SqlFrom + SqlExceptionJoin + SqlWhere + SqlGroupbyEmployeeId;
+            string querySql = SqlSelectParameter + strPaycode.ToString() + SqlFrom + SqlExceptionJoin + SqlWhere + SqlGroupbyEmployeeId;
             Hashtable ht = new Hashtable();
             ht.Add("@FromDate", Convert.ToDateTime(templateEntity.FormDate));
             ht.Add("@ToDate", Convert.ToDateTime(templateEntity.ToDate));
-            DataSet Context = DAL.DLL.NHibernateDaoHelper.ExecuteDataSet(querySql, ht);
+            DataSet ds = DAL.DLL.NHibernateDaoHelper.ExecuteDataSet(querySql, ht);
 
             //if sql query is none,then return
-            if (Context.Tables[0].Rows.Count <= 0)
+            if (ds.Tables[0].Rows.Count <= 0)
             {
                 return null;
             }
@@ -69,7 +69,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                 // Keeps only summary rows whose employee exists in the employee list.
                 // Field<string> needs employee_id to come back as text, because it is compared
                 // with the id's text.
-                var queryResult = from summary in Context.Tables[0].AsEnumerable()
+                var queryResult = from summary in ds.Tables[0].AsEnumerable()
                                   from employee in querydata
                                   where summary.Field<string>("employee_id") == employee.id.ToString()
                                   select summary;
@@ -83,8 +83,8 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                 {
                     // The copy is a new table, so the columns added below do not change the
                     // query's DataSet.
-                    DataTable Result2=queryResult.CopyToDataTable();
-                    Result2.Columns.AddRange(new DataColumn[]{
+                    DataTable reportData=queryResult.CopyToDataTable();
+                    reportData.Columns.AddRange(new DataColumn[]{
                         new DataColumn("emp_pin",typeof(int)),                                               
                         new DataColumn("emp_Fullname"),
                         new DataColumn("dept_Name"),
@@ -93,7 +93,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                         new DataColumn("AbsenceDay",typeof(int)),
                         new DataColumn("emp_cardNumber")                        
                     });
-                    foreach (DataRow dr in Result2.Rows)
+                    foreach (DataRow dr in reportData.Rows)
                     {
                         // First cannot fail here, because the filter above kept only rows with a
                         // matching employee.
@@ -123,7 +123,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                         }
                     }
 
-                    return Result2;
+                    return reportData;
                 }
             }
         }

@@ -34,7 +34,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             string strIn = GenerateSubCriteria.GetSubin(templateEntity);
 
 
-            StringBuilder strSql = new StringBuilder();
+            StringBuilder strPaycode = new StringBuilder();
 
             string strSelect = " select a.employee_id,a.att_date ";
 
@@ -50,7 +50,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                 // doubled so the text stays inside the alias literal. The alias keeps its
                 // brackets, so InitReport binds to names like "[work]" and "[overtime1]". If a pay
                 // code with that description is missing or renamed, its column is missing too.
-                strSql.Append(string.Format(", sum(case b.id when  {0}  then a.pc_results  else 0 end ) as '[{1}]' ", code.id, (code.pc_desc ?? string.Empty).Replace("'", "''")));
+                strPaycode.Append(string.Format(", sum(case b.id when  {0}  then a.pc_results  else 0 end ) as '[{1}]' ", code.id, (code.pc_desc ?? string.Empty).Replace("'", "''")));
             }
             string strForm = "from att_day_summary a left outer join att_paycode b on a.paycode_id=b.id inner join hr_employee c on a.employee_id=c.id ";
             string strWhere = " where a.att_date>=@FromDate and a.att_date<=@ToDate ";
@@ -62,7 +62,7 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
             // each employee.
             string strGroupBy = " group by a.employee_id , a.att_date ";
 
-            string strSqlCriteria = strSelect + strSql + strForm + strWhere + strGroupBy;
+            string strSqlCriteria = strSelect + strPaycode + strForm + strWhere + strGroupBy;
 
             Hashtable ht = new Hashtable
                            {

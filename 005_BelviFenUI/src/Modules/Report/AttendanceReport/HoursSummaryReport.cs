@@ -82,8 +82,8 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                 employeeTemplateEntity.SelectEmployeeListChecked = templateEntity.SelectEmployeeListChecked;
                 employeeTemplateEntity.SelectedEmployeesList = templateEntity.SelectedEmployeesList;
 
-                DAL.DLL.Employee.Employee employee = new DAL.DLL.Employee.Employee();
-                IList<DomainModel.Entities.Employee> queryData = employee.FindAll();
+                DAL.DLL.Employee.Employee employeeDal = new DAL.DLL.Employee.Employee();
+                IList<DomainModel.Entities.Employee> queryData = employeeDal.FindAll();
 
                 // Day rows whose employee_id matches no employee are dropped. Field<string>
                 // requires the employee_id column to come back as a string, because Field<T>

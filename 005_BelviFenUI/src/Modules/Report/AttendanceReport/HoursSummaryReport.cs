@@ -266,8 +266,8 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
                 // Math.Round on a decimal rounds to even, so 125.5 becomes 126 and 124.5 becomes
                 // 124. Floor has no effect after rounding. The cast to int throws for values above
                 // int.MaxValue.
-                int _result = (int)Math.Floor(Math.Round(decimal.Parse(e.Value.ToString())));
-                e.Text = GlobaVarrible.TimetoString(_result);
+                int minutes = (int)Math.Floor(Math.Round(decimal.Parse(e.Value.ToString())));
+                e.Text = GlobaVarrible.TimetoString(minutes);
             }
         }
 

@@ -27,10 +27,10 @@ namespace BelviFen.UI.Modules.Report.AttendanceReport
 
         public object GetReportData(AttendanceReportTemplateEntity templateEntity)
         {
-            DAL.DLL.Attendance.DailyDetail bllREmployee = new BelviFen.DAL.DLL.Attendance.DailyDetail();
+            DAL.DLL.Attendance.DailyDetail dailyDetail = new BelviFen.DAL.DLL.Attendance.DailyDetail();
             string spCriteria = GenerateSubCriteria.GetSubin(templateEntity);
 
-            DataTable dtDetail = bllREmployee.GetEmployeeDailyDetails(spCriteria,templateEntity);
+            DataTable dtDetail = dailyDetail.GetEmployeeDailyDetails(spCriteria,templateEntity);
             // Returns null only when the query gives no rows. The filters can still return an
             // empty table.
             if (dtDetail.Rows.Count <= 0)

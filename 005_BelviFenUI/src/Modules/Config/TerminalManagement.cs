@@ -142,7 +142,6 @@ namespace BelviFen.UI.Modules.Config
         /// <returns></returns>
         private bool ValidateInputData()
         {
-            bool result = true;
             this.errorProvider1.Clear();
             // Checks stop at the first failure, so only one field carries an error marker at a
             // time.
@@ -177,7 +176,7 @@ namespace BelviFen.UI.Modules.Config
                 return false;
             }
             errorProvider1.Clear();
-            return result;
+            return true;
         }
 
         /// <summary>

@@ -674,8 +674,6 @@ namespace BelviFen.UI.Modules.Setups
         /// <returns></returns>
         private bool ValidateInputData()
         {
-            bool ret = true;
-
             if (FrmScheduedtScheduleName.Text.Equals(string.Empty))
             {
                 this.errorProvider1.SetError(this.FrmScheduedtScheduleName, this.shouldInput);
@@ -694,7 +692,7 @@ namespace BelviFen.UI.Modules.Setups
 
             errorProvider1.Clear();
 
-            return ret;
+            return true;
         }
 
         /// <summary>

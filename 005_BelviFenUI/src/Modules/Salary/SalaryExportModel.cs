@@ -576,9 +576,7 @@ namespace BelviFen.UI.Modules.Salary
         /// <returns></returns>
         public bool ChangedData()
         {
-            bool result=false;
-            
-            return result;
+            return false;
         }
     }
 }

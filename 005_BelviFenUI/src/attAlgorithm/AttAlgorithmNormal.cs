@@ -244,9 +244,7 @@ namespace BelviFen.UI.attAlgorithm
 
             BelviFen.DAL.DLL.Attendance.ExceptionAssign exceptionDAL = new BelviFen.DAL.DLL.Attendance.ExceptionAssign();
 
-            List<ExceptionAssign> exceptionList = exceptionDAL.GetExceptionsByEmp(emp.id, start, end).ToList();
-
-          return exceptionList;
+            return exceptionDAL.GetExceptionsByEmp(emp.id, start, end).ToList();
         }
     }
    

@@ -85,7 +85,7 @@ namespace BelviFen.UI.Modules.Config
         }
         private void setControlValue()
         {
-            BelviFen.Entities.System.Config model = currentOptionSet[0] as BelviFen.Entities.System.Config;
+            BelviFen.Entities.System.Config model = currentOptionSet[0];
             object obj = SerializationHelper.DeserializeFromBytes(model.Data);
             SystemOptionEntity currentOption = obj as SystemOptionEntity;
             cloneOptionSet = SerializationHelper.CloneObject(obj) as SystemOptionEntity;

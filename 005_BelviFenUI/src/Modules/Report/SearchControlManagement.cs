@@ -100,7 +100,7 @@ namespace BelviFen.UI.Modules.Report
                 return;
             }
             T item = types[0];
-            Type t = (item as object).GetType();
+            Type t = item.GetType();
             PropertyInfo[] PropertyList = t.GetProperties(
               BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
             var displayFields = new List<PropertyInfo>(PropertyList.Where(P => P.Name == dispalyField));

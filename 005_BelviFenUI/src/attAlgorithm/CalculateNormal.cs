@@ -90,10 +90,10 @@ namespace BelviFen.UI.attAlgorithm
             List<DaySummary> list_daysummary = new List<DaySummary>();
             TimeSpan ts = new TimeSpan();
 
-            DayDetails day = new DayDetails() { checkin = (DateTime?)null,checkout= (DateTime?)null,
-            breakin= (DateTime?)null,breakout= (DateTime?)null,hours= (DateTime?)null,
-            roundedin= (DateTime?)null,roundedout= (DateTime?)null,lunchin= (DateTime?)null,lunchout= (DateTime?)null,
-                                                worked = (DateTime?)null, roundworked = (DateTime?)null };
+            DayDetails day = new DayDetails() { checkin = null,checkout= null,
+            breakin= null,breakout= null,hours= null,
+            roundedin= null,roundedout= null,lunchin= null,lunchout= null,
+                                                worked = null, roundworked = null };
             DaySummary summ = new DaySummary();
             
             // Punches are taken by calendar date, so a span crossing midnight is split across two

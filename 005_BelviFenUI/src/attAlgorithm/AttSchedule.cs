@@ -111,9 +111,9 @@ namespace BelviFen.UI.attAlgorithm
 
             // Type 0 details serve two roles: they are the pattern for one cycle, laid out from
             // the schedule start date, and they are also written back onto their own dates below.
-            List<Scheduledetails> templist = schedule_DetailsList.FindAll(scheduleDetails => scheduleDetails.detailtype == (int)BelviFen.Global.ScheduleDetailsType.CycleShiftByDate);
+            List<Scheduledetails> cycleDetails = schedule_DetailsList.FindAll(scheduleDetails => scheduleDetails.detailtype == (int)BelviFen.Global.ScheduleDetailsType.CycleShiftByDate);
 
-            List<Scheduledetails> temlist1 = schedule_DetailsList.FindAll(scheduleDetails => scheduleDetails.detailtype == (int)BelviFen.Global.ScheduleDetailsType.is_shift);
+            List<Scheduledetails> shiftDetails = schedule_DetailsList.FindAll(scheduleDetails => scheduleDetails.detailtype == (int)BelviFen.Global.ScheduleDetailsType.is_shift);
 
             // temlist2 is computed but not read.
             List<Scheduledetails> temlist2 = schedule_DetailsList.FindAll(scheduleDetails => scheduleDetails.schedule_date >= start && scheduleDetails.schedule_date <= end);
@@ -123,7 +123,7 @@ namespace BelviFen.UI.attAlgorithm
             if (schedule.cycle_available)
             {
                 //获取一个周期的周期循环表（时间段内的）
-                Dictionary<int, Object> CycleDict = GetCycleShifts(schedule2.cycle_type, schedule2.cycle_parameter, templist, schedule2.start_date.Value);
+                Dictionary<int, Object> CycleDict = GetCycleShifts(schedule2.cycle_type, schedule2.cycle_parameter, cycleDetails, schedule2.start_date.Value);
 
                 Dictionary<DateTime, int> CycleDatePeriod = GetCycleDatePeriod(schedule2.cycle_type, schedule2.cycle_parameter, schedule2.start_date.Value, start, end);
 
@@ -143,9 +143,9 @@ namespace BelviFen.UI.attAlgorithm
             // Dated details are applied after the cycle and overwrite it, and type 1 entries are
             // applied last, so they win over type 0 on the same date. Their keys are Date-only,
             // while the cycle keys keep start's time of day.
-            if (templist.Count > 0)
+            if (cycleDetails.Count > 0)
             {
-                foreach (Scheduledetails item in templist)
+                foreach (Scheduledetails item in cycleDetails)
                 {
                     info = new ScheduleDetailsInfo();
                     info.shift = item.shift;
@@ -163,9 +163,9 @@ namespace BelviFen.UI.attAlgorithm
                     }
                 }
             }
-            if (temlist1.Count > 0)
+            if (shiftDetails.Count > 0)
             {
-                foreach (Scheduledetails item in temlist1)
+                foreach (Scheduledetails item in shiftDetails)
                 {
                     info = new ScheduleDetailsInfo();
                     info.shift = item.shift;

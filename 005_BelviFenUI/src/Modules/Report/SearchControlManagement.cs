@@ -114,9 +114,8 @@ namespace BelviFen.UI.Modules.Report
             object dispalyValue = null, acturlValue = null;
             foreach (var it in types)
             {
-                var cc = it as Object;
-                dispalyValue = displayFields[0].GetValue(cc, null);
-                acturlValue = actualFields[0].GetValue(cc, null);
+                dispalyValue = displayFields[0].GetValue(it, null);
+                acturlValue = actualFields[0].GetValue(it, null);
                 // Shown as "actual - display". The actual value alone is stored.
                 string text = string.Format("{0} - {1}", acturlValue.ToString(), dispalyValue.ToString());
 

@@ -148,7 +148,7 @@ namespace BelviFen.UI.Modules.Privilege
             isNew = currentRole == null || currentRole.id.Equals(0);
             if (validationResult)
             {
-                RoleBLL d = new RoleBLL();
+                RoleBLL roleBll = new RoleBLL();
 
                 if (currentRole == null)
                 {
@@ -180,18 +180,18 @@ namespace BelviFen.UI.Modules.Privilege
                     // it. For a duplicate, the error is shown and false is returned.
                     if (currentRole.id.Equals(0))
                     {
-                        if (d.GetMainFields().Exists(r => r.role_name == roleName))
+                        if (roleBll.GetMainFields().Exists(r => r.role_name == roleName))
                         {
                             dxErrorProvider1.SetError(txt_RoleName, crm.GetString("RoleModel_NameRepeat", ""), ErrorType.Critical);
                         }
                         else
                         {
-                            ret = d.CreateRole(currentRole) != null;
+                            ret = roleBll.CreateRole(currentRole) != null;
                         }
                     }
                     else
                     {
-                        ret = d.UpdateRole(currentRole);
+                        ret = roleBll.UpdateRole(currentRole);
                     }
                 }
 

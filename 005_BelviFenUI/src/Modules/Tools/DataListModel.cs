@@ -205,12 +205,12 @@ namespace BelviFen.UI.Modules.Tools
                 {
                     gridColumn1.Width = para.field1_columnwidth;
                 }
-                Type bll = Type.GetType(para.menu_dal_name ?? string.Empty);
-                MethodInfo method = bll == null ? null : bll.GetMethods().FirstOrDefault(m => m.Name == "GetMainFields" && m.GetParameters().All(p => p.IsOptional));
+                Type dalType = Type.GetType(para.menu_dal_name ?? string.Empty);
+                MethodInfo method = dalType == null ? null : dalType.GetMethods().FirstOrDefault(m => m.Name == "GetMainFields" && m.GetParameters().All(p => p.IsOptional));
                 if (method != null)
                 {
                     employees = method.ReturnType.GetGenericArguments().FirstOrDefault() == typeof(Employee);
-                    IEnumerable list = method.Invoke(Activator.CreateInstance(bll), method.GetParameters().Select(p => p.DefaultValue).ToArray()) as IEnumerable;
+                    IEnumerable list = method.Invoke(Activator.CreateInstance(dalType), method.GetParameters().Select(p => p.DefaultValue).ToArray()) as IEnumerable;
                     loaded = list == null ? loaded : list.Cast<object>().ToList();
                 }
             }

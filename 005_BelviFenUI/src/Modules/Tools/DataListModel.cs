@@ -576,13 +576,13 @@ namespace BelviFen.UI.Modules.Tools
             if (value != string.Empty)
             if (value != SearchValue)
             {
-                List<Employee> deplist = bindingSource1.List.OfType<Employee>().ToList();
-                Employee emp = deplist.FirstOrDefault(e => e.emp_pin.ToString()==findvalue);
+                List<Employee> employees = bindingSource1.List.OfType<Employee>().ToList();
+                Employee emp = employees.FirstOrDefault(e => e.emp_pin.ToString()==findvalue);
                 if (emp == null)
-                emp = deplist.FirstOrDefault(e => e.emp_Name.Fullname.IndexOf(findvalue) >= 0);
+                emp = employees.FirstOrDefault(e => e.emp_Name.Fullname.IndexOf(findvalue) >= 0);
                 if (emp == null)
                     return;
-                int index = deplist.IndexOf(emp);
+                int index = employees.IndexOf(emp);
                 if (index >= 0)
                 {
                     gridView1.ClearSelection();

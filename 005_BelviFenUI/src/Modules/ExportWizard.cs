@@ -47,8 +47,7 @@ namespace BelviFen.LorriNo
             
             entityType = e.entityType;
             
-            List<ComboxData> l = ReportBuilderHelper.GetDisaplyField(entityType, crm);
-            checkedListBoxControl1.DataSource = l;
+            checkedListBoxControl1.DataSource = ReportBuilderHelper.GetDisaplyField(entityType, crm);
         }
 
         #region CustomFunction

@@ -235,14 +235,14 @@ namespace BelviFen.LorriNo
 				table.Columns.RemoveAt(0);
 
 				//Change the column name as the key-value
-				int ins = -1;
+				int genderColumn = -1;
 				for (int i = 0; i < table.Columns.Count; i++)
 				{
 					string columnName = table.Columns[i].ColumnName;
 
 					if (columnName == "emp_gender")
 					{
-						ins = i;
+						genderColumn = i;
 					}
 					else
 					{
@@ -252,11 +252,11 @@ namespace BelviFen.LorriNo
 						table.Columns[i].ColumnName = crm.GetString(columnName, string.Empty);
 					}
 				}
-				if (ins >= 0)
+				if (genderColumn >= 0)
 				{
 					for (int i = 0; i < table.Rows.Count; i++)
 					{
-						string v = table.Rows[i][ins].ToString();
+						string v = table.Rows[i][genderColumn].ToString();
 						switch (v)
 						{
 							case "0":
@@ -274,12 +274,12 @@ namespace BelviFen.LorriNo
 						// only because the SELECT always emits "'' as genderText" directly after
 						// a.emp_gender. Removing the id column shifts both columns by one, so they
 						// stay next to each other.
-						table.Rows[i][ins + 1] = v;
+						table.Rows[i][genderColumn + 1] = v;
 					}
 
 					// The raw 0/1 column is removed only after every row's text has been filled
-					// in. Removing it earlier would make ins + 1 point at the wrong column.
-					table.Columns.RemoveAt(ins);
+					// in. Removing it earlier would make genderColumn + 1 point at the wrong column.
+					table.Columns.RemoveAt(genderColumn);
 				}
 			}
 			else

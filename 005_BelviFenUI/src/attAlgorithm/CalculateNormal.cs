@@ -90,10 +90,10 @@ namespace BelviFen.UI.attAlgorithm
             List<DaySummary> list_daysummary = new List<DaySummary>();
             TimeSpan ts = new TimeSpan();
 
-            DayDetails day = new DayDetails() { checkin = (DateTime?)null,checkout= (DateTime?)null,
-            breakin= (DateTime?)null,breakout= (DateTime?)null,hours= (DateTime?)null,
-            roundedin= (DateTime?)null,roundedout= (DateTime?)null,lunchin= (DateTime?)null,lunchout= (DateTime?)null,
-                                                worked = (DateTime?)null, roundworked = (DateTime?)null };
+            DayDetails day = new DayDetails() { checkin = null,checkout= null,
+            breakin= null,breakout= null,hours= null,
+            roundedin= null,roundedout= null,lunchin= null,lunchout= null,
+                                                worked = null, roundworked = null };
             DaySummary summ = new DaySummary();
             
             // Punches are taken by calendar date, so a span crossing midnight is split across two
@@ -1240,11 +1240,9 @@ namespace BelviFen.UI.attAlgorithm
         /// <returns></returns>
         public DateTime TimePlusMin(DateTime date, DateTime time, int plusMin)
         {
-            DateTime dateTime;
             // Takes the date from date and the hour and minute from time. The seconds of time are
             // dropped, and plusMin may be negative.
-            dateTime = new DateTime(date.Year, date.Month, date.Day, time.Hour, time.Minute, 0).AddMinutes((double)plusMin);
-            return dateTime;
+            return new DateTime(date.Year, date.Month, date.Day, time.Hour, time.Minute, 0).AddMinutes((double)plusMin);
             
         }
 

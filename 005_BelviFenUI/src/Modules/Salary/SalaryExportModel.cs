@@ -111,15 +111,13 @@ namespace BelviFen.UI.Modules.Salary
 
         public bool SaveData(out string TemplateName)
         {
-            bool Result = false;
             TemplateName = "";
-            return Result;
+            return false;
         }
 
         public bool DeleteData()
         {
-            bool result = false;
-            return result;
+            return false;
         }
 
 
@@ -188,13 +186,12 @@ namespace BelviFen.UI.Modules.Salary
             if (rbGroupFilter.Checked)
             {
                 type = 1;
-                // Assumes the picker returns a List<int>.
-                selectedIds = (List<int>)selectGroupModel.GetSelectedGroupItemID();
+                selectedIds = selectGroupModel.GetSelectedGroupItemID();
             }
             if (rbSelectFrom.Checked)
             {
                 type = 2;
-                selectedIds = (List<int>)selectEmployeeModel.GetSelectedEmployeeID();
+                selectedIds = selectEmployeeModel.GetSelectedEmployeeID();
             }
 
             //是不是有需要选择人员和班次，但是没有选择的情况。
@@ -220,27 +217,27 @@ namespace BelviFen.UI.Modules.Salary
 
 
             //用于存储代码与工资软件对应关系。(key是 export_code);
-            Dictionary<string, List<PaycodeIndex>> dictinount = ParseInterface(exports);
+            Dictionary<string, List<PaycodeIndex>> exportsConfig = ParseInterface(exports);
             //处理时间
             System.Data.DataTable dt = CreateExportDT();
 
             DataRow dr,drSummary;
 
-            int emppaycode = 0;
+            int paycodeCount = 0;
 
             for (int i = 0; i < dtSummary.Rows.Count; i++)
             {
                 drSummary = dtSummary.Rows[i];
                 // Each employee gets one "D" row per export_code.
-                foreach (System.Collections.Generic.KeyValuePair<string, List<PaycodeIndex>> kvp in dictinount)
+                foreach (System.Collections.Generic.KeyValuePair<string, List<PaycodeIndex>> kvp in exportsConfig)
                 {
                     dr = dt.NewRow();
                     dr[0] = "D";
                     dr[1] = drSummary["cmp_code"].ToString();
                     dr[2] = kvp.Key;
                     dr[3] = drSummary["emp_code"].ToString();
-                    emppaycode = kvp.Value.Count;
-                    for (int idx = 0; idx < emppaycode; idx++)
+                    paycodeCount = kvp.Value.Count;
+                    for (int idx = 0; idx < paycodeCount; idx++)
                     {
                         // Value and sign columns come in pairs from column 4: idx 0 fills columns
                         // 4 and 5, idx 5 fills 14 and 15. The layout has room for six pairs before
@@ -345,14 +342,14 @@ namespace BelviFen.UI.Modules.Salary
             PayCode paycodeDAL = new PayCode();
             IList<Paycode> paycodeList = paycodeDAL.FindAll();
 
-            StringBuilder strd = new StringBuilder();
+            StringBuilder strPaycode = new StringBuilder();
             string strSelect = " select a.employee_id ";
             foreach (Paycode paycode in paycodeList)
             {
                 // Adds one sum column per paycode, aliased by the paycode id, so each summary row
                 // carries every paycode's total. Paycodes with no entries for an employee sum to
                 // 0.
-                strd.Append(string.Format(", sum(case b.id when  {0}  then a.pc_results  else 0 end ) as '{1}' ", paycode.id, paycode.id));
+                strPaycode.Append(string.Format(", sum(case b.id when  {0}  then a.pc_results  else 0 end ) as '{1}' ", paycode.id, paycode.id));
             }
 
             string strFrom = "from att_day_summary a left outer join att_paycode b on a.paycode_id=b.id left outer join hr_employee c on a.employee_id=c.id ";
@@ -368,7 +365,7 @@ namespace BelviFen.UI.Modules.Salary
             string strGroupby = " group by a.employee_id ";
 
 
-            string strSQL = strSelect + strd.ToString() + strFrom + strWhere + strGroupby;
+            string strSQL = strSelect + strPaycode.ToString() + strFrom + strWhere + strGroupby;
 
             System.Collections.Hashtable ht = new System.Collections.Hashtable();
             ht.Add("@DateStart", deFromDate.DateTime.Date);
@@ -426,9 +423,9 @@ namespace BelviFen.UI.Modules.Salary
             {
                 SelectAllEmployeeChecked=rbAllFilter.Checked,
                 SelectGroupChecked = rbGroupFilter.Checked,
-                SelectedGroupList = (List<int>)selectGroupModel.GetSelectedGroupItemID(),
+                SelectedGroupList = selectGroupModel.GetSelectedGroupItemID(),
                 SelectEmployeeListChecked = rbSelectFrom.Checked,
-                SelectedEmployeesList = (List<int>)selectEmployeeModel.GetSelectedEmployeeID()
+                SelectedEmployeesList = selectEmployeeModel.GetSelectedEmployeeID()
             };
 
             // This is the only place subin is set.
@@ -437,10 +434,7 @@ namespace BelviFen.UI.Modules.Salary
 
 
             BelviFen.DAL.DLL.Employee.Employee employeeDal = new BelviFen.DAL.DLL.Employee.Employee();
-            IList<BelviFen.DomainModel.Entities.Employee> queryData = employeeDal.FindAll();
-
-
-            return queryData;
+            return employeeDal.FindAll();
         }
 
 
@@ -582,9 +576,7 @@ namespace BelviFen.UI.Modules.Salary
         /// <returns></returns>
         public bool ChangedData()
         {
-            bool result=false;
-            
-            return result;
+            return false;
         }
     }
 }

@@ -181,10 +181,9 @@ namespace BelviFen.UI.Modules.Setups
             }
 
             DateTime date = this.dtCycleStartDate.DateTime;
-            System.Data.SqlTypes.SqlDateTime dt1 = System.Data.SqlTypes.SqlDateTime.MinValue;
             // SqlDateTime.MinValue is 1 January 1753, the lowest SQL Server datetime. Earlier
             // dates are saved as a null start date.
-            if (date < dt1.Value)
+            if (date < System.Data.SqlTypes.SqlDateTime.MinValue.Value)
             {
                 sch.start_date = null;
             }
@@ -300,11 +299,11 @@ namespace BelviFen.UI.Modules.Setups
                 List<Scheduledetails> lst = new List<Scheduledetails>();
 
                 //过滤建立单天信息的记录
-                foreach (Scheduledetails i in sch.schedule_detailsList)
+                foreach (Scheduledetails detail in sch.schedule_detailsList)
                 {
-                    if (i.detailtype == (int)BelviFen.Global.ScheduleDetailsType.CycleShiftByDate)
+                    if (detail.detailtype == (int)BelviFen.Global.ScheduleDetailsType.CycleShiftByDate)
                     {
-                        lst.Add(i);
+                        lst.Add(detail);
                     }
                 }
 
@@ -475,22 +474,22 @@ namespace BelviFen.UI.Modules.Setups
         /// </summary>
         private int GetCycleDays()
         {
-            int p = 0;
+            int days = 0;
             if (this.cmbCycleType.SelectedIndex == (int)ScheduleCycleType.Weekly) //周期天数
             {
-                p = (int)Math.Floor(this.edtCycles.Value);
+                days = (int)Math.Floor(this.edtCycles.Value);
             }
             else if (this.cmbCycleType.SelectedIndex == (int)ScheduleCycleType.NoFixedWeek)
             {
-                p = 7 * (int)Math.Floor(this.edtCycles.Value);
+                days = 7 * (int)Math.Floor(this.edtCycles.Value);
             }
 
-            if (p > 0)
+            if (days > 0)
             {
-                p--;
+                days--;
             }
 
-            return p;
+            return days;
         }
 
         private void SetDTControlDateFormat()
@@ -541,9 +540,9 @@ namespace BelviFen.UI.Modules.Setups
                 {
                     // Other types show the day's position in the cycle followed by StringDay. The
                     // start date is "1" and the third day is "3".
-                    TimeSpan x = d.Date - this.dtCycleStartDate.DateTime.Date;
-                    int y = x.Days + 1;
-                    e.DisplayText = y + " " + StringDay;
+                    TimeSpan sinceStart = d.Date - this.dtCycleStartDate.DateTime.Date;
+                    int dayNumber = sinceStart.Days + 1;
+                    e.DisplayText = dayNumber + " " + StringDay;
                     
                 }
             }

@@ -148,19 +148,19 @@ namespace BelviFen.UI.Modules.Setups
             int cnmth = System.DateTime.DaysInMonth(nxtmth.Year, nxtmth.Month);
 
             DateTime[] mthdays = new DateTime[cdmth];
-            DateTime[] duedays = new DateTime[clmth];
-            DateTime[] ndams = new DateTime[cnmth];
+            DateTime[] prevMonthDays = new DateTime[clmth];
+            DateTime[] nextMonthDays = new DateTime[cnmth];
             for (int i = 0; i < cdmth; i++)
             {
                 mthdays[i] = new DateTime(datCurrent.Year, datCurrent.Month, i + 1);
             }
             for (int i = 0; i < clmth; i++)
             {
-                duedays[i] = new DateTime(prevmth.Year, prevmth.Month, i + 1);
+                prevMonthDays[i] = new DateTime(prevmth.Year, prevmth.Month, i + 1);
             }
             for (int i = 0; i < cnmth; i++)
             {
-                ndams[i] = new DateTime(nxtmth.Year, nxtmth.Month, i + 1);
+                nextMonthDays[i] = new DateTime(nxtmth.Year, nxtmth.Month, i + 1);
             }
 
             arrDates = new DateTime[7, 6];
@@ -187,7 +187,7 @@ namespace BelviFen.UI.Modules.Setups
                     {
                         for (int j = dayow - 1; j >= 0; j--)
                         {
-                            arrDates[j, 0] = duedays[dim - 1];
+                            arrDates[j, 0] = prevMonthDays[dim - 1];
                             dim -= 1;
                             ct += 1;
                         }
@@ -198,22 +198,22 @@ namespace BelviFen.UI.Modules.Setups
             // ct now equals the number of filled cells: the leading days plus the days of the
             // month. For March 2013 (1st is a Friday) that is 5 + 31 = 36.
             ct++;
-            int cDays = ct / 7;
-            int cCols;
+            int row = ct / 7;
+            int startCol;
             int nextIndex = 0;
-            for (int cRows = cDays; cRows < 6; cRows++)
+            for (int cRows = row; cRows < 6; cRows++)
             {
                 // This is the first empty column of the current row. For 36 cells, row 5 gets
                 // April 1–6 in columns 1–6. Later rows start at column 0 because ct has reached a
                 // multiple of 7.
-                cCols = ct - (cDays * 7);
-                for (int k = cCols; k < 7; k++)
+                startCol = ct - (row * 7);
+                for (int k = startCol; k < 7; k++)
                 {
-                    arrDates[k, cRows] = ndams[nextIndex];
+                    arrDates[k, cRows] = nextMonthDays[nextIndex];
                     nextIndex++;
                     ct++;
                 }
-                cDays += 1;
+                row += 1;
             }
         }
 
@@ -299,9 +299,9 @@ namespace BelviFen.UI.Modules.Setups
             }
             else if (this.currentCompany != null)
             {
-                DAL.DLL.Employee.holiday2company HolidayList = new DAL.DLL.Employee.holiday2company();
+                DAL.DLL.Employee.holiday2company holiday2companyDal = new DAL.DLL.Employee.holiday2company();
 
-                this.currentCompany.holiday2companyList = new List<Holiday2Company>(HolidayList.GetHolidaysByCompany(this.currentCompany.id));
+                this.currentCompany.holiday2companyList = new List<Holiday2Company>(holiday2companyDal.GetHolidaysByCompany(this.currentCompany.id));
 
                 List<HolidayDetails> tmpList = new List<HolidayDetails>();
 

@@ -205,12 +205,12 @@ namespace BelviFen.UI.Modules.Tools
                 {
                     gridColumn1.Width = para.field1_columnwidth;
                 }
-                Type bll = Type.GetType(para.menu_dal_name ?? string.Empty);
-                MethodInfo method = bll == null ? null : bll.GetMethods().FirstOrDefault(m => m.Name == "GetMainFields" && m.GetParameters().All(p => p.IsOptional));
+                Type dalType = Type.GetType(para.menu_dal_name ?? string.Empty);
+                MethodInfo method = dalType == null ? null : dalType.GetMethods().FirstOrDefault(m => m.Name == "GetMainFields" && m.GetParameters().All(p => p.IsOptional));
                 if (method != null)
                 {
                     employees = method.ReturnType.GetGenericArguments().FirstOrDefault() == typeof(Employee);
-                    IEnumerable list = method.Invoke(Activator.CreateInstance(bll), method.GetParameters().Select(p => p.DefaultValue).ToArray()) as IEnumerable;
+                    IEnumerable list = method.Invoke(Activator.CreateInstance(dalType), method.GetParameters().Select(p => p.DefaultValue).ToArray()) as IEnumerable;
                     loaded = list == null ? loaded : list.Cast<object>().ToList();
                 }
             }
@@ -576,13 +576,13 @@ namespace BelviFen.UI.Modules.Tools
             if (value != string.Empty)
             if (value != SearchValue)
             {
-                List<Employee> deplist = bindingSource1.List.OfType<Employee>().ToList();
-                Employee emp = deplist.FirstOrDefault(e => e.emp_pin.ToString()==findvalue);
+                List<Employee> employees = bindingSource1.List.OfType<Employee>().ToList();
+                Employee emp = employees.FirstOrDefault(e => e.emp_pin.ToString()==findvalue);
                 if (emp == null)
-                emp = deplist.FirstOrDefault(e => e.emp_Name.Fullname.IndexOf(findvalue) >= 0);
+                emp = employees.FirstOrDefault(e => e.emp_Name.Fullname.IndexOf(findvalue) >= 0);
                 if (emp == null)
                     return;
-                int index = deplist.IndexOf(emp);
+                int index = employees.IndexOf(emp);
                 if (index >= 0)
                 {
                     gridView1.ClearSelection();

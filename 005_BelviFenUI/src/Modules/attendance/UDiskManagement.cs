@@ -399,7 +399,7 @@ namespace BelviFen.UI.Modules.attendance
 
             BelviFen.DomainModel.Entities.Terminal terminal = new BelviFen.DomainModel.Entities.Terminal();
             List<BelviFen.DomainModel.Entities.Punches> listP = new List<BelviFen.DomainModel.Entities.Punches>();
-            PunchesDAL punch = new PunchesDAL();
+            PunchesDAL punchesDal = new PunchesDAL();
             int count = 0;//导入成功的记录数
             int processed = 0;//已处理的记录数
             StringBuilder message = new StringBuilder();
@@ -423,7 +423,7 @@ namespace BelviFen.UI.Modules.attendance
                         // A punch is new only when no row has the same employee id and punch time.
                         // If p.employee is null, reading its id throws; the catch below logs it,
                         // and the punch is neither saved nor counted as processed.
-                        if (!punch.punchExists(p.employee.id, p.punch_time))
+                        if (!punchesDal.punchExists(p.employee.id, p.punch_time))
                         {
                             listNewP.Add(p);
                             count++;
@@ -436,7 +436,7 @@ namespace BelviFen.UI.Modules.attendance
                             // Distinct with CompareDuplicatePunches drops the repeat from the
                             // batch.
                             listObjP = listNewP.Distinct(comparer).ToList<object>();
-                            punch.AddBatchEntities(listObjP);
+                            punchesDal.AddBatchEntities(listObjP);
                             //清空这个，若果规模大的话，引用太多对象会内存不足的
                             listObjP.Clear();
                             listNewP.Clear();
@@ -456,7 +456,7 @@ namespace BelviFen.UI.Modules.attendance
                 if (listNewP.Count > 0)
                 {
                     listObjP = listNewP.Distinct(comparer).ToList<object>();
-                    punch.AddBatchEntities(listObjP);
+                    punchesDal.AddBatchEntities(listObjP);
                     //清空这个，若果规模大的话，引用太多对象会内存不足的
                     listObjP.Clear();
                     listNewP.Clear();
@@ -832,8 +832,7 @@ namespace BelviFen.UI.Modules.attendance
         private bool UserInfoToByteArray(List<BWUserInfo> listUi, out byte[] bytes, int kind)
         {
             bool flag = false;
-            int userKind = kind;
-            int taken = userKind * listUi.Count;
+            int taken = kind * listUi.Count;
             byte[] info = new byte[taken];
 
             if (listUi.Count <= 0)
@@ -842,7 +841,7 @@ namespace BelviFen.UI.Modules.attendance
             }
             else
             {
-                int len = userKind;
+                int offset = kind;
                 if (kind == 28)
                 {
                     try
@@ -851,13 +850,13 @@ namespace BelviFen.UI.Modules.attendance
                         {
                             try
                             {
-                                len = userKind * i;
+                                offset = kind * i;
 
                                 //userNo
-                                info[len + 0] = (byte)System.Convert.ToUInt16(listUi[i].Pin2);
-                                info[len + 1] = (byte)(System.Convert.ToUInt16(listUi[i].Pin2) >> 8);
+                                info[offset + 0] = (byte)System.Convert.ToUInt16(listUi[i].Pin2);
+                                info[offset + 1] = (byte)(System.Convert.ToUInt16(listUi[i].Pin2) >> 8);
                                 //privilege
-                                info[len + 2] = (byte)listUi[i].privilege;
+                                info[offset + 2] = (byte)listUi[i].privilege;
                                 //userpwd
                                 if (listUi[i].userPwd == null)
                                 {
@@ -876,7 +875,7 @@ namespace BelviFen.UI.Modules.attendance
                                     // Convert.ToByte throws for characters above U+00FF; the
                                     // per-user catch logs it, and the rest of that record stays
                                     // zero.
-                                    info[len + f + 3] = Convert.ToByte(pwdchars[f]);
+                                    info[offset + f + 3] = Convert.ToByte(pwdchars[f]);
                                 }
                                 //Name
                                 char[] namechars = listUi[i].Name.ToCharArray();
@@ -887,26 +886,26 @@ namespace BelviFen.UI.Modules.attendance
                                 }
                                 for (int f = 0; f < nameLen; f++)
                                 {
-                                    info[len + f + 8] = Convert.ToByte(namechars[f]);
+                                    info[offset + f + 8] = Convert.ToByte(namechars[f]);
                                 }
                                 //card
-                                info[len + 16] = (byte)System.Convert.ToUInt32(listUi[i].cardNo);
-                                info[len + 17] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 8);
-                                info[len + 18] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 16);
-                                info[len + 19] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 24);
+                                info[offset + 16] = (byte)System.Convert.ToUInt32(listUi[i].cardNo);
+                                info[offset + 17] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 8);
+                                info[offset + 18] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 16);
+                                info[offset + 19] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 24);
                                 // The card slot is 5 bytes wide in this layout; the fifth byte is
                                 // always zero.
-                                info[len + 20] = (byte)0;
+                                info[offset + 20] = (byte)0;
                                 //group
-                                info[len + 21] = (byte)System.Convert.ToUInt32(listUi[i].Group);
+                                info[offset + 21] = (byte)System.Convert.ToUInt32(listUi[i].Group);
                                 //Timezone
-                                info[len + 22] = (byte)System.Convert.ToUInt16(listUi[i].timeZones);
-                                info[len + 23] = (byte)(System.Convert.ToUInt16(listUi[i].timeZones) >> 8);
+                                info[offset + 22] = (byte)System.Convert.ToUInt16(listUi[i].timeZones);
+                                info[offset + 23] = (byte)(System.Convert.ToUInt16(listUi[i].timeZones) >> 8);
                                 //Pin2
-                                info[len + 24] = (byte)System.Convert.ToUInt32(listUi[i].userNo);
-                                info[len + 25] = (byte)(System.Convert.ToUInt32(listUi[i].userNo) >> 8);
-                                info[len + 26] = (byte)(System.Convert.ToUInt32(listUi[i].userNo) >> 16);
-                                info[len + 27] = (byte)(System.Convert.ToUInt32(listUi[i].userNo) >> 24);
+                                info[offset + 24] = (byte)System.Convert.ToUInt32(listUi[i].userNo);
+                                info[offset + 25] = (byte)(System.Convert.ToUInt32(listUi[i].userNo) >> 8);
+                                info[offset + 26] = (byte)(System.Convert.ToUInt32(listUi[i].userNo) >> 16);
+                                info[offset + 27] = (byte)(System.Convert.ToUInt32(listUi[i].userNo) >> 24);
                             }
                             catch (Exception ex)
                             {
@@ -928,13 +927,13 @@ namespace BelviFen.UI.Modules.attendance
                         {
                             try
                             {
-                                len = userKind * i;
+                                offset = kind * i;
                                 //userNo
-                                info[len + 0] = (byte)System.Convert.ToUInt16(listUi[i].Pin2);
-                                info[len + 1] = (byte)(System.Convert.ToUInt16(listUi[i].Pin2) >> 8);
+                                info[offset + 0] = (byte)System.Convert.ToUInt16(listUi[i].Pin2);
+                                info[offset + 1] = (byte)(System.Convert.ToUInt16(listUi[i].Pin2) >> 8);
 
                                 //privilege
-                                info[len + 2] = (byte)listUi[i].privilege;
+                                info[offset + 2] = (byte)listUi[i].privilege;
 
                                 //userpwd
                                 if (listUi[i].userPwd == null)
@@ -949,7 +948,7 @@ namespace BelviFen.UI.Modules.attendance
                                 }
                                 for (int f = 0; f < pwdLen; f++)
                                 {
-                                    info[len + f + 3] = Convert.ToByte(pwdchars[f]);
+                                    info[offset + f + 3] = Convert.ToByte(pwdchars[f]);
                                 }
 
                                 //Name
@@ -961,27 +960,27 @@ namespace BelviFen.UI.Modules.attendance
                                 }
                                 for (int f = 0; f < nameLen; f++)
                                 {
-                                    info[len + f + 11] = Convert.ToByte(namechars[f]);
+                                    info[offset + f + 11] = Convert.ToByte(namechars[f]);
                                 }
 
                                 //card
-                                info[len + 35] = (byte)System.Convert.ToUInt32(listUi[i].cardNo);
-                                info[len + 36] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 8);
-                                info[len + 37] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 16);
-                                info[len + 38] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 24);
+                                info[offset + 35] = (byte)System.Convert.ToUInt32(listUi[i].cardNo);
+                                info[offset + 36] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 8);
+                                info[offset + 37] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 16);
+                                info[offset + 38] = (byte)(System.Convert.ToUInt32(listUi[i].cardNo) >> 24);
 
                                 //group
-                                info[len + 39] = (byte)System.Convert.ToUInt32(listUi[i].Group);
+                                info[offset + 39] = (byte)System.Convert.ToUInt32(listUi[i].Group);
 
                                 //Timezone
-                                info[len + 40] = (byte)System.Convert.ToUInt64(listUi[i].timeZones);
-                                info[len + 41] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 8);
-                                info[len + 42] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 16);
-                                info[len + 43] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 24);
-                                info[len + 44] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 32);
-                                info[len + 45] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 40);
-                                info[len + 46] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 48);
-                                info[len + 47] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 56);
+                                info[offset + 40] = (byte)System.Convert.ToUInt64(listUi[i].timeZones);
+                                info[offset + 41] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 8);
+                                info[offset + 42] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 16);
+                                info[offset + 43] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 24);
+                                info[offset + 44] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 32);
+                                info[offset + 45] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 40);
+                                info[offset + 46] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 48);
+                                info[offset + 47] = (byte)(System.Convert.ToUInt64(listUi[i].timeZones) >> 56);
 
                                 //Pin2
                                 char[] opin = listUi[i].userNo.ToString().ToCharArray();
@@ -992,7 +991,7 @@ namespace BelviFen.UI.Modules.attendance
                                 }
                                 for (int f = 0; f < oLen; f++)
                                 {
-                                    info[len + f + 48] = Convert.ToByte(opin[f]);
+                                    info[offset + f + 48] = Convert.ToByte(opin[f]);
                                 }
                             }
                             catch (Exception ex)
@@ -1287,9 +1286,9 @@ namespace BelviFen.UI.Modules.attendance
 
                 if (listTi.Count > 0)
                 {
-                    List<BelviFen.Terminal.DataType.Template> listP = BelviFen.UI.Utility.TerminalData.Convert2TerminalTemplate(listTi, TYPE);
+                    List<BelviFen.Terminal.DataType.Template> templates = BelviFen.UI.Utility.TerminalData.Convert2TerminalTemplate(listTi, TYPE);
                     //修改实体中pin
-                    foreach (BelviFen.Terminal.DataType.Template tmp in listP)
+                    foreach (BelviFen.Terminal.DataType.Template tmp in templates)
                     {
                         // Templates whose pin equals the pin2 of a user imported above are moved
                         // to that user's pin. Templates with no match keep the file's number. When
@@ -1301,10 +1300,10 @@ namespace BelviFen.UI.Modules.attendance
                         }
                     }
 
-                    bool isSucceed = BelviFen.UI.Utility.TerminalData.SaveTemplate2DB(listP, true);
+                    bool isSucceed = BelviFen.UI.Utility.TerminalData.SaveTemplate2DB(templates, true);
                     if (isSucceed)
                     {
-                        tempCount = listP.Count;
+                        tempCount = templates.Count;
                     }
                 }
                 sb.AppendLine(string.Format(ImportTempInfoNotify, tempCount));
@@ -1326,7 +1325,7 @@ namespace BelviFen.UI.Modules.attendance
             List<TemplateInfo> listTi = new List<TemplateInfo>();
 
             string message = string.Empty;
-            StringBuilder Aug = new StringBuilder();
+            StringBuilder messages = new StringBuilder();
             //获取对所有的usr，可能会引起赋值脏数据
             string TYPE = string.Empty;
 
@@ -1359,7 +1358,7 @@ namespace BelviFen.UI.Modules.attendance
             {
                 message = this.ExportUserInfoFailed;
             }
-            Aug.AppendLine(message + "\n");
+            messages.AppendLine(message + "\n");
 
             List<Employee> selectedEmployees = BelviFen.UI.Utility.TerminalData.GetAllSelectedUser(ListU);
             List<BelviFen.DomainModel.Entities.Template> listTmp = BelviFen.UI.Utility.TerminalData.GetSelectedUserFP(selectedEmployees);
@@ -1396,10 +1395,10 @@ namespace BelviFen.UI.Modules.attendance
             {
                 message = this.ExportTempInfoFailed;
             }
-            Aug.AppendLine(message);
+            messages.AppendLine(message);
 
             this.Cursor = Cursors.Arrow;
-            XtraMessageBoxHelper.Information(Aug.ToString());
+            XtraMessageBoxHelper.Information(messages.ToString());
         }
 
         #endregion 导入/导出

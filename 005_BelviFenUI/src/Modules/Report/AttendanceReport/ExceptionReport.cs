@@ -74,9 +74,9 @@ namespace  BelviFen.UI.Modules.Report.AttendanceReport
         #region 固定代码
         public object GetReportData(AttendanceReportTemplateEntity templateEntity)
         {
-            BelviFen.DAL.DLL.Attendance.ExceptionAssign command = new BelviFen.DAL.DLL.Attendance.ExceptionAssign();
+            BelviFen.DAL.DLL.Attendance.ExceptionAssign exceptionDal = new BelviFen.DAL.DLL.Attendance.ExceptionAssign();
             string subSql = GenerateSubCriteria.GetSubin(templateEntity);
-            DataTable data = command.GetExceptions(subSql, templateEntity);
+            DataTable data = exceptionDal.GetExceptions(subSql, templateEntity);
 
             // Columns added by name alone are string-typed, so Hours holds the minutes as text and
             // is parsed back in Hours_EvaluateBinding.
@@ -212,8 +212,8 @@ namespace  BelviFen.UI.Modules.Report.AttendanceReport
             {
                 // Decimal rounding is banker's rounding: 90.5 becomes 90 and 91.5 becomes 92. The
                 // Floor after it changes nothing.
-                int temp = (int)Math.Floor(Math.Round(Decimal.Parse(e.Value.ToString())));
-                e.Value = GlobaVarrible.TimetoString(temp);
+                int minutes = (int)Math.Floor(Math.Round(Decimal.Parse(e.Value.ToString())));
+                e.Value = GlobaVarrible.TimetoString(minutes);
             }
         }
 

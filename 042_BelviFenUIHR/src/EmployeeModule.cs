@@ -332,7 +332,7 @@ namespace BelviFen.UI.HR
                 // class ID: on x86-64 the runtime aborts). Any failure is swallowed, so aZKFPEngX
                 // stays null and the rest of the screen still loads.
                 aZKFPEngX = new ZKFPEngXControl.ZKFPEngX();
-                // Runs only when the COM object was created; an exception here is swallowed by the
+                // Runs only when the engine was created; an exception here is swallowed by the
                 // same catch.
                 aZKFPEngX.SetOneToOnePara(0, 2);
             }

@@ -257,9 +257,9 @@ namespace BelviFen.DBTT
             }
             if (!string.IsNullOrEmpty(password))
             {
-                int end = password.IndexOf(";");
-                // Only a value followed by ";" is replaced. A value at the very end of the string,
-                // or an empty one (end == 0), is returned unchanged.
+                int end = password.IndexOf(";") >= 0 ? password.IndexOf(";") : password.Length;
+                // The value runs to the next ";" or to the end of the string. An empty one
+                // (end == 0) is returned unchanged.
                 if (end > 0)
                 {
                     oldStr = password.Substring(0, end);

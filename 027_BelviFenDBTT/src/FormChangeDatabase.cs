@@ -264,9 +264,9 @@ namespace BelviFen.DBTT
                 {
                     oldStr = password.Substring(0, end);
                     string newStr = BelviFen.Global.Utilities.MD5.MD5Encrypt(oldStr, "KEY_HERE");
-                    // Replace rewrites every occurrence of oldStr in the whole string, not only
-                    // the one after the key.
-                    DataSource = DataSource.Replace(oldStr, newStr);
+                    // Only the value after the key is rewritten; the same text elsewhere (a user
+                    // or database name) stays.
+                    DataSource = DataSource.Substring(0, DataSource.Length - password.Length) + newStr + password.Substring(end);
                 }
             }
             return DataSource;

@@ -220,10 +220,10 @@ namespace BelviFen.UI.HR
                                 SyncQueue.DEmp(emp, oldZoneList);
                                 SyncQueue.EmployeeToZone(emp, emp.zoneList);
                             }
-                        }
-                        if (deletedEmployeeList.Count > 0)
-                        {
-                            deletedEmployeBLL.BatchCreateNeedDeletedEmployee(deletedEmployeeList);
+                            if (deletedEmployeeList.Count > 0)
+                            {
+                                deletedEmployeBLL.BatchCreateNeedDeletedEmployee(deletedEmployeeList);
+                            }
                         }
                     }
                 }

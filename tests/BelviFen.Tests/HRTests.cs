@@ -425,6 +425,42 @@ namespace BelviFen.Tests
             }
         }
         [Test]
+        public void BatchUpdateOfZonesWhoseSaveFailsLeavesTheOldZonesTerminalsTheirUser()
+        {
+            Zone oldZone = new Zone { zoneName = "Old" };
+            Zone newZone = new Zone { zoneName = "New" };
+            new ZoneDAL().Create(oldZone);
+            new ZoneDAL().Create(newZone);
+#pragma warning disable CS0618
+            new BelviFen.BLL.Terminal.TerminalBLL().CreateTerminal(new BelviFen.Entities.Terminals.Terminal { terminal_name = "Door", terminal_status = 1, terminal_category = 1, terminal_tcpip = "127.0.0.1", terminal_port = 4370, terminal_connectpwd = "", zoneList = new List<Zone> { oldZone } });
+#pragma warning restore CS0618
+            Employee employee = new Employee { emp_pin = "7", emp_Name = new EmployeeName { emp_firstname = "Ann" }, zoneList = new List<Zone> { oldZone } };
+            new EmployeeBLL().CreateEmployee(employee);
+            // The employee's row can't be written (the database refuses it), so the save fails.
+            NHibernateDaoHelper.CreateSQLQuery("CREATE TRIGGER refuse BEFORE UPDATE ON hr_employee BEGIN SELECT RAISE(ABORT, 'refused'); END", null);
+
+            for (int run = 0; run < 2; run++)
+            {
+                using (FrmBatchUpdateEmpInfo form = new FrmBatchUpdateEmpInfo { UpdateEmployees = new List<object> { employee } })
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    DevExpress.XtraEditors.CheckedComboBoxEdit zones = Field<DevExpress.XtraEditors.CheckedComboBoxEdit>(form, "cmbTerminalGroupChk");
+                    zones.Properties.Items.Find(i => ((Zone)i.Value).id == newZone.id).CheckState = CheckState.Checked;
+                    Call(form, "btnUpdate_Click", form, EventArgs.Empty);
+                }
+                if (run == 0)
+                {
+                    Assert.That(new EmployeeBLL().GetEmployeeZone(employee.id).Select(z => z.zoneName), Is.EqualTo(new[] { "Old" }));
+                    Assert.That(new DeletedEmployeeBLL().GetAll(), Is.Empty, "the zone change was not saved");
+                    NHibernateDaoHelper.CreateSQLQuery("DROP TRIGGER refuse", null);
+                }
+            }
+            // Saved, the change drops the employee from the old zone's terminal.
+            Assert.That(new EmployeeBLL().GetEmployeeZone(employee.id).Select(z => z.zoneName), Is.EqualTo(new[] { "New" }));
+            Assert.That(new DeletedEmployeeBLL().GetAll().Select(d => d.emp_pin), Is.EqualTo(new[] { "7" }));
+        }
+        [Test]
         public void PhotoLoadedFromAFileAsLargeAsTheBoxIsShown()
         {
             string file = Path.Combine(directory, "face.jpg");

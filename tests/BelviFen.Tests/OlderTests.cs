@@ -233,5 +233,25 @@ namespace BelviFen.Tests
             Assert.That(saved.emp_Name.Fullname, Is.EqualTo("Ann.Lee"));
             Assert.That(saved.emp_cardNumber, Is.EqualTo("55"));
         }
+
+        [Test]
+        public void OlderCalculationReadsTheCompanysHolidaysThatOverlapThePeriod()
+        {
+            Company company = new Company { cmp_code = "1", cmp_name = "Older" };
+            new BelviFen.DAL.DLL.Employee.Companies().Create(company);
+            DateTime start = new DateTime(2024, 3, 4), end = new DateTime(2024, 3, 10);
+            // one from the Saturday before into the period, one in it, one after its end
+            foreach (DateTime[] days in new[] { new[] { start.AddDays(-2), start.AddDays(1) }, new[] { start.AddDays(3), start.AddDays(3) }, new[] { end.AddDays(5), end.AddDays(5) } })
+            {
+                HolidayDetails holiday = new HolidayDetails { hod_startdate = days[0], hod_enddate = days[1], hod_count = 1 };
+                new BelviFen.DAL.DLL.Setups.HolidayDetails().Create(holiday);
+                new BelviFen.DAL.DLL.Employee.holiday2company().Create(new Holiday2Company { company = company, holiday_details = holiday });
+            }
+            Employee employee = new Employee { department = new Department { company = company } };
+
+            List<HolidayDetails> holidays = new BelviFen.UI.attAlgorithm.AttAlgorithmNormal().GetHolidaysByEmp(employee, start, end);
+
+            Assert.That(holidays.Select(h => h.hod_startdate.Value).OrderBy(d => d), Is.EqualTo(new[] { start.AddDays(-2), start.AddDays(3) }));
+        }
     }
 }

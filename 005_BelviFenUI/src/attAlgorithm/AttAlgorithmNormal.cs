@@ -175,10 +175,10 @@ namespace BelviFen.UI.attAlgorithm
                 {
                     foreach (Holiday2Company holiCompany in holidayList)
                     {
-                        // Only the start date is filtered, against the period start; holidays
-                        // after the end parameter are still included, and a holiday that began
-                        // before start but runs into the period is dropped.
-                        if (holiCompany.holiday_details.hod_startdate.Value.Date >= start.Date)
+                        // A holiday is kept when it overlaps the period: it starts by the end
+                        // date and ends on or after the start date, so one that began before
+                        // start but runs into the period is kept too.
+                        if (holiCompany.holiday_details.hod_startdate.Value.Date <= end.Date && holiCompany.holiday_details.hod_enddate.Value.Date >= start.Date)
                         {
                             holidayDetailsList.Add(holiCompany.holiday_details);
                         }

@@ -10,7 +10,7 @@ namespace BelviFen
     {
         //SelectionChanged 增加不能重复加载的功能
         private object lockobj = new object();
-        private Dictionary<int, Delegate> eventList = new Dictionary<int, Delegate>();
+        private Dictionary<Delegate, Delegate> eventList = new Dictionary<Delegate, Delegate>();
 
         [DXCategory("Property Changed")]
         public new event DevExpress.Data.SelectionChangedEventHandler SelectionChanged
@@ -19,9 +19,9 @@ namespace BelviFen
             {
                 lock (lockobj)
                 {
-                    // Delegates with the same target and method give the same hash code, so adding
-                    // the same handler again finds the existing entry.
-                    int type = value.GetHashCode();
+                    // Delegates with the same target and method are equal, so adding the same
+                    // handler again finds the existing entry, and another handler never does.
+                    Delegate type = value;
                     if (eventList.ContainsKey(type))
                     {
                         eventList.Remove(type);
@@ -35,7 +35,7 @@ namespace BelviFen
             }
             remove
             {
-                int type = value.GetHashCode();
+                Delegate type = value;
                 if (eventList.ContainsKey(type))
                 {
                     eventList.Remove(type);

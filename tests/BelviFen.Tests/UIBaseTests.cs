@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Windows.Forms;
@@ -5,6 +6,7 @@ using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
 using BelviFen.Language;
 using BelviFen.UI.Base;
+using DevExpress.Data;
 using NUnit.Framework;
 
 namespace BelviFen.Tests
@@ -38,6 +40,38 @@ namespace BelviFen.Tests
         public void UnknownStringKeyGivesTheDefault()
         {
             Assert.That(Language.Language.GetLanguageRes().GetString("NoSuchKey", "fallback"), Is.EqualTo("fallback"));
+        }
+
+        private class SelectionTally
+        {
+            public int[] Calls;
+            public void Handle(object sender, SelectionChangedEventArgs e) { Calls[0]++; }
+        }
+
+        [Test]
+        public void GridViewExRunsAHandlerOnceAfterAnotherWithItsHashCodeWasRemoved()
+        {
+            // Two different handlers whose hash codes are equal.
+            int[] calls = new int[1];
+            Dictionary<int, SelectionChangedEventHandler> byHash = new Dictionary<int, SelectionChangedEventHandler>();
+            SelectionChangedEventHandler first = null, second = null;
+            for (int i = 0; second == null && i < 5000000; i++)
+            {
+                SelectionChangedEventHandler handler = new SelectionTally { Calls = calls }.Handle;
+                if (byHash.TryGetValue(handler.GetHashCode(), out first)) second = handler;
+                else byHash.Add(handler.GetHashCode(), handler);
+            }
+            Assert.That(second, Is.Not.Null);
+            byHash = null;
+
+            GridViewEx view = new GridViewEx();
+            view.SelectionChanged += first;
+            view.SelectionChanged += second;
+            view.SelectionChanged -= first;
+            view.SelectionChanged += second;
+            view.SelectAll();
+
+            Assert.That(calls[0], Is.EqualTo(1));
         }
 
         [Test, Timeout(30000)]

@@ -282,9 +282,9 @@ namespace BelviFen.Global.Utilities
         public static string GetDayStr(DateTime ADate)
         {
             string str;
-            str = ADate.ToString("d");
-            // Taking fixed positions works only if the culture's short date already has two-digit
-            // month and day.
+            str = GetDateStr(ADate);
+            // GetDateStr gives "yyyy-MM-dd" in every culture, so month and day are at fixed
+            // positions.
             return (str.Substring(5, 2) + "-" + str.Substring(8, 2));
         }
 

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Configuration;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using BelviFen.Global.Core;
 using BelviFen.Global.Utilities;
@@ -72,6 +74,21 @@ namespace BelviFen.Tests
             view.SelectAll();
 
             Assert.That(calls[0], Is.EqualTo(1));
+        }
+
+        [Test]
+        public void DayTextIsMonthDashDayWhateverTheShortDateOfTheCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                Assert.That(CalendarTrans.GetDayStr(new System.DateTime(2024, 3, 4)), Is.EqualTo("03-04"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Test, Timeout(30000)]

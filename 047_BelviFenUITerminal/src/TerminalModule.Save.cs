@@ -342,9 +342,10 @@ namespace BelviFen.UI.Terminal
         #endregion
 
         /// <summary>
-        /// Resets every field to the defaults a new terminal starts with.
+        /// Resets every field to the defaults a new terminal starts with; the category too unless
+        /// keepCategory.
         /// </summary>
-        private void CleanTextEditValue()
+        private void CleanTextEditValue(bool keepCategory = false)
         {
             this.errorProvider1.Clear();
 
@@ -378,7 +379,8 @@ namespace BelviFen.UI.Terminal
             rdgConnectionModel.SelectedIndex = 0;
             this.txtTerminalNumber.Text = string.Empty;
             this.tabControl1.SelectedTabPageIndex = 0;
-            this.cmbTerminalCategory.SelectedIndex = 0;
+            if (!keepCategory)
+                this.cmbTerminalCategory.SelectedIndex = 0;
             this.txtTerminalName.Focus();
         }
 
@@ -508,7 +510,7 @@ namespace BelviFen.UI.Terminal
 
             if (_terminal == null)
             {
-                this.CleanTextEditValue();
+                this.CleanTextEditValue(true);
             }
 
             if (isAndroid)

@@ -203,6 +203,25 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void SecondCategoryCanBePickedWhenNoTerminalIsLoaded()
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
+                form.Controls.Add(screen);
+                form.Show();
+                // Add, then Cancel with no terminal shown before: no record is loaded and the
+                // category stays open to choose.
+                Assert.That(screen.AppendNewData(), Is.True);
+                screen.DeleteData(true);
+                DevExpress.XtraEditors.ComboBoxEdit category = (DevExpress.XtraEditors.ComboBoxEdit)typeof(BelviFen.UI.Terminal.TerminalModule).GetField("cmbTerminalCategory", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(screen);
+                Assert.That(category.Enabled, Is.True);
+                category.SelectedIndex = 1;
+                Assert.That(category.SelectedIndex, Is.EqualTo(1));
+            }
+        }
+
+        [Test]
         public void TerminalKeepsItsCategoryWhenItsTimeIsSyncedAndThenItsCommunicationSet()
         {
             Terminal terminal = TerminalWithEmployees();

@@ -488,7 +488,7 @@ namespace BelviFen.UI.Terminal.UDisk_Manager
             {
                 // Users are imported first so that the template and face passes can match their
                 // PINs.
-                var list_users = ImportEmployeeInfo(b_algorithm10, false, out sb);
+                var list_users = ImportEmployeeInfo(true, b_algorithm10, out sb);
 
                 sb.Append(ImportTemplate(list_users, b_algorithm10));
 

@@ -73,6 +73,28 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void MouseWheelOnTheFirstPageOfEmployeeCardsStaysOnIt()
+        {
+            new BaseDAL<Company>().Create(new Company { cmp_code = "1", cmp_name = "Company" });
+            Department department = new BaseDAL<Department>().Create(new Department { dept_code = 1, dept_name = "Sales", defaultDepartment = 1 });
+            new BaseDAL<Employee>().Create(new Employee { emp_pin = "1", emp_Name = new EmployeeName { emp_firstname = "E1" }, department = department, emp_active = 1 });
+
+            using (Form form = new Form())
+            {
+                EmployeeCardList cards = new EmployeeCardList(new EmployeeBLL().GetMainFields5());
+                form.Controls.Add(cards);
+                form.Show();
+                DevExpress.XtraEditors.VScrollBar scroll = Field<DevExpress.XtraEditors.VScrollBar>(cards, "vScrollBar1");
+                MethodInfo wheel = typeof(EmployeeCardList).GetMethod("vScrollBar1_MouseWheel", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (int delta in new[] { 120, -120 })   // up, then down: there is only the one page
+                {
+                    wheel.Invoke(cards, new object[] { cards, new MouseEventArgs(MouseButtons.None, 0, 0, 0, delta) });
+                    Assert.That(scroll.Value, Is.EqualTo(0), "delta " + delta);
+                }
+            }
+        }
+
+        [Test]
         public void EmployeeCardsLateAndEarlyFiltersReadTheCheckInAndCheckOutStates()
         {
             DateTime now = DateTime.Now;

@@ -532,22 +532,21 @@ namespace BelviFen.LorriNo
             }
             if (e.Delta < 0)//向下滚动
             {
-                // The page only advances when a full page remains below. The scroll bar value
-                // still moves either way.
+                // The page and the scroll bar value only advance when a full page remains below.
                 if (vScrollBar1.Value + pageHeight <= vScrollBar1.Maximum)
                 {
                     currentPage++;
+                    vScrollBar1.Value = vScrollBar1.Value + pageHeight;
                 }
-                vScrollBar1.Value = vScrollBar1.Value + pageHeight;
             }
             else if (e.Delta > 0)//向上滚动
             {
-                // The page only goes back when not already at the top.
+                // The page and the value only go back when not already at the top.
                 if (vScrollBar1.Value - pageHeight >= 0)
                 {
                     currentPage--;
+                    vScrollBar1.Value = vScrollBar1.Value - pageHeight;
                 }
-                vScrollBar1.Value = vScrollBar1.Value - pageHeight;
             }
             if (currentPage < 0)
             {

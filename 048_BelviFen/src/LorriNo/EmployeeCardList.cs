@@ -193,23 +193,23 @@ namespace BelviFen.LorriNo
             if (e.Delta < 0)
             {
 
-                // The page only advances when a further page exists below. The page only goes back
-                // when the value stays at or above 0.
+                // The page and the value only advance when a further page exists below. They only
+                // go back when the value stays at or above 0.
                 if (this.vScrollBar1.Value + this.pageHeight <= this.vScrollBar1.Maximum)
                 {
                     ++this.currentPage;
-                }
 
-                this.vScrollBar1.Value = this.vScrollBar1.Value + this.pageHeight;
+                    this.vScrollBar1.Value = this.vScrollBar1.Value + this.pageHeight;
+                }
             }
             else if (e.Delta > 0)
             {
                 if (this.vScrollBar1.Value - this.pageHeight >= 0)
                 {
                     --this.currentPage;
-                }
 
-                this.vScrollBar1.Value = this.vScrollBar1.Value - this.pageHeight;
+                    this.vScrollBar1.Value = this.vScrollBar1.Value - this.pageHeight;
+                }
             }
 
             if (currentPage < 0)

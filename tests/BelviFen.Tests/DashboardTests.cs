@@ -95,6 +95,27 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void MouseWheelOverNoEmployeeCardsLeavesTheScrollAtTheTop()
+        {
+            new BaseDAL<Company>().Create(new Company { cmp_code = "1", cmp_name = "Company" });
+
+            using (Form form = new Form())
+            {
+                EmployeeCardList cards = new EmployeeCardList(new EmployeeBLL().GetMainFields5());
+                form.Controls.Add(cards);
+                form.Show();
+                DevExpress.XtraEditors.VScrollBar scroll = Field<DevExpress.XtraEditors.VScrollBar>(cards, "vScrollBar1");
+                typeof(EmployeeCardList).GetMethod("vScrollBar1_MouseWheel", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(cards, new object[] { cards, new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120) });
+                Assert.That(scroll.Value, Is.EqualTo(0), "wheel");
+                // a click on the scroll bar's down arrow, as Mono reports it over an empty range
+                typeof(EmployeeCardList).GetMethod("vScrollBar1_Scroll", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(cards, new object[] { scroll, new ScrollEventArgs(ScrollEventType.SmallIncrement, -1, 0) });
+                Assert.That(scroll.Value, Is.EqualTo(0), "arrow");
+            }
+        }
+
+        [Test]
         public void EmployeeCardsLateAndEarlyFiltersReadTheCheckInAndCheckOutStates()
         {
             DateTime now = DateTime.Now;

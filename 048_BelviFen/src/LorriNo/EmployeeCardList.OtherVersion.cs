@@ -436,7 +436,7 @@ namespace BelviFen.LorriNo
                 num = 4;
             }
             // One pageHeight per started page of num*3 cards. With 25 employees and num 4, that is
-            // 3 pages, so Maximum = 3*pageHeight-1. With no employees, Maximum ends at -1.
+            // 3 pages, so Maximum = 3*pageHeight-1. With no employees, Maximum stays 0.
             vScrollBar1.Maximum = 0;
             for (int i = 0; i < visibledEmp.Count; i++)
             {
@@ -445,7 +445,7 @@ namespace BelviFen.LorriNo
                     vScrollBar1.Maximum += pageHeight;
                 }
             }
-            vScrollBar1.Maximum -= 1;
+            vScrollBar1.Maximum = Math.Max(vScrollBar1.Maximum - 1, 0);
             // Every relayout returns to the first page, since num and the page count may have
             // changed.
             currentPage = 0;
@@ -481,7 +481,7 @@ namespace BelviFen.LorriNo
             // page.
             if (vScrollBar1.Value > vScrollBar1.Maximum - pageHeight + 1)
             {
-                vScrollBar1.Value = vScrollBar1.Maximum - pageHeight + 1;
+                vScrollBar1.Value = Math.Max(vScrollBar1.Maximum - pageHeight + 1, 0);
             }
             if (e.NewValue > e.OldValue)//向下拖
             {
@@ -528,7 +528,7 @@ namespace BelviFen.LorriNo
             }
             if (vScrollBar1.Value > vScrollBar1.Maximum - pageHeight + 1)
             {
-                vScrollBar1.Value = vScrollBar1.Maximum - pageHeight + 1;
+                vScrollBar1.Value = Math.Max(vScrollBar1.Maximum - pageHeight + 1, 0);
             }
             if (e.Delta < 0)//向下滚动
             {

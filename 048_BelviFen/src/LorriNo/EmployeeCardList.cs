@@ -140,10 +140,10 @@ namespace BelviFen.LorriNo
                 this.vScrollBar1.Value = 0;
             }
             // Maximum - pageHeight + 1 is the Value at the top of the last page. With Maximum 1565
-            // and pageHeight 522 that is 1044, which is 2 * 522.
+            // and pageHeight 522 that is 1044, which is 2 * 522; with no card (Maximum 0) it is 0.
             if (this.vScrollBar1.Value > this.vScrollBar1.Maximum - this.pageHeight + 1)
             {
-                this.vScrollBar1.Value = this.vScrollBar1.Maximum - this.pageHeight + 1;
+                this.vScrollBar1.Value = Math.Max(this.vScrollBar1.Maximum - this.pageHeight + 1, 0);
             }
 
             if (e.NewValue > e.OldValue)
@@ -187,7 +187,7 @@ namespace BelviFen.LorriNo
             }
             if (this.vScrollBar1.Value > this.vScrollBar1.Maximum - this.pageHeight + 1)
             {
-                this.vScrollBar1.Value = this.vScrollBar1.Maximum - this.pageHeight + 1;
+                this.vScrollBar1.Value = Math.Max(this.vScrollBar1.Maximum - this.pageHeight + 1, 0);
             }
 
             if (e.Delta < 0)

@@ -317,6 +317,33 @@ namespace BelviFen.Tests
             Assert.That(bll.GetEmployeeByPin("12").zoneList.Single().zoneName, Is.EqualTo("Main"));
         }
         [Test]
+        public void PunchesTheDatabaseRefusesKeepTheImportWizardOpenWithAMessage()
+        {
+            Department main = new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 };
+            new DepartmentDAL().Create(main);
+            new EmployeeBLL().CreateEmployee(new Employee { emp_pin = "11", emp_Name = new EmployeeName { emp_firstname = "Ann" }, department = main });
+            // the database refuses every new punch, as a full disk or a locked file would
+            new BaseDAL<Punches>().CreateSQLQuery("CREATE TRIGGER refuse_punch BEFORE INSERT ON att_punches BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            string file = Path.Combine(directory, "punches.txt");
+            File.WriteAllLines(file, new[] { "pin\ttime", "11\t2024-03-04 08:00:00" });
+            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Punches) };
+
+            using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+            using (BelviFen.LorriNo.ImportWizard wizard = new BelviFen.LorriNo.ImportWizard())
+            {
+                wizard.Show();
+                Application.DoEvents();
+                Field<DevExpress.XtraEditors.RadioGroup>(wizard, "rgFileType").SelectedIndex = 1;
+                Field<DevExpress.XtraEditors.TextEdit>(wizard, "edtSourceFile").Text = file;
+                Call(wizard, "GetDataFromFile", file);
+                Call(wizard, "btnAutoFill_Click", wizard, EventArgs.Empty);
+                Assert.That(Call(wizard, "ImportPunchesData"), Is.False, string.Join(" | ", answerer.Texts));
+                Assert.That(wizard.SucceedRecords, Is.EqualTo(0));
+                Assert.That(answerer.Texts.Count, Is.EqualTo(1), "the failure message");
+            }
+            Assert.That(new BelviFen.BLL.Terminal.PunchesBLL().GetAllPunches(), Is.Empty);
+        }
+        [Test]
         public void CsvFileOfEmployeesImportsThroughTheImportWizard()
         {
             new DepartmentDAL().Create(new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 });

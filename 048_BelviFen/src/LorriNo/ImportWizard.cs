@@ -469,12 +469,17 @@ namespace BelviFen.LorriNo
                     Punches.Add(pun);
                 }
             }
-            // succeedRecords is set only if the batch insert does not throw.
+            // succeedRecords is set only if the batch insert succeeds; a failed one (the BLL turns
+            // a database error into false) is reported and keeps the wizard open.
             if (Punches.Count > 0)
             {
                 try
                 {
-                    punBLL.BatchCreatePunhces(Punches);
+                    if (!punBLL.BatchCreatePunhces(Punches))
+                    {
+                        XtraMessageBoxHelper.Error(crm.GetString("SaveFailed", ""));
+                        return false;
+                    }
                     succeedRecords = Punches.Count;
                 }
                 catch
@@ -482,8 +487,8 @@ namespace BelviFen.LorriNo
                 }
             }
 
-            // Returns true whenever at least one field was mapped, so the wizard closes even when
-            // nothing was saved.
+            // Returns true whenever at least one field was mapped and the save did not fail, so the
+            // wizard closes even when no row was new.
             return true;
         }
 

@@ -344,6 +344,32 @@ namespace BelviFen.Tests
             Assert.That(new BelviFen.BLL.Terminal.PunchesBLL().GetAllPunches(), Is.Empty);
         }
         [Test]
+        public void EmployeesTheDatabaseRefusesKeepTheImportWizardOpenWithAMessage()
+        {
+            new DepartmentDAL().Create(new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 });
+            new ZoneDAL().Create(new Zone { zoneName = "Main", defaultZone = 1 });
+            // the database refuses every new employee, as a full disk or a locked file would
+            new BaseDAL<Employee>().CreateSQLQuery("CREATE TRIGGER refuse_employee BEFORE INSERT ON hr_employee BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            string file = Path.Combine(directory, "employees.csv");
+            File.WriteAllLines(file, new[] { "pin,first,last", "11,Ann,Lee" });
+            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Employees) };
+
+            using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+            using (BelviFen.LorriNo.ImportWizard wizard = new BelviFen.LorriNo.ImportWizard())
+            {
+                wizard.Show();
+                Application.DoEvents();
+                Field<DevExpress.XtraEditors.RadioGroup>(wizard, "rgFileType").SelectedIndex = 2;
+                Field<DevExpress.XtraEditors.TextEdit>(wizard, "edtSourceFile").Text = file;
+                Call(wizard, "GetDataFromFile", file);
+                Call(wizard, "btnAutoFill_Click", wizard, EventArgs.Empty);
+                Assert.That(Call(wizard, "ImportEmployeeData"), Is.False, string.Join(" | ", answerer.Texts));
+                Assert.That(wizard.SucceedRecords, Is.EqualTo(0));
+                Assert.That(answerer.Texts.Count, Is.EqualTo(1), "the failure message");
+            }
+            Assert.That(new EmployeeBLL().GetEmployeeByPin("11"), Is.Null);
+        }
+        [Test]
         public void CsvFileOfEmployeesImportsThroughTheImportWizard()
         {
             new DepartmentDAL().Create(new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 });

@@ -738,8 +738,15 @@ namespace BelviFen.LorriNo
                         updateEmp.ForEach(o => changedEmployees.updateEmployeeList.Add(o as Employee));
                     }
                 }
-                succeedRecords = updateEmp.Count + Employees.Count;
+                // Only the lists whose batch call succeeded are counted; a refused one (the BLL
+                // turns a database error into false) is reported and keeps the wizard open.
+                succeedRecords = changedEmployees.updateEmployeeList.Count + changedEmployees.newEmployeeList.Count;
                 ObserverMidModule.SendMessage(null, changedEmployees);
+                if (succeedRecords < updateEmp.Count + Employees.Count)
+                {
+                    XtraMessageBoxHelper.Error(crm.GetString("SaveFailed", ""));
+                    return false;
+                }
                 
             }
             catch

@@ -95,7 +95,6 @@ namespace BelviFen.RenneTec
             // by the cast: 90.7 minutes gives 90, and a local clock 5.5 minutes behind gives -5.
             int rightTime = (int)System.DateTime.Now.Subtract(CommonDataProvider.Instance.DefaultServerDateTime).TotalMinutes;
             MessageBox.Show(rightTime.ToString());
-            MessageBox.Show(LanguageManager.GetStringByKey("L_MsgTransferSuccess"));
         }
 
         void OpenThread()
@@ -122,13 +121,16 @@ namespace BelviFen.RenneTec
         {
         }
 
+        // As in the built copy, the outcome is shown when the transfer reports it, not when it is
+        // set up.
         private void TransferDataOnErrored(string msg)
         {
-
+            MessageBox.Show(msg);
         }
 
         private void TransferDataOnFinished()
         {
+            MessageBox.Show(LanguageManager.GetStringByKey("L_MsgTransferSuccess"));
         }
 
         private void rgbDBType_SelectedIndexChanged(object sender, EventArgs e)

@@ -84,6 +84,18 @@ namespace BelviFen.Tests
             return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
         }
 
+        /// <summary>The import wizard, shown, with the file read as the given file type and its columns matched.</summary>
+        private static BelviFen.LorriNo.ImportWizard WizardReading(string file, int fileType)
+        {
+            BelviFen.LorriNo.ImportWizard wizard = new BelviFen.LorriNo.ImportWizard();
+            wizard.Show();
+            Application.DoEvents();
+            Field<DevExpress.XtraEditors.RadioGroup>(wizard, "rgFileType").SelectedIndex = fileType;
+            Field<DevExpress.XtraEditors.TextEdit>(wizard, "edtSourceFile").Text = file;
+            Call(wizard, "GetDataFromFile", file);
+            Call(wizard, "btnAutoFill_Click", wizard, EventArgs.Empty);
+            return wizard;
+        }
         private static T Field<T>(object target, string name)
         {
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
@@ -298,14 +310,8 @@ namespace BelviFen.Tests
             BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Employees) };
 
             using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
-            using (BelviFen.LorriNo.ImportWizard wizard = new BelviFen.LorriNo.ImportWizard())
+            using (BelviFen.LorriNo.ImportWizard wizard = WizardReading(file, 1))
             {
-                wizard.Show();
-                Application.DoEvents();
-                Field<DevExpress.XtraEditors.RadioGroup>(wizard, "rgFileType").SelectedIndex = 1;
-                Field<DevExpress.XtraEditors.TextEdit>(wizard, "edtSourceFile").Text = file;
-                Call(wizard, "GetDataFromFile", file);
-                Call(wizard, "btnAutoFill_Click", wizard, EventArgs.Empty);
                 Assert.That(Call(wizard, "ImportEmployeeData"), Is.True, string.Join(" | ", answerer.Texts));
                 Assert.That(wizard.SucceedRecords, Is.EqualTo(2));
             }
@@ -329,14 +335,8 @@ namespace BelviFen.Tests
             BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Punches) };
 
             using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
-            using (BelviFen.LorriNo.ImportWizard wizard = new BelviFen.LorriNo.ImportWizard())
+            using (BelviFen.LorriNo.ImportWizard wizard = WizardReading(file, 1))
             {
-                wizard.Show();
-                Application.DoEvents();
-                Field<DevExpress.XtraEditors.RadioGroup>(wizard, "rgFileType").SelectedIndex = 1;
-                Field<DevExpress.XtraEditors.TextEdit>(wizard, "edtSourceFile").Text = file;
-                Call(wizard, "GetDataFromFile", file);
-                Call(wizard, "btnAutoFill_Click", wizard, EventArgs.Empty);
                 Assert.That(Call(wizard, "ImportPunchesData"), Is.False, string.Join(" | ", answerer.Texts));
                 Assert.That(wizard.SucceedRecords, Is.EqualTo(0));
                 Assert.That(answerer.Texts.Count, Is.EqualTo(1), "the failure message");
@@ -355,14 +355,8 @@ namespace BelviFen.Tests
             BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Employees) };
 
             using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
-            using (BelviFen.LorriNo.ImportWizard wizard = new BelviFen.LorriNo.ImportWizard())
+            using (BelviFen.LorriNo.ImportWizard wizard = WizardReading(file, 2))
             {
-                wizard.Show();
-                Application.DoEvents();
-                Field<DevExpress.XtraEditors.RadioGroup>(wizard, "rgFileType").SelectedIndex = 2;
-                Field<DevExpress.XtraEditors.TextEdit>(wizard, "edtSourceFile").Text = file;
-                Call(wizard, "GetDataFromFile", file);
-                Call(wizard, "btnAutoFill_Click", wizard, EventArgs.Empty);
                 Assert.That(Call(wizard, "ImportEmployeeData"), Is.False, string.Join(" | ", answerer.Texts));
                 Assert.That(wizard.SucceedRecords, Is.EqualTo(0));
                 Assert.That(answerer.Texts.Count, Is.EqualTo(1), "the failure message");
@@ -379,14 +373,8 @@ namespace BelviFen.Tests
             BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Employees) };
 
             using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
-            using (BelviFen.LorriNo.ImportWizard wizard = new BelviFen.LorriNo.ImportWizard())
+            using (BelviFen.LorriNo.ImportWizard wizard = WizardReading(file, 2))
             {
-                wizard.Show();
-                Application.DoEvents();
-                Field<DevExpress.XtraEditors.RadioGroup>(wizard, "rgFileType").SelectedIndex = 2;
-                Field<DevExpress.XtraEditors.TextEdit>(wizard, "edtSourceFile").Text = file;
-                Call(wizard, "GetDataFromFile", file);
-                Call(wizard, "btnAutoFill_Click", wizard, EventArgs.Empty);
                 Assert.That(Call(wizard, "ImportEmployeeData"), Is.True, string.Join(" | ", answerer.Texts));
             }
 

@@ -21,24 +21,22 @@ namespace BelviFen
                 {
                     // Delegates with the same target and method are equal, so adding the same
                     // handler again finds the existing entry, and another handler never does.
-                    Delegate type = value;
-                    if (eventList.ContainsKey(type))
+                    if (eventList.ContainsKey(value))
                     {
-                        eventList.Remove(type);
+                        eventList.Remove(value);
                         // Detaching it before attaching again keeps only one copy in the base
                         // event, so a reloaded screen does not run it twice.
                         base.SelectionChanged -= value;             //先移除
                     }
-                    eventList.Add(type, value);
+                    eventList.Add(value, value);
                     base.SelectionChanged += value;                 //后加载
                 }
             }
             remove
             {
-                Delegate type = value;
-                if (eventList.ContainsKey(type))
+                if (eventList.ContainsKey(value))
                 {
-                    eventList.Remove(type);
+                    eventList.Remove(value);
                 }
                 base.SelectionChanged -= value;
             }

@@ -257,7 +257,9 @@ namespace BelviFen.DBTT
             }
             if (!string.IsNullOrEmpty(password))
             {
-                int end = password.IndexOf(";") >= 0 ? password.IndexOf(";") : password.Length;
+                int end = password.IndexOf(";");
+                if (end < 0)
+                    end = password.Length;
                 // The value runs to the next ";" or to the end of the string. An empty one
                 // (end == 0) is returned unchanged.
                 if (end > 0)

@@ -377,5 +377,34 @@ namespace BelviFen.Tests
                 Assert.That(screen.changedData(), Is.False);
             }
         }
+
+        [Test]
+        public void TheChangeCheckOfTheConfigurationLeavesTheDateFormatInUse()
+        {
+            new UserBLL().CreateUser(new User() { UserName = "admin", Password = "pw" });
+            string format = GlobaVaribles.DateFormatStr;
+            using (Form form = new Form())
+            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer() { Interval = 100 })
+            {
+                SysOptionSetModel screen = new SysOptionSetModel();
+                form.Controls.Add(screen);
+                form.Show();
+                Application.DoEvents();
+                answer.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
+                answer.Start();
+                screen.savaData();
+                // Another format picked but not saved: a change, and the one in use stays.
+                Field<ComboBoxEdit>(screen, "cmbDateFormat").Text = format == "yyyy.MM.dd" ? "dd.MM.yyyy" : "yyyy.MM.dd";
+                try
+                {
+                    Assert.That(screen.changedData(), Is.True);
+                    Assert.That(GlobaVaribles.DateFormatStr, Is.EqualTo(format));
+                }
+                finally
+                {
+                    GlobaVaribles.DateFormatStr = format;
+                }
+            }
+        }
     }
 }

@@ -267,7 +267,13 @@ namespace BelviFen.UI.Modules.Config
 
         public bool changedData()
         {
+            // readyData applies the screen's values; the check puts the ones in use back.
+            SystemOptionEntity inUse = new SystemOptionEntity() { calendartype = GlobaVaribles.CalendType, dateformat = GlobaVaribles.DateFormatStr, timeformat = GlobaVaribles.TimeFormatStr, deletepunches = GlobaVaribles.DeletePunches };
             SystemOptionEntity model = readyData();
+            GlobaVaribles.CalendType = inUse.calendartype;
+            GlobaVaribles.DateFormatStr = inUse.dateformat;
+            GlobaVaribles.TimeFormatStr = inUse.timeformat;
+            GlobaVaribles.DeletePunches = inUse.deletepunches;
             byte[] bytes = SerializationHelper.SerializeToBytes(model);
             currentOptionSet[0].Data = bytes;
 

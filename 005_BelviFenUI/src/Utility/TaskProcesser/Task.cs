@@ -157,9 +157,9 @@ namespace BelviFen.UI.Utility.TaskProcesser
                         for (; ; )
                         {
                             // This loop re-reads the static cde on every pass, so a refresh by
-                            // ProcessEvent that clears isRepeat ends it. Weekdays are not checked
-                            // again inside it.
-                            if (!cde.isRepeat) break;
+                            // ProcessEvent that clears isRepeat ends it. It also ends when the day
+                            // turns to one not selected, and the outer loop checks the weekdays again.
+                            if (!cde.isRepeat || weekdays.IndexOf(((int)DateTime.Now.DayOfWeek).ToString()) < 0) break;
                             dt = DateTime.Now;
                             dtCmp = new DateTime(dt.Year, dt.Month, dt.Day);
                             dtCmp = dtCmp.AddHours(cde.startAt.Hour);

@@ -381,6 +381,23 @@ namespace BelviFen.Tests
             Assert.That(new EmployeeBLL().GetEmployeeByPin("12").emp_Name.Fullname, Does.Contain("Bob"));
         }
         [Test]
+        public void EmployeesImportWithTheSkipLineBoxCleared()
+        {
+            new DepartmentDAL().Create(new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 });
+            new ZoneDAL().Create(new Zone { zoneName = "Main", defaultZone = 1 });
+            string file = Path.Combine(directory, "employees.csv");
+            File.WriteAllLines(file, new[] { "pin,first,last", "11,Ann,Lee" });
+            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Employees) };
+
+            using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+            using (BelviFen.LorriNo.ImportWizard wizard = WizardReading(file, 2))
+            {
+                Field<DevExpress.XtraEditors.TextEdit>(wizard, "edtSkipLine").Text = string.Empty;
+                Assert.That(Call(wizard, "ImportEmployeeData"), Is.True, string.Join(" | ", answerer.Texts));
+                Assert.That(wizard.SucceedRecords, Is.EqualTo(1));
+            }
+        }
+        [Test]
         public void CompanyEditedOnTheCompanyScreenIsSaved()
         {
             Company company = new Company { cmp_code = "1", cmp_name = "Company", cmp_city = "Lyon" };

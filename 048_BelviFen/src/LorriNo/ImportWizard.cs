@@ -328,7 +328,7 @@ namespace BelviFen.LorriNo
 
             DataRow dr;
             // Rows before the skip count are ignored; the header line is already the column names.
-            for (int i = int.Parse(edtSkipLine.Text); i < dt.Rows.Count; i++)
+            for (int i = edtSkipLine.Text == string.Empty ? 0 : int.Parse(edtSkipLine.Text); i < dt.Rows.Count; i++)
             {
                 dr = dt.Rows[i];
                 pin = string.Empty;
@@ -539,7 +539,7 @@ namespace BelviFen.LorriNo
 
             DataRow dr;
             // Rows before the skip count are ignored; the header line is already the column names.
-            for (int i = int.Parse(edtSkipLine.Text); i < dt.Rows.Count; i++)
+            for (int i = edtSkipLine.Text == string.Empty ? 0 : int.Parse(edtSkipLine.Text); i < dt.Rows.Count; i++)
             {
                 dr = dt.Rows[i];
                 string pin = string.Empty;//人员编号

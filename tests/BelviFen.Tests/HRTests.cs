@@ -364,6 +364,31 @@ namespace BelviFen.Tests
             Assert.That(new EmployeeBLL().GetEmployeeByPin("11"), Is.Null);
         }
         [Test]
+        public void EmployeeImportWhoseChangeMessageThrowsKeepsTheImportWizardOpenWithAMessage()
+        {
+            new DepartmentDAL().Create(new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 });
+            new ZoneDAL().Create(new Zone { zoneName = "Main", defaultZone = 1 });
+            string file = Path.Combine(directory, "employees.csv");
+            File.WriteAllLines(file, new[] { "pin,first,last", "11,Ann,Lee" });
+            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Employees) };
+            // a screen that fails on the change message
+            BelviFen.Global.Utilities.ObserverMidModule.MsgDlg failing = (sender, args) => { throw new InvalidOperationException("screen failed"); };
+            BelviFen.Global.Utilities.ObserverMidModule.EventSend += failing;
+            try
+            {
+                using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
+                using (BelviFen.LorriNo.ImportWizard wizard = WizardReading(file, 2))
+                {
+                    Assert.That(Call(wizard, "ImportEmployeeData"), Is.False, string.Join(" | ", answerer.Texts));
+                    Assert.That(answerer.Texts.Count, Is.EqualTo(1), "the failure message");
+                }
+            }
+            finally
+            {
+                BelviFen.Global.Utilities.ObserverMidModule.EventSend -= failing;
+            }
+        }
+        [Test]
         public void CsvFileOfEmployeesImportsThroughTheImportWizard()
         {
             new DepartmentDAL().Create(new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 });

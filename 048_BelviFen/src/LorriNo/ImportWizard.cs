@@ -751,7 +751,8 @@ namespace BelviFen.LorriNo
             }
             catch
             {
-                
+                XtraMessageBoxHelper.Error(crm.GetString("SaveFailed", ""));
+                return false;
             }
             return true;
             

@@ -140,6 +140,27 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void CardListSearchFindsATerminalByItsIP()
+        {
+            ServicesManager.InitControlServer();
+            using (Form form = new Form { Width = 1000, Height = 700 })
+            {
+                form.Show();
+                AndroidTerminalCardList cardList = new AndroidTerminalCardList { Parent = form };
+                cardList.Dock = DockStyle.Fill;
+                cardList.ShowData();
+                Panel panel = (Panel)typeof(AndroidTerminalCardList).GetField("panel3", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cardList);
+                Func<List<AndroidTerminalCard>> cards = () => panel.Controls.OfType<AndroidTerminalCard>().Where(c => c.Visible).ToList();
+                WaitFor(() => cards().Count == 2);
+
+                // typed as the placeholder "Search by Name/IP" invites, then the search button
+                ((DevExpress.XtraEditors.TextEdit)typeof(AndroidTerminalCardList).GetField("txtSearchATerminal", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cardList)).Text = "10.0.0.2";
+                typeof(AndroidTerminalCardList).GetMethod("pnlSearchTerminal_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cardList, new object[] { cardList, EventArgs.Empty });
+                Assert.That(cards().Select(c => c.SN), Is.EqualTo(new[] { 1002L }));
+            }
+        }
+
+        [Test]
         public void AnEmployeeSavedInAZonesIsPushedToItsTerminalsAndLeavesTheQueue()
         {
             Zone zone = new Zone { zone_code = 1, zoneName = "Main", defaultZone = 1, zoneID = 5, clientID = 5 };

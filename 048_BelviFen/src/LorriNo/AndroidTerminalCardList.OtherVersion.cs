@@ -144,10 +144,10 @@ namespace BelviFen.LorriNo
 
 
 
-                    // An empty keyword matches every terminal. Otherwise the zone name must match
-                    // exactly and with the same case, and the name must match as a whole while
-                    // ignoring case.
-                    if (keyWord == string.Empty || keyWord == terminal.ZoneName || keyWord.ToUpper() == terminal.Name.ToUpper())
+                    // An empty keyword matches every terminal. Otherwise the zone name or the IP
+                    // must match exactly and with the same case, or the name must match as a whole
+                    // while ignoring case.
+                    if (keyWord == string.Empty || keyWord == terminal.ZoneName || keyWord == terminal.IP || keyWord.ToUpper() == terminal.Name.ToUpper())
                     {
                         // Conditions follow the order of the status combo items. Any other index,
                         // such as -1, leaves every card hidden.

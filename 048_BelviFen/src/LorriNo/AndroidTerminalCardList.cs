@@ -143,9 +143,9 @@ namespace BelviFen.LorriNo
             foreach (AndroidTerminal androidTerminal in _androidTerminalList)
             {
                 androidTerminal.visible = false;
-                // Zone must match exactly and case-sensitively; name matches whole-string,
+                // Zone and IP must match exactly and case-sensitively; name matches whole-string,
                 // ignoring case. No partial matches.
-                if (searchName == string.Empty || searchName == androidTerminal.ZoneName || searchName.ToUpper() == androidTerminal.Name.ToUpper())
+                if (searchName == string.Empty || searchName == androidTerminal.ZoneName || searchName == androidTerminal.IP || searchName.ToUpper() == androidTerminal.Name.ToUpper())
                 {
                     //过滤状态
                     if (selectIndex == 0) //全部

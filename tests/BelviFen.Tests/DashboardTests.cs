@@ -115,6 +115,42 @@ namespace BelviFen.Tests
             }
         }
 
+        /// <summary>
+        /// A second language, of which only the employee search placeholder is known.
+        /// </summary>
+        private class OtherLanguage : System.Resources.ResourceManager
+        {
+            public override string GetString(string name, System.Globalization.CultureInfo culture)
+            {
+                return name == "searchEmployee" ? "Suche" : null;
+            }
+        }
+
+        [Test]
+        public void EmployeeCardsBlankSearchStaysBlankAfterTheLanguageChanges()
+        {
+            new BaseDAL<Company>().Create(new Company { cmp_code = "1", cmp_name = "Company" });
+            Department department = new BaseDAL<Department>().Create(new Department { dept_code = 1, dept_name = "Sales", defaultDepartment = 1 });
+            new BaseDAL<Employee>().Create(new Employee { emp_pin = "1", emp_Name = new EmployeeName { emp_firstname = "E1" }, department = department, emp_active = 1 });
+
+            using (Form form = new Form())
+            {
+                EmployeeCardList cards = new EmployeeCardList(new EmployeeBLL().GetMainFields5());
+                form.Controls.Add(cards);
+                form.Show();
+                // the search box entered and left blank, so it shows the placeholder again
+                foreach (string handler in new[] { "txtSearchEmp_Enter", "txtSearchEmp_Leave" })
+                {
+                    typeof(EmployeeCardList).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cards, new object[] { cards, EventArgs.Empty });
+                }
+                typeof(BelviFen.UI.Base.ModuleBase).GetField("crm", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .SetValue(cards, new BelviFen.Language.ResourcesManagement(new OtherLanguage()));
+                cards.LoadText();
+                typeof(EmployeeCardList).GetMethod("imgBtnSearch_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cards, new object[] { cards, EventArgs.Empty });
+                Assert.That(Field<List<Employee>>(cards, "visibledEmp").Select(e => e.emp_pin), Is.EqualTo(new[] { "1" }));
+            }
+        }
+
         [Test]
         public void EmployeeCardsLateAndEarlyFiltersReadTheCheckInAndCheckOutStates()
         {

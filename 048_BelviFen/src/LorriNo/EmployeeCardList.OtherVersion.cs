@@ -309,7 +309,7 @@ namespace BelviFen.LorriNo
             if (DesignMode) return;
             // The visible hint is replaced only while the box still shows the old hint; typed
             // search text is kept.
-            if (txtSearchEmp.Text == searchInfo)
+            if (txtSearchEmp.Text.Trim() == searchInfo)
             {
                 searchInfo = crm.GetString("searchEmployee");
                 txtSearchEmp.Text = searchInfo;

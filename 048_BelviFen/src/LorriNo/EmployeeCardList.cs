@@ -466,7 +466,7 @@ namespace BelviFen.LorriNo
         {
             // When the box still shows the old placeholder, it is swapped for the new language's
             // text; typed text is kept.
-            if (txtSearchEmp.Text == searchInfo)
+            if (txtSearchEmp.Text.Trim() == searchInfo)
             {
                 //Load SearchText
                 searchInfo = crm.GetString("searchEmployee");

@@ -333,7 +333,9 @@ namespace BelviFen.LorriNo
             else
             {
                 checkedDepartmentList = departmentList;
+                treeView1.AfterCheck -= treeView1_AfterCheck;
                 SetSelectedDepartment(treeView1.Nodes);
+                treeView1.AfterCheck += treeView1_AfterCheck;
             }
         }
         /// <summary>

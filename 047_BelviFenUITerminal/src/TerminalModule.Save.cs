@@ -723,9 +723,13 @@ namespace BelviFen.UI.Terminal
             this.Cursor = Cursors.WaitCursor;
             string commandText = btn.Text, resultMessage = string.Empty;
 
-            if (txtTerminalPassword.Text != string.Empty)
+            int password;
+            if (txtTerminalPassword.Text != string.Empty && !int.TryParse(this.txtTerminalPassword.Text, out password))
             {
-                int.Parse(this.txtTerminalPassword.Text);
+                errorProvider1.SetError(txtTerminalPassword, invalidValue);
+                tabControl1.SelectedTabPageIndex = 0;
+                this.Cursor = Cursors.Arrow;
+                return;
             }
 
             if (_terminal == null)

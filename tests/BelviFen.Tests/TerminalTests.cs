@@ -81,6 +81,14 @@ namespace BelviFen.Tests
             return sdk;
         }
 
+        /// <summary>
+        /// A private field of the terminal screen.
+        /// </summary>
+        static T Field<T>(BelviFen.UI.Terminal.TerminalModule screen, string name)
+        {
+            return (T)typeof(BelviFen.UI.Terminal.TerminalModule).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(screen);
+        }
+
         [Test]
         public void DownloadStoresTheTerminalsTwoLogsForTheirEmployeesOnce()
         {
@@ -249,6 +257,22 @@ namespace BelviFen.Tests
             }
             // The Communication tab's Set saves the terminal the Sync Time button had connected with.
             Assert.That(new TerminalBLL().GetTerminalByID(terminal.id).terminal_category, Is.EqualTo(1));
+        }
+
+        [Test]
+        public void CommandWithALetterInThePasswordLeavesTheCursorAnArrow()
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
+                form.Controls.Add(screen);
+                form.Show();
+                Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalPassword").Text = "12a";
+
+                screen.btnSendCommand_Click(Field<object>(screen, "btnSyncTime"), EventArgs.Empty);
+
+                Assert.That(screen.Cursor, Is.EqualTo(System.Windows.Forms.Cursors.Arrow));
+            }
         }
 
         [Test]

@@ -487,9 +487,9 @@ namespace BelviFen.UI.Terminal
                     errorProvider1.SetError(txtTerminalSN, crm.GetString("MsgSNExist"));
                     return false;
                 }
-                // This reads the category already stored on _terminal, not the current combo
-                // selection.
-                if ((_terminal.terminal_category == 11) && (txtTerminalName.Text.Trim().IndexOfAny(CommonString.InvalidInput) >= 0))
+                // Android terminals (category 11, set by Save only after this check) refuse these
+                // characters in the name.
+                if (isAndroid && (txtTerminalName.Text.Trim().IndexOfAny(CommonString.InvalidInput) >= 0))
                 {
                     errorProvider1.SetError(txtTerminalName, invalidValue);
                     return false;

@@ -276,6 +276,31 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void NewAndroidTerminalWithASemicolonInItsNameIsNotSaved()
+        {
+            GlobaVaribles.IsAndroid = true;
+            try
+            {
+                using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+                {
+                    BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
+                    form.Controls.Add(screen);
+                    form.Show();
+                    screen.AppendNewData();
+                    Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalName").Text = "Gate;1";
+                    Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalSN").Text = "1001";
+                    bool isNew;
+                    Assert.That(screen.SaveData(out isNew), Is.Null);
+                }
+            }
+            finally
+            {
+                GlobaVaribles.IsAndroid = false;
+            }
+            Assert.That(new TerminalBLL().GetAllTerminal(), Is.Empty);
+        }
+
+        [Test]
         public void CardOfAnActiveTerminalThatIsOfflineOffersConnectButNotReboot()
         {
             TerminalWithEmployees(); // no simulated terminal at its address

@@ -426,8 +426,8 @@ namespace BelviFen.UI.Terminal
                 else
                 {
                     // New P2P entries are refused once the stored P2P count equals
-                    // GlobaVaribles.supportP2PMax.
-                    if (terminalBLL.countP2PTeimnal() == GlobaVaribles.supportP2PMax)
+                    // GlobaVaribles.supportP2PMax. A terminal stored as P2P is already counted.
+                    if (terminalBLL.countP2PTeimnal() == GlobaVaribles.supportP2PMax && (_terminal.id == 0 || terminalBLL.GetTerminalByID(_terminal.id).connection_model != (int)ConnectionModel.P2P))
                     {
                         XtraMessageBoxHelper.Error(maxP2PConnection);
                         return false;

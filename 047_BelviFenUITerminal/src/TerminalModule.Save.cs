@@ -426,8 +426,8 @@ namespace BelviFen.UI.Terminal
                 else
                 {
                     // New P2P entries are refused once the stored P2P count equals
-                    // GlobaVaribles.supportP2PMax.
-                    if (terminalBLL.countP2PTeimnal() == GlobaVaribles.supportP2PMax)
+                    // GlobaVaribles.supportP2PMax. A terminal stored as P2P is already counted.
+                    if (terminalBLL.countP2PTeimnal() == GlobaVaribles.supportP2PMax && (_terminal.id == 0 || terminalBLL.GetTerminalByID(_terminal.id).connection_model != (int)ConnectionModel.P2P))
                     {
                         XtraMessageBoxHelper.Error(maxP2PConnection);
                         return false;
@@ -487,9 +487,9 @@ namespace BelviFen.UI.Terminal
                     errorProvider1.SetError(txtTerminalSN, crm.GetString("MsgSNExist"));
                     return false;
                 }
-                // This reads the category already stored on _terminal, not the current combo
-                // selection.
-                if ((_terminal.terminal_category == 11) && (txtTerminalName.Text.Trim().IndexOfAny(CommonString.InvalidInput) >= 0))
+                // Android terminals (category 11, set by Save only after this check) refuse these
+                // characters in the name.
+                if (isAndroid && (txtTerminalName.Text.Trim().IndexOfAny(CommonString.InvalidInput) >= 0))
                 {
                     errorProvider1.SetError(txtTerminalName, invalidValue);
                     return false;
@@ -723,9 +723,13 @@ namespace BelviFen.UI.Terminal
             this.Cursor = Cursors.WaitCursor;
             string commandText = btn.Text, resultMessage = string.Empty;
 
-            if (txtTerminalPassword.Text != string.Empty)
+            int password;
+            if (txtTerminalPassword.Text != string.Empty && !int.TryParse(this.txtTerminalPassword.Text, out password))
             {
-                int.Parse(this.txtTerminalPassword.Text);
+                errorProvider1.SetError(txtTerminalPassword, invalidValue);
+                tabControl1.SelectedTabPageIndex = 0;
+                this.Cursor = Cursors.Arrow;
+                return;
             }
 
             if (_terminal == null)

@@ -1426,7 +1426,7 @@ namespace BelviFen.BLL.Push
                     DevBll.UpdateModel(dev, true);
                     // The device row is saved first. The zone is then converted by
                     // Utitly.ConversionDeviceTimeZone.
-                    return "TimeZone=" + Utitly.ConversionDeviceTimeZone(dev.TimeZone);
+                    return cmdTmp + "TimeZone=" + Utitly.ConversionDeviceTimeZone(dev.TimeZone);
                 case DeviceOperate_SyncTime.SyncDateFormat:
                     return cmdTmp + "DtFmt=" + dev.DateFormat;
                 default:

@@ -157,6 +157,14 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void TheTimeZoneIsQueuedAsASetOptionCommand()
+        {
+            Assert.That(DeviceOpertedHelpers.SyncTimeZoneToDevice(device), Is.EqualTo(DeviceOperateResult.CreatedCmdSuccess));
+
+            Assert.That(NHibernateDaoHelper.GetEntities<PushDeviceCmd>("from PushDeviceCmd").Single().CmdContent, Is.EqualTo("SET OPTION TimeZone=" + Utitly.ConversionDeviceTimeZone(device.TimeZone)));
+        }
+
+        [Test]
         public void APushTerminalIsDeletedWithItsCommandsAndItsPunchesStay()
         {
             Post("cdata?SN=PT1&table=ATTLOG&Stamp=100", "7\t2024-03-04 08:59:00\t0\t1\t0\n");

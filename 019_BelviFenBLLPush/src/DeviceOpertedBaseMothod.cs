@@ -3205,8 +3205,8 @@ namespace BelviFen.BLL.Push
         }
         private static CmdTmpEntity GetAccGroup(ACGroup model)
         {
-            // A group whose record id is below 1 is not sent, even if acgroup_id is set.
-            if (model == null || model.id < 1)
+            // A group whose number (acgroup_id) is below 1 is not sent.
+            if (model == null || model.acgroup_id < 1)
             {
                 return null;
             }

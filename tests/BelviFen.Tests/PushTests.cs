@@ -165,6 +165,14 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void GroupsMissingFromTheSyncAreClearedOnTheTerminal()
+        {
+            DeviceOpertedHelpers.SyncPushDevice_Acc_AccGroup(device, new List<BelviFen.Entities.Access.ACGroup>());
+
+            Assert.That(NHibernateDaoHelper.GetEntities<PushDeviceCmd>("from PushDeviceCmd").Select(c => c.CmdContent), Has.Some.EqualTo("DATA UPDATE AccGroup ID=5\tVerify=0\tValidHoliday=1\tTZ=0;0;0"));
+        }
+
+        [Test]
         public void APushTerminalIsDeletedWithItsCommandsAndItsPunchesStay()
         {
             Post("cdata?SN=PT1&table=ATTLOG&Stamp=100", "7\t2024-03-04 08:59:00\t0\t1\t0\n");

@@ -3312,8 +3312,8 @@ namespace BelviFen.BLL.Push
                 list = new List<CmdTmpEntity>();
             }
 
-            // Combinations whose record id is below 1 are skipped.
-            if (model == null || model.id < 1)
+            // Combinations whose number (unlockComb_id) is below 1 are skipped.
+            if (model == null || model.unlockComb_id < 1)
             {
                 return;
             }

@@ -173,6 +173,14 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void UnlockCombinationsMissingFromTheSyncAreClearedOnTheTerminal()
+        {
+            DeviceOpertedHelpers.SyncPushDevice_Acc_UnlockComb(device, new List<BelviFen.Entities.Access.ACUnlockComb>());
+
+            Assert.That(NHibernateDaoHelper.GetEntities<PushDeviceCmd>("from PushDeviceCmd").Select(c => c.CmdContent), Has.Some.StartsWith("DATA UPDATE AccUnLockComb UID=10\tGroup1=0\t"));
+        }
+
+        [Test]
         public void APushTerminalIsDeletedWithItsCommandsAndItsPunchesStay()
         {
             Post("cdata?SN=PT1&table=ATTLOG&Stamp=100", "7\t2024-03-04 08:59:00\t0\t1\t0\n");

@@ -275,9 +275,11 @@ namespace BelviFen.DBUpgrade
             if (ConnectSourceDatabase() && ConnectDestinationDatabase())
             {
                 Transfer(FromSessionFactory, ToSessionFactory);
-                // The old folder is deleted only after both factories are built and every table is
-                // copied without an exception; any throw from Transfer leaves the folder in place.
-                Directory.Delete(BelviFen2InstallPath, true);
+                // The older install's configuration and SQLite database are deleted only after both
+                // factories are built and every table is copied without an exception; any throw
+                // from Transfer leaves them in place. Other files of the folder are kept.
+                File.Delete(BelviFen2InstallPath + "hibernate.cfg.xml");
+                if (SourceDBKind == DatabaseKind.SQLite30) File.Delete(DBName);
             }
         }
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using BelviFen.DAL.Attendance;
 using BelviFen.DAL.Base;
 using BelviFen.DAL.HR;
@@ -11,6 +12,7 @@ using BelviFen.DAL.Payroll;
 using BelviFen.DAL.Push;
 using BelviFen.DAL.System;
 using BelviFen.DAL.Terminal;
+using BelviFen.DBUpgrade;
 using BelviFen.Entities.Attendance;
 using BelviFen.Entities.HR;
 using BelviFen.Entities.Payroll;
@@ -177,6 +179,29 @@ namespace BelviFen.Tests
             Assert.That(result.Result, Is.EqualTo(100m));
             Assert.That(result.formula.Name, Is.EqualTo("Bonus"));
             Assert.That(result.payrollRecord.NetPay, Is.EqualTo(1100m));
+        }
+
+        [Test]
+        public void UpgradeFromTheOlderInstallLeavesOtherFilesOfItsFolder()
+        {
+            string install = Path.Combine(Environment.CurrentDirectory, "older") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(install);
+            File.WriteAllText(install + "hibernate.cfg.xml", "<hibernate-configuration xmlns=\"urn:nhibernate-configuration-2.2\"><session-factory><property name=\"connection.driver_class\">NHibernate.Driver.SQLite20Driver</property><property name=\"connection.connection_string\">Data Source=BelviFen.db</property><property name=\"dialect\">NHibernate.Dialect.SQLiteDialect</property></session-factory></hibernate-configuration>");
+            File.WriteAllText(install + "other.txt", "kept");
+            FieldInfo path = typeof(DatabaseUpgrade).GetField("BelviFen2InstallPath", BindingFlags.Static | BindingFlags.NonPublic);
+            object oldPath = path.GetValue(null);
+            path.SetValue(null, install);
+            try
+            {
+                DatabaseUpgrade.BeginTransfer();
+            }
+            finally
+            {
+                path.SetValue(null, oldPath);
+            }
+
+            Assert.That(File.Exists(install + "hibernate.cfg.xml"), Is.False, "the transfer ran to its end");
+            Assert.That(File.ReadAllText(install + "other.txt"), Is.EqualTo("kept"));
         }
     }
 }

@@ -190,16 +190,19 @@ namespace BelviFen.DataSync
         {
             StringBuilder sb = new StringBuilder();
             int index = 0;//record the ID of operation
+            ZenlaLorOperations lastWithOpeas = null;//the last pulled batch holding operations, which the ACK names
             do
             {
                 zenlalorOpeas = client.pull();
+                if (zenlalorOpeas.Operations.Count > 0) lastWithOpeas = zenlalorOpeas;
                 List<ZKTOperation> zktOpeas = Convert2zktOpeas(zenlalorOpeas, ref index);
                 string failed = OpeasExecute(zktOpeas);
                 sb.Append(failed);
             }
             while (!zenlalorOpeas.Last);//当Last == false，还没从服务器拉到数据
-            if (zenlalorOpeas.Operations.Count > 0)
+            if (lastWithOpeas != null)
             {
+                zenlalorOpeas = lastWithOpeas;
                 ZenlaLorOperation acknowledgement = GetAcknowledgment(sb.ToString());
                 list.Add(acknowledgement);//add ACK
             }

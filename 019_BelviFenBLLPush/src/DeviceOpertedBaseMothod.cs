@@ -1426,7 +1426,7 @@ namespace BelviFen.BLL.Push
                     DevBll.UpdateModel(dev, true);
                     // The device row is saved first. The zone is then converted by
                     // Utitly.ConversionDeviceTimeZone.
-                    return "TimeZone=" + Utitly.ConversionDeviceTimeZone(dev.TimeZone);
+                    return cmdTmp + "TimeZone=" + Utitly.ConversionDeviceTimeZone(dev.TimeZone);
                 case DeviceOperate_SyncTime.SyncDateFormat:
                     return cmdTmp + "DtFmt=" + dev.DateFormat;
                 default:
@@ -3205,8 +3205,8 @@ namespace BelviFen.BLL.Push
         }
         private static CmdTmpEntity GetAccGroup(ACGroup model)
         {
-            // A group whose record id is below 1 is not sent, even if acgroup_id is set.
-            if (model == null || model.id < 1)
+            // A group whose number (acgroup_id) is below 1 is not sent.
+            if (model == null || model.acgroup_id < 1)
             {
                 return null;
             }
@@ -3312,8 +3312,8 @@ namespace BelviFen.BLL.Push
                 list = new List<CmdTmpEntity>();
             }
 
-            // Combinations whose record id is below 1 are skipped.
-            if (model == null || model.id < 1)
+            // Combinations whose number (unlockComb_id) is below 1 are skipped.
+            if (model == null || model.unlockComb_id < 1)
             {
                 return;
             }

@@ -157,6 +157,30 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void TheTimeZoneIsQueuedAsASetOptionCommand()
+        {
+            Assert.That(DeviceOpertedHelpers.SyncTimeZoneToDevice(device), Is.EqualTo(DeviceOperateResult.CreatedCmdSuccess));
+
+            Assert.That(NHibernateDaoHelper.GetEntities<PushDeviceCmd>("from PushDeviceCmd").Single().CmdContent, Is.EqualTo("SET OPTION TimeZone=" + Utitly.ConversionDeviceTimeZone(device.TimeZone)));
+        }
+
+        [Test]
+        public void GroupsMissingFromTheSyncAreClearedOnTheTerminal()
+        {
+            DeviceOpertedHelpers.SyncPushDevice_Acc_AccGroup(device, new List<BelviFen.Entities.Access.ACGroup>());
+
+            Assert.That(NHibernateDaoHelper.GetEntities<PushDeviceCmd>("from PushDeviceCmd").Select(c => c.CmdContent), Has.Some.EqualTo("DATA UPDATE AccGroup ID=5\tVerify=0\tValidHoliday=1\tTZ=0;0;0"));
+        }
+
+        [Test]
+        public void UnlockCombinationsMissingFromTheSyncAreClearedOnTheTerminal()
+        {
+            DeviceOpertedHelpers.SyncPushDevice_Acc_UnlockComb(device, new List<BelviFen.Entities.Access.ACUnlockComb>());
+
+            Assert.That(NHibernateDaoHelper.GetEntities<PushDeviceCmd>("from PushDeviceCmd").Select(c => c.CmdContent), Has.Some.StartsWith("DATA UPDATE AccUnLockComb UID=10\tGroup1=0\t"));
+        }
+
+        [Test]
         public void APushTerminalIsDeletedWithItsCommandsAndItsPunchesStay()
         {
             Post("cdata?SN=PT1&table=ATTLOG&Stamp=100", "7\t2024-03-04 08:59:00\t0\t1\t0\n");

@@ -363,9 +363,8 @@ namespace BelviFen.BLL.Attendance
                 }
                 else
                 {
-                    // No start or end date filter is applied: the most recently modified
-                    // assignment is used whatever its period.
-                    empShift = empShiftList.Find(empsft => empsft.employee.id == emp.id);
+                    // The most recently modified assignment valid on the date is used.
+                    empShift = empShiftList.Find(empsft => empsft.employee.id == emp.id && empsft.startDate <= date && date <= empsft.EndDate);
 
                     if (empShift != null)
                     {

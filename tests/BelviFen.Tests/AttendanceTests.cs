@@ -230,6 +230,16 @@ namespace BelviFen.Tests
             Assert.That(days.Single().detail, Is.Not.Null.And.Not.InstanceOf<HolidayDetails>());
         }
 
+        [Test]
+        public void TimetableOfADayBeforeTheEmployeesShiftStartsIsNone()
+        {
+            DateTime mondayBefore = Monday.AddDays(-364);
+
+            List<EmployeeTimetable> days = new BelviFen.BLL.Attendance.ScheduleBLL().GetEmpTimetable(new List<Employee> { employee }, mondayBefore);
+
+            Assert.That(days.Single().timetable, Is.Null);
+        }
+
         private static void Call(object owner, string handler)
         {
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, EventArgs.Empty });

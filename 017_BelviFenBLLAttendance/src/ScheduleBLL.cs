@@ -531,13 +531,13 @@ namespace BelviFen.BLL.Attendance
         }
 
         /// <summary>
-        /// Picks, among assignments already started by currentDate, the most recently modified one;
-        /// end dates are not considered.
+        /// Picks, among assignments already started and not ended by currentDate, the most recently
+        /// modified one.
         /// </summary>
         private EmployeeShift GetEmpShift(List<EmployeeShift> empShifts, DateTime currentDate)
         {
             EmployeeShift es = null;
-            List<EmployeeShift> filterRes = empShifts.FindAll(eShift => eShift.startDate <= currentDate);
+            List<EmployeeShift> filterRes = empShifts.FindAll(eShift => eShift.startDate <= currentDate && currentDate <= eShift.EndDate);
             if (filterRes.Count > 0)
             {
                 es = SortEmpShiftByModifyDate(filterRes).FirstOrDefault();

@@ -205,9 +205,8 @@ namespace BelviFen.BLL.HR
                             {
                                 sbll.GetShiftDetails(currentEmpShift.shift.id);
                             }
-                            // GetEmpShift ignores endDate, so an expired assignment is filtered
-                            // here. Such a day adds no entry and does not fall back to the
-                            // department shift.
+                            // GetEmpShift returns only assignments not ended by currentDate;
+                            // after one ends the day falls back to the department shift.
                             if (currentEmpShift.endDate >= currentDate)
                             {
                                 empDetailSchedule.Add(new ScheduleDetail()
@@ -453,14 +452,14 @@ namespace BelviFen.BLL.HR
             return res;
         }
         /// <summary>
-        /// Picks among shifts already started by currentDate, whatever their endDate, the one with
-        /// the latest modifyDate. Returns null when none has started.
+        /// Picks among shifts already started and not ended by currentDate the one with the latest
+        /// modifyDate. Returns null when none covers the date.
         /// </summary>
         private EmployeeShift GetEmpShift(List<EmployeeShift> empShifts, DateTime currentDate)
         {
             EmployeeShift empShift = null;
             List<EmployeeShift> empShiftsInclude
-                = empShifts.FindAll(eShift => eShift.startDate <= currentDate);
+                = empShifts.FindAll(eShift => eShift.startDate <= currentDate && eShift.endDate >= currentDate);
 
             if (empShiftsInclude.Count > 0)
             {

@@ -240,6 +240,19 @@ namespace BelviFen.Tests
             Assert.That(days.Single().timetable, Is.Null);
         }
 
+        [Test]
+        public void CycleScheduleGivesNoShiftOnADayAfterTheEmployeesShiftEnded()
+        {
+            EmployeeShift assignment = new EmployeeShiftBLL().GetShiftByEmployee(employee.id).Single();
+            assignment.NoEndDate = false;
+            assignment.endDate = Monday.AddSeconds(-1);
+            new EmployeeShiftBLL().Update(assignment);
+
+            List<ScheduleDetail> days = new BelviFen.BLL.Attendance.ScheduleBLL().GetEmployeeCycleSchedule(employee, Monday, Monday);
+
+            Assert.That(days, Is.Empty);
+        }
+
         private static void Call(object owner, string handler)
         {
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, EventArgs.Empty });

@@ -37,8 +37,8 @@ namespace BelviFen.UI.Attendance
 
         private List<Shift> shifts = new List<Shift>();
         /// <summary>
-        /// shiftsLeft and shiftsRight are bound directly as grid data sources, so changes show
-        /// after LoadAsign rebinds them.
+        /// shiftsLeft and shiftsRight are bound directly as grid data sources; a plain list gives no
+        /// change notifications, so LoadAsign refreshes the grids after binding them.
         /// </summary>
         private List<SmartAssignObject> shiftsLeft = new List<SmartAssignObject>();
         private List<SmartAssignObject> shiftsRight = new List<SmartAssignObject>();
@@ -112,12 +112,14 @@ namespace BelviFen.UI.Attendance
                 //Shift list - unassigned
                 ColShiftNameUnassigned.FieldName = "shift.shift_name";
                 gridShiftListUnassigned.DataSource = shiftsLeft;
+                gridShiftListUnassigned.RefreshDataSource();
                 gridViewShiftUnassigned.BestFitColumns();
 
 
                 //Shift list - assigned
                 ColShiftNameAssigned.FieldName = "shift.shift_name";
                 gridShiftListAssigned.DataSource = shiftsRight;
+                gridShiftListAssigned.RefreshDataSource();
                 gridViewShiftAssigned.BestFitColumns();
             }
         }

@@ -186,6 +186,9 @@ namespace BelviFen.UI.Attendance
 
                         // shifts may come back null, and FindAll below needs a list.
                         assign.shifts = assign.shifts ?? new List<SmartAssignObject>();
+                        // A load overtaken by another node's selection leaves the lists to that node.
+                        if (obj != this.selectedObj)
+                            return;
                         shiftsLeft.Clear();
                         shiftsRight.Clear();
 

@@ -193,6 +193,36 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void SmartShiftsShownAreTheEmployeesAfterClickingItsDepartmentAndThenIt()
+        {
+            new DepartmentSmartShiftBLL().Create(new DepartmentSmartShift { department = employee.department, shift = new ShiftBLL().GetDefaultShift() });
+            using (SmartAssign dialog = new SmartAssign())
+            {
+                dialog.Show();
+                Application.DoEvents();
+                List<SmartAssignObject> right = Field<List<SmartAssignObject>>(dialog, "shiftsRight");
+                TreeNode department = Field<BelviFen.LorriNo.TreeListModule>(dialog, "treeEmployees").TreeView.Nodes[0].Nodes[0];
+                for (int round = 0; round < 5; round++)
+                {
+                    for (int click = 0; click < 6; click++)
+                    {
+                        department.TreeView.SelectedNode = department;
+                        Application.DoEvents();
+                        department.TreeView.SelectedNode = department.Nodes[0];
+                        Application.DoEvents();
+                    }
+                    for (int wait = 0; wait < 100; wait++)
+                    {
+                        Thread.Sleep(10);
+                        Application.DoEvents();
+                    }
+                    // The employee only inherits the department's shift.
+                    Assert.That(right.Single().Inherited, Is.True);
+                }
+            }
+        }
+
+        [Test]
         public void MonthlyScheduleOfOneEmployeeShowsTheShiftsOfTheEmployeeSelectedInTheTree()
         {
             using (Form form = new Form { Width = 1200, Height = 800 })

@@ -193,6 +193,36 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void SmartShiftsShownAreTheEmployeesAfterClickingItsDepartmentAndThenIt()
+        {
+            new DepartmentSmartShiftBLL().Create(new DepartmentSmartShift { department = employee.department, shift = new ShiftBLL().GetDefaultShift() });
+            using (SmartAssign dialog = new SmartAssign())
+            {
+                dialog.Show();
+                Application.DoEvents();
+                List<SmartAssignObject> right = Field<List<SmartAssignObject>>(dialog, "shiftsRight");
+                TreeNode department = Field<BelviFen.LorriNo.TreeListModule>(dialog, "treeEmployees").TreeView.Nodes[0].Nodes[0];
+                for (int round = 0; round < 5; round++)
+                {
+                    for (int click = 0; click < 6; click++)
+                    {
+                        department.TreeView.SelectedNode = department;
+                        Application.DoEvents();
+                        department.TreeView.SelectedNode = department.Nodes[0];
+                        Application.DoEvents();
+                    }
+                    for (int wait = 0; wait < 100; wait++)
+                    {
+                        Thread.Sleep(10);
+                        Application.DoEvents();
+                    }
+                    // The employee only inherits the department's shift.
+                    Assert.That(right.Single().Inherited, Is.True);
+                }
+            }
+        }
+
+        [Test]
         public void MonthlyScheduleOfOneEmployeeShowsTheShiftsOfTheEmployeeSelectedInTheTree()
         {
             using (Form form = new Form { Width = 1200, Height = 800 })
@@ -228,6 +258,29 @@ namespace BelviFen.Tests
             List<ScheduleDetail> days = new BelviFen.BLL.Attendance.ScheduleBLL(company).GetEmployeeSchedule(employee, Monday.AddYears(1), Monday.AddYears(1));
 
             Assert.That(days.Single().detail, Is.Not.Null.And.Not.InstanceOf<HolidayDetails>());
+        }
+
+        [Test]
+        public void TimetableOfADayBeforeTheEmployeesShiftStartsIsNone()
+        {
+            DateTime mondayBefore = Monday.AddDays(-364);
+
+            List<EmployeeTimetable> days = new BelviFen.BLL.Attendance.ScheduleBLL().GetEmpTimetable(new List<Employee> { employee }, mondayBefore);
+
+            Assert.That(days.Single().timetable, Is.Null);
+        }
+
+        [Test]
+        public void CycleScheduleGivesNoShiftOnADayAfterTheEmployeesShiftEnded()
+        {
+            EmployeeShift assignment = new EmployeeShiftBLL().GetShiftByEmployee(employee.id).Single();
+            assignment.NoEndDate = false;
+            assignment.endDate = Monday.AddSeconds(-1);
+            new EmployeeShiftBLL().Update(assignment);
+
+            List<ScheduleDetail> days = new BelviFen.BLL.Attendance.ScheduleBLL().GetEmployeeCycleSchedule(employee, Monday, Monday);
+
+            Assert.That(days, Is.Empty);
         }
 
         private static void Call(object owner, string handler)

@@ -198,6 +198,8 @@ namespace BelviFen.Tests
             finally
             {
                 path.SetValue(null, oldPath);
+                // The transfer's menus stay in a static list for the rest of the process.
+                ((System.Collections.IList)typeof(TransferData).GetField("systemMenuList", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Clear();
             }
 
             Assert.That(File.Exists(install + "hibernate.cfg.xml"), Is.False, "the transfer ran to its end");

@@ -107,7 +107,7 @@ namespace BelviFen.UI.Terminal
                     _terminal.terminal_tcpip = string.Empty;
                 }
                 _terminal.p2pUID = edtUID.Text;
-                _terminal.terminal_no = txtTerminalNumber.Text.Trim().ToInt();
+                _terminal.terminal_no = (txtTerminalNumber.Text.Trim() == string.Empty ? 0 : txtTerminalNumber.Text.Trim().ToInt());
 
                 _terminal.terminal_status = rdgTerminalStatus.SelectedIndex;
                 _terminal.terminal_name = txtTerminalName.Text.Trim();
@@ -545,7 +545,7 @@ namespace BelviFen.UI.Terminal
             Entities.Terminals.Terminal terminal = new Entities.Terminals.Terminal();
             terminal.terminal_category = cmbTerminalCategory.SelectedIndex + 1;
             terminal.connection_model = this.rdgConnectionModel.SelectedIndex;
-            terminal.terminal_no = txtTerminalNumber.Text.Trim().ToInt();
+            terminal.terminal_no = (txtTerminalNumber.Text.Trim() == string.Empty ? 0 : txtTerminalNumber.Text.Trim().ToInt());
             terminal.terminal_connectpwd = txtTerminalPassword.Text.Trim();
 
             //Verification input data
@@ -741,7 +741,7 @@ namespace BelviFen.UI.Terminal
             // even though only a command is sent.
             _terminal.terminal_category = cmbTerminalCategory.SelectedIndex;
             _terminal.connection_model = this.rdgConnectionModel.SelectedIndex;
-            _terminal.terminal_no = txtTerminalNumber.Text.Trim().ToInt();
+            _terminal.terminal_no = (txtTerminalNumber.Text.Trim() == string.Empty ? 0 : txtTerminalNumber.Text.Trim().ToInt());
             _terminal.p2pUID = edtUID.Text.Trim();
 
             // Mainstream terminals go through the full ValidateInputData, including the name and

@@ -276,6 +276,24 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void NewNetworkTerminalWithoutANumberIsSaved()
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
+                form.Controls.Add(screen);
+                form.Show();
+                screen.AppendNewData();
+                Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalName").Text = "Door";
+                Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalIP").Text = "127.0.0.1";
+                // the number is asked for only with USB
+                Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalNumber").Text = "";
+                bool isNew;
+                Assert.That(screen.SaveData(out isNew), Is.Not.Null);
+            }
+        }
+
+        [Test]
         public void NewAndroidTerminalWithASemicolonInItsNameIsNotSaved()
         {
             GlobaVaribles.IsAndroid = true;

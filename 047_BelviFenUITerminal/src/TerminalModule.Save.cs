@@ -755,7 +755,7 @@ namespace BelviFen.UI.Terminal
                     return;
                 }
                 _terminal.terminal_tcpip = this.txtTerminalIP.Text;
-                _terminal.terminal_port = int.Parse(this.txtTerminalPort.Text);
+                _terminal.terminal_port = (this.txtTerminalPort.Text.Trim() == string.Empty ? 0 : int.Parse(this.txtTerminalPort.Text));
                 _terminal.terminal_connectpwd = txtTerminalPassword.Text.Trim();
                 _terminal.terminal_category = cmbTerminalCategory.SelectedIndex + 1;
             }

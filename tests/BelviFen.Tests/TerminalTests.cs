@@ -294,6 +294,36 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void CommandToANewUsbTerminalFirstPickedAsMT100Runs()
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            using (System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer() { Interval = 100 })
+            {
+                BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
+                form.Controls.Add(screen);
+                form.Show();
+                screen.AppendNewData();
+                Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalName").Text = "Door";
+                // MT100 empties the port, which Linux with USB hides and does not ask for
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(screen, "cmbTerminalCategory").SelectedIndex = 1;
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(screen, "cmbTerminalCategory").SelectedIndex = 0;
+                Field<DevExpress.XtraEditors.RadioGroup>(screen, "rdgConnectionModel").SelectedIndex = 1;
+                answerer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        box.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    }
+                };
+                answerer.Start();
+
+                screen.btnSendCommand_Click(Field<object>(screen, "btnSyncTime"), EventArgs.Empty);
+
+                Assert.That(screen.Cursor, Is.EqualTo(System.Windows.Forms.Cursors.Arrow));
+            }
+        }
+
+        [Test]
         public void NewAndroidTerminalWithASemicolonInItsNameIsNotSaved()
         {
             GlobaVaribles.IsAndroid = true;

@@ -844,6 +844,7 @@ namespace BelviFen.UI.Terminal
             }
             catch (Exception ex)
             {
+                this.Cursor = Cursors.Arrow;
                 XtraMessageBoxHelper.Error(ex.Message);
             }
         }

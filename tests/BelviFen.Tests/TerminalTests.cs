@@ -324,6 +324,34 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void SleepTimeTooLargeForTheMT100LeavesTheCursorAnArrow()
+        {
+            Directory.CreateDirectory(Path.Combine(folder, "USB"));
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            using (System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer() { Interval = 100 })
+            {
+                BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
+                form.Controls.Add(screen);
+                form.Show();
+                screen.AppendNewData();
+                Field<DevExpress.XtraEditors.ComboBoxEdit>(screen, "cmbTerminalCategory").SelectedIndex = 1;
+                Field<DevExpress.XtraEditors.SpinEdit>(screen, "spinSleepTimes").Value = 10000000000m;
+                answerer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        box.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    }
+                };
+                answerer.Start();
+
+                screen.btnSendCommand_Click(Field<object>(screen, "btnSleepTimes"), EventArgs.Empty);
+
+                Assert.That(screen.Cursor, Is.EqualTo(System.Windows.Forms.Cursors.Arrow));
+            }
+        }
+
+        [Test]
         public void NewAndroidTerminalWithASemicolonInItsNameIsNotSaved()
         {
             GlobaVaribles.IsAndroid = true;

@@ -482,6 +482,12 @@ namespace BelviFen.UI.Terminal
                     errorProvider1.SetError(txtTerminalSN, shouldInput);
                     return false;
                 }
+                long sn;
+                if (isAndroid && !long.TryParse(txtTerminalSN.Text.Trim(), out sn))
+                {
+                    errorProvider1.SetError(txtTerminalSN, invalidValue);
+                    return false;
+                }
                 if (terminalBLL.SNExist(txtTerminalSN.Text.Trim(), _terminal.id))
                 {
                     errorProvider1.SetError(txtTerminalSN, crm.GetString("MsgSNExist"));

@@ -377,6 +377,30 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void NewAndroidTerminalWithALetterInItsSerialIsNotSaved()
+        {
+            GlobaVaribles.IsAndroid = true;
+            try
+            {
+                using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+                {
+                    BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
+                    form.Controls.Add(screen);
+                    form.Show();
+                    screen.AppendNewData();
+                    Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalName").Text = "Gate";
+                    Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalSN").Text = "A1001";
+                    bool isNew;
+                    Assert.That(screen.SaveData(out isNew), Is.Null);
+                }
+            }
+            finally
+            {
+                GlobaVaribles.IsAndroid = false;
+            }
+        }
+
+        [Test]
         public void CardOfAnActiveTerminalThatIsOfflineOffersConnectButNotReboot()
         {
             TerminalWithEmployees(); // no simulated terminal at its address

@@ -107,7 +107,7 @@ namespace BelviFen.UI.Terminal
                     _terminal.terminal_tcpip = string.Empty;
                 }
                 _terminal.p2pUID = edtUID.Text;
-                _terminal.terminal_no = txtTerminalNumber.Text.Trim().ToInt();
+                _terminal.terminal_no = (txtTerminalNumber.Text.Trim() == string.Empty ? 0 : txtTerminalNumber.Text.Trim().ToInt());
 
                 _terminal.terminal_status = rdgTerminalStatus.SelectedIndex;
                 _terminal.terminal_name = txtTerminalName.Text.Trim();
@@ -482,6 +482,12 @@ namespace BelviFen.UI.Terminal
                     errorProvider1.SetError(txtTerminalSN, shouldInput);
                     return false;
                 }
+                long sn;
+                if (isAndroid && !long.TryParse(txtTerminalSN.Text.Trim(), out sn))
+                {
+                    errorProvider1.SetError(txtTerminalSN, invalidValue);
+                    return false;
+                }
                 if (terminalBLL.SNExist(txtTerminalSN.Text.Trim(), _terminal.id))
                 {
                     errorProvider1.SetError(txtTerminalSN, crm.GetString("MsgSNExist"));
@@ -545,7 +551,7 @@ namespace BelviFen.UI.Terminal
             Entities.Terminals.Terminal terminal = new Entities.Terminals.Terminal();
             terminal.terminal_category = cmbTerminalCategory.SelectedIndex + 1;
             terminal.connection_model = this.rdgConnectionModel.SelectedIndex;
-            terminal.terminal_no = txtTerminalNumber.Text.Trim().ToInt();
+            terminal.terminal_no = (txtTerminalNumber.Text.Trim() == string.Empty ? 0 : txtTerminalNumber.Text.Trim().ToInt());
             terminal.terminal_connectpwd = txtTerminalPassword.Text.Trim();
 
             //Verification input data
@@ -741,7 +747,7 @@ namespace BelviFen.UI.Terminal
             // even though only a command is sent.
             _terminal.terminal_category = cmbTerminalCategory.SelectedIndex;
             _terminal.connection_model = this.rdgConnectionModel.SelectedIndex;
-            _terminal.terminal_no = txtTerminalNumber.Text.Trim().ToInt();
+            _terminal.terminal_no = (txtTerminalNumber.Text.Trim() == string.Empty ? 0 : txtTerminalNumber.Text.Trim().ToInt());
             _terminal.p2pUID = edtUID.Text.Trim();
 
             // Mainstream terminals go through the full ValidateInputData, including the name and
@@ -755,7 +761,7 @@ namespace BelviFen.UI.Terminal
                     return;
                 }
                 _terminal.terminal_tcpip = this.txtTerminalIP.Text;
-                _terminal.terminal_port = int.Parse(this.txtTerminalPort.Text);
+                _terminal.terminal_port = (this.txtTerminalPort.Text.Trim() == string.Empty ? 0 : int.Parse(this.txtTerminalPort.Text));
                 _terminal.terminal_connectpwd = txtTerminalPassword.Text.Trim();
                 _terminal.terminal_category = cmbTerminalCategory.SelectedIndex + 1;
             }
@@ -844,6 +850,7 @@ namespace BelviFen.UI.Terminal
             }
             catch (Exception ex)
             {
+                this.Cursor = Cursors.Arrow;
                 XtraMessageBoxHelper.Error(ex.Message);
             }
         }

@@ -259,145 +259,125 @@ namespace BelviFen.Tests
             Assert.That(new TerminalBLL().GetTerminalByID(terminal.id).terminal_category, Is.EqualTo(1));
         }
 
-        [Test]
-        public void CommandWithALetterInThePasswordLeavesTheCursorAnArrow()
+        /// <summary>
+        /// Runs the test on the terminal screen, shown in a form with a new terminal started; message
+        /// boxes are answered OK.
+        /// </summary>
+        static void OnNewTerminal(Action<BelviFen.UI.Terminal.TerminalModule> test)
         {
             using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
-            {
-                BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
-                form.Controls.Add(screen);
-                form.Show();
-                Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalPassword").Text = "12a";
-
-                screen.btnSendCommand_Click(Field<object>(screen, "btnSyncTime"), EventArgs.Empty);
-
-                Assert.That(screen.Cursor, Is.EqualTo(System.Windows.Forms.Cursors.Arrow));
-            }
-        }
-
-        [Test]
-        public void NewNetworkTerminalWithoutANumberIsSaved()
-        {
-            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            using (System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer() { Interval = 100 })
             {
                 BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
                 form.Controls.Add(screen);
                 form.Show();
                 screen.AppendNewData();
+                answerer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    {
+                        box.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    }
+                };
+                answerer.Start();
+                test(screen);
+            }
+        }
+
+        [Test]
+        public void CommandWithALetterInThePasswordLeavesTheCursorAnArrow()
+        {
+            OnNewTerminal(screen =>
+            {
+                Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalPassword").Text = "12a";
+
+                screen.btnSendCommand_Click(Field<object>(screen, "btnSyncTime"), EventArgs.Empty);
+
+                Assert.That(screen.Cursor, Is.EqualTo(System.Windows.Forms.Cursors.Arrow));
+            });
+        }
+
+        [Test]
+        public void NewNetworkTerminalWithoutANumberIsSaved()
+        {
+            OnNewTerminal(screen =>
+            {
                 Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalName").Text = "Door";
                 Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalIP").Text = "127.0.0.1";
                 // the number is asked for only with USB
                 Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalNumber").Text = "";
                 bool isNew;
                 Assert.That(screen.SaveData(out isNew), Is.Not.Null);
-            }
+            });
         }
 
         [Test]
         public void CommandToANewUsbTerminalFirstPickedAsMT100Runs()
         {
-            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
-            using (System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer() { Interval = 100 })
+            OnNewTerminal(screen =>
             {
-                BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
-                form.Controls.Add(screen);
-                form.Show();
-                screen.AppendNewData();
                 Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalName").Text = "Door";
                 // MT100 empties the port, which Linux with USB hides and does not ask for
                 Field<DevExpress.XtraEditors.ComboBoxEdit>(screen, "cmbTerminalCategory").SelectedIndex = 1;
                 Field<DevExpress.XtraEditors.ComboBoxEdit>(screen, "cmbTerminalCategory").SelectedIndex = 0;
                 Field<DevExpress.XtraEditors.RadioGroup>(screen, "rdgConnectionModel").SelectedIndex = 1;
-                answerer.Tick += delegate
-                {
-                    foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
-                    {
-                        box.DialogResult = System.Windows.Forms.DialogResult.OK;
-                    }
-                };
-                answerer.Start();
 
                 screen.btnSendCommand_Click(Field<object>(screen, "btnSyncTime"), EventArgs.Empty);
 
                 Assert.That(screen.Cursor, Is.EqualTo(System.Windows.Forms.Cursors.Arrow));
-            }
+            });
         }
 
         [Test]
         public void SleepTimeTooLargeForTheMT100LeavesTheCursorAnArrow()
         {
             Directory.CreateDirectory(Path.Combine(folder, "USB"));
-            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
-            using (System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer() { Interval = 100 })
+            OnNewTerminal(screen =>
             {
-                BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
-                form.Controls.Add(screen);
-                form.Show();
-                screen.AppendNewData();
                 Field<DevExpress.XtraEditors.ComboBoxEdit>(screen, "cmbTerminalCategory").SelectedIndex = 1;
                 Field<DevExpress.XtraEditors.SpinEdit>(screen, "spinSleepTimes").Value = 10000000000m;
-                answerer.Tick += delegate
-                {
-                    foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
-                    {
-                        box.DialogResult = System.Windows.Forms.DialogResult.OK;
-                    }
-                };
-                answerer.Start();
 
                 screen.btnSendCommand_Click(Field<object>(screen, "btnSleepTimes"), EventArgs.Empty);
 
                 Assert.That(screen.Cursor, Is.EqualTo(System.Windows.Forms.Cursors.Arrow));
+            });
+        }
+
+        /// <summary>
+        /// Whether a new Android terminal with this name and serial is saved.
+        /// </summary>
+        static bool AndroidTerminalSaved(string name, string sn)
+        {
+            GlobaVaribles.IsAndroid = true;
+            try
+            {
+                bool saved = false;
+                OnNewTerminal(screen =>
+                {
+                    Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalName").Text = name;
+                    Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalSN").Text = sn;
+                    bool isNew;
+                    saved = screen.SaveData(out isNew) != null;
+                });
+                return saved;
+            }
+            finally
+            {
+                GlobaVaribles.IsAndroid = false;
             }
         }
 
         [Test]
         public void NewAndroidTerminalWithASemicolonInItsNameIsNotSaved()
         {
-            GlobaVaribles.IsAndroid = true;
-            try
-            {
-                using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
-                {
-                    BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
-                    form.Controls.Add(screen);
-                    form.Show();
-                    screen.AppendNewData();
-                    Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalName").Text = "Gate;1";
-                    Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalSN").Text = "1001";
-                    bool isNew;
-                    Assert.That(screen.SaveData(out isNew), Is.Null);
-                }
-            }
-            finally
-            {
-                GlobaVaribles.IsAndroid = false;
-            }
+            Assert.That(AndroidTerminalSaved("Gate;1", "1001"), Is.False);
             Assert.That(new TerminalBLL().GetAllTerminal(), Is.Empty);
         }
 
         [Test]
         public void NewAndroidTerminalWithALetterInItsSerialIsNotSaved()
         {
-            GlobaVaribles.IsAndroid = true;
-            try
-            {
-                using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
-                {
-                    BelviFen.UI.Terminal.TerminalModule screen = new BelviFen.UI.Terminal.TerminalModule();
-                    form.Controls.Add(screen);
-                    form.Show();
-                    screen.AppendNewData();
-                    Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalName").Text = "Gate";
-                    Field<DevExpress.XtraEditors.TextEdit>(screen, "txtTerminalSN").Text = "A1001";
-                    bool isNew;
-                    Assert.That(screen.SaveData(out isNew), Is.Null);
-                }
-            }
-            finally
-            {
-                GlobaVaribles.IsAndroid = false;
-            }
+            Assert.That(AndroidTerminalSaved("Gate", "A1001"), Is.False);
         }
 
         [Test]

@@ -117,20 +117,32 @@ namespace BelviFen.Tests
             }
         }
 
+        /// <summary>
+        /// The terminal card list shown in the form, once the middleware's two terminals are on it;
+        /// cards gives the visible ones.
+        /// </summary>
+        private static AndroidTerminalCardList ShownCardList(Form form, out Func<List<AndroidTerminalCard>> cards)
+        {
+            form.Show();
+            // as the main window's terminal picture: parented, then docked, then shown
+            AndroidTerminalCardList cardList = new AndroidTerminalCardList { Parent = form };
+            cardList.Dock = DockStyle.Fill;
+            cardList.ShowData();
+            Panel panel = (Panel)typeof(AndroidTerminalCardList).GetField("panel3", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cardList);
+            Func<List<AndroidTerminalCard>> visible = () => panel.Controls.OfType<AndroidTerminalCard>().Where(c => c.Visible).ToList();
+            WaitFor(() => visible().Count == 2);
+            cards = visible;
+            return cardList;
+        }
+
         [Test]
         public void CardListShowsTheMiddlewaresTerminalsAndTheirState()
         {
             ServicesManager.InitControlServer();
             using (Form form = new Form { Width = 1000, Height = 700 })
             {
-                form.Show();
-                // as the main window's terminal picture: parented, then docked, then shown
-                AndroidTerminalCardList cardList = new AndroidTerminalCardList { Parent = form };
-                cardList.Dock = DockStyle.Fill;
-                cardList.ShowData();
-                Panel panel = (Panel)typeof(AndroidTerminalCardList).GetField("panel3", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cardList);
-                Func<List<AndroidTerminalCard>> cards = () => panel.Controls.OfType<AndroidTerminalCard>().Where(c => c.Visible).ToList();
-                WaitFor(() => cards().Count == 2);
+                Func<List<AndroidTerminalCard>> cards;
+                AndroidTerminalCardList cardList = ShownCardList(form, out cards);
 
                 Assert.That(cards().Select(c => c.SN), Is.EquivalentTo(new[] { 1001L, 1002L }));
                 DevExpress.XtraEditors.ComboBoxEdit status = (DevExpress.XtraEditors.ComboBoxEdit)typeof(AndroidTerminalCardList).GetField("cmbTerminalStatus", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cardList);
@@ -145,13 +157,8 @@ namespace BelviFen.Tests
             ServicesManager.InitControlServer();
             using (Form form = new Form { Width = 1000, Height = 700 })
             {
-                form.Show();
-                AndroidTerminalCardList cardList = new AndroidTerminalCardList { Parent = form };
-                cardList.Dock = DockStyle.Fill;
-                cardList.ShowData();
-                Panel panel = (Panel)typeof(AndroidTerminalCardList).GetField("panel3", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cardList);
-                Func<List<AndroidTerminalCard>> cards = () => panel.Controls.OfType<AndroidTerminalCard>().Where(c => c.Visible).ToList();
-                WaitFor(() => cards().Count == 2);
+                Func<List<AndroidTerminalCard>> cards;
+                AndroidTerminalCardList cardList = ShownCardList(form, out cards);
 
                 // typed as the placeholder "Search by Name/IP" invites, then the search button
                 ((DevExpress.XtraEditors.TextEdit)typeof(AndroidTerminalCardList).GetField("txtSearchATerminal", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cardList)).Text = "10.0.0.2";

@@ -72,18 +72,35 @@ namespace BelviFen.Tests
             }
         }
 
-        [Test]
-        public void MouseWheelOnTheFirstPageOfEmployeeCardsStaysOnIt()
+        /// <summary>
+        /// A company with one active employee, pin 1, in its default department.
+        /// </summary>
+        private static void OneEmployee()
         {
             new BaseDAL<Company>().Create(new Company { cmp_code = "1", cmp_name = "Company" });
             Department department = new BaseDAL<Department>().Create(new Department { dept_code = 1, dept_name = "Sales", defaultDepartment = 1 });
             new BaseDAL<Employee>().Create(new Employee { emp_pin = "1", emp_Name = new EmployeeName { emp_firstname = "E1" }, department = department, emp_active = 1 });
+        }
+
+        /// <summary>
+        /// The employee cards, shown in the form.
+        /// </summary>
+        private static EmployeeCardList ShownEmployeeCards(Form form)
+        {
+            EmployeeCardList cards = new EmployeeCardList(new EmployeeBLL().GetMainFields5());
+            form.Controls.Add(cards);
+            form.Show();
+            return cards;
+        }
+
+        [Test]
+        public void MouseWheelOnTheFirstPageOfEmployeeCardsStaysOnIt()
+        {
+            OneEmployee();
 
             using (Form form = new Form())
             {
-                EmployeeCardList cards = new EmployeeCardList(new EmployeeBLL().GetMainFields5());
-                form.Controls.Add(cards);
-                form.Show();
+                EmployeeCardList cards = ShownEmployeeCards(form);
                 DevExpress.XtraEditors.VScrollBar scroll = Field<DevExpress.XtraEditors.VScrollBar>(cards, "vScrollBar1");
                 MethodInfo wheel = typeof(EmployeeCardList).GetMethod("vScrollBar1_MouseWheel", BindingFlags.Instance | BindingFlags.NonPublic);
                 foreach (int delta in new[] { 120, -120 })   // up, then down: there is only the one page
@@ -101,9 +118,7 @@ namespace BelviFen.Tests
 
             using (Form form = new Form())
             {
-                EmployeeCardList cards = new EmployeeCardList(new EmployeeBLL().GetMainFields5());
-                form.Controls.Add(cards);
-                form.Show();
+                EmployeeCardList cards = ShownEmployeeCards(form);
                 DevExpress.XtraEditors.VScrollBar scroll = Field<DevExpress.XtraEditors.VScrollBar>(cards, "vScrollBar1");
                 typeof(EmployeeCardList).GetMethod("vScrollBar1_MouseWheel", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(cards, new object[] { cards, new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120) });
@@ -129,15 +144,11 @@ namespace BelviFen.Tests
         [Test]
         public void EmployeeCardsBlankSearchStaysBlankAfterTheLanguageChanges()
         {
-            new BaseDAL<Company>().Create(new Company { cmp_code = "1", cmp_name = "Company" });
-            Department department = new BaseDAL<Department>().Create(new Department { dept_code = 1, dept_name = "Sales", defaultDepartment = 1 });
-            new BaseDAL<Employee>().Create(new Employee { emp_pin = "1", emp_Name = new EmployeeName { emp_firstname = "E1" }, department = department, emp_active = 1 });
+            OneEmployee();
 
             using (Form form = new Form())
             {
-                EmployeeCardList cards = new EmployeeCardList(new EmployeeBLL().GetMainFields5());
-                form.Controls.Add(cards);
-                form.Show();
+                EmployeeCardList cards = ShownEmployeeCards(form);
                 // the search box entered and left blank, so it shows the placeholder again
                 foreach (string handler in new[] { "txtSearchEmp_Enter", "txtSearchEmp_Leave" })
                 {

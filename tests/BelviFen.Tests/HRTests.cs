@@ -96,6 +96,19 @@ namespace BelviFen.Tests
             Call(wizard, "btnAutoFill_Click", wizard, EventArgs.Empty);
             return wizard;
         }
+        /// <summary>
+        /// A CSV file of these employee rows under the header pin,first,last, with the default
+        /// department and zone made and the Employees menu current, as the import needs.
+        /// </summary>
+        private string EmployeesCsv(params string[] rows)
+        {
+            new DepartmentDAL().Create(new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 });
+            new ZoneDAL().Create(new Zone { zoneName = "Main", defaultZone = 1 });
+            string file = Path.Combine(directory, "employees.csv");
+            File.WriteAllLines(file, new[] { "pin,first,last" }.Concat(rows));
+            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Employees) };
+            return file;
+        }
         private static T Field<T>(object target, string name)
         {
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
@@ -346,13 +359,9 @@ namespace BelviFen.Tests
         [Test]
         public void EmployeesTheDatabaseRefusesKeepTheImportWizardOpenWithAMessage()
         {
-            new DepartmentDAL().Create(new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 });
-            new ZoneDAL().Create(new Zone { zoneName = "Main", defaultZone = 1 });
+            string file = EmployeesCsv("11,Ann,Lee");
             // the database refuses every new employee, as a full disk or a locked file would
             new BaseDAL<Employee>().CreateSQLQuery("CREATE TRIGGER refuse_employee BEFORE INSERT ON hr_employee BEGIN SELECT RAISE(ABORT, 'refused'); END");
-            string file = Path.Combine(directory, "employees.csv");
-            File.WriteAllLines(file, new[] { "pin,first,last", "11,Ann,Lee" });
-            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Employees) };
 
             using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
             using (BelviFen.LorriNo.ImportWizard wizard = WizardReading(file, 2))
@@ -366,11 +375,7 @@ namespace BelviFen.Tests
         [Test]
         public void EmployeeImportWhoseChangeMessageThrowsKeepsTheImportWizardOpenWithAMessage()
         {
-            new DepartmentDAL().Create(new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 });
-            new ZoneDAL().Create(new Zone { zoneName = "Main", defaultZone = 1 });
-            string file = Path.Combine(directory, "employees.csv");
-            File.WriteAllLines(file, new[] { "pin,first,last", "11,Ann,Lee" });
-            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Employees) };
+            string file = EmployeesCsv("11,Ann,Lee");
             // a screen that fails on the change message
             BelviFen.Global.Utilities.ObserverMidModule.MsgDlg failing = (sender, args) => { throw new InvalidOperationException("screen failed"); };
             BelviFen.Global.Utilities.ObserverMidModule.EventSend += failing;
@@ -391,11 +396,7 @@ namespace BelviFen.Tests
         [Test]
         public void CsvFileOfEmployeesImportsThroughTheImportWizard()
         {
-            new DepartmentDAL().Create(new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 });
-            new ZoneDAL().Create(new Zone { zoneName = "Main", defaultZone = 1 });
-            string file = Path.Combine(directory, "employees.csv");
-            File.WriteAllLines(file, new[] { "pin,first,last", "11,Ann,Lee", "12,Bob,King" });
-            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Employees) };
+            string file = EmployeesCsv("11,Ann,Lee", "12,Bob,King");
 
             using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
             using (BelviFen.LorriNo.ImportWizard wizard = WizardReading(file, 2))
@@ -408,11 +409,7 @@ namespace BelviFen.Tests
         [Test]
         public void EmployeesImportWithTheSkipLineBoxCleared()
         {
-            new DepartmentDAL().Create(new Department { dept_code = 1, dept_name = "Main", defaultDepartment = 1 });
-            new ZoneDAL().Create(new Zone { zoneName = "Main", defaultZone = 1 });
-            string file = Path.Combine(directory, "employees.csv");
-            File.WriteAllLines(file, new[] { "pin,first,last", "11,Ann,Lee" });
-            BelviFen.Entities.System.Menu.CurrentMenu = new BelviFen.Entities.System.Menu { MenuFlag = nameof(EnumSecondMenu.Employees) };
+            string file = EmployeesCsv("11,Ann,Lee");
 
             using (DialogAnswerer answerer = new DialogAnswerer(DialogResult.OK))
             using (BelviFen.LorriNo.ImportWizard wizard = WizardReading(file, 2))

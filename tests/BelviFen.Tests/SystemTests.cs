@@ -362,6 +362,16 @@ namespace BelviFen.Tests
         [Test]
         public void ConfigurationSavedWithTheUserUnchangedHoldsNoChange()
         {
+            // Saved, the options and the user (its e-mail and remark empty) are as loaded.
+            OnSavedConfiguration(screen => Assert.That(screen.changedData(), Is.False));
+        }
+
+        /// <summary>
+        /// Runs the test on the configuration screen of the user admin, shown and saved once;
+        /// message boxes are closed.
+        /// </summary>
+        private static void OnSavedConfiguration(Action<SysOptionSetModel> test)
+        {
             new UserBLL().CreateUser(new User() { UserName = "admin", Password = "pw" });
             using (Form form = new Form())
             using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer() { Interval = 100 })
@@ -373,26 +383,16 @@ namespace BelviFen.Tests
                 answer.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
                 answer.Start();
                 screen.savaData();
-                // Saved, the options and the user (its e-mail and remark empty) are as loaded.
-                Assert.That(screen.changedData(), Is.False);
+                test(screen);
             }
         }
 
         [Test]
         public void TheChangeCheckOfTheConfigurationLeavesTheDateFormatInUse()
         {
-            new UserBLL().CreateUser(new User() { UserName = "admin", Password = "pw" });
             string format = GlobaVaribles.DateFormatStr;
-            using (Form form = new Form())
-            using (System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer() { Interval = 100 })
+            OnSavedConfiguration(screen =>
             {
-                SysOptionSetModel screen = new SysOptionSetModel();
-                form.Controls.Add(screen);
-                form.Show();
-                Application.DoEvents();
-                answer.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
-                answer.Start();
-                screen.savaData();
                 // Another format picked but not saved: a change, and the one in use stays.
                 Field<ComboBoxEdit>(screen, "cmbDateFormat").Text = format == "yyyy.MM.dd" ? "dd.MM.yyyy" : "yyyy.MM.dd";
                 try
@@ -404,7 +404,7 @@ namespace BelviFen.Tests
                 {
                     GlobaVaribles.DateFormatStr = format;
                 }
-            }
+            });
         }
     }
 }

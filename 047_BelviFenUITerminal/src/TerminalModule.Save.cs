@@ -778,9 +778,10 @@ namespace BelviFen.UI.Terminal
                 _terminal.terminal_connectpwd = string.Empty;
                 _terminal.terminal_category = cmbTerminalCategory.SelectedIndex + 1;
             }
+            BaseSDK sdk = null;
             try
             {
-                BaseSDK sdk = GetSDK.CreatSDK(_terminal);
+                sdk = GetSDK.CreatSDK(_terminal);
                 if (sdk.Connect(false) <= 0)
                 {
                     this.Cursor = Cursors.Arrow;
@@ -850,6 +851,7 @@ namespace BelviFen.UI.Terminal
             }
             catch (Exception ex)
             {
+                if (sdk != null) sdk.Disconnect();
                 this.Cursor = Cursors.Arrow;
                 XtraMessageBoxHelper.Error(ex.Message);
             }

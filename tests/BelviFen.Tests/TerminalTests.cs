@@ -329,7 +329,7 @@ namespace BelviFen.Tests
         }
 
         [Test]
-        public void SleepTimeTooLargeForTheMT100LeavesTheCursorAnArrow()
+        public void SleepTimeTooLargeForTheMT100LeavesTheCursorAnArrowAndDisconnects()
         {
             Directory.CreateDirectory(Path.Combine(folder, "USB"));
             OnNewTerminal(screen =>
@@ -340,6 +340,7 @@ namespace BelviFen.Tests
                 screen.btnSendCommand_Click(Field<object>(screen, "btnSleepTimes"), EventArgs.Empty);
 
                 Assert.That(screen.Cursor, Is.EqualTo(System.Windows.Forms.Cursors.Arrow));
+                Assert.That(BelviFen.PullSDK.PullSDK.GetDeviceParam(1, new byte[256], 256, "DeviceID"), Is.EqualTo(-8), "still connected");
             });
         }
 

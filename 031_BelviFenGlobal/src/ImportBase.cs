@@ -166,7 +166,7 @@ namespace BelviFen.Global.Utilities
                 string[] strs = new string[3] { "Sheet1$", "sheet1$", "Sheet1" };
                 for (int i = 0; i < strs.Length; i++)
                 {
-                    string qtt = "select * from [" + strs[i] + "] order by A";
+                    string qtt = "select * from [" + strs[i] + "] order by F1";
                     OleDbCommand Command = new OleDbCommand(qtt, Conn);
                     da = new OleDbDataAdapter(Command);
                     DataSet ds1 = new DataSet();
@@ -237,8 +237,9 @@ namespace BelviFen.Global.Utilities
                 return sheet;
             }
             string cons = null;
-            // With HDR=YES the first sheet row is read as column headers.
-            cons = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + fileName + @";Extended Properties='Excel 8.0;HDR=YES'";
+            // With HDR=NO the columns are named F1, F2, ... by position and the first sheet row is
+            // read as data.
+            cons = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + fileName + @";Extended Properties='Excel 8.0;HDR=NO'";
             DataTable dt = null;
             // The text driver is chosen when ".txt" appears anywhere after the first character, in
             // any letter case.

@@ -327,7 +327,8 @@ namespace BelviFen.LorriNo
             List<object> Punches = new List<object>();
 
             DataRow dr;
-            // Rows before the skip count are ignored; the header line is already the column names.
+            // Rows before the skip count are ignored; the header line is already the column names,
+            // except from the Jet fallback for Excel, which reads it as a data row.
             for (int i = edtSkipLine.Text == string.Empty ? 0 : int.Parse(edtSkipLine.Text); i < dt.Rows.Count; i++)
             {
                 dr = dt.Rows[i];
@@ -538,7 +539,8 @@ namespace BelviFen.LorriNo
             int iRecordCount = employeeBLL.GetEmployeeCount();//记录已经存在数据库中的记录数
 
             DataRow dr;
-            // Rows before the skip count are ignored; the header line is already the column names.
+            // Rows before the skip count are ignored; the header line is already the column names,
+            // except from the Jet fallback for Excel, which reads it as a data row.
             for (int i = edtSkipLine.Text == string.Empty ? 0 : int.Parse(edtSkipLine.Text); i < dt.Rows.Count; i++)
             {
                 dr = dt.Rows[i];

@@ -194,6 +194,12 @@ namespace BelviFen.UI.Attendance
         {
             if (this.InvokeRequired)
             {
+                // The wait for the cells is made here, off the UI thread. There it could run inside
+                // the DoEvents of LoadSingleCell and wait for that same call forever.
+                while (IsLoading)
+                {
+                    Thread.Sleep(300);
+                }
                 this.Invoke(new MethodInvoker(() =>
                 {
                     SetData(year, month, schedulesList);

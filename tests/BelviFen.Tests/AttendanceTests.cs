@@ -250,6 +250,42 @@ namespace BelviFen.Tests
         }
 
         [Test]
+        public void MonthlyScheduleOfOneEmployeeArrivingWhileItsCellsAreBuiltIsShown()
+        {
+            using (Form form = new Form { Width = 1200, Height = 800 })
+            {
+                form.Show();
+                UCSinglePersonSchedule view = new UCSinglePersonSchedule(Monday.Year, Monday.Month) { Dock = DockStyle.Fill };
+                form.Controls.Add(view);
+                Thread cellBuilder = view.thread;
+                while (cellBuilder.ThreadState != ThreadState.WaitSleepJoin)
+                {
+                    Thread.Sleep(20);
+                }
+                List<BelviFen.UI.Base.SingleRowStyleFun> rows = new List<BelviFen.UI.Base.SingleRowStyleFun> { new BelviFen.UI.Base.SingleRowStyleFun("Default", System.Drawing.Color.White) };
+                Thread loader = new Thread(() => view.SetData(Monday.Year, Monday.Month, new Dictionary<DateTime, BelviFen.UI.Base.SingleCellDetails> { { Monday, new BelviFen.UI.Base.SingleCellDetails(Monday, "", System.Drawing.Color.White, rows) } }));
+                loader.Start();
+                while (loader.ThreadState != ThreadState.WaitSleepJoin)
+                {
+                    Thread.Sleep(20);
+                }
+                Func<bool> shown = () => view.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<BelviFen.UI.Base.UCMultipleRowsCell>()
+                    .Any(cell => Field<List<BelviFen.UI.Base.SingleRowStyleFun>>(cell, "rows") == rows);
+                bool stuck = false;
+                using (new System.Threading.Timer(state => { stuck = true; view.IsLoading = false; }, null, 20000, Timeout.Infinite))
+                {
+                    for (int wait = 0; wait < 500 && !stuck && !shown(); wait++)
+                    {
+                        Thread.Sleep(20);
+                        Application.DoEvents();
+                    }
+                }
+                Assert.That(stuck, Is.False, "the screen waited for its own cells");
+                Assert.That(shown(), Is.True);
+            }
+        }
+
+        [Test]
         public void ScheduleOfAYearWithoutTheTwentyNinthOfFebruaryIsBuiltDespiteAYearlyHolidayOnIt()
         {
             Company company = new CompanyBLL().GetDefaultCompany();

@@ -236,9 +236,7 @@ namespace BelviFen.Tests
                 Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
                 all = nodes => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
                 tree.SelectedNode = all(tree.Nodes).Single(n => n.Tag is Employee);
-                Func<Control, IEnumerable<Control>> cells = null;
-                cells = c => c.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(cells(child)));
-                Func<bool> shown = () => cells(screen).OfType<BelviFen.UI.Base.UCMultipleRowsCell>()
+                Func<bool> shown = () => DayCells(screen)
                     .Any(cell => Field<List<BelviFen.UI.Base.SingleRowStyleFun>>(cell, "rows").Any(row => row != null && row.Text == "Default"));
                 for (int wait = 0; wait < 500 && !shown(); wait++)
                 {
@@ -269,7 +267,7 @@ namespace BelviFen.Tests
                 {
                     Thread.Sleep(20);
                 }
-                Func<bool> shown = () => view.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<BelviFen.UI.Base.UCMultipleRowsCell>()
+                Func<bool> shown = () => DayCells(view)
                     .Any(cell => Field<List<BelviFen.UI.Base.SingleRowStyleFun>>(cell, "rows") == rows);
                 bool stuck = false;
                 using (new System.Threading.Timer(state => { stuck = true; view.IsLoading = false; }, null, 20000, Timeout.Infinite))
@@ -317,6 +315,24 @@ namespace BelviFen.Tests
             List<ScheduleDetail> days = new BelviFen.BLL.Attendance.ScheduleBLL().GetEmployeeCycleSchedule(employee, Monday, Monday);
 
             Assert.That(days, Is.Empty);
+        }
+
+        /// <summary>
+        /// The day cells of a schedule view, at any depth under the owner.
+        /// </summary>
+        private static IEnumerable<BelviFen.UI.Base.UCMultipleRowsCell> DayCells(Control owner)
+        {
+            foreach (Control child in owner.Controls)
+            {
+                if (child is BelviFen.UI.Base.UCMultipleRowsCell)
+                {
+                    yield return (BelviFen.UI.Base.UCMultipleRowsCell)child;
+                }
+                foreach (BelviFen.UI.Base.UCMultipleRowsCell cell in DayCells(child))
+                {
+                    yield return cell;
+                }
+            }
         }
 
         private static void Call(object owner, string handler)
